@@ -1,0 +1,979 @@
+namespace torrizo.Edition
+{
+    using System;
+    using System.Drawing;
+    using System.ComponentModel;
+    using DataDynamics.ActiveReports;
+    using DataDynamics.ActiveReports.Document;
+    
+    partial class RpBalTier_Ar
+    {
+        private DataDynamics.ActiveReports.Detail Detail;
+        private DataDynamics.ActiveReports.TextBox cpt1;
+        private DataDynamics.ActiveReports.TextBox cpt2;
+        private DataDynamics.ActiveReports.TextBox cpt3;
+        private DataDynamics.ActiveReports.PageHeader pageHeader1;
+        private DataDynamics.ActiveReports.PageFooter pageFooter1;
+        private DataDynamics.ActiveReports.Label EditedLbl;
+        private DataDynamics.ActiveReports.TextBox NumPageTxt;
+        private DataDynamics.ActiveReports.Label label1;
+        private DataDynamics.ActiveReports.TextBox PageCountTxt;
+        private DataDynamics.ActiveReports.ReportHeader reportHeader1;
+        private DataDynamics.ActiveReports.ReportFooter reportFooter1;
+        private DataDynamics.ActiveReports.SubReport HeaderSubReport;
+        private DataDynamics.ActiveReports.Label Entete3;
+        private DataDynamics.ActiveReports.Label Entete2;
+        private DataDynamics.ActiveReports.Label CptHeader;
+        private DataDynamics.ActiveReports.Label Entete1;
+        private DataDynamics.ActiveReports.Label SoldeDebitHeader;
+        private DataDynamics.ActiveReports.Label DbOuvHeader;
+        private DataDynamics.ActiveReports.Label CrOuvHeader;
+        private DataDynamics.ActiveReports.Label DbExHeader;
+        private DataDynamics.ActiveReports.Label CrExHeader;
+        private DataDynamics.ActiveReports.Label NameHeader;
+        private DataDynamics.ActiveReports.Label SoldeCreditHeader;
+        private DataDynamics.ActiveReports.TextBox SoldeCredit;
+        private DataDynamics.ActiveReports.TextBox Name;
+        private DataDynamics.ActiveReports.TextBox DbOuv;
+        private DataDynamics.ActiveReports.TextBox CrOuv;
+        private DataDynamics.ActiveReports.TextBox DbEx;
+        private DataDynamics.ActiveReports.TextBox SoldeDebit;
+        private DataDynamics.ActiveReports.TextBox CrEx;
+        private DataDynamics.ActiveReports.TextBox ID;
+        private DataDynamics.ActiveReports.TextBox GTLbl;
+        private DataDynamics.ActiveReports.TextBox GTDbOuv;
+        private DataDynamics.ActiveReports.TextBox GTCrOuv;
+        private DataDynamics.ActiveReports.TextBox GTDbEx;
+        private DataDynamics.ActiveReports.TextBox GTCrEx;
+        private DataDynamics.ActiveReports.TextBox GTSoldeDebit;
+        private DataDynamics.ActiveReports.TextBox GTSoldeCredit;
+        private DataDynamics.ActiveReports.Label label3;
+		private System.Data.DataTable DataDt = new System.Data.DataTable();
+		private System.Data.DataTable RefDt = new System.Data.DataTable();
+        private System.Data.DataTable PcnDt = new System.Data.DataTable();
+        private string CurrentId1 = string.Empty;
+        private string CurrentId2 = string.Empty;
+
+        private System.Globalization.CultureInfo cultureInfo = new System.Globalization.CultureInfo(5121); 
+        
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing) {
+            base.Dispose(disposing);
+        }
+        
+        #region Designer generated code
+        
+
+		private void InitializeComponent()
+		{
+			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(RpBalTier_Ar));
+			DataDynamics.ActiveReports.DataSources.OleDBDataSource oleDBDataSource1 = new DataDynamics.ActiveReports.DataSources.OleDBDataSource();
+			this.Detail = new DataDynamics.ActiveReports.Detail();
+			this.SoldeCredit = new DataDynamics.ActiveReports.TextBox();
+			this.Name = new DataDynamics.ActiveReports.TextBox();
+			this.DbOuv = new DataDynamics.ActiveReports.TextBox();
+			this.CrOuv = new DataDynamics.ActiveReports.TextBox();
+			this.DbEx = new DataDynamics.ActiveReports.TextBox();
+			this.SoldeDebit = new DataDynamics.ActiveReports.TextBox();
+			this.CrEx = new DataDynamics.ActiveReports.TextBox();
+			this.ID = new DataDynamics.ActiveReports.TextBox();
+			this.SoldeCreditHeader = new DataDynamics.ActiveReports.Label();
+			this.Entete2 = new DataDynamics.ActiveReports.Label();
+			this.CptHeader = new DataDynamics.ActiveReports.Label();
+			this.Entete1 = new DataDynamics.ActiveReports.Label();
+			this.SoldeDebitHeader = new DataDynamics.ActiveReports.Label();
+			this.DbOuvHeader = new DataDynamics.ActiveReports.Label();
+			this.CrOuvHeader = new DataDynamics.ActiveReports.Label();
+			this.DbExHeader = new DataDynamics.ActiveReports.Label();
+			this.CrExHeader = new DataDynamics.ActiveReports.Label();
+			this.NameHeader = new DataDynamics.ActiveReports.Label();
+			this.Entete3 = new DataDynamics.ActiveReports.Label();
+			this.pageHeader1 = new DataDynamics.ActiveReports.PageHeader();
+			this.HeaderSubReport = new DataDynamics.ActiveReports.SubReport();
+			this.pageFooter1 = new DataDynamics.ActiveReports.PageFooter();
+			this.EditedLbl = new DataDynamics.ActiveReports.Label();
+			this.NumPageTxt = new DataDynamics.ActiveReports.TextBox();
+			this.label1 = new DataDynamics.ActiveReports.Label();
+			this.PageCountTxt = new DataDynamics.ActiveReports.TextBox();
+			this.reportHeader1 = new DataDynamics.ActiveReports.ReportHeader();
+			this.reportFooter1 = new DataDynamics.ActiveReports.ReportFooter();
+			this.GTLbl = new DataDynamics.ActiveReports.TextBox();
+			this.GTDbOuv = new DataDynamics.ActiveReports.TextBox();
+			this.GTCrOuv = new DataDynamics.ActiveReports.TextBox();
+			this.GTDbEx = new DataDynamics.ActiveReports.TextBox();
+			this.GTCrEx = new DataDynamics.ActiveReports.TextBox();
+			this.GTSoldeDebit = new DataDynamics.ActiveReports.TextBox();
+			this.GTSoldeCredit = new DataDynamics.ActiveReports.TextBox();
+			this.label3 = new DataDynamics.ActiveReports.Label();
+			((System.ComponentModel.ISupportInitialize)(this.SoldeCredit)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.Name)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.DbOuv)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CrOuv)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.DbEx)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.SoldeDebit)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CrEx)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.ID)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.SoldeCreditHeader)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.Entete2)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CptHeader)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.Entete1)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.SoldeDebitHeader)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.DbOuvHeader)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CrOuvHeader)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.DbExHeader)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CrExHeader)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.NameHeader)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.Entete3)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.EditedLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.NumPageTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.label1)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.PageCountTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.GTLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.GTDbOuv)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.GTCrOuv)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.GTDbEx)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.GTCrEx)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.GTSoldeDebit)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.GTSoldeCredit)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.label3)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+			// 
+			// Detail
+			// 
+			this.Detail.ColumnSpacing = 0F;
+			this.Detail.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.SoldeCredit,
+            this.Name,
+            this.DbOuv,
+            this.CrOuv,
+            this.DbEx,
+            this.SoldeDebit,
+            this.CrEx,
+            this.ID});
+			this.Detail.Height = 0.188F;
+			this.Detail.Name = "Detail";
+			// 
+			// SoldeCredit
+			// 
+			this.SoldeCredit.Border.BottomColor = System.Drawing.Color.Black;
+			this.SoldeCredit.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SoldeCredit.Border.LeftColor = System.Drawing.Color.Silver;
+			this.SoldeCredit.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.SoldeCredit.Border.RightColor = System.Drawing.Color.Silver;
+			this.SoldeCredit.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.SoldeCredit.Border.TopColor = System.Drawing.Color.Black;
+			this.SoldeCredit.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SoldeCredit.DataField = "solde";
+			this.SoldeCredit.Height = 0.188F;
+			this.SoldeCredit.Left = 0.25F;
+			this.SoldeCredit.MultiLine = false;
+			this.SoldeCredit.Name = "SoldeCredit";
+			this.SoldeCredit.RightToLeft = true;
+			this.SoldeCredit.Style = "ddo-char-set: 1; text-align: left; font-size: 7pt; font-family: Tahoma; vertical-a" +
+	"lign: middle; ";
+			this.SoldeCredit.Text = null;
+			this.SoldeCredit.Top = 0F;
+			this.SoldeCredit.Width = 0.8583333F;
+			// 
+			// Name
+			// 
+			this.Name.Border.BottomColor = System.Drawing.Color.Black;
+			this.Name.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.Name.Border.LeftColor = System.Drawing.Color.Silver;
+			this.Name.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.Name.Border.RightColor = System.Drawing.Color.Silver;
+			this.Name.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.Name.Border.TopColor = System.Drawing.Color.Black;
+			this.Name.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.Name.DataField = "Name";
+			this.Name.Height = 0.188F;
+			this.Name.Left = 5.4F;
+			this.Name.MultiLine = false;
+			this.Name.Name = "Name";
+			this.Name.RightToLeft = true;
+			this.Name.Style = "ddo-char-set: 0; font-size: 8.25pt; font-family: Tahoma; vertical-align: middle; ";
+			this.Name.Text = null;
+			this.Name.Top = 0F;
+			this.Name.Width = 2F;
+			// 
+			// DbOuv
+			// 
+			this.DbOuv.Border.BottomColor = System.Drawing.Color.Black;
+			this.DbOuv.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.DbOuv.Border.LeftColor = System.Drawing.Color.Silver;
+			this.DbOuv.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.DbOuv.Border.RightColor = System.Drawing.Color.Silver;
+			this.DbOuv.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.DbOuv.Border.TopColor = System.Drawing.Color.Black;
+			this.DbOuv.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.DbOuv.DataField = "dbouv";
+			this.DbOuv.Height = 0.188F;
+			this.DbOuv.Left = 4.5375F;
+			this.DbOuv.Name = "DbOuv";
+			this.DbOuv.OutputFormat = resources.GetString("DbOuv.OutputFormat");
+			this.DbOuv.RightToLeft = true;
+			this.DbOuv.Style = "ddo-char-set: 1; text-align: left; font-size: 7pt; font-family: Tahoma; vertical-a" +
+	"lign: middle; ";
+			this.DbOuv.Text = null;
+			this.DbOuv.Top = 0F;
+			this.DbOuv.Width = 0.8583333F;
+			// 
+			// CrOuv
+			// 
+			this.CrOuv.Border.BottomColor = System.Drawing.Color.Black;
+			this.CrOuv.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CrOuv.Border.LeftColor = System.Drawing.Color.Silver;
+			this.CrOuv.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.CrOuv.Border.RightColor = System.Drawing.Color.Silver;
+			this.CrOuv.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.CrOuv.Border.TopColor = System.Drawing.Color.Black;
+			this.CrOuv.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CrOuv.DataField = "crouv";
+			this.CrOuv.Height = 0.188F;
+			this.CrOuv.Left = 3.679168F;
+			this.CrOuv.MultiLine = false;
+			this.CrOuv.Name = "CrOuv";
+			this.CrOuv.OutputFormat = resources.GetString("CrOuv.OutputFormat");
+			this.CrOuv.RightToLeft = true;
+			this.CrOuv.Style = "ddo-char-set: 1; text-align: left; font-size: 7pt; font-family: Tahoma; vertical-a" +
+	"lign: middle; ";
+			this.CrOuv.Text = null;
+			this.CrOuv.Top = 0F;
+			this.CrOuv.Width = 0.8583333F;
+			// 
+			// DbEx
+			// 
+			this.DbEx.Border.BottomColor = System.Drawing.Color.Black;
+			this.DbEx.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.DbEx.Border.LeftColor = System.Drawing.Color.Silver;
+			this.DbEx.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.DbEx.Border.RightColor = System.Drawing.Color.Silver;
+			this.DbEx.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.DbEx.Border.TopColor = System.Drawing.Color.Black;
+			this.DbEx.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.DbEx.DataField = "dbex";
+			this.DbEx.Height = 0.188F;
+			this.DbEx.Left = 2.820833F;
+			this.DbEx.MultiLine = false;
+			this.DbEx.Name = "DbEx";
+			this.DbEx.OutputFormat = resources.GetString("DbEx.OutputFormat");
+			this.DbEx.RightToLeft = true;
+			this.DbEx.Style = "ddo-char-set: 1; text-align: left; font-size: 7pt; font-family: Tahoma; vertical-a" +
+	"lign: middle; ";
+			this.DbEx.Text = null;
+			this.DbEx.Top = 0F;
+			this.DbEx.Width = 0.8583333F;
+			// 
+			// SoldeDebit
+			// 
+			this.SoldeDebit.Border.BottomColor = System.Drawing.Color.Black;
+			this.SoldeDebit.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SoldeDebit.Border.LeftColor = System.Drawing.Color.Silver;
+			this.SoldeDebit.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.SoldeDebit.Border.RightColor = System.Drawing.Color.Silver;
+			this.SoldeDebit.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.SoldeDebit.Border.TopColor = System.Drawing.Color.Black;
+			this.SoldeDebit.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SoldeDebit.Height = 0.188F;
+			this.SoldeDebit.Left = 1.104167F;
+			this.SoldeDebit.MultiLine = false;
+			this.SoldeDebit.Name = "SoldeDebit";
+			this.SoldeDebit.RightToLeft = true;
+			this.SoldeDebit.Style = "ddo-char-set: 1; text-align: left; font-size: 7pt; font-family: Tahoma; vertical-a" +
+	"lign: middle; ";
+			this.SoldeDebit.Text = null;
+			this.SoldeDebit.Top = 0F;
+			this.SoldeDebit.Width = 0.8583333F;
+			// 
+			// CrEx
+			// 
+			this.CrEx.Border.BottomColor = System.Drawing.Color.Black;
+			this.CrEx.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CrEx.Border.LeftColor = System.Drawing.Color.Silver;
+			this.CrEx.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.CrEx.Border.RightColor = System.Drawing.Color.Silver;
+			this.CrEx.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.CrEx.Border.TopColor = System.Drawing.Color.Black;
+			this.CrEx.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CrEx.DataField = "crex";
+			this.CrEx.Height = 0.188F;
+			this.CrEx.Left = 1.9625F;
+			this.CrEx.MultiLine = false;
+			this.CrEx.Name = "CrEx";
+			this.CrEx.OutputFormat = resources.GetString("CrEx.OutputFormat");
+			this.CrEx.RightToLeft = true;
+			this.CrEx.Style = "ddo-char-set: 1; text-align: left; font-size: 7pt; font-family: Tahoma; vertical-a" +
+	"lign: middle; ";
+			this.CrEx.Text = null;
+			this.CrEx.Top = 0F;
+			this.CrEx.Width = 0.8583333F;
+			// 
+			// ID
+			// 
+			this.ID.Border.BottomColor = System.Drawing.Color.Black;
+			this.ID.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.ID.Border.LeftColor = System.Drawing.Color.Silver;
+			this.ID.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.ID.Border.RightColor = System.Drawing.Color.Silver;
+			this.ID.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.ID.Border.TopColor = System.Drawing.Color.Black;
+			this.ID.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.ID.DataField = "ID";
+			this.ID.Height = 0.188F;
+			this.ID.Left = 7.4F;
+			this.ID.Name = "ID";
+			this.ID.RightToLeft = true;
+			this.ID.Style = "ddo-char-set: 0; text-align: left; font-size: 8.25pt; font-family: Tahoma; vertica" +
+	"l-align: middle; ";
+			this.ID.Text = null;
+			this.ID.Top = 0F;
+			this.ID.Width = 0.563F;
+			// 
+			// SoldeCreditHeader
+			// 
+			this.SoldeCreditHeader.Border.BottomColor = System.Drawing.Color.Gray;
+			this.SoldeCreditHeader.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.SoldeCreditHeader.Border.LeftColor = System.Drawing.Color.Gray;
+			this.SoldeCreditHeader.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.SoldeCreditHeader.Border.RightColor = System.Drawing.Color.Gray;
+			this.SoldeCreditHeader.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.SoldeCreditHeader.Border.TopColor = System.Drawing.Color.Gray;
+			this.SoldeCreditHeader.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.SoldeCreditHeader.Height = 0.438F;
+			this.SoldeCreditHeader.HyperLink = null;
+			this.SoldeCreditHeader.Left = 0.25F;
+			this.SoldeCreditHeader.Name = "SoldeCreditHeader";
+			this.SoldeCreditHeader.RightToLeft = true;
+			this.SoldeCreditHeader.Style = "ddo-char-set: 0; text-align: center; font-size: 8.25pt; font-family: Tahoma; vert" +
+	"ical-align: middle; ";
+			this.SoldeCreditHeader.Text = "";
+			this.SoldeCreditHeader.Top = 2.40625F;
+			this.SoldeCreditHeader.Width = 0.8583333F;
+			// 
+			// Entete2
+			// 
+			this.Entete2.Border.BottomColor = System.Drawing.Color.Black;
+			this.Entete2.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.Entete2.Border.LeftColor = System.Drawing.Color.Black;
+			this.Entete2.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.Entete2.Border.RightColor = System.Drawing.Color.Black;
+			this.Entete2.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.Entete2.Border.TopColor = System.Drawing.Color.Black;
+			this.Entete2.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.Entete2.Height = 0.313F;
+			this.Entete2.HyperLink = null;
+			this.Entete2.Left = 1.9625F;
+			this.Entete2.Name = "Entete2";
+			this.Entete2.RightToLeft = true;
+			this.Entete2.Style = "ddo-char-set: 0; text-align: center; font-weight: normal; font-size: 8.25pt; font" +
+	"-family: Tahoma; vertical-align: middle; ";
+			this.Entete2.Text = " ";
+			this.Entete2.Top = 2.094001F;
+			this.Entete2.Width = 1.716667F;
+			// 
+			// CptHeader
+			// 
+			this.CptHeader.Border.BottomColor = System.Drawing.Color.Gray;
+			this.CptHeader.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.CptHeader.Border.LeftColor = System.Drawing.Color.Gray;
+			this.CptHeader.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.CptHeader.Border.RightColor = System.Drawing.Color.Gray;
+			this.CptHeader.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.CptHeader.Border.TopColor = System.Drawing.Color.Gray;
+			this.CptHeader.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.CptHeader.Height = 0.438F;
+			this.CptHeader.HyperLink = null;
+			this.CptHeader.Left = 7.395833F;
+			this.CptHeader.Name = "CptHeader";
+			this.CptHeader.RightToLeft = true;
+			this.CptHeader.Style = "ddo-char-set: 0; text-align: center; font-size: 8.25pt; font-family: Tahoma; vert" +
+	"ical-align: middle; ";
+			this.CptHeader.Text = "";
+			this.CptHeader.Top = 2.40625F;
+			this.CptHeader.Width = 0.5625F;
+			// 
+			// Entete1
+			// 
+			this.Entete1.Border.BottomColor = System.Drawing.Color.Black;
+			this.Entete1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.Entete1.Border.LeftColor = System.Drawing.Color.Black;
+			this.Entete1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.Entete1.Border.RightColor = System.Drawing.Color.Black;
+			this.Entete1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.Entete1.Border.TopColor = System.Drawing.Color.Black;
+			this.Entete1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.Entete1.Height = 0.313F;
+			this.Entete1.HyperLink = null;
+			this.Entete1.Left = 3.679168F;
+			this.Entete1.Name = "Entete1";
+			this.Entete1.RightToLeft = true;
+			this.Entete1.Style = "ddo-char-set: 0; text-align: center; font-weight: normal; font-size: 8.25pt; font" +
+	"-family: Tahoma; vertical-align: middle; ";
+			this.Entete1.Text = "";
+			this.Entete1.Top = 2.094001F;
+			this.Entete1.Width = 1.716667F;
+			// 
+			// SoldeDebitHeader
+			// 
+			this.SoldeDebitHeader.Border.BottomColor = System.Drawing.Color.Gray;
+			this.SoldeDebitHeader.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.SoldeDebitHeader.Border.LeftColor = System.Drawing.Color.Gray;
+			this.SoldeDebitHeader.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.SoldeDebitHeader.Border.RightColor = System.Drawing.Color.Gray;
+			this.SoldeDebitHeader.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.SoldeDebitHeader.Border.TopColor = System.Drawing.Color.Gray;
+			this.SoldeDebitHeader.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.SoldeDebitHeader.Height = 0.438F;
+			this.SoldeDebitHeader.HyperLink = null;
+			this.SoldeDebitHeader.Left = 1.104167F;
+			this.SoldeDebitHeader.Name = "SoldeDebitHeader";
+			this.SoldeDebitHeader.RightToLeft = true;
+			this.SoldeDebitHeader.Style = "ddo-char-set: 0; text-align: center; font-size: 8.25pt; font-family: Tahoma; vert" +
+	"ical-align: middle; ";
+			this.SoldeDebitHeader.Text = "";
+			this.SoldeDebitHeader.Top = 2.40625F;
+			this.SoldeDebitHeader.Width = 0.8583333F;
+			// 
+			// DbOuvHeader
+			// 
+			this.DbOuvHeader.Border.BottomColor = System.Drawing.Color.Gray;
+			this.DbOuvHeader.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.DbOuvHeader.Border.LeftColor = System.Drawing.Color.Gray;
+			this.DbOuvHeader.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.DbOuvHeader.Border.RightColor = System.Drawing.Color.Gray;
+			this.DbOuvHeader.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.DbOuvHeader.Border.TopColor = System.Drawing.Color.Gray;
+			this.DbOuvHeader.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.DbOuvHeader.Height = 0.438F;
+			this.DbOuvHeader.HyperLink = null;
+			this.DbOuvHeader.Left = 4.5375F;
+			this.DbOuvHeader.Name = "DbOuvHeader";
+			this.DbOuvHeader.RightToLeft = true;
+			this.DbOuvHeader.Style = "color: Black; ddo-char-set: 0; text-align: center; font-size: 8.25pt; font-family" +
+	": Tahoma; vertical-align: middle; ";
+			this.DbOuvHeader.Text = "";
+			this.DbOuvHeader.Top = 2.40625F;
+			this.DbOuvHeader.Width = 0.8583333F;
+			// 
+			// CrOuvHeader
+			// 
+			this.CrOuvHeader.Border.BottomColor = System.Drawing.Color.Gray;
+			this.CrOuvHeader.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.CrOuvHeader.Border.LeftColor = System.Drawing.Color.Gray;
+			this.CrOuvHeader.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.CrOuvHeader.Border.RightColor = System.Drawing.Color.Gray;
+			this.CrOuvHeader.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.CrOuvHeader.Border.TopColor = System.Drawing.Color.Gray;
+			this.CrOuvHeader.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.CrOuvHeader.Height = 0.438F;
+			this.CrOuvHeader.HyperLink = null;
+			this.CrOuvHeader.Left = 3.679168F;
+			this.CrOuvHeader.Name = "CrOuvHeader";
+			this.CrOuvHeader.RightToLeft = true;
+			this.CrOuvHeader.Style = "ddo-char-set: 0; text-align: center; font-size: 8.25pt; font-family: Tahoma; vert" +
+	"ical-align: middle; ";
+			this.CrOuvHeader.Text = "";
+			this.CrOuvHeader.Top = 2.40625F;
+			this.CrOuvHeader.Width = 0.8583333F;
+			// 
+			// DbExHeader
+			// 
+			this.DbExHeader.Border.BottomColor = System.Drawing.Color.Gray;
+			this.DbExHeader.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.DbExHeader.Border.LeftColor = System.Drawing.Color.Gray;
+			this.DbExHeader.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.DbExHeader.Border.RightColor = System.Drawing.Color.Gray;
+			this.DbExHeader.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.DbExHeader.Border.TopColor = System.Drawing.Color.Gray;
+			this.DbExHeader.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.DbExHeader.Height = 0.438F;
+			this.DbExHeader.HyperLink = null;
+			this.DbExHeader.Left = 2.820833F;
+			this.DbExHeader.Name = "DbExHeader";
+			this.DbExHeader.RightToLeft = true;
+			this.DbExHeader.Style = "ddo-char-set: 0; text-align: center; font-size: 8.25pt; font-family: Tahoma; vert" +
+	"ical-align: middle; ";
+			this.DbExHeader.Text = "";
+			this.DbExHeader.Top = 2.40625F;
+			this.DbExHeader.Width = 0.8583333F;
+			// 
+			// CrExHeader
+			// 
+			this.CrExHeader.Border.BottomColor = System.Drawing.Color.Gray;
+			this.CrExHeader.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.CrExHeader.Border.LeftColor = System.Drawing.Color.Gray;
+			this.CrExHeader.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.CrExHeader.Border.RightColor = System.Drawing.Color.Gray;
+			this.CrExHeader.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.CrExHeader.Border.TopColor = System.Drawing.Color.Gray;
+			this.CrExHeader.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.CrExHeader.Height = 0.438F;
+			this.CrExHeader.HyperLink = null;
+			this.CrExHeader.Left = 1.9625F;
+			this.CrExHeader.Name = "CrExHeader";
+			this.CrExHeader.RightToLeft = true;
+			this.CrExHeader.Style = "ddo-char-set: 0; text-align: center; font-size: 8.25pt; font-family: Tahoma; vert" +
+	"ical-align: middle; ";
+			this.CrExHeader.Text = "";
+			this.CrExHeader.Top = 2.40625F;
+			this.CrExHeader.Width = 0.8583333F;
+			// 
+			// NameHeader
+			// 
+			this.NameHeader.Border.BottomColor = System.Drawing.Color.Gray;
+			this.NameHeader.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.NameHeader.Border.LeftColor = System.Drawing.Color.Gray;
+			this.NameHeader.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.NameHeader.Border.RightColor = System.Drawing.Color.Gray;
+			this.NameHeader.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.NameHeader.Border.TopColor = System.Drawing.Color.Gray;
+			this.NameHeader.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.NameHeader.Height = 0.438F;
+			this.NameHeader.HyperLink = null;
+			this.NameHeader.Left = 5.395833F;
+			this.NameHeader.Name = "NameHeader";
+			this.NameHeader.RightToLeft = true;
+			this.NameHeader.Style = "ddo-char-set: 0; text-align: center; font-size: 8.25pt; font-family: Tahoma; vert" +
+	"ical-align: middle; ";
+			this.NameHeader.Text = "";
+			this.NameHeader.Top = 2.40625F;
+			this.NameHeader.Width = 2F;
+			// 
+			// Entete3
+			// 
+			this.Entete3.Border.BottomColor = System.Drawing.Color.Black;
+			this.Entete3.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.Entete3.Border.LeftColor = System.Drawing.Color.Black;
+			this.Entete3.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.Entete3.Border.RightColor = System.Drawing.Color.Black;
+			this.Entete3.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.Entete3.Border.TopColor = System.Drawing.Color.Black;
+			this.Entete3.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.Entete3.Height = 0.313F;
+			this.Entete3.HyperLink = null;
+			this.Entete3.Left = 0.25F;
+			this.Entete3.Name = "Entete3";
+			this.Entete3.RightToLeft = true;
+			this.Entete3.Style = "ddo-char-set: 0; text-align: center; font-weight: normal; font-size: 8.25pt; font" +
+	"-family: Tahoma; vertical-align: middle; ";
+			this.Entete3.Text = " ";
+			this.Entete3.Top = 2.094001F;
+			this.Entete3.Width = 1.6125F;
+			// 
+			// pageHeader1
+			// 
+			this.pageHeader1.CanShrink = true;
+			this.pageHeader1.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.HeaderSubReport,
+            this.SoldeCreditHeader,
+            this.CptHeader,
+            this.SoldeDebitHeader,
+            this.DbOuvHeader,
+            this.CrOuvHeader,
+            this.DbExHeader,
+            this.CrExHeader,
+            this.NameHeader,
+            this.Entete3,
+            this.Entete2,
+            this.Entete1,
+            this.label3});
+			this.pageHeader1.Height = 2.85F;
+			this.pageHeader1.Name = "pageHeader1";
+			// 
+			// HeaderSubReport
+			// 
+			this.HeaderSubReport.Border.BottomColor = System.Drawing.Color.Black;
+			this.HeaderSubReport.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.HeaderSubReport.Border.LeftColor = System.Drawing.Color.Black;
+			this.HeaderSubReport.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.HeaderSubReport.Border.RightColor = System.Drawing.Color.Black;
+			this.HeaderSubReport.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.HeaderSubReport.Border.TopColor = System.Drawing.Color.Black;
+			this.HeaderSubReport.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.HeaderSubReport.CloseBorder = false;
+			this.HeaderSubReport.Height = 1.8F;
+			this.HeaderSubReport.Left = 0.25F;
+			this.HeaderSubReport.Name = "HeaderSubReport";
+			this.HeaderSubReport.Report = null;
+			this.HeaderSubReport.ReportName = "";
+			this.HeaderSubReport.Top = 0.125F;
+			this.HeaderSubReport.Width = 7.666916F;
+			// 
+			// pageFooter1
+			// 
+			this.pageFooter1.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.EditedLbl,
+            this.NumPageTxt,
+            this.label1,
+            this.PageCountTxt});
+			this.pageFooter1.Height = 0.2604167F;
+			this.pageFooter1.Name = "pageFooter1";
+			this.pageFooter1.Format += new System.EventHandler(this.pageFooter1_Format);
+			// 
+			// EditedLbl
+			// 
+			this.EditedLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.EditedLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.EditedLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.EditedLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.EditedLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.EditedLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.EditedLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.EditedLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.EditedLbl.Height = 0.2F;
+			this.EditedLbl.HyperLink = null;
+			this.EditedLbl.Left = 5.6875F;
+			this.EditedLbl.Name = "EditedLbl";
+			this.EditedLbl.RightToLeft = true;
+			this.EditedLbl.Style = "ddo-char-set: 0; font-size: 9.75pt; font-family: Tahoma; vertical-align: middle; ";
+			this.EditedLbl.Text = "label1";
+			this.EditedLbl.Top = 0.03819445F;
+			this.EditedLbl.Width = 2.233333F;
+			// 
+			// NumPageTxt
+			// 
+			this.NumPageTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.NumPageTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NumPageTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.NumPageTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NumPageTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.NumPageTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NumPageTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.NumPageTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NumPageTxt.Height = 0.2F;
+			this.NumPageTxt.Left = 0.25F;
+			this.NumPageTxt.Name = "NumPageTxt";
+			this.NumPageTxt.RightToLeft = true;
+			this.NumPageTxt.Style = "ddo-char-set: 0; text-align: right; font-size: 9.75pt; font-family: Tahoma; verti" +
+	"cal-align: middle; ";
+			this.NumPageTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.All;
+			this.NumPageTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.PageCount;
+			this.NumPageTxt.Text = null;
+			this.NumPageTxt.Top = 0.03819445F;
+			this.NumPageTxt.Width = 0.4333331F;
+			// 
+			// label1
+			// 
+			this.label1.Border.BottomColor = System.Drawing.Color.Black;
+			this.label1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.label1.Border.LeftColor = System.Drawing.Color.Black;
+			this.label1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.label1.Border.RightColor = System.Drawing.Color.Black;
+			this.label1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.label1.Border.TopColor = System.Drawing.Color.Black;
+			this.label1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.label1.Height = 0.2F;
+			this.label1.HyperLink = null;
+			this.label1.Left = 0.7048619F;
+			this.label1.Name = "label1";
+			this.label1.RightToLeft = true;
+			this.label1.Style = "ddo-char-set: 0; text-align: center; font-size: 9.75pt; font-family: Tahoma; verti" +
+	"cal-align: middle; ";
+			this.label1.Text = "/";
+			this.label1.Top = 0.03819445F;
+			this.label1.Width = 0.133333F;
+			// 
+			// PageCountTxt
+			// 
+			this.PageCountTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.PageCountTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PageCountTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.PageCountTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PageCountTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.PageCountTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PageCountTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.PageCountTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PageCountTxt.Height = 0.2F;
+			this.PageCountTxt.Left = 0.84375F;
+			this.PageCountTxt.Name = "PageCountTxt";
+			this.PageCountTxt.RightToLeft = true;
+			this.PageCountTxt.Style = "ddo-char-set: 0; font-size: 9.75pt; font-family: Tahoma; ";
+			this.PageCountTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.PageCount;
+			this.PageCountTxt.Text = null;
+			this.PageCountTxt.Top = 0.03819445F;
+			this.PageCountTxt.Width = 0.5000002F;
+			// 
+			// reportHeader1
+			// 
+			this.reportHeader1.Height = 0F;
+			this.reportHeader1.Name = "reportHeader1";
+			// 
+			// reportFooter1
+			// 
+			this.reportFooter1.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.GTLbl,
+            this.GTDbOuv,
+            this.GTCrOuv,
+            this.GTDbEx,
+            this.GTCrEx,
+            this.GTSoldeDebit,
+            this.GTSoldeCredit});
+			this.reportFooter1.Height = 0.25F;
+			this.reportFooter1.Name = "reportFooter1";
+			this.reportFooter1.Format += new System.EventHandler(this.reportFooter1_Format);
+			// 
+			// GTLbl
+			// 
+			this.GTLbl.Border.BottomColor = System.Drawing.Color.Silver;
+			this.GTLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GTLbl.Border.LeftColor = System.Drawing.Color.Silver;
+			this.GTLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GTLbl.Border.RightColor = System.Drawing.Color.Silver;
+			this.GTLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GTLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.GTLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.GTLbl.Height = 0.188F;
+			this.GTLbl.Left = 5.4F;
+			this.GTLbl.MultiLine = false;
+			this.GTLbl.Name = "GTLbl";
+			this.GTLbl.RightToLeft = true;
+			this.GTLbl.Style = "ddo-char-set: 0; font-size: 8.25pt; font-family: Tahoma; vertical-align: middle; ";
+			this.GTLbl.Text = null;
+			this.GTLbl.Top = 0F;
+			this.GTLbl.Width = 2.563F;
+			// 
+			// GTDbOuv
+			// 
+			this.GTDbOuv.Border.BottomColor = System.Drawing.Color.Silver;
+			this.GTDbOuv.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GTDbOuv.Border.LeftColor = System.Drawing.Color.Silver;
+			this.GTDbOuv.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GTDbOuv.Border.RightColor = System.Drawing.Color.Silver;
+			this.GTDbOuv.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GTDbOuv.Border.TopColor = System.Drawing.Color.Black;
+			this.GTDbOuv.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.GTDbOuv.DataField = "dbouv";
+			this.GTDbOuv.DistinctField = "dbouv";
+			this.GTDbOuv.Height = 0.188F;
+			this.GTDbOuv.Left = 4.5375F;
+			this.GTDbOuv.MultiLine = false;
+			this.GTDbOuv.Name = "GTDbOuv";
+			this.GTDbOuv.RightToLeft = true;
+			this.GTDbOuv.Style = "ddo-char-set: 1; text-align: left; font-size: 7pt; font-family: Tahoma; vertical-a" +
+	"lign: middle; ";
+			this.GTDbOuv.SummaryGroup = "GhCpt1";
+			this.GTDbOuv.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.All;
+			this.GTDbOuv.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
+			this.GTDbOuv.Text = null;
+			this.GTDbOuv.Top = 0F;
+			this.GTDbOuv.Width = 0.8583333F;
+			// 
+			// GTCrOuv
+			// 
+			this.GTCrOuv.Border.BottomColor = System.Drawing.Color.Silver;
+			this.GTCrOuv.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GTCrOuv.Border.LeftColor = System.Drawing.Color.Silver;
+			this.GTCrOuv.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GTCrOuv.Border.RightColor = System.Drawing.Color.Silver;
+			this.GTCrOuv.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GTCrOuv.Border.TopColor = System.Drawing.Color.Black;
+			this.GTCrOuv.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.GTCrOuv.DataField = "crouv";
+			this.GTCrOuv.DistinctField = "crouv";
+			this.GTCrOuv.Height = 0.188F;
+			this.GTCrOuv.Left = 3.679168F;
+			this.GTCrOuv.MultiLine = false;
+			this.GTCrOuv.Name = "GTCrOuv";
+			this.GTCrOuv.RightToLeft = true;
+			this.GTCrOuv.Style = "ddo-char-set: 1; text-align: left; font-size: 7pt; font-family: Tahoma; vertical-a" +
+	"lign: middle; ";
+			this.GTCrOuv.SummaryGroup = "GhCpt1";
+			this.GTCrOuv.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.All;
+			this.GTCrOuv.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
+			this.GTCrOuv.Text = null;
+			this.GTCrOuv.Top = 0F;
+			this.GTCrOuv.Width = 0.8583333F;
+			// 
+			// GTDbEx
+			// 
+			this.GTDbEx.Border.BottomColor = System.Drawing.Color.Silver;
+			this.GTDbEx.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GTDbEx.Border.LeftColor = System.Drawing.Color.Silver;
+			this.GTDbEx.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GTDbEx.Border.RightColor = System.Drawing.Color.Silver;
+			this.GTDbEx.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GTDbEx.Border.TopColor = System.Drawing.Color.Black;
+			this.GTDbEx.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.GTDbEx.DataField = "dbex";
+			this.GTDbEx.DistinctField = "dbex";
+			this.GTDbEx.Height = 0.188F;
+			this.GTDbEx.Left = 2.820833F;
+			this.GTDbEx.MultiLine = false;
+			this.GTDbEx.Name = "GTDbEx";
+			this.GTDbEx.RightToLeft = true;
+			this.GTDbEx.Style = "ddo-char-set: 1; text-align: left; font-size: 7pt; font-family: Tahoma; vertical-a" +
+	"lign: middle; ";
+			this.GTDbEx.SummaryGroup = "GhCpt1";
+			this.GTDbEx.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.All;
+			this.GTDbEx.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
+			this.GTDbEx.Text = null;
+			this.GTDbEx.Top = 0F;
+			this.GTDbEx.Width = 0.8583333F;
+			// 
+			// GTCrEx
+			// 
+			this.GTCrEx.Border.BottomColor = System.Drawing.Color.Silver;
+			this.GTCrEx.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GTCrEx.Border.LeftColor = System.Drawing.Color.Silver;
+			this.GTCrEx.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GTCrEx.Border.RightColor = System.Drawing.Color.Silver;
+			this.GTCrEx.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GTCrEx.Border.TopColor = System.Drawing.Color.Black;
+			this.GTCrEx.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.GTCrEx.DataField = "crex";
+			this.GTCrEx.DistinctField = "crex";
+			this.GTCrEx.Height = 0.188F;
+			this.GTCrEx.Left = 1.9625F;
+			this.GTCrEx.MultiLine = false;
+			this.GTCrEx.Name = "GTCrEx";
+			this.GTCrEx.RightToLeft = true;
+			this.GTCrEx.Style = "ddo-char-set: 1; text-align: left; font-size: 7pt; font-family: Tahoma; vertical-a" +
+	"lign: middle; ";
+			this.GTCrEx.SummaryGroup = "GhCpt1";
+			this.GTCrEx.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.All;
+			this.GTCrEx.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
+			this.GTCrEx.Text = null;
+			this.GTCrEx.Top = 0F;
+			this.GTCrEx.Width = 0.8583333F;
+			// 
+			// GTSoldeDebit
+			// 
+			this.GTSoldeDebit.Border.BottomColor = System.Drawing.Color.Silver;
+			this.GTSoldeDebit.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GTSoldeDebit.Border.LeftColor = System.Drawing.Color.Silver;
+			this.GTSoldeDebit.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GTSoldeDebit.Border.RightColor = System.Drawing.Color.Silver;
+			this.GTSoldeDebit.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GTSoldeDebit.Border.TopColor = System.Drawing.Color.Black;
+			this.GTSoldeDebit.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.GTSoldeDebit.DataField = "solde";
+			this.GTSoldeDebit.DistinctField = "solde";
+			this.GTSoldeDebit.Height = 0.188F;
+			this.GTSoldeDebit.Left = 1.104167F;
+			this.GTSoldeDebit.MultiLine = false;
+			this.GTSoldeDebit.Name = "GTSoldeDebit";
+			this.GTSoldeDebit.RightToLeft = true;
+			this.GTSoldeDebit.Style = "ddo-char-set: 1; text-align: left; font-size: 7pt; font-family: Tahoma; vertical-a" +
+	"lign: middle; ";
+			this.GTSoldeDebit.SummaryGroup = "GhCpt1";
+			this.GTSoldeDebit.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.All;
+			this.GTSoldeDebit.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
+			this.GTSoldeDebit.Text = null;
+			this.GTSoldeDebit.Top = 0F;
+			this.GTSoldeDebit.Width = 0.8583333F;
+			// 
+			// GTSoldeCredit
+			// 
+			this.GTSoldeCredit.Border.BottomColor = System.Drawing.Color.Silver;
+			this.GTSoldeCredit.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GTSoldeCredit.Border.LeftColor = System.Drawing.Color.Silver;
+			this.GTSoldeCredit.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GTSoldeCredit.Border.RightColor = System.Drawing.Color.Silver;
+			this.GTSoldeCredit.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GTSoldeCredit.Border.TopColor = System.Drawing.Color.Black;
+			this.GTSoldeCredit.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.GTSoldeCredit.DataField = "solde";
+			this.GTSoldeCredit.DistinctField = "solde";
+			this.GTSoldeCredit.Height = 0.188F;
+			this.GTSoldeCredit.Left = 0.25F;
+			this.GTSoldeCredit.MultiLine = false;
+			this.GTSoldeCredit.Name = "GTSoldeCredit";
+			this.GTSoldeCredit.RightToLeft = true;
+			this.GTSoldeCredit.Style = "ddo-char-set: 1; text-align: left; font-size: 7pt; font-family: Tahoma; vertical-a" +
+	"lign: middle; ";
+			this.GTSoldeCredit.SummaryGroup = "GhCpt1";
+			this.GTSoldeCredit.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.All;
+			this.GTSoldeCredit.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
+			this.GTSoldeCredit.Text = null;
+			this.GTSoldeCredit.Top = 0F;
+			this.GTSoldeCredit.Width = 0.8583333F;
+			// 
+			// label3
+			// 
+			this.label3.Border.BottomColor = System.Drawing.Color.Gray;
+			this.label3.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.label3.Border.LeftColor = System.Drawing.Color.Gray;
+			this.label3.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.label3.Border.RightColor = System.Drawing.Color.Gray;
+			this.label3.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.label3.Border.TopColor = System.Drawing.Color.Gray;
+			this.label3.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.label3.Height = 0.438F;
+			this.label3.HyperLink = null;
+			this.label3.Left = 1.104167F;
+			this.label3.Name = "label3";
+			this.label3.RightToLeft = true;
+			this.label3.Style = "ddo-char-set: 0; text-align: center; font-size: 8.25pt; font-family: Tahoma; vert" +
+	"ical-align: middle; ";
+			this.label3.Text = "";
+			this.label3.Top = 2.40625F;
+			this.label3.Width = 0.8583333F;
+			// 
+			// RpBal
+			// 
+			oleDBDataSource1.ConnectionString = "";
+			oleDBDataSource1.SQL = "";
+			this.DataSource = oleDBDataSource1;
+			this.MasterReport = false;
+			this.PageSettings.Margins.Bottom = 0.15F;
+			this.PageSettings.Margins.Left = 0.175F;
+			this.PageSettings.Margins.Right = 0F;
+			this.PageSettings.Margins.Top = 0.15F;
+			this.PageSettings.PaperHeight = 11F;
+			this.PageSettings.PaperWidth = 8.5F;
+			this.PrintWidth = 8F;
+			this.Sections.Add(this.reportHeader1);
+			this.Sections.Add(this.pageHeader1);
+			this.Sections.Add(this.Detail);
+			this.Sections.Add(this.pageFooter1);
+			this.Sections.Add(this.reportFooter1);
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Arial; font-style: normal; text-decoration: none; font-weight: normal" +
+						"; font-size: 10pt; color: Black; ", "Normal"));
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: \'inherit\'; font-style: inherit; font-variant: inherit; font-weight:" +
+						" bold; font-size: 16pt; font-size-adjust: inherit; font-stretch: inherit; ", "Heading1", "Normal"));
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: \'inherit\'; font-style: italic; font-variant: inherit; font-weight: " +
+						"bold; font-size: 14pt; font-size-adjust: inherit; font-stretch: inherit; ", "Heading2", "Normal"));
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: \'inherit\'; font-style: inherit; font-variant: inherit; font-weight:" +
+						" bold; font-size: 14pt; font-size-adjust: inherit; font-stretch: inherit; ", "Heading3", "Normal"));
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: \'inherit\'; font-style: inherit; font-variant: inherit; font-weight:" +
+						" inherit; font-size-adjust: inherit; font-stretch: inherit; ", "Heading4", "Normal"));
+			this.NoData += new System.EventHandler(this.RpBalTier_NoData);
+			((System.ComponentModel.ISupportInitialize)(this.SoldeCredit)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.Name)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.DbOuv)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CrOuv)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.DbEx)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.SoldeDebit)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CrEx)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.ID)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.SoldeCreditHeader)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.Entete2)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CptHeader)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.Entete1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.SoldeDebitHeader)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.DbOuvHeader)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CrOuvHeader)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.DbExHeader)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CrExHeader)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.NameHeader)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.Entete3)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.EditedLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.NumPageTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.label1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.PageCountTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.GTLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.GTDbOuv)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.GTCrOuv)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.GTDbEx)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.GTCrEx)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.GTSoldeDebit)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.GTSoldeCredit)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.label3)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+
+		}
+        #endregion
+    }
+}

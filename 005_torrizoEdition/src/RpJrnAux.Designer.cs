@@ -1,0 +1,1230 @@
+namespace torrizo.Edition
+{
+    public partial class RpJrnAux
+    {
+        #region ActiveReports Designer generated code
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RpJrnAux));
+            DataDynamics.ActiveReports.DataSources.OleDBDataSource oleDBDataSource1 = new DataDynamics.ActiveReports.DataSources.OleDBDataSource();
+            this.HeaderSubReport = new DataDynamics.ActiveReports.SubReport();
+            this.EditedLbl = new DataDynamics.ActiveReports.Label();
+            this.NumPageTxt = new DataDynamics.ActiveReports.TextBox();
+            this.label1 = new DataDynamics.ActiveReports.Label();
+            this.PageCountTxt = new DataDynamics.ActiveReports.TextBox();
+            this.JrnTxt = new DataDynamics.ActiveReports.TextBox();
+            this.MoisLbl = new DataDynamics.ActiveReports.TextBox();
+            this.SectionIdLbl = new DataDynamics.ActiveReports.Label();
+            this.CompteIdLbl = new DataDynamics.ActiveReports.Label();
+            this.CompteNameLbl = new DataDynamics.ActiveReports.Label();
+            this.label2 = new DataDynamics.ActiveReports.Label();
+            this.TierNameLbl = new DataDynamics.ActiveReports.Label();
+            this.TierIdLbl = new DataDynamics.ActiveReports.Label();
+            this.TypeTierLbl = new DataDynamics.ActiveReports.Label();
+            this.DateLbl = new DataDynamics.ActiveReports.Label();
+            this.DebitLbl = new DataDynamics.ActiveReports.Label();
+            this.SectionNameLbl = new DataDynamics.ActiveReports.Label();
+            this.TypeEcritureLbl = new DataDynamics.ActiveReports.Label();
+            this.CreditLbl = new DataDynamics.ActiveReports.Label();
+            this.SoldeDebitLbl = new DataDynamics.ActiveReports.Label();
+            this.SoldeCreditLbl = new DataDynamics.ActiveReports.Label();
+            this.TierNameTxt = new DataDynamics.ActiveReports.TextBox();
+            this.DebitTxt = new DataDynamics.ActiveReports.TextBox();
+            this.CreditTxt = new DataDynamics.ActiveReports.TextBox();
+            this.SoldeDebitTxt = new DataDynamics.ActiveReports.TextBox();
+            this.CompteNameTxt = new DataDynamics.ActiveReports.TextBox();
+            this.DateTxt = new DataDynamics.ActiveReports.TextBox();
+            this.TypeTierTxt = new DataDynamics.ActiveReports.TextBox();
+            this.TierIdTxt = new DataDynamics.ActiveReports.TextBox();
+            this.CompteIdTxt = new DataDynamics.ActiveReports.TextBox();
+            this.TypeEcritureTxt = new DataDynamics.ActiveReports.TextBox();
+            this.SoldeCreditTxt = new DataDynamics.ActiveReports.TextBox();
+            this.TotSoldeDebMoisTxt = new DataDynamics.ActiveReports.TextBox();
+            this.TotMoisLbl = new DataDynamics.ActiveReports.Label();
+            this.TotDebitMoisTxt = new DataDynamics.ActiveReports.TextBox();
+            this.TotCreditMoisTxt = new DataDynamics.ActiveReports.TextBox();
+            this.TotSoldeCreMoisTxt = new DataDynamics.ActiveReports.TextBox();
+            this.TotJrnLbl = new DataDynamics.ActiveReports.Label();
+            this.TotDebitJrnTxt = new DataDynamics.ActiveReports.TextBox();
+            this.TotCreditJrnTxt = new DataDynamics.ActiveReports.TextBox();
+            this.TotSoldeDebJrnTxt = new DataDynamics.ActiveReports.TextBox();
+            this.TotSoldeCreJrnTxt = new DataDynamics.ActiveReports.TextBox();
+            this.SectionNameTxt = new DataDynamics.ActiveReports.TextBox();
+            this.SectionIdTxt = new DataDynamics.ActiveReports.TextBox();
+            this.textBox1 = new DataDynamics.ActiveReports.TextBox();
+            this.Detail = new DataDynamics.ActiveReports.Detail();
+            this.GhJrn = new DataDynamics.ActiveReports.GroupHeader();
+            this.GFJrn = new DataDynamics.ActiveReports.GroupFooter();
+            this.GhMois = new DataDynamics.ActiveReports.GroupHeader();
+            this.GFMois = new DataDynamics.ActiveReports.GroupFooter();
+            this.pageHeader1 = new DataDynamics.ActiveReports.PageHeader();
+            this.pageFooter1 = new DataDynamics.ActiveReports.PageFooter();
+            this.groupHeader1 = new DataDynamics.ActiveReports.GroupHeader();
+            this.groupFooter1 = new DataDynamics.ActiveReports.GroupFooter();
+            this.groupHeader2 = new DataDynamics.ActiveReports.GroupHeader();
+            this.groupFooter2 = new DataDynamics.ActiveReports.GroupFooter();
+            ((System.ComponentModel.ISupportInitialize)(this.EditedLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NumPageTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PageCountTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.JrnTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.MoisLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SectionIdLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CompteIdLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CompteNameLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TierNameLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TierIdLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TypeTierLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DateLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DebitLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SectionNameLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TypeEcritureLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CreditLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SoldeDebitLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SoldeCreditLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TierNameTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DebitTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CreditTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SoldeDebitTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CompteNameTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DateTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TypeTierTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TierIdTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CompteIdTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TypeEcritureTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SoldeCreditTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TotSoldeDebMoisTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TotMoisLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TotDebitMoisTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TotCreditMoisTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TotSoldeCreMoisTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TotJrnLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TotDebitJrnTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TotCreditJrnTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TotSoldeDebJrnTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TotSoldeCreJrnTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SectionNameTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SectionIdTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            // 
+            // HeaderSubReport
+            // 
+            this.HeaderSubReport.Border.BottomColor = System.Drawing.Color.Black;
+            this.HeaderSubReport.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.HeaderSubReport.Border.LeftColor = System.Drawing.Color.Black;
+            this.HeaderSubReport.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.HeaderSubReport.Border.RightColor = System.Drawing.Color.Black;
+            this.HeaderSubReport.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.HeaderSubReport.Border.TopColor = System.Drawing.Color.Black;
+            this.HeaderSubReport.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.HeaderSubReport.CanShrink = false;
+            this.HeaderSubReport.CloseBorder = false;
+            this.HeaderSubReport.Height = 1.95625F;
+            this.HeaderSubReport.Left = 0.01041667F;
+            this.HeaderSubReport.Name = "HeaderSubReport";
+            this.HeaderSubReport.Report = null;
+            resources.ApplyResources(this.HeaderSubReport, "HeaderSubReport");
+            this.HeaderSubReport.Top = 0.08333334F;
+            this.HeaderSubReport.Width = 7.831251F;
+            // 
+            // EditedLbl
+            // 
+            this.EditedLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.EditedLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.EditedLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.EditedLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.EditedLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.EditedLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.EditedLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.EditedLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.EditedLbl.Height = 0.2F;
+            this.EditedLbl.HyperLink = null;
+            this.EditedLbl.Left = 0F;
+            this.EditedLbl.Name = "EditedLbl";
+            resources.ApplyResources(this.EditedLbl, "EditedLbl");
+            this.EditedLbl.Top = 0F;
+            this.EditedLbl.Width = 2.233333F;
+            // 
+            // NumPageTxt
+            // 
+            this.NumPageTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.NumPageTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.NumPageTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.NumPageTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.NumPageTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.NumPageTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.NumPageTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.NumPageTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.NumPageTxt.Height = 0.2F;
+            this.NumPageTxt.Left = 6.754167F;
+            this.NumPageTxt.Name = "NumPageTxt";
+            resources.ApplyResources(this.NumPageTxt, "NumPageTxt");
+            this.NumPageTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.All;
+            this.NumPageTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.PageCount;
+            this.NumPageTxt.Text = null;
+            this.NumPageTxt.Top = 0.03333333F;
+            this.NumPageTxt.Width = 0.4333331F;
+            // 
+            // label1
+            // 
+            this.label1.Border.BottomColor = System.Drawing.Color.Black;
+            this.label1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.label1.Border.LeftColor = System.Drawing.Color.Black;
+            this.label1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.label1.Border.RightColor = System.Drawing.Color.Black;
+            this.label1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.label1.Border.TopColor = System.Drawing.Color.Black;
+            this.label1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.label1.Height = 0.2F;
+            this.label1.HyperLink = null;
+            this.label1.Left = 7.2F;
+            this.label1.Name = "label1";
+            resources.ApplyResources(this.label1, "label1");
+            this.label1.Top = 0.03333333F;
+            this.label1.Width = 0.133333F;
+            // 
+            // PageCountTxt
+            // 
+            this.PageCountTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.PageCountTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.PageCountTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.PageCountTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.PageCountTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.PageCountTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.PageCountTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.PageCountTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.PageCountTxt.Height = 0.2F;
+            this.PageCountTxt.Left = 7.335417F;
+            this.PageCountTxt.Name = "PageCountTxt";
+            resources.ApplyResources(this.PageCountTxt, "PageCountTxt");
+            this.PageCountTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.PageCount;
+            this.PageCountTxt.Text = null;
+            this.PageCountTxt.Top = 0.03333333F;
+            this.PageCountTxt.Width = 0.5000002F;
+            // 
+            // JrnTxt
+            // 
+            this.JrnTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.JrnTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.JrnTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.JrnTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.JrnTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.JrnTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.JrnTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.JrnTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.JrnTxt.DataField = "JrnDesc";
+            this.JrnTxt.Height = 0.219F;
+            this.JrnTxt.Left = 0F;
+            this.JrnTxt.Name = "JrnTxt";
+            resources.ApplyResources(this.JrnTxt, "JrnTxt");
+            this.JrnTxt.Text = null;
+            this.JrnTxt.Top = 0F;
+            this.JrnTxt.Width = 7.91225F;
+            // 
+            // MoisLbl
+            // 
+            this.MoisLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.MoisLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.MoisLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.MoisLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.MoisLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.MoisLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.MoisLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.MoisLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.MoisLbl.DataField = "MoisName";
+            this.MoisLbl.Height = 0.219F;
+            this.MoisLbl.Left = 0F;
+            this.MoisLbl.Name = "MoisLbl";
+            resources.ApplyResources(this.MoisLbl, "MoisLbl");
+            this.MoisLbl.Text = null;
+            this.MoisLbl.Top = 1.986822E-08F;
+            this.MoisLbl.Width = 7.91225F;
+            // 
+            // SectionIdLbl
+            // 
+            this.SectionIdLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.SectionIdLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SectionIdLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.SectionIdLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SectionIdLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.SectionIdLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SectionIdLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.SectionIdLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SectionIdLbl.Height = 0.3F;
+            this.SectionIdLbl.HyperLink = null;
+            this.SectionIdLbl.Left = 0.6042497F;
+            this.SectionIdLbl.Name = "SectionIdLbl";
+            resources.ApplyResources(this.SectionIdLbl, "SectionIdLbl");
+            this.SectionIdLbl.Top = 0.614584F;
+            this.SectionIdLbl.Width = 0.77F;
+            // 
+            // CompteIdLbl
+            // 
+            this.CompteIdLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.CompteIdLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.CompteIdLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.CompteIdLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.CompteIdLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.CompteIdLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.CompteIdLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.CompteIdLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.CompteIdLbl.Height = 0.3166667F;
+            this.CompteIdLbl.HyperLink = null;
+            this.CompteIdLbl.Left = 0.6038339F;
+            this.CompteIdLbl.Name = "CompteIdLbl";
+            resources.ApplyResources(this.CompteIdLbl, "CompteIdLbl");
+            this.CompteIdLbl.Top = 0F;
+            this.CompteIdLbl.Width = 0.77F;
+            // 
+            // CompteNameLbl
+            // 
+            this.CompteNameLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.CompteNameLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.CompteNameLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.CompteNameLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.CompteNameLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.CompteNameLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.CompteNameLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.CompteNameLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.CompteNameLbl.Height = 0.3166667F;
+            this.CompteNameLbl.HyperLink = null;
+            this.CompteNameLbl.Left = 1.373834F;
+            this.CompteNameLbl.Name = "CompteNameLbl";
+            resources.ApplyResources(this.CompteNameLbl, "CompteNameLbl");
+            this.CompteNameLbl.Top = 0F;
+            this.CompteNameLbl.Width = 2.09F;
+            // 
+            // label2
+            // 
+            this.label2.Border.BottomColor = System.Drawing.Color.Black;
+            this.label2.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.label2.Border.LeftColor = System.Drawing.Color.Black;
+            this.label2.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.label2.Border.RightColor = System.Drawing.Color.Black;
+            this.label2.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.label2.Border.TopColor = System.Drawing.Color.Black;
+            this.label2.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.label2.Height = 0.3F;
+            this.label2.HyperLink = null;
+            this.label2.Left = 0F;
+            this.label2.Name = "label2";
+            resources.ApplyResources(this.label2, "label2");
+            this.label2.Top = 0.614584F;
+            this.label2.Width = 0.6046667F;
+            // 
+            // TierNameLbl
+            // 
+            this.TierNameLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.TierNameLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TierNameLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.TierNameLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TierNameLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.TierNameLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TierNameLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.TierNameLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TierNameLbl.Height = 0.3F;
+            this.TierNameLbl.HyperLink = null;
+            this.TierNameLbl.Left = 1.373834F;
+            this.TierNameLbl.Name = "TierNameLbl";
+            resources.ApplyResources(this.TierNameLbl, "TierNameLbl");
+            this.TierNameLbl.Top = 0.3104168F;
+            this.TierNameLbl.Width = 2.09F;
+            // 
+            // TierIdLbl
+            // 
+            this.TierIdLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.TierIdLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TierIdLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.TierIdLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TierIdLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.TierIdLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TierIdLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.TierIdLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TierIdLbl.Height = 0.3F;
+            this.TierIdLbl.HyperLink = null;
+            this.TierIdLbl.Left = 0.6038339F;
+            this.TierIdLbl.Name = "TierIdLbl";
+            resources.ApplyResources(this.TierIdLbl, "TierIdLbl");
+            this.TierIdLbl.Top = 0.3104168F;
+            this.TierIdLbl.Width = 0.77F;
+            // 
+            // TypeTierLbl
+            // 
+            this.TypeTierLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.TypeTierLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TypeTierLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.TypeTierLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TypeTierLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.TypeTierLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TypeTierLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.TypeTierLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TypeTierLbl.Height = 0.3F;
+            this.TypeTierLbl.HyperLink = null;
+            this.TypeTierLbl.Left = -0.0008327961F;
+            this.TypeTierLbl.Name = "TypeTierLbl";
+            resources.ApplyResources(this.TypeTierLbl, "TypeTierLbl");
+            this.TypeTierLbl.Top = 0.3104168F;
+            this.TypeTierLbl.Width = 0.6046667F;
+            // 
+            // DateLbl
+            // 
+            this.DateLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.DateLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.DateLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.DateLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.DateLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.DateLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.DateLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.DateLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.DateLbl.Height = 0.3166667F;
+            this.DateLbl.HyperLink = null;
+            this.DateLbl.Left = 0F;
+            this.DateLbl.Name = "DateLbl";
+            resources.ApplyResources(this.DateLbl, "DateLbl");
+            this.DateLbl.Top = 0F;
+            this.DateLbl.Width = 0.6046667F;
+            // 
+            // DebitLbl
+            // 
+            this.DebitLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.DebitLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.DebitLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.DebitLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.DebitLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.DebitLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.DebitLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.DebitLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.DebitLbl.Height = 0.9166667F;
+            this.DebitLbl.HyperLink = null;
+            this.DebitLbl.Left = 4.31425F;
+            this.DebitLbl.Name = "DebitLbl";
+            resources.ApplyResources(this.DebitLbl, "DebitLbl");
+            this.DebitLbl.Top = 0F;
+            this.DebitLbl.Width = 0.9004167F;
+            // 
+            // SectionNameLbl
+            // 
+            this.SectionNameLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.SectionNameLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SectionNameLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.SectionNameLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SectionNameLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.SectionNameLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SectionNameLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.SectionNameLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SectionNameLbl.Height = 0.3F;
+            this.SectionNameLbl.HyperLink = null;
+            this.SectionNameLbl.Left = 1.37425F;
+            this.SectionNameLbl.Name = "SectionNameLbl";
+            resources.ApplyResources(this.SectionNameLbl, "SectionNameLbl");
+            this.SectionNameLbl.Top = 0.614584F;
+            this.SectionNameLbl.Width = 2.09F;
+            // 
+            // TypeEcritureLbl
+            // 
+            this.TypeEcritureLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.TypeEcritureLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TypeEcritureLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.TypeEcritureLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TypeEcritureLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.TypeEcritureLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TypeEcritureLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.TypeEcritureLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TypeEcritureLbl.Height = 0.9206666F;
+            this.TypeEcritureLbl.HyperLink = null;
+            this.TypeEcritureLbl.Left = 3.46425F;
+            this.TypeEcritureLbl.Name = "TypeEcritureLbl";
+            resources.ApplyResources(this.TypeEcritureLbl, "TypeEcritureLbl");
+            this.TypeEcritureLbl.Top = 0F;
+            this.TypeEcritureLbl.Width = 0.8500001F;
+            // 
+            // CreditLbl
+            // 
+            this.CreditLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.CreditLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.CreditLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.CreditLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.CreditLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.CreditLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.CreditLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.CreditLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.CreditLbl.Height = 0.9166667F;
+            this.CreditLbl.HyperLink = null;
+            this.CreditLbl.Left = 5.214666F;
+            this.CreditLbl.Name = "CreditLbl";
+            resources.ApplyResources(this.CreditLbl, "CreditLbl");
+            this.CreditLbl.Top = 0F;
+            this.CreditLbl.Width = 0.9004167F;
+            // 
+            // SoldeDebitLbl
+            // 
+            this.SoldeDebitLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.SoldeDebitLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SoldeDebitLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.SoldeDebitLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SoldeDebitLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.SoldeDebitLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SoldeDebitLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.SoldeDebitLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SoldeDebitLbl.Height = 0.9166667F;
+            this.SoldeDebitLbl.HyperLink = null;
+            this.SoldeDebitLbl.Left = 6.115083F;
+            this.SoldeDebitLbl.Name = "SoldeDebitLbl";
+            resources.ApplyResources(this.SoldeDebitLbl, "SoldeDebitLbl");
+            this.SoldeDebitLbl.Top = 0F;
+            this.SoldeDebitLbl.Width = 0.9004167F;
+            // 
+            // SoldeCreditLbl
+            // 
+            this.SoldeCreditLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.SoldeCreditLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SoldeCreditLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.SoldeCreditLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SoldeCreditLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.SoldeCreditLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SoldeCreditLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.SoldeCreditLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SoldeCreditLbl.Height = 0.9166667F;
+            this.SoldeCreditLbl.HyperLink = null;
+            this.SoldeCreditLbl.Left = 7.015501F;
+            this.SoldeCreditLbl.Name = "SoldeCreditLbl";
+            resources.ApplyResources(this.SoldeCreditLbl, "SoldeCreditLbl");
+            this.SoldeCreditLbl.Top = 0F;
+            this.SoldeCreditLbl.Width = 0.9004167F;
+            // 
+            // TierNameTxt
+            // 
+            this.TierNameTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.TierNameTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TierNameTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.TierNameTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TierNameTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.TierNameTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TierNameTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.TierNameTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TierNameTxt.Height = 0.198F;
+            this.TierNameTxt.HyperLink = null;
+            this.TierNameTxt.Left = 1.37375F;
+            this.TierNameTxt.Name = "TierNameTxt";
+            resources.ApplyResources(this.TierNameTxt, "TierNameTxt");
+            this.TierNameTxt.Text = null;
+            this.TierNameTxt.Top = 0.198F;
+            this.TierNameTxt.Width = 2.089583F;
+            // 
+            // DebitTxt
+            // 
+            this.DebitTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.DebitTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.DebitTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.DebitTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.DebitTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.DebitTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.DebitTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.DebitTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.DebitTxt.Height = 0.594F;
+            this.DebitTxt.HyperLink = null;
+            this.DebitTxt.Left = 4.313333F;
+            this.DebitTxt.Name = "DebitTxt";
+            resources.ApplyResources(this.DebitTxt, "DebitTxt");
+            this.DebitTxt.Text = null;
+            this.DebitTxt.Top = 0F;
+            this.DebitTxt.Width = 0.8999999F;
+            // 
+            // CreditTxt
+            // 
+            this.CreditTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.CreditTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.CreditTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.CreditTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.CreditTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.CreditTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.CreditTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.CreditTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.CreditTxt.Height = 0.594F;
+            this.CreditTxt.HyperLink = null;
+            this.CreditTxt.Left = 5.213333F;
+            this.CreditTxt.Name = "CreditTxt";
+            resources.ApplyResources(this.CreditTxt, "CreditTxt");
+            this.CreditTxt.Text = null;
+            this.CreditTxt.Top = 0F;
+            this.CreditTxt.Width = 0.8999999F;
+            // 
+            // SoldeDebitTxt
+            // 
+            this.SoldeDebitTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.SoldeDebitTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SoldeDebitTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.SoldeDebitTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SoldeDebitTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.SoldeDebitTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SoldeDebitTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.SoldeDebitTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SoldeDebitTxt.Height = 0.594F;
+            this.SoldeDebitTxt.HyperLink = null;
+            this.SoldeDebitTxt.Left = 6.113333F;
+            this.SoldeDebitTxt.Name = "SoldeDebitTxt";
+            resources.ApplyResources(this.SoldeDebitTxt, "SoldeDebitTxt");
+            this.SoldeDebitTxt.Text = null;
+            this.SoldeDebitTxt.Top = 0F;
+            this.SoldeDebitTxt.Width = 0.8999999F;
+            // 
+            // CompteNameTxt
+            // 
+            this.CompteNameTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.CompteNameTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.CompteNameTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.CompteNameTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.CompteNameTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.CompteNameTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.CompteNameTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.CompteNameTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.CompteNameTxt.Height = 0.198F;
+            this.CompteNameTxt.HyperLink = null;
+            this.CompteNameTxt.Left = 1.373749F;
+            this.CompteNameTxt.Name = "CompteNameTxt";
+            resources.ApplyResources(this.CompteNameTxt, "CompteNameTxt");
+            this.CompteNameTxt.Text = null;
+            this.CompteNameTxt.Top = 0F;
+            this.CompteNameTxt.Width = 2.089583F;
+            // 
+            // DateTxt
+            // 
+            this.DateTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.DateTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.DateTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.DateTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.DateTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.DateTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.DateTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.DateTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.DateTxt.Height = 0.198F;
+            this.DateTxt.HyperLink = null;
+            this.DateTxt.Left = -0.0005012155F;
+            this.DateTxt.Name = "DateTxt";
+            resources.ApplyResources(this.DateTxt, "DateTxt");
+            this.DateTxt.Text = null;
+            this.DateTxt.Top = 0F;
+            this.DateTxt.Width = 0.6046667F;
+            // 
+            // TypeTierTxt
+            // 
+            this.TypeTierTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.TypeTierTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TypeTierTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.TypeTierTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TypeTierTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.TypeTierTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TypeTierTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.TypeTierTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TypeTierTxt.Height = 0.198F;
+            this.TypeTierTxt.HyperLink = null;
+            this.TypeTierTxt.Left = -0.0005003214F;
+            this.TypeTierTxt.Name = "TypeTierTxt";
+            resources.ApplyResources(this.TypeTierTxt, "TypeTierTxt");
+            this.TypeTierTxt.Text = null;
+            this.TypeTierTxt.Top = 0.1979167F;
+            this.TypeTierTxt.Width = 0.6046667F;
+            // 
+            // TierIdTxt
+            // 
+            this.TierIdTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.TierIdTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TierIdTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.TierIdTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TierIdTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.TierIdTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TierIdTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.TierIdTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TierIdTxt.Height = 0.198F;
+            this.TierIdTxt.HyperLink = null;
+            this.TierIdTxt.Left = 0.6041664F;
+            this.TierIdTxt.Name = "TierIdTxt";
+            resources.ApplyResources(this.TierIdTxt, "TierIdTxt");
+            this.TierIdTxt.Text = null;
+            this.TierIdTxt.Top = 0.1979167F;
+            this.TierIdTxt.Width = 0.7695833F;
+            // 
+            // CompteIdTxt
+            // 
+            this.CompteIdTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.CompteIdTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.CompteIdTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.CompteIdTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.CompteIdTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.CompteIdTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.CompteIdTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.CompteIdTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.CompteIdTxt.Height = 0.198F;
+            this.CompteIdTxt.HyperLink = null;
+            this.CompteIdTxt.Left = 0.6041655F;
+            this.CompteIdTxt.Name = "CompteIdTxt";
+            resources.ApplyResources(this.CompteIdTxt, "CompteIdTxt");
+            this.CompteIdTxt.Text = null;
+            this.CompteIdTxt.Top = 0F;
+            this.CompteIdTxt.Width = 0.7695833F;
+            // 
+            // TypeEcritureTxt
+            // 
+            this.TypeEcritureTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.TypeEcritureTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TypeEcritureTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.TypeEcritureTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TypeEcritureTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.TypeEcritureTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TypeEcritureTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.TypeEcritureTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TypeEcritureTxt.Height = 0.594F;
+            this.TypeEcritureTxt.HyperLink = null;
+            this.TypeEcritureTxt.Left = 3.463333F;
+            this.TypeEcritureTxt.Name = "TypeEcritureTxt";
+            resources.ApplyResources(this.TypeEcritureTxt, "TypeEcritureTxt");
+            this.TypeEcritureTxt.Text = null;
+            this.TypeEcritureTxt.Top = 0F;
+            this.TypeEcritureTxt.Width = 0.85F;
+            // 
+            // SoldeCreditTxt
+            // 
+            this.SoldeCreditTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.SoldeCreditTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SoldeCreditTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.SoldeCreditTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SoldeCreditTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.SoldeCreditTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SoldeCreditTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.SoldeCreditTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SoldeCreditTxt.Height = 0.594F;
+            this.SoldeCreditTxt.HyperLink = null;
+            this.SoldeCreditTxt.Left = 7.013333F;
+            this.SoldeCreditTxt.Name = "SoldeCreditTxt";
+            resources.ApplyResources(this.SoldeCreditTxt, "SoldeCreditTxt");
+            this.SoldeCreditTxt.Text = null;
+            this.SoldeCreditTxt.Top = 0F;
+            this.SoldeCreditTxt.Width = 0.8999999F;
+            // 
+            // TotSoldeDebMoisTxt
+            // 
+            this.TotSoldeDebMoisTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.TotSoldeDebMoisTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotSoldeDebMoisTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.TotSoldeDebMoisTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotSoldeDebMoisTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.TotSoldeDebMoisTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotSoldeDebMoisTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.TotSoldeDebMoisTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotSoldeDebMoisTxt.DataField = "crouv";
+            this.TotSoldeDebMoisTxt.Height = 0.229F;
+            this.TotSoldeDebMoisTxt.Left = 6.11325F;
+            this.TotSoldeDebMoisTxt.MultiLine = false;
+            this.TotSoldeDebMoisTxt.Name = "TotSoldeDebMoisTxt";
+            resources.ApplyResources(this.TotSoldeDebMoisTxt, "TotSoldeDebMoisTxt");
+            this.TotSoldeDebMoisTxt.Text = null;
+            this.TotSoldeDebMoisTxt.Top = 0F;
+            this.TotSoldeDebMoisTxt.Width = 0.9F;
+            // 
+            // TotMoisLbl
+            // 
+            this.TotMoisLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.TotMoisLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotMoisLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.TotMoisLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotMoisLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.TotMoisLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotMoisLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.TotMoisLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotMoisLbl.Height = 0.229F;
+            this.TotMoisLbl.HyperLink = null;
+            this.TotMoisLbl.Left = 0.0002493858F;
+            this.TotMoisLbl.Name = "TotMoisLbl";
+            resources.ApplyResources(this.TotMoisLbl, "TotMoisLbl");
+            this.TotMoisLbl.Top = 0F;
+            this.TotMoisLbl.Width = 4.313F;
+            // 
+            // TotDebitMoisTxt
+            // 
+            this.TotDebitMoisTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.TotDebitMoisTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotDebitMoisTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.TotDebitMoisTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotDebitMoisTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.TotDebitMoisTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotDebitMoisTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.TotDebitMoisTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotDebitMoisTxt.Height = 0.229F;
+            this.TotDebitMoisTxt.Left = 4.31325F;
+            this.TotDebitMoisTxt.MultiLine = false;
+            this.TotDebitMoisTxt.Name = "TotDebitMoisTxt";
+            resources.ApplyResources(this.TotDebitMoisTxt, "TotDebitMoisTxt");
+            this.TotDebitMoisTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
+            this.TotDebitMoisTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
+            this.TotDebitMoisTxt.Text = null;
+            this.TotDebitMoisTxt.Top = 0F;
+            this.TotDebitMoisTxt.Width = 0.9F;
+            // 
+            // TotCreditMoisTxt
+            // 
+            this.TotCreditMoisTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.TotCreditMoisTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotCreditMoisTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.TotCreditMoisTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotCreditMoisTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.TotCreditMoisTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotCreditMoisTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.TotCreditMoisTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotCreditMoisTxt.DataField = "credit";
+            resources.ApplyResources(this.TotCreditMoisTxt, "TotCreditMoisTxt");
+            this.TotCreditMoisTxt.Height = 0.229F;
+            this.TotCreditMoisTxt.Left = 5.21325F;
+            this.TotCreditMoisTxt.MultiLine = false;
+            this.TotCreditMoisTxt.Name = "TotCreditMoisTxt";
+            this.TotCreditMoisTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
+            this.TotCreditMoisTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
+            this.TotCreditMoisTxt.Text = null;
+            this.TotCreditMoisTxt.Top = 0F;
+            this.TotCreditMoisTxt.Width = 0.9F;
+            // 
+            // TotSoldeCreMoisTxt
+            // 
+            this.TotSoldeCreMoisTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.TotSoldeCreMoisTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotSoldeCreMoisTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.TotSoldeCreMoisTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotSoldeCreMoisTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.TotSoldeCreMoisTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotSoldeCreMoisTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.TotSoldeCreMoisTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotSoldeCreMoisTxt.DataField = "crouv";
+            this.TotSoldeCreMoisTxt.Height = 0.229F;
+            this.TotSoldeCreMoisTxt.Left = 7.01325F;
+            this.TotSoldeCreMoisTxt.MultiLine = false;
+            this.TotSoldeCreMoisTxt.Name = "TotSoldeCreMoisTxt";
+            resources.ApplyResources(this.TotSoldeCreMoisTxt, "TotSoldeCreMoisTxt");
+            this.TotSoldeCreMoisTxt.Text = null;
+            this.TotSoldeCreMoisTxt.Top = 0F;
+            this.TotSoldeCreMoisTxt.Width = 0.8999999F;
+            // 
+            // TotJrnLbl
+            // 
+            this.TotJrnLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.TotJrnLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotJrnLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.TotJrnLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotJrnLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.TotJrnLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotJrnLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.TotJrnLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotJrnLbl.Height = 0.229F;
+            this.TotJrnLbl.HyperLink = null;
+            this.TotJrnLbl.Left = -0.0001673698F;
+            this.TotJrnLbl.Name = "TotJrnLbl";
+            resources.ApplyResources(this.TotJrnLbl, "TotJrnLbl");
+            this.TotJrnLbl.Top = 0.003472231F;
+            this.TotJrnLbl.Width = 4.313F;
+            // 
+            // TotDebitJrnTxt
+            // 
+            this.TotDebitJrnTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.TotDebitJrnTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotDebitJrnTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.TotDebitJrnTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotDebitJrnTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.TotDebitJrnTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotDebitJrnTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.TotDebitJrnTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotDebitJrnTxt.DataField = "debit";
+            resources.ApplyResources(this.TotDebitJrnTxt, "TotDebitJrnTxt");
+            this.TotDebitJrnTxt.Height = 0.229F;
+            this.TotDebitJrnTxt.Left = 4.312833F;
+            this.TotDebitJrnTxt.MultiLine = false;
+            this.TotDebitJrnTxt.Name = "TotDebitJrnTxt";
+            this.TotDebitJrnTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
+            this.TotDebitJrnTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
+            this.TotDebitJrnTxt.Text = null;
+            this.TotDebitJrnTxt.Top = 0.004F;
+            this.TotDebitJrnTxt.Width = 0.9F;
+            // 
+            // TotCreditJrnTxt
+            // 
+            this.TotCreditJrnTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.TotCreditJrnTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotCreditJrnTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.TotCreditJrnTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotCreditJrnTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.TotCreditJrnTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotCreditJrnTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.TotCreditJrnTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotCreditJrnTxt.DataField = "credit";
+            resources.ApplyResources(this.TotCreditJrnTxt, "TotCreditJrnTxt");
+            this.TotCreditJrnTxt.Height = 0.229F;
+            this.TotCreditJrnTxt.Left = 5.212833F;
+            this.TotCreditJrnTxt.MultiLine = false;
+            this.TotCreditJrnTxt.Name = "TotCreditJrnTxt";
+            this.TotCreditJrnTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
+            this.TotCreditJrnTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
+            this.TotCreditJrnTxt.Text = null;
+            this.TotCreditJrnTxt.Top = 0.003F;
+            this.TotCreditJrnTxt.Width = 0.9F;
+            // 
+            // TotSoldeDebJrnTxt
+            // 
+            this.TotSoldeDebJrnTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.TotSoldeDebJrnTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotSoldeDebJrnTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.TotSoldeDebJrnTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotSoldeDebJrnTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.TotSoldeDebJrnTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotSoldeDebJrnTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.TotSoldeDebJrnTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotSoldeDebJrnTxt.DataField = "crouv";
+            this.TotSoldeDebJrnTxt.Height = 0.229F;
+            this.TotSoldeDebJrnTxt.Left = 6.112833F;
+            this.TotSoldeDebJrnTxt.MultiLine = false;
+            this.TotSoldeDebJrnTxt.Name = "TotSoldeDebJrnTxt";
+            resources.ApplyResources(this.TotSoldeDebJrnTxt, "TotSoldeDebJrnTxt");
+            this.TotSoldeDebJrnTxt.Text = null;
+            this.TotSoldeDebJrnTxt.Top = 0.003F;
+            this.TotSoldeDebJrnTxt.Width = 0.9F;
+            // 
+            // TotSoldeCreJrnTxt
+            // 
+            this.TotSoldeCreJrnTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.TotSoldeCreJrnTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotSoldeCreJrnTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.TotSoldeCreJrnTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotSoldeCreJrnTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.TotSoldeCreJrnTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotSoldeCreJrnTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.TotSoldeCreJrnTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.TotSoldeCreJrnTxt.CanGrow = false;
+            this.TotSoldeCreJrnTxt.DataField = "crouv";
+            this.TotSoldeCreJrnTxt.Height = 0.229F;
+            this.TotSoldeCreJrnTxt.Left = 7.012833F;
+            this.TotSoldeCreJrnTxt.MultiLine = false;
+            this.TotSoldeCreJrnTxt.Name = "TotSoldeCreJrnTxt";
+            resources.ApplyResources(this.TotSoldeCreJrnTxt, "TotSoldeCreJrnTxt");
+            this.TotSoldeCreJrnTxt.Text = null;
+            this.TotSoldeCreJrnTxt.Top = 0F;
+            this.TotSoldeCreJrnTxt.Width = 0.9F;
+            // 
+            // SectionNameTxt
+            // 
+            this.SectionNameTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.SectionNameTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SectionNameTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.SectionNameTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SectionNameTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.SectionNameTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SectionNameTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.SectionNameTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SectionNameTxt.Height = 0.198F;
+            this.SectionNameTxt.HyperLink = null;
+            this.SectionNameTxt.Left = 1.37375F;
+            this.SectionNameTxt.Name = "SectionNameTxt";
+            resources.ApplyResources(this.SectionNameTxt, "SectionNameTxt");
+            this.SectionNameTxt.Text = null;
+            this.SectionNameTxt.Top = 0.396F;
+            this.SectionNameTxt.Width = 2.089583F;
+            // 
+            // SectionIdTxt
+            // 
+            this.SectionIdTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.SectionIdTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SectionIdTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.SectionIdTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SectionIdTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.SectionIdTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SectionIdTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.SectionIdTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.SectionIdTxt.Height = 0.198F;
+            this.SectionIdTxt.HyperLink = null;
+            this.SectionIdTxt.Left = 0.6041664F;
+            this.SectionIdTxt.Name = "SectionIdTxt";
+            resources.ApplyResources(this.SectionIdTxt, "SectionIdTxt");
+            this.SectionIdTxt.Text = null;
+            this.SectionIdTxt.Top = 0.3958333F;
+            this.SectionIdTxt.Width = 0.7695833F;
+            // 
+            // textBox1
+            // 
+            this.textBox1.Border.BottomColor = System.Drawing.Color.Black;
+            this.textBox1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.textBox1.Border.LeftColor = System.Drawing.Color.Black;
+            this.textBox1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.textBox1.Border.RightColor = System.Drawing.Color.Black;
+            this.textBox1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.textBox1.Border.TopColor = System.Drawing.Color.Black;
+            this.textBox1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.textBox1.Height = 0.198F;
+            this.textBox1.HyperLink = null;
+            this.textBox1.Left = -0.0005003214F;
+            this.textBox1.Name = "textBox1";
+            resources.ApplyResources(this.textBox1, "textBox1");
+            this.textBox1.Text = null;
+            this.textBox1.Top = 0.3958333F;
+            this.textBox1.Width = 0.6046667F;
+            // 
+            // Detail
+            // 
+            this.Detail.ColumnSpacing = 0F;
+            this.Detail.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.SectionNameTxt,
+            this.TierNameTxt,
+            this.DebitTxt,
+            this.CreditTxt,
+            this.SoldeDebitTxt,
+            this.CompteNameTxt,
+            this.DateTxt,
+            this.TypeTierTxt,
+            this.textBox1,
+            this.SectionIdTxt,
+            this.TierIdTxt,
+            this.CompteIdTxt,
+            this.TypeEcritureTxt,
+            this.SoldeCreditTxt});
+            this.Detail.Height = 0.6041667F;
+            this.Detail.Name = "Detail";
+            this.Detail.Format += new System.EventHandler(this.Detail_Format);
+            // 
+            // GhJrn
+            // 
+            this.GhJrn.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.JrnTxt});
+            this.GhJrn.DataField = "JrnId";
+            this.GhJrn.Height = 0.2291667F;
+            this.GhJrn.Name = "GhJrn";
+            this.GhJrn.RepeatStyle = DataDynamics.ActiveReports.RepeatStyle.OnPage;
+            this.GhJrn.Format += new System.EventHandler(this.GhJrn_Format);
+            // 
+            // GFJrn
+            // 
+            this.GFJrn.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.TotJrnLbl,
+            this.TotDebitJrnTxt,
+            this.TotCreditJrnTxt,
+            this.TotSoldeDebJrnTxt,
+            this.TotSoldeCreJrnTxt});
+            this.GFJrn.Height = 0.2916667F;
+            this.GFJrn.Name = "GFJrn";
+            this.GFJrn.Format += new System.EventHandler(this.GFJrn_Format);
+            // 
+            // GhMois
+            // 
+            this.GhMois.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.MoisLbl});
+            this.GhMois.DataField = "Mois";
+            this.GhMois.Height = 0.2291667F;
+            this.GhMois.Name = "GhMois";
+            this.GhMois.RepeatStyle = DataDynamics.ActiveReports.RepeatStyle.OnPage;
+            this.GhMois.Format += new System.EventHandler(this.GhMois_Format);
+            // 
+            // GFMois
+            // 
+            this.GFMois.ColumnLayout = false;
+            this.GFMois.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.TotSoldeDebMoisTxt,
+            this.TotMoisLbl,
+            this.TotDebitMoisTxt,
+            this.TotCreditMoisTxt,
+            this.TotSoldeCreMoisTxt});
+            this.GFMois.Height = 0.2294444F;
+            this.GFMois.Name = "GFMois";
+            this.GFMois.Format += new System.EventHandler(this.GFMois_Format);
+            // 
+            // pageHeader1
+            // 
+            this.pageHeader1.CanShrink = true;
+            this.pageHeader1.Height = 0.01041667F;
+            this.pageHeader1.Name = "pageHeader1";
+            // 
+            // pageFooter1
+            // 
+            this.pageFooter1.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.EditedLbl,
+            this.NumPageTxt,
+            this.label1,
+            this.PageCountTxt});
+            this.pageFooter1.Height = 0.25F;
+            this.pageFooter1.Name = "pageFooter1";
+            this.pageFooter1.Format += new System.EventHandler(this.pageFooter1_Format);
+            // 
+            // groupHeader1
+            // 
+            this.groupHeader1.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.SectionIdLbl,
+            this.CompteIdLbl,
+            this.CompteNameLbl,
+            this.label2,
+            this.TierNameLbl,
+            this.TierIdLbl,
+            this.TypeTierLbl,
+            this.DateLbl,
+            this.DebitLbl,
+            this.CreditLbl,
+            this.SoldeDebitLbl,
+            this.SoldeCreditLbl,
+            this.TypeEcritureLbl,
+            this.SectionNameLbl});
+            this.groupHeader1.Height = 0.9166667F;
+            this.groupHeader1.Name = "groupHeader1";
+            this.groupHeader1.RepeatStyle = DataDynamics.ActiveReports.RepeatStyle.OnPage;
+            // 
+            // groupFooter1
+            // 
+            this.groupFooter1.Height = 0F;
+            this.groupFooter1.Name = "groupFooter1";
+            // 
+            // groupHeader2
+            // 
+            this.groupHeader2.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.HeaderSubReport});
+            this.groupHeader2.Height = 2.104167F;
+            this.groupHeader2.Name = "groupHeader2";
+            this.groupHeader2.RepeatStyle = DataDynamics.ActiveReports.RepeatStyle.OnPage;
+            // 
+            // groupFooter2
+            // 
+            this.groupFooter2.Height = 0F;
+            this.groupFooter2.Name = "groupFooter2";
+            // 
+            // RpJrnAux
+            // 
+            this.MasterReport = false;
+            oleDBDataSource1.ConnectionString = null;
+            oleDBDataSource1.SQL = null;
+            this.DataSource = oleDBDataSource1;
+            this.PageSettings.Margins.Bottom = 0.15F;
+            this.PageSettings.Margins.Left = 0.2F;
+            this.PageSettings.Margins.Right = 0F;
+            this.PageSettings.Margins.Top = 0.15F;
+            this.PageSettings.Orientation = DataDynamics.ActiveReports.Document.PageOrientation.Portrait;
+            this.PageSettings.PaperHeight = 11F;
+            this.PageSettings.PaperWidth = 8.5F;
+            this.PrintWidth = 7.965333F;
+            this.Sections.Add(this.pageHeader1);
+            this.Sections.Add(this.groupHeader2);
+            this.Sections.Add(this.groupHeader1);
+            this.Sections.Add(this.GhJrn);
+            this.Sections.Add(this.GhMois);
+            this.Sections.Add(this.Detail);
+            this.Sections.Add(this.GFMois);
+            this.Sections.Add(this.GFJrn);
+            this.Sections.Add(this.groupFooter1);
+            this.Sections.Add(this.groupFooter2);
+            this.Sections.Add(this.pageFooter1);
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule(resources.GetString("$this.StyleSheet"), "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: 'inherit'; font-style: inherit; font-variant: inherit; font-weight: bold; font-size: 16pt; font-size-adjust: inherit; font-stretch: inherit; ", "Heading1", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: 'inherit'; font-style: italic; font-variant: inherit; font-weight: bold; font-size: 14pt; font-size-adjust: inherit; font-stretch: inherit; ", "Heading2", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: 'inherit'; font-style: inherit; font-variant: inherit; font-weight: bold; font-size: 14pt; font-size-adjust: inherit; font-stretch: inherit; ", "Heading3", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: 'inherit'; font-style: inherit; font-variant: inherit; font-weight: inherit; font-size-adjust: inherit; font-stretch: inherit; ", "Heading4", "Normal"));
+            this.NoData += new System.EventHandler(this.RpJrnAux_NoData);
+            this.DataInitialize += new System.EventHandler(this.RpJrnAux_DataInitialize);
+            ((System.ComponentModel.ISupportInitialize)(this.EditedLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NumPageTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PageCountTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.JrnTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.MoisLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SectionIdLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CompteIdLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CompteNameLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TierNameLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TierIdLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TypeTierLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DateLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DebitLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SectionNameLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TypeEcritureLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CreditLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SoldeDebitLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SoldeCreditLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TierNameTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DebitTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CreditTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SoldeDebitTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CompteNameTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DateTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TypeTierTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TierIdTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CompteIdTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TypeEcritureTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SoldeCreditTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TotSoldeDebMoisTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TotMoisLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TotDebitMoisTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TotCreditMoisTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TotSoldeCreMoisTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TotJrnLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TotDebitJrnTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TotCreditJrnTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TotSoldeDebJrnTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TotSoldeCreJrnTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SectionNameTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SectionIdTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+
+        }
+
+        #endregion
+
+        private DataDynamics.ActiveReports.Detail Detail;
+        private DataDynamics.ActiveReports.GroupHeader GhJrn;
+        private DataDynamics.ActiveReports.GroupFooter GFJrn;
+        private DataDynamics.ActiveReports.GroupHeader GhMois;
+        private DataDynamics.ActiveReports.GroupFooter GFMois;
+        private DataDynamics.ActiveReports.PageHeader pageHeader1;
+        private DataDynamics.ActiveReports.PageFooter pageFooter1;
+        private DataDynamics.ActiveReports.SubReport HeaderSubReport;
+        private DataDynamics.ActiveReports.Label EditedLbl;
+        private DataDynamics.ActiveReports.TextBox NumPageTxt;
+        private DataDynamics.ActiveReports.Label label1;
+        private DataDynamics.ActiveReports.TextBox PageCountTxt;
+        private DataDynamics.ActiveReports.TextBox JrnTxt;
+        private DataDynamics.ActiveReports.TextBox MoisLbl;
+        private DataDynamics.ActiveReports.Label SectionIdLbl;
+        private DataDynamics.ActiveReports.Label CompteIdLbl;
+        private DataDynamics.ActiveReports.Label CompteNameLbl;
+        private DataDynamics.ActiveReports.Label label2;
+        private DataDynamics.ActiveReports.Label TierNameLbl;
+        private DataDynamics.ActiveReports.Label TierIdLbl;
+        private DataDynamics.ActiveReports.Label TypeTierLbl;
+        private DataDynamics.ActiveReports.Label DateLbl;
+        private DataDynamics.ActiveReports.Label DebitLbl;
+        private DataDynamics.ActiveReports.Label SectionNameLbl;
+        private DataDynamics.ActiveReports.Label TypeEcritureLbl;
+        private DataDynamics.ActiveReports.Label CreditLbl;
+        private DataDynamics.ActiveReports.Label SoldeDebitLbl;
+        private DataDynamics.ActiveReports.Label SoldeCreditLbl;
+        private DataDynamics.ActiveReports.TextBox TierNameTxt;
+        private DataDynamics.ActiveReports.TextBox DebitTxt;
+        private DataDynamics.ActiveReports.TextBox CreditTxt;
+        private DataDynamics.ActiveReports.TextBox SoldeDebitTxt;
+        private DataDynamics.ActiveReports.TextBox CompteNameTxt;
+        private DataDynamics.ActiveReports.TextBox DateTxt;
+        private DataDynamics.ActiveReports.TextBox TypeTierTxt;
+        private DataDynamics.ActiveReports.TextBox TierIdTxt;
+        private DataDynamics.ActiveReports.TextBox CompteIdTxt;
+        private DataDynamics.ActiveReports.TextBox TypeEcritureTxt;
+        private DataDynamics.ActiveReports.TextBox SoldeCreditTxt;
+        private DataDynamics.ActiveReports.TextBox TotSoldeDebMoisTxt;
+        private DataDynamics.ActiveReports.Label TotMoisLbl;
+        private DataDynamics.ActiveReports.TextBox TotDebitMoisTxt;
+        private DataDynamics.ActiveReports.TextBox TotCreditMoisTxt;
+        private DataDynamics.ActiveReports.Label TotJrnLbl;
+        private DataDynamics.ActiveReports.TextBox TotDebitJrnTxt;
+        private DataDynamics.ActiveReports.TextBox TotCreditJrnTxt;
+        private DataDynamics.ActiveReports.TextBox TotSoldeDebJrnTxt;
+        private DataDynamics.ActiveReports.TextBox TotSoldeCreJrnTxt;
+        private DataDynamics.ActiveReports.TextBox SectionNameTxt;
+        private DataDynamics.ActiveReports.TextBox textBox1;
+        private DataDynamics.ActiveReports.TextBox SectionIdTxt;
+        private DataDynamics.ActiveReports.GroupHeader groupHeader1;
+        private DataDynamics.ActiveReports.GroupFooter groupFooter1;
+        private DataDynamics.ActiveReports.GroupHeader groupHeader2;
+        private DataDynamics.ActiveReports.GroupFooter groupFooter2;
+        private DataDynamics.ActiveReports.TextBox TotSoldeCreMoisTxt;
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using torrizo.Biz;
+using torrizo.UC;
+
+
+namespace torrizo.Edition
+{
+    public static class EtatG11Factory
+    {
+        /// <summary>
+        /// Shared mutable state for every report in the process; nothing here resets these values
+        /// between statements.
+        /// </summary>
+        public static DataView DtvNotes = new DataView();
+        public static decimal dbex=0;
+        public static decimal crex=0;
+        public static decimal dbouv=0;
+        public static decimal crouv=0;
+
+        public static BaseReportG11 GetObjectEtatG11ToPrint()
+        {
+            Type T = null;
+            // Resolving the type by its own assembly-qualified name always succeeds, so the null
+            // branch is not reached; each call returns a new instance.
+            T = Type.GetType(typeof(G11Rp).AssemblyQualifiedName);
+            if (T != null)
+            {
+                return (BaseReportG11)Activator.CreateInstance(T);
+            }
+            else
+            {
+                return null;
+            }
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace torrizo.Edition
+{
+    public partial class G50ManuelRp : BaseReportG50
+    {
+        /// <summary>
+        /// This part adds no cleanup; disposal is left to the base report.
+        /// </summary>
+        protected void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,681 @@
+namespace torrizo.Edition
+{
+    using DataDynamics.ActiveReports;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Resources;
+    using torrizo.ElbeRel;
+    using System.Globalization;
+
+    /// <summary>
+    /// Report header that fills company details and an optional period from the current dossier
+    /// data each time its group header is formatted.
+    /// </summary>
+    public class BaseHeaderReport10 : DataDynamics.ActiveReports.ActiveReport3, IHeader
+    {
+        private DataDynamics.ActiveReports.Detail detail;
+        private DataDynamics.ActiveReports.GroupHeader GpH;
+        private DataDynamics.ActiveReports.GroupFooter GpF;
+        private DataDynamics.ActiveReports.TextBox SocieteNameTxt;
+        private DataDynamics.ActiveReports.Label SocieteNameLbl;
+        private DataDynamics.ActiveReports.Label RcIdLbl;
+        private DataDynamics.ActiveReports.TextBox RcIdTxt;
+        private DataDynamics.ActiveReports.Label AdresseLbl;
+        private DataDynamics.ActiveReports.TextBox AdresseTxt;
+        private DataDynamics.ActiveReports.Label ArtIdLbl;
+        private DataDynamics.ActiveReports.TextBox ArtIdTxt;
+        private DataDynamics.ActiveReports.TextBox PeriodeAuTxt;
+        private DataDynamics.ActiveReports.TextBox PaysTxt;
+        private DataDynamics.ActiveReports.TextBox VilleTxt;
+        private DataDynamics.ActiveReports.Label PaysLbl;
+        private DataDynamics.ActiveReports.Label VilleLbl;
+        private DataDynamics.ActiveReports.Label PeriodeLbl;
+        private DataDynamics.ActiveReports.Label DuLbl;
+        private DataDynamics.ActiveReports.TextBox PeriodeDuTxt;
+        private DataDynamics.ActiveReports.Label AuLbl;
+        private DataDynamics.ActiveReports.Label TitreLbl;
+        private DataDynamics.ActiveReports.Label NifLbl;
+        private DataDynamics.ActiveReports.TextBox NifTxt;
+
+        private ResourceManager resourceManager = new ResourceManager("torrizo.ElbeRel.Properties.DrarezaString", typeof(torrizo.ElbeRel.Properties.DrarezaString).Assembly);
+        /// <summary>
+        /// Label texts are always looked up in French, whatever the thread's UI culture is.
+        /// </summary>
+        private CultureInfo cultureInfo = new CultureInfo("fr-FR");
+        private string _title = string.Empty;
+        /// <summary>
+        /// Defaults to DateTime.MinValue when never set, which prints as 01/01/0001 if IsPrintDate
+        /// is true.
+        /// </summary>
+        private DateTime _periodeDebut;
+        private DateTime _periodeFin;
+        private bool _imprimerLogo;
+        private bool _isPrintDate;
+        private bool _isAdmin;
+        public BaseHeaderReport10()
+        {
+            InitializeComponent();
+            // Must run after InitializeComponent, because the labels it sets are created there.
+            this.MultiLang();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+        }
+
+        #region ActiveReport Designer generated code
+
+        private void InitializeComponent()
+        {
+            System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(BaseHeaderReport10));
+            this.detail = new DataDynamics.ActiveReports.Detail();
+            this.GpH = new DataDynamics.ActiveReports.GroupHeader();
+            this.SocieteNameTxt = new DataDynamics.ActiveReports.TextBox();
+            this.SocieteNameLbl = new DataDynamics.ActiveReports.Label();
+            this.RcIdLbl = new DataDynamics.ActiveReports.Label();
+            this.RcIdTxt = new DataDynamics.ActiveReports.TextBox();
+            this.AdresseLbl = new DataDynamics.ActiveReports.Label();
+            this.AdresseTxt = new DataDynamics.ActiveReports.TextBox();
+            this.ArtIdLbl = new DataDynamics.ActiveReports.Label();
+            this.ArtIdTxt = new DataDynamics.ActiveReports.TextBox();
+            this.PeriodeAuTxt = new DataDynamics.ActiveReports.TextBox();
+            this.PaysTxt = new DataDynamics.ActiveReports.TextBox();
+            this.VilleTxt = new DataDynamics.ActiveReports.TextBox();
+            this.PaysLbl = new DataDynamics.ActiveReports.Label();
+            this.VilleLbl = new DataDynamics.ActiveReports.Label();
+            this.PeriodeLbl = new DataDynamics.ActiveReports.Label();
+            this.DuLbl = new DataDynamics.ActiveReports.Label();
+            this.PeriodeDuTxt = new DataDynamics.ActiveReports.TextBox();
+            this.AuLbl = new DataDynamics.ActiveReports.Label();
+            this.TitreLbl = new DataDynamics.ActiveReports.Label();
+            this.NifLbl = new DataDynamics.ActiveReports.Label();
+            this.NifTxt = new DataDynamics.ActiveReports.TextBox();
+            this.GpF = new DataDynamics.ActiveReports.GroupFooter();
+            ((System.ComponentModel.ISupportInitialize)(this.SocieteNameTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SocieteNameLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.RcIdLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.RcIdTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AdresseLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AdresseTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ArtIdLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ArtIdTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PeriodeAuTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PaysTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.VilleTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PaysLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.VilleLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PeriodeLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DuLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PeriodeDuTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AuLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TitreLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NifLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NifTxt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            // 
+            // detail
+            // 
+            this.detail.CanShrink = true;
+            this.detail.ColumnSpacing = 0F;
+            this.detail.Height = 0F;
+            this.detail.Name = "detail";
+            // 
+            // GpH
+            // 
+            this.GpH.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.SocieteNameTxt,
+            this.SocieteNameLbl,
+            this.RcIdLbl,
+            this.RcIdTxt,
+            this.AdresseLbl,
+            this.AdresseTxt,
+            this.ArtIdLbl,
+            this.ArtIdTxt,
+            this.PeriodeAuTxt,
+            this.PaysTxt,
+            this.VilleTxt,
+            this.PaysLbl,
+            this.VilleLbl,
+            this.PeriodeLbl,
+            this.DuLbl,
+            this.PeriodeDuTxt,
+            this.AuLbl,
+            this.TitreLbl,
+            this.NifLbl,
+            this.NifTxt});
+            this.GpH.Height = 1.8125F;
+            this.GpH.Name = "GpH";
+            this.GpH.Format += new System.EventHandler(this.groupHeader1_Format);
+            // 
+            // SocieteNameTxt
+            // 
+            this.SocieteNameTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.SocieteNameTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Dash;
+            this.SocieteNameTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.SocieteNameTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.SocieteNameTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.SocieteNameTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.SocieteNameTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.SocieteNameTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.SocieteNameTxt.Height = 0.1875F;
+            this.SocieteNameTxt.Left = 2.934139F;
+            this.SocieteNameTxt.Name = "SocieteNameTxt";
+            this.SocieteNameTxt.Style = "ddo-char-set: 0; font-weight: normal; font-size: 9pt; font-family: Verdana; vertical-align: middle; ";
+            this.SocieteNameTxt.Text = null;
+            this.SocieteNameTxt.Top = 0.5666667F;
+            this.SocieteNameTxt.Width = 4.121528F;
+            // 
+            // SocieteNameLbl
+            // 
+            this.SocieteNameLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.SocieteNameLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.SocieteNameLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.SocieteNameLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.SocieteNameLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.SocieteNameLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.SocieteNameLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.SocieteNameLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.SocieteNameLbl.Height = 0.1875F;
+            this.SocieteNameLbl.HyperLink = null;
+            this.SocieteNameLbl.Left = 1.75F;
+            this.SocieteNameLbl.Name = "SocieteNameLbl";
+            this.SocieteNameLbl.Style = "text-decoration: none; ddo-char-set: 0; font-weight: normal; font-size: 9pt; font-family: Verdana; vertical-align: middle; ";
+            this.SocieteNameLbl.Text = "Nom Societe   ";
+            this.SocieteNameLbl.Top = 0.5666667F;
+            this.SocieteNameLbl.Width = 1.131945F;
+            // 
+            // RcIdLbl
+            // 
+            this.RcIdLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.RcIdLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.RcIdLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.RcIdLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.RcIdLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.RcIdLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.RcIdLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.RcIdLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.RcIdLbl.Height = 0.1875F;
+            this.RcIdLbl.HyperLink = null;
+            this.RcIdLbl.Left = 1.75F;
+            this.RcIdLbl.Name = "RcIdLbl";
+            this.RcIdLbl.Style = "text-decoration: none; ddo-char-set: 0; font-weight: normal; font-size: 9pt; font-family: Verdana; vertical-align: middle; ";
+            this.RcIdLbl.Text = "Rc";
+            this.RcIdLbl.Top = 1.080278F;
+            this.RcIdLbl.Width = 1.131945F;
+            // 
+            // RcIdTxt
+            // 
+            this.RcIdTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.RcIdTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Dash;
+            this.RcIdTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.RcIdTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.RcIdTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.RcIdTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.RcIdTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.RcIdTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.RcIdTxt.Height = 0.1875F;
+            this.RcIdTxt.Left = 2.934139F;
+            this.RcIdTxt.Name = "RcIdTxt";
+            this.RcIdTxt.Style = "ddo-char-set: 0; font-weight: normal; font-size: 9pt; font-family: Verdana; vertical-align: middle; ";
+            this.RcIdTxt.Text = null;
+            this.RcIdTxt.Top = 1.080278F;
+            this.RcIdTxt.Width = 1.7F;
+            // 
+            // AdresseLbl
+            // 
+            this.AdresseLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.AdresseLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.AdresseLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.AdresseLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.AdresseLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.AdresseLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.AdresseLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.AdresseLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.AdresseLbl.Height = 0.1875F;
+            this.AdresseLbl.HyperLink = null;
+            this.AdresseLbl.Left = 1.75F;
+            this.AdresseLbl.Name = "AdresseLbl";
+            this.AdresseLbl.Style = "text-decoration: none; ddo-char-set: 0; font-weight: normal; font-size: 9pt; font-family: Verdana; ";
+            this.AdresseLbl.Text = "Adresse";
+            this.AdresseLbl.Top = 0.8234721F;
+            this.AdresseLbl.Width = 1.131945F;
+            // 
+            // AdresseTxt
+            // 
+            this.AdresseTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.AdresseTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Dash;
+            this.AdresseTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.AdresseTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.AdresseTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.AdresseTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.AdresseTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.AdresseTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.AdresseTxt.Height = 0.1875F;
+            this.AdresseTxt.Left = 2.934139F;
+            this.AdresseTxt.Name = "AdresseTxt";
+            this.AdresseTxt.Style = "ddo-char-set: 0; font-weight: normal; font-size: 9pt; font-family: Verdana; ";
+            this.AdresseTxt.Text = null;
+            this.AdresseTxt.Top = 0.8234721F;
+            this.AdresseTxt.Width = 2.891917F;
+            // 
+            // ArtIdLbl
+            // 
+            this.ArtIdLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.ArtIdLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.ArtIdLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.ArtIdLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.ArtIdLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.ArtIdLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.ArtIdLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.ArtIdLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.ArtIdLbl.Height = 0.1875F;
+            this.ArtIdLbl.HyperLink = null;
+            this.ArtIdLbl.Left = 4.704999F;
+            this.ArtIdLbl.Name = "ArtIdLbl";
+            this.ArtIdLbl.Style = "ddo-char-set: 0; text-decoration: none; font-weight: normal; font-size: 9pt; font-family: Verdana; ";
+            this.ArtIdLbl.Text = "No Article d'imposition";
+            this.ArtIdLbl.Top = 1.080278F;
+            this.ArtIdLbl.Width = 1.024306F;
+            // 
+            // ArtIdTxt
+            // 
+            this.ArtIdTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.ArtIdTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Dash;
+            this.ArtIdTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.ArtIdTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.ArtIdTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.ArtIdTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.ArtIdTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.ArtIdTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.ArtIdTxt.Height = 0.1875F;
+            this.ArtIdTxt.Left = 5.75675F;
+            this.ArtIdTxt.Name = "ArtIdTxt";
+            this.ArtIdTxt.Style = "ddo-char-set: 0; font-weight: normal; font-size: 9pt; font-family: Verdana; ";
+            this.ArtIdTxt.Text = null;
+            this.ArtIdTxt.Top = 1.080278F;
+            this.ArtIdTxt.Width = 1.4F;
+            // 
+            // PeriodeAuTxt
+            // 
+            this.PeriodeAuTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.PeriodeAuTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Dash;
+            this.PeriodeAuTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.PeriodeAuTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.PeriodeAuTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.PeriodeAuTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.PeriodeAuTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.PeriodeAuTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.PeriodeAuTxt.Height = 0.1875F;
+            this.PeriodeAuTxt.Left = 4.982749F;
+            this.PeriodeAuTxt.Name = "PeriodeAuTxt";
+            this.PeriodeAuTxt.Style = "ddo-char-set: 0; text-align: left; font-weight: normal; font-size: 9pt; font-family: Verdana; vertical-align: middle; ";
+            this.PeriodeAuTxt.Text = "31/12/2009";
+            this.PeriodeAuTxt.Top = 1.587083F;
+            this.PeriodeAuTxt.Visible = false;
+            this.PeriodeAuTxt.Width = 0.875F;
+            // 
+            // PaysTxt
+            // 
+            this.PaysTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.PaysTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Dash;
+            this.PaysTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.PaysTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.PaysTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.PaysTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.PaysTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.PaysTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.PaysTxt.Height = 0.1875F;
+            this.PaysTxt.Left = 9.361221F;
+            this.PaysTxt.Name = "PaysTxt";
+            this.PaysTxt.Style = "ddo-char-set: 0; font-weight: normal; font-size: 9pt; font-family: Verdana; ";
+            this.PaysTxt.Text = null;
+            this.PaysTxt.Top = 0.8234722F;
+            this.PaysTxt.Width = 1.4F;
+            // 
+            // VilleTxt
+            // 
+            this.VilleTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.VilleTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Dash;
+            this.VilleTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.VilleTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.VilleTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.VilleTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.VilleTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.VilleTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.VilleTxt.Height = 0.1875F;
+            this.VilleTxt.Left = 6.77775F;
+            this.VilleTxt.Name = "VilleTxt";
+            this.VilleTxt.Style = "ddo-char-set: 0; font-weight: normal; font-size: 9pt; font-family: Verdana; vertical-align: middle; ";
+            this.VilleTxt.Text = null;
+            this.VilleTxt.Top = 0.8234722F;
+            this.VilleTxt.Width = 1.7F;
+            // 
+            // PaysLbl
+            // 
+            this.PaysLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.PaysLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.PaysLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.PaysLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.PaysLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.PaysLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.PaysLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.PaysLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.PaysLbl.Height = 0.1875F;
+            this.PaysLbl.HyperLink = null;
+            this.PaysLbl.Left = 8.517472F;
+            this.PaysLbl.Name = "PaysLbl";
+            this.PaysLbl.Style = "ddo-char-set: 0; text-decoration: none; font-weight: normal; font-size: 9pt; font-family: Verdana; ";
+            this.PaysLbl.Text = "Pays";
+            this.PaysLbl.Top = 0.8234722F;
+            this.PaysLbl.Width = 0.8159728F;
+            // 
+            // VilleLbl
+            // 
+            this.VilleLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.VilleLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.VilleLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.VilleLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.VilleLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.VilleLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.VilleLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.VilleLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.VilleLbl.Height = 0.1875F;
+            this.VilleLbl.HyperLink = null;
+            this.VilleLbl.Left = 5.864583F;
+            this.VilleLbl.Name = "VilleLbl";
+            this.VilleLbl.Style = "ddo-char-set: 0; text-decoration: none; font-weight: normal; font-size: 9pt; font-family: Verdana; vertical-align: middle; ";
+            this.VilleLbl.Text = "Ville";
+            this.VilleLbl.Top = 0.8234722F;
+            this.VilleLbl.Width = 0.881945F;
+            // 
+            // PeriodeLbl
+            // 
+            this.PeriodeLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.PeriodeLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.PeriodeLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.PeriodeLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.PeriodeLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.PeriodeLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.PeriodeLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.PeriodeLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.PeriodeLbl.Height = 0.1875F;
+            this.PeriodeLbl.HyperLink = null;
+            this.PeriodeLbl.Left = 1.75F;
+            this.PeriodeLbl.Name = "PeriodeLbl";
+            this.PeriodeLbl.Style = "ddo-char-set: 0; text-decoration: none; font-weight: normal; font-size: 9pt; font-family: Verdana; vertical-align: middle; ";
+            this.PeriodeLbl.Text = "Periode";
+            this.PeriodeLbl.Top = 1.587083F;
+            this.PeriodeLbl.Visible = false;
+            this.PeriodeLbl.Width = 1.131945F;
+            // 
+            // DuLbl
+            // 
+            this.DuLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.DuLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.DuLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.DuLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.DuLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.DuLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.DuLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.DuLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.DuLbl.Height = 0.1875F;
+            this.DuLbl.HyperLink = null;
+            this.DuLbl.Left = 2.934139F;
+            this.DuLbl.Name = "DuLbl";
+            this.DuLbl.Style = "ddo-char-set: 0; text-decoration: none; font-weight: normal; font-size: 9pt; font-family: Verdana; vertical-align: middle; ";
+            this.DuLbl.Text = "Du";
+            this.DuLbl.Top = 1.587083F;
+            this.DuLbl.Visible = false;
+            this.DuLbl.Width = 0.375F;
+            // 
+            // PeriodeDuTxt
+            // 
+            this.PeriodeDuTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.PeriodeDuTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Dash;
+            this.PeriodeDuTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.PeriodeDuTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.PeriodeDuTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.PeriodeDuTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.PeriodeDuTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.PeriodeDuTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.PeriodeDuTxt.Height = 0.1875F;
+            this.PeriodeDuTxt.Left = 3.416779F;
+            this.PeriodeDuTxt.Name = "PeriodeDuTxt";
+            this.PeriodeDuTxt.Style = "ddo-char-set: 0; text-align: left; font-weight: normal; font-size: 9pt; font-family: Verdana; vertical-align: middle; ";
+            this.PeriodeDuTxt.Text = "01/01/2009";
+            this.PeriodeDuTxt.Top = 1.587083F;
+            this.PeriodeDuTxt.Visible = false;
+            this.PeriodeDuTxt.Width = 0.9791667F;
+            // 
+            // AuLbl
+            // 
+            this.AuLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.AuLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.AuLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.AuLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.AuLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.AuLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.AuLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.AuLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.AuLbl.Height = 0.1875F;
+            this.AuLbl.HyperLink = null;
+            this.AuLbl.Left = 4.576499F;
+            this.AuLbl.Name = "AuLbl";
+            this.AuLbl.Style = "ddo-char-set: 0; text-decoration: none; font-weight: normal; font-size: 9pt; font-family: Verdana; vertical-align: middle; ";
+            this.AuLbl.Text = "Au";
+            this.AuLbl.Top = 1.5975F;
+            this.AuLbl.Visible = false;
+            this.AuLbl.Width = 0.313F;
+            // 
+            // TitreLbl
+            // 
+            this.TitreLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.TitreLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.TitreLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.TitreLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.TitreLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.TitreLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.TitreLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.TitreLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.TitreLbl.CharacterSpacing = 3F;
+            this.TitreLbl.Height = 0.45F;
+            this.TitreLbl.HyperLink = null;
+            this.TitreLbl.Left = 1.773264F;
+            this.TitreLbl.Name = "TitreLbl";
+            this.TitreLbl.Style = "color: Black; ddo-char-set: 0; text-align: center; font-weight: bold; font-size: 20.25pt; font-family: Verdana; vertical-align: middle; ";
+            this.TitreLbl.Text = "";
+            this.TitreLbl.Top = 0.04166668F;
+            this.TitreLbl.Width = 7.753F;
+            // 
+            // NifLbl
+            // 
+            this.NifLbl.Border.BottomColor = System.Drawing.Color.Black;
+            this.NifLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.NifLbl.Border.LeftColor = System.Drawing.Color.Black;
+            this.NifLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.NifLbl.Border.RightColor = System.Drawing.Color.Black;
+            this.NifLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.NifLbl.Border.TopColor = System.Drawing.Color.Black;
+            this.NifLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.NifLbl.Height = 0.1979166F;
+            this.NifLbl.HyperLink = null;
+            this.NifLbl.Left = 1.75F;
+            this.NifLbl.Name = "NifLbl";
+            this.NifLbl.Style = "ddo-char-set: 0; text-decoration: none; font-weight: normal; font-size: 9pt; font-family: Verdana; ";
+            this.NifLbl.Text = "NIF";
+            this.NifLbl.Top = 1.3125F;
+            this.NifLbl.Width = 1.128473F;
+            // 
+            // NifTxt
+            // 
+            this.NifTxt.Border.BottomColor = System.Drawing.Color.Black;
+            this.NifTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Dash;
+            this.NifTxt.Border.LeftColor = System.Drawing.Color.Black;
+            this.NifTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.NifTxt.Border.RightColor = System.Drawing.Color.Black;
+            this.NifTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.NifTxt.Border.TopColor = System.Drawing.Color.Black;
+            this.NifTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.NifTxt.Height = 0.1979166F;
+            this.NifTxt.Left = 2.958F;
+            this.NifTxt.Name = "NifTxt";
+            this.NifTxt.Style = "ddo-char-set: 0; font-weight: normal; font-size: 9pt; font-family: Verdana; ";
+            this.NifTxt.Text = null;
+            this.NifTxt.Top = 1.3125F;
+            this.NifTxt.Width = 3.30625F;
+            // 
+            // GpF
+            // 
+            this.GpF.Height = 0F;
+            this.GpF.Name = "GpF";
+            // 
+            // BaseHeaderReport10
+            // 
+            this.MasterReport = false;
+            this.PageSettings.Gutter = 0.13F;
+            this.PageSettings.Margins.Bottom = 0.25F;
+            this.PageSettings.Margins.Left = 0.05F;
+            this.PageSettings.Margins.Right = 0F;
+            this.PageSettings.Margins.Top = 0.25F;
+            this.PageSettings.PaperHeight = 11F;
+            this.PageSettings.PaperWidth = 8.5F;
+            this.PrintWidth = 11.3F;
+            this.Sections.Add(this.GpH);
+            this.Sections.Add(this.detail);
+            this.Sections.Add(this.GpF);
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Arial; font-style: normal; text-decoration: none; font-weight: normal; font-size: 10pt; color: Black; ddo-char-set: 204; ", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold; ", "Heading1", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic; ", "Heading2", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold; ", "Heading3", "Normal"));
+            ((System.ComponentModel.ISupportInitialize)(this.SocieteNameTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SocieteNameLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.RcIdLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.RcIdTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AdresseLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AdresseTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ArtIdLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ArtIdTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PeriodeAuTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PaysTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.VilleTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PaysLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.VilleLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PeriodeLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DuLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PeriodeDuTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AuLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TitreLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NifLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NifTxt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+        }
+
+        #endregion
+
+        public void MultiLang()
+        {
+            PeriodeLbl.Text = resourceManager.GetString("Periode", cultureInfo);
+            DuLbl.Text = resourceManager.GetString("Du", cultureInfo);
+            AuLbl.Text = resourceManager.GetString("Au", cultureInfo);
+            SocieteNameLbl.Text = resourceManager.GetString("Societe", cultureInfo);
+            AdresseLbl.Text = resourceManager.GetString("adresse", cultureInfo);
+            ArtIdLbl.Text = resourceManager.GetString("Devise", cultureInfo);
+            VilleLbl.Text = resourceManager.GetString("Ville", cultureInfo);
+            PaysLbl.Text = resourceManager.GetString("Pays", cultureInfo);
+            RcIdLbl.Text = resourceManager.GetString("Rc", cultureInfo);
+            ArtIdLbl.Text = resourceManager.GetString("ArtId", cultureInfo);
+            NifLbl.Text = resourceManager.GetString("Nif", cultureInfo);
+        }
+
+        /// <summary>
+        /// Runs each time the header section is formatted, so the values shown are the dossier data
+        /// as it is at render time, not when the report was built.
+        /// </summary>
+        private void groupHeader1_Format(object sender, System.EventArgs e)
+        {
+            string devise = string.Empty;
+
+            // Looks up the currency name by matching the dossier's currency ID. It stays empty
+            // when no entry matches or the set is empty.
+            List<torrizo.Tools.TypeObject> typeObjects = Tools.UnboundObjectDML.GetDeviseSet(cultureInfo);
+            foreach (Tools.TypeObject item in typeObjects)
+            {
+                if (item.ID == Biz.TorrizoTools.objDossierDML.objData.Devise)
+                {
+                    devise = item.Name;
+                    break;
+                }
+            }
+
+            this.ArtIdTxt.Text = Biz.TorrizoTools.objDossierDML.objData.ArtID;
+            this.SocieteNameTxt.Text = Biz.TorrizoTools.objDossierDML.objData.Name;
+            this.AdresseTxt.Text = Biz.TorrizoTools.objDossierDML.objData.Adresse;
+            this.VilleTxt.Text = Biz.TorrizoTools.objDossierDML.objData.Ville;
+            this.PaysTxt.Text = Biz.TorrizoTools.objDossierDML.objData.Pays;
+            this.RcIdTxt.Text = Biz.TorrizoTools.objDossierDML.objData.RcID;
+            this.NifTxt.Text = Biz.TorrizoTools.objDossierDML.objData.FiscalID;
+            // Title defaults to an empty string, so the title label shows blank when it is not
+            // set.
+            this.TitreLbl.Text = this.Title;
+
+            // The designer hides the period controls, and only this branch shows them. Nothing
+            // here hides them again, so once shown they stay visible for later formats of the same
+            // instance.
+            if (IsPrintDate)
+            {
+                PeriodeDuTxt.Visible = true;
+                PeriodeAuTxt.Visible = true;
+                PeriodeLbl.Visible = true;
+                DuLbl.Visible = true;
+                AuLbl.Visible = true;
+                // The "/" in a custom format is the current culture's date separator. For 5 March
+                // 2024, fr-FR gives "05/03/2024", and a culture using "." gives "05.03.2024".
+                PeriodeDuTxt.Text = this.PeriodeDebut.ToString("dd/MM/yyyy");
+                PeriodeAuTxt.Text = this.PeriodeFin.ToString("dd/MM/yyyy");
+            }
+        }
+
+        #region IHeader
+
+        public DateTime PeriodeDebut
+        {
+            get { return _periodeDebut; }
+            set { _periodeDebut = value; }
+        }
+
+        public DateTime PeriodeFin
+        {
+            get { return _periodeFin; }
+            set { _periodeFin = value; }
+        }
+
+        public string Title
+        {
+            get { return _title; }
+            set { _title = value; }
+        }
+
+        public bool ImprimerLogo
+        {
+            get { return _imprimerLogo; }
+            set { _imprimerLogo = value; }
+        }
+
+        public bool IsPrintDate
+        {
+            get { return _isPrintDate; }
+            set { _isPrintDate = value; }
+        }
+
+        public bool IsAdmin
+        {
+            get { return _isAdmin; }
+            set { _isAdmin = value; }
+        }
+
+        #endregion
+    }
+}

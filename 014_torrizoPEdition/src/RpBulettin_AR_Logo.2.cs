@@ -1,0 +1,1927 @@
+using System;
+using System.Data;
+using System.Resources;
+using DataDynamics.ActiveReports;
+using DataDynamics.ActiveReports.Document;
+using torrizo.HRN;
+using DataDynamics.ActiveReports.Export.Html;
+using torrizo.Cfg;
+using torrizo.Dal;
+using torrizo.Tools;
+
+namespace torrizo.PEdition {
+	public partial class RpBulettin_AR_Logo : torrizo.PEdition.BaseReport
+    {
+		/// <summary>
+		/// Lays out the payslip; GhEmp groups rows by Id, so each employee starts a new page and
+		/// repeats its header per page.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(RpBulettin_AR_Logo));
+			this.detail = new DataDynamics.ActiveReports.Detail();
+			this.RubIdTxt = new DataDynamics.ActiveReports.TextBox();
+			this.RubNameTxt = new DataDynamics.ActiveReports.TextBox();
+			this.BaseTxt = new DataDynamics.ActiveReports.TextBox();
+			this.TauxTxt = new DataDynamics.ActiveReports.TextBox();
+			this.TauxRedutionTxt = new DataDynamics.ActiveReports.TextBox();
+			this.GainTxt = new DataDynamics.ActiveReports.TextBox();
+			this.RetAbsTxt = new DataDynamics.ActiveReports.TextBox();
+			this.GainPayerTxt = new DataDynamics.ActiveReports.TextBox();
+			this.MpIdLbl = new DataDynamics.ActiveReports.Label();
+			this.PaysTxt = new DataDynamics.ActiveReports.TextBox();
+			this.MatrLbl = new DataDynamics.ActiveReports.Label();
+			this.MatrTxt = new DataDynamics.ActiveReports.TextBox();
+			this.BulettinLbl = new DataDynamics.ActiveReports.Label();
+			this.AdresseTxt = new DataDynamics.ActiveReports.TextBox();
+			this.VilleTxt = new DataDynamics.ActiveReports.TextBox();
+			this.NomLbl = new DataDynamics.ActiveReports.Label();
+			this.PrenomLbl = new DataDynamics.ActiveReports.Label();
+			this.NomTxt = new DataDynamics.ActiveReports.TextBox();
+			this.PrenomTxt = new DataDynamics.ActiveReports.TextBox();
+			this.FonctionTxt = new DataDynamics.ActiveReports.TextBox();
+			this.SfTxt = new DataDynamics.ActiveReports.TextBox();
+			this.NbrEnfantLbl = new DataDynamics.ActiveReports.Label();
+			this.NbrEnfantTxt = new DataDynamics.ActiveReports.TextBox();
+			this.SSIdLbl = new DataDynamics.ActiveReports.Label();
+			this.SSIdTxt = new DataDynamics.ActiveReports.TextBox();
+			this.MutIdLbl = new DataDynamics.ActiveReports.Label();
+			this.MutIdTxt = new DataDynamics.ActiveReports.TextBox();
+			this.Sflbl = new DataDynamics.ActiveReports.Label();
+			this.FonctionLbl = new DataDynamics.ActiveReports.Label();
+			this.CompteIdLbl = new DataDynamics.ActiveReports.Label();
+			this.MpIdTxt = new DataDynamics.ActiveReports.TextBox();
+			this.CompteIdTxt = new DataDynamics.ActiveReports.TextBox();
+			this.ABLbl = new DataDynamics.ActiveReports.Label();
+			this.ABTxt = new DataDynamics.ActiveReports.TextBox();
+			this.CPLbl = new DataDynamics.ActiveReports.Label();
+			this.CPTxt = new DataDynamics.ActiveReports.TextBox();
+			this.pageHeader1 = new DataDynamics.ActiveReports.PageHeader();
+			this.pageFooter1 = new DataDynamics.ActiveReports.PageFooter();
+			this.PageCountTxt = new DataDynamics.ActiveReports.TextBox();
+			this.label1 = new DataDynamics.ActiveReports.Label();
+			this.NumPageTxt = new DataDynamics.ActiveReports.TextBox();
+			this.GhEmp = new DataDynamics.ActiveReports.GroupHeader();
+			this.shape7 = new DataDynamics.ActiveReports.Shape();
+			this.shape4 = new DataDynamics.ActiveReports.Shape();
+			this.shape3 = new DataDynamics.ActiveReports.Shape();
+			this.shape8 = new DataDynamics.ActiveReports.Shape();
+			this.VilleLbl = new DataDynamics.ActiveReports.Label();
+			this.PaysLbl = new DataDynamics.ActiveReports.Label();
+			this.BaseLbl = new DataDynamics.ActiveReports.Label();
+			this.GainPayerLbl = new DataDynamics.ActiveReports.Label();
+			this.SocieteSSTxt = new DataDynamics.ActiveReports.TextBox();
+			this.SocieteSSLbl = new DataDynamics.ActiveReports.Label();
+			this.RegionLbl = new DataDynamics.ActiveReports.Label();
+			this.RegionTxt = new DataDynamics.ActiveReports.TextBox();
+			this.RaisonTxt = new DataDynamics.ActiveReports.TextBox();
+			this.AdresseLbl = new DataDynamics.ActiveReports.Label();
+			this.CategorieLbl = new DataDynamics.ActiveReports.Label();
+			this.CategorieTxt = new DataDynamics.ActiveReports.TextBox();
+			this.SectionLbl = new DataDynamics.ActiveReports.Label();
+			this.SectionTxt = new DataDynamics.ActiveReports.TextBox();
+			this.TauxLbl = new DataDynamics.ActiveReports.Label();
+			this.RetAbsLbl = new DataDynamics.ActiveReports.Label();
+			this.GainLbl = new DataDynamics.ActiveReports.Label();
+			this.TauxReductionLbl = new DataDynamics.ActiveReports.Label();
+			this.RubNameLbl = new DataDynamics.ActiveReports.Label();
+			this.RubIdLbl = new DataDynamics.ActiveReports.Label();
+			this.EchelonLbl = new DataDynamics.ActiveReports.Label();
+			this.EchelonTxt = new DataDynamics.ActiveReports.TextBox();
+			this.Logo = new DataDynamics.ActiveReports.Picture();
+			this.CELbl = new DataDynamics.ActiveReports.Label();
+			this.CETxt = new DataDynamics.ActiveReports.TextBox();
+			this.GfEmp = new DataDynamics.ActiveReports.GroupFooter();
+			this.shape1 = new DataDynamics.ActiveReports.Shape();
+			this.NetTxt = new DataDynamics.ActiveReports.TextBox();
+			this.NetLbl = new DataDynamics.ActiveReports.TextBox();
+			this.TotalLbl = new DataDynamics.ActiveReports.TextBox();
+			this.TotGainTxt = new DataDynamics.ActiveReports.TextBox();
+			this.TotGainPayerTxt = new DataDynamics.ActiveReports.TextBox();
+			this.GhUnite = new DataDynamics.ActiveReports.GroupHeader();
+			this.GfUnite = new DataDynamics.ActiveReports.GroupFooter();
+			this.GHeader1 = new DataDynamics.ActiveReports.GroupHeader();
+			this.GFooter1 = new DataDynamics.ActiveReports.GroupFooter();
+			this.TotRetAbsTxt = new DataDynamics.ActiveReports.TextBox();
+			((System.ComponentModel.ISupportInitialize)(this.RubIdTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.RubNameTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.BaseTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TauxTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TauxRedutionTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.GainTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.RetAbsTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.GainPayerTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.MpIdLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.PaysTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.MatrLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.MatrTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.BulettinLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.AdresseTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.VilleTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.NomLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.PrenomLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.NomTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.PrenomTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.FonctionTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.SfTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.NbrEnfantLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.NbrEnfantTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.SSIdLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.SSIdTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.MutIdLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.MutIdTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.Sflbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.FonctionLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CompteIdLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.MpIdTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CompteIdTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.ABLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.ABTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.PageCountTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.label1)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.NumPageTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.VilleLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.PaysLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.BaseLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.GainPayerLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.SocieteSSTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.SocieteSSLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.RegionLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.RegionTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.RaisonTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.AdresseLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CategorieLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CategorieTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.SectionLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.SectionTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TauxLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.RetAbsLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.GainLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TauxReductionLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.RubNameLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.RubIdLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.EchelonLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.EchelonTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.Logo)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CELbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CETxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.NetTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.NetLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TotalLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TotGainTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TotGainPayerTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TotRetAbsTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+			// 
+			// detail
+			// 
+			this.detail.ColumnSpacing = 0F;
+			this.detail.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+						this.RubIdTxt,
+						this.RubNameTxt,
+						this.BaseTxt,
+						this.TauxTxt,
+						this.TauxRedutionTxt,
+						this.GainTxt,
+						this.RetAbsTxt,
+						this.GainPayerTxt});
+			this.detail.Height = 0.2F;
+			this.detail.KeepTogether = true;
+			this.detail.Name = "detail";
+			this.detail.Format += new System.EventHandler(this.detail_Format);
+			// 
+			// RubIdTxt
+			// 
+			this.RubIdTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.RubIdTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.RubIdTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.RubIdTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.RubIdTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.RubIdTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.RubIdTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.RubIdTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.RubIdTxt.Height = 0.2F;
+			this.RubIdTxt.Left = 7.155251F;
+			this.RubIdTxt.Name = "RubIdTxt";
+			this.RubIdTxt.RightToLeft = true;
+			this.RubIdTxt.Style = "ddo-char-set: 1; text-align: left; font-size: 8.5pt; font-family: Arial; vertical-" +
+    "align: middle; ";
+			this.RubIdTxt.Text = null;
+			this.RubIdTxt.Top = 0F;
+			this.RubIdTxt.Width = 0.6083333F;
+			// 
+			// RubNameTxt
+			// 
+			this.RubNameTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.RubNameTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.RubNameTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.RubNameTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.RubNameTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.RubNameTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.RubNameTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.RubNameTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.RubNameTxt.Height = 0.2F;
+			this.RubNameTxt.Left = 4.995251F;
+			this.RubNameTxt.Name = "RubNameTxt";
+			this.RubNameTxt.RightToLeft = true;
+			this.RubNameTxt.Style = "ddo-char-set: 1; text-align: left; font-size: 8.5pt; font-family: Arial; vertical-" +
+    "align: middle; ";
+			this.RubNameTxt.Text = null;
+			this.RubNameTxt.Top = 0F;
+			this.RubNameTxt.Width = 2.16F;
+			// 
+			// BaseTxt
+			// 
+			this.BaseTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.BaseTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.BaseTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.BaseTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.BaseTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.BaseTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.BaseTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.BaseTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.BaseTxt.DataField = "Name";
+			this.BaseTxt.Height = 0.2F;
+			this.BaseTxt.Left = 4.095251F;
+			this.BaseTxt.Name = "BaseTxt";
+			this.BaseTxt.OutputFormat = resources.GetString("BaseTxt.OutputFormat");
+			this.BaseTxt.Style = "ddo-char-set: 1; text-align: right; font-size: 8.5pt; font-family: Arial; vertical-" +
+    "align: middle; ";
+			this.BaseTxt.Text = null;
+			this.BaseTxt.Top = 0F;
+			this.BaseTxt.Width = 0.9F;
+			// 
+			// TauxTxt
+			// 
+			this.TauxTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.TauxTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.TauxTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.TauxTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TauxTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.TauxTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TauxTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.TauxTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.TauxTxt.DataField = "Name";
+			this.TauxTxt.Height = 0.2F;
+			this.TauxTxt.Left = 3.486917F;
+			this.TauxTxt.Name = "TauxTxt";
+			this.TauxTxt.OutputFormat = resources.GetString("TauxTxt.OutputFormat");
+			this.TauxTxt.Style = "ddo-char-set: 1; text-align: right; font-size: 8.5pt; font-family: Arial; vertical" +
+    "-align: middle; ";
+			this.TauxTxt.Text = null;
+			this.TauxTxt.Top = 0F;
+			this.TauxTxt.Width = 0.608F;
+			// 
+			// TauxRedutionTxt
+			// 
+			this.TauxRedutionTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.TauxRedutionTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.TauxRedutionTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.TauxRedutionTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TauxRedutionTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.TauxRedutionTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TauxRedutionTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.TauxRedutionTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.TauxRedutionTxt.DataField = "Name";
+			this.TauxRedutionTxt.Height = 0.2F;
+			this.TauxRedutionTxt.Left = 2.806917F;
+			this.TauxRedutionTxt.Name = "TauxRedutionTxt";
+			this.TauxRedutionTxt.OutputFormat = resources.GetString("TauxRedutionTxt.OutputFormat");
+			this.TauxRedutionTxt.Style = "ddo-char-set: 1; text-align: right; font-size: 8.5pt; font-family: Arial; vertical" +
+    "-align: middle; ";
+			this.TauxRedutionTxt.Text = null;
+			this.TauxRedutionTxt.Top = 0F;
+			this.TauxRedutionTxt.Width = 0.68F;
+			// 
+			// GainTxt
+			// 
+			this.GainTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.GainTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.GainTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.GainTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GainTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.GainTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GainTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.GainTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.GainTxt.DataField = "Name";
+			this.GainTxt.Height = 0.2F;
+			this.GainTxt.Left = 1.886917F;
+			this.GainTxt.Name = "GainTxt";
+			this.GainTxt.OutputFormat = resources.GetString("GainTxt.OutputFormat");
+			this.GainTxt.Style = "ddo-char-set: 1; text-align: right; font-size: 8.5pt; font-family: Arial; vertical" +
+    "-align: middle; ";
+			this.GainTxt.Text = null;
+			this.GainTxt.Top = 0F;
+			this.GainTxt.Width = 0.92F;
+			// 
+			// RetAbsTxt
+			// 
+			this.RetAbsTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.RetAbsTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.RetAbsTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.RetAbsTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.RetAbsTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.RetAbsTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.RetAbsTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.RetAbsTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.RetAbsTxt.Height = 0.2F;
+			this.RetAbsTxt.Left = 1.036917F;
+			this.RetAbsTxt.Name = "RetAbsTxt";
+			this.RetAbsTxt.OutputFormat = resources.GetString("RetAbsTxt.OutputFormat");
+			this.RetAbsTxt.Style = "ddo-char-set: 1; text-align: right; font-size: 8.5pt; font-family: Arial; vertical" +
+    "-align: middle; ";
+			this.RetAbsTxt.Text = null;
+			this.RetAbsTxt.Top = 0F;
+			this.RetAbsTxt.Width = 0.85F;
+			// 
+			// GainPayerTxt
+			// 
+			this.GainPayerTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.GainPayerTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.GainPayerTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.GainPayerTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GainPayerTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.GainPayerTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GainPayerTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.GainPayerTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.GainPayerTxt.DataField = "Name";
+			this.GainPayerTxt.Height = 0.2F;
+			this.GainPayerTxt.Left = 0.1069171F;
+			this.GainPayerTxt.Name = "GainPayerTxt";
+			this.GainPayerTxt.OutputFormat = resources.GetString("GainPayerTxt.OutputFormat");
+			this.GainPayerTxt.Style = "ddo-char-set: 1; text-align: right; font-size: 8.5pt; font-family: Arial; vertical" +
+    "-align: middle; ";
+			this.GainPayerTxt.Text = null;
+			this.GainPayerTxt.Top = 0F;
+			this.GainPayerTxt.Width = 0.93F;
+			// 
+			// MpIdLbl
+			// 
+			this.MpIdLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.MpIdLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.MpIdLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.MpIdLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.MpIdLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.MpIdLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.MpIdLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.MpIdLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.MpIdLbl.Height = 0.2F;
+			this.MpIdLbl.HyperLink = null;
+			this.MpIdLbl.Left = 2.437252F;
+			this.MpIdLbl.Name = "MpIdLbl";
+			this.MpIdLbl.RightToLeft = true;
+			this.MpIdLbl.Style = "ddo-char-set: 1; font-weight: bold; font-size: 8pt; font-family: Arial; ";
+			this.MpIdLbl.Text = "Mode de paiement :";
+			this.MpIdLbl.Top = 2.566667F;
+			this.MpIdLbl.Width = 1.333333F;
+			// 
+			// PaysTxt
+			// 
+			this.PaysTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.PaysTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PaysTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.PaysTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PaysTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.PaysTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PaysTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.PaysTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PaysTxt.Height = 0.2F;
+			this.PaysTxt.Left = 2.99F;
+			this.PaysTxt.Name = "PaysTxt";
+			this.PaysTxt.RightToLeft = true;
+			this.PaysTxt.Style = "ddo-char-set: 1; font-size: 8pt; font-family: Arial; vertical-align: middle; ";
+			this.PaysTxt.Text = null;
+			this.PaysTxt.Top = 1.302F;
+			this.PaysTxt.Width = 2.697916F;
+			// 
+			// MatrLbl
+			// 
+			this.MatrLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.MatrLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.MatrLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.MatrLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.MatrLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.MatrLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.MatrLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.MatrLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.MatrLbl.Height = 0.2F;
+			this.MatrLbl.HyperLink = null;
+			this.MatrLbl.Left = 6.114583F;
+			this.MatrLbl.Name = "MatrLbl";
+			this.MatrLbl.RightToLeft = true;
+			this.MatrLbl.Style = "ddo-char-set: 1; font-weight: bold; font-size: 8pt; font-family: Arial; ";
+			this.MatrLbl.Text = "M : ";
+			this.MatrLbl.Top = 2.027083F;
+			this.MatrLbl.Width = 1.489583F;
+			// 
+			// MatrTxt
+			// 
+			this.MatrTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.MatrTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.MatrTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.MatrTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.MatrTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.MatrTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.MatrTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.MatrTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.MatrTxt.Height = 0.2F;
+			this.MatrTxt.Left = 4.020833F;
+			this.MatrTxt.Name = "MatrTxt";
+			this.MatrTxt.RightToLeft = true;
+			this.MatrTxt.Style = "ddo-char-set: 1; font-size: 8pt; font-family: Tahoma; ";
+			this.MatrTxt.Text = null;
+			this.MatrTxt.Top = 2.027083F;
+			this.MatrTxt.Width = 1.978666F;
+			// 
+			// BulettinLbl
+			// 
+			this.BulettinLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.BulettinLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.BulettinLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.BulettinLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.BulettinLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.BulettinLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.BulettinLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.BulettinLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.BulettinLbl.Height = 0.23125F;
+			this.BulettinLbl.HyperLink = null;
+			this.BulettinLbl.Left = 0.1462498F;
+			this.BulettinLbl.Name = "BulettinLbl";
+			this.BulettinLbl.RightToLeft = true;
+			this.BulettinLbl.Style = "ddo-char-set: 1; text-align: center; font-weight: bold; font-size: 14.25pt; font-" +
+    "family: Arial; ";
+			this.BulettinLbl.Text = "Buletin ";
+			this.BulettinLbl.Top = 0.04166667F;
+			this.BulettinLbl.Width = 7.510417F;
+			// 
+			// AdresseTxt
+			// 
+			this.AdresseTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.AdresseTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.AdresseTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.AdresseTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.AdresseTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.AdresseTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.AdresseTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.AdresseTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.AdresseTxt.Height = 0.2F;
+			this.AdresseTxt.Left = 2.99F;
+			this.AdresseTxt.MultiLine = false;
+			this.AdresseTxt.Name = "AdresseTxt";
+			this.AdresseTxt.RightToLeft = true;
+			this.AdresseTxt.Style = "ddo-char-set: 1; font-size: 8pt; font-family: Arial; white-space: nowrap; vertical" +
+    "-align: middle; ";
+			this.AdresseTxt.Text = null;
+			this.AdresseTxt.Top = 0.7145F;
+			this.AdresseTxt.Width = 2.697916F;
+			// 
+			// VilleTxt
+			// 
+			this.VilleTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.VilleTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.VilleTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.VilleTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.VilleTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.VilleTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.VilleTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.VilleTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.VilleTxt.Height = 0.2F;
+			this.VilleTxt.Left = 2.99F;
+			this.VilleTxt.Name = "VilleTxt";
+			this.VilleTxt.RightToLeft = true;
+			this.VilleTxt.Style = "ddo-char-set: 1; font-size: 8pt; font-family: Arial; vertical-align: middle; ";
+			this.VilleTxt.Text = null;
+			this.VilleTxt.Top = 0.8832499F;
+			this.VilleTxt.Width = 2.697916F;
+			// 
+			// NomLbl
+			// 
+			this.NomLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.NomLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NomLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.NomLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NomLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.NomLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NomLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.NomLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NomLbl.Height = 0.2F;
+			this.NomLbl.HyperLink = null;
+			this.NomLbl.Left = 6.114583F;
+			this.NomLbl.Name = "NomLbl";
+			this.NomLbl.RightToLeft = true;
+			this.NomLbl.Style = "ddo-char-set: 1; font-weight: bold; font-size: 8pt; font-family: Arial; ";
+			this.NomLbl.Text = "N : ";
+			this.NomLbl.Top = 2.227083F;
+			this.NomLbl.Width = 1.489583F;
+			// 
+			// PrenomLbl
+			// 
+			this.PrenomLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.PrenomLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PrenomLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.PrenomLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PrenomLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.PrenomLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PrenomLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.PrenomLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PrenomLbl.Height = 0.2F;
+			this.PrenomLbl.HyperLink = null;
+			this.PrenomLbl.Left = 6.114583F;
+			this.PrenomLbl.Name = "PrenomLbl";
+			this.PrenomLbl.RightToLeft = true;
+			this.PrenomLbl.Style = "ddo-char-set: 1; font-weight: bold; font-size: 8pt; font-family: Arial; ";
+			this.PrenomLbl.Text = "P :";
+			this.PrenomLbl.Top = 2.427083F;
+			this.PrenomLbl.Width = 1.489583F;
+			// 
+			// NomTxt
+			// 
+			this.NomTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.NomTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NomTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.NomTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NomTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.NomTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NomTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.NomTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NomTxt.Height = 0.2F;
+			this.NomTxt.Left = 4.020833F;
+			this.NomTxt.Name = "NomTxt";
+			this.NomTxt.RightToLeft = true;
+			this.NomTxt.Style = "ddo-char-set: 1; font-size: 8pt; font-family: Tahoma; ";
+			this.NomTxt.Text = null;
+			this.NomTxt.Top = 2.227083F;
+			this.NomTxt.Width = 1.978666F;
+			// 
+			// PrenomTxt
+			// 
+			this.PrenomTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.PrenomTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PrenomTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.PrenomTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PrenomTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.PrenomTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PrenomTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.PrenomTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PrenomTxt.Height = 0.2F;
+			this.PrenomTxt.Left = 4.020833F;
+			this.PrenomTxt.Name = "PrenomTxt";
+			this.PrenomTxt.RightToLeft = true;
+			this.PrenomTxt.Style = "ddo-char-set: 1; font-size: 8pt; font-family: Tahoma; ";
+			this.PrenomTxt.Text = null;
+			this.PrenomTxt.Top = 2.427083F;
+			this.PrenomTxt.Width = 1.978666F;
+			// 
+			// FonctionTxt
+			// 
+			this.FonctionTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.FonctionTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.FonctionTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.FonctionTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.FonctionTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.FonctionTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.FonctionTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.FonctionTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.FonctionTxt.Height = 0.2F;
+			this.FonctionTxt.Left = 4.020833F;
+			this.FonctionTxt.Name = "FonctionTxt";
+			this.FonctionTxt.RightToLeft = true;
+			this.FonctionTxt.Style = "ddo-char-set: 1; font-size: 8pt; font-family: Tahoma; ";
+			this.FonctionTxt.Text = null;
+			this.FonctionTxt.Top = 2.627084F;
+			this.FonctionTxt.Width = 1.978666F;
+			// 
+			// SfTxt
+			// 
+			this.SfTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.SfTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SfTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.SfTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SfTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.SfTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SfTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.SfTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SfTxt.Height = 0.2F;
+			this.SfTxt.Left = 4.020833F;
+			this.SfTxt.Name = "SfTxt";
+			this.SfTxt.RightToLeft = true;
+			this.SfTxt.Style = "ddo-char-set: 1; font-size: 8pt; font-family: Tahoma; ";
+			this.SfTxt.Text = null;
+			this.SfTxt.Top = 3.227083F;
+			this.SfTxt.Width = 1.978666F;
+			// 
+			// NbrEnfantLbl
+			// 
+			this.NbrEnfantLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.NbrEnfantLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NbrEnfantLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.NbrEnfantLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NbrEnfantLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.NbrEnfantLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NbrEnfantLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.NbrEnfantLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NbrEnfantLbl.Height = 0.2F;
+			this.NbrEnfantLbl.HyperLink = null;
+			this.NbrEnfantLbl.Left = 6.114583F;
+			this.NbrEnfantLbl.Name = "NbrEnfantLbl";
+			this.NbrEnfantLbl.RightToLeft = true;
+			this.NbrEnfantLbl.Style = "ddo-char-set: 1; font-weight: bold; font-size: 8pt; font-family: Arial; ";
+			this.NbrEnfantLbl.Text = " :";
+			this.NbrEnfantLbl.Top = 3.427084F;
+			this.NbrEnfantLbl.Width = 1.489583F;
+			// 
+			// NbrEnfantTxt
+			// 
+			this.NbrEnfantTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.NbrEnfantTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NbrEnfantTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.NbrEnfantTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NbrEnfantTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.NbrEnfantTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NbrEnfantTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.NbrEnfantTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NbrEnfantTxt.Height = 0.2F;
+			this.NbrEnfantTxt.Left = 4.020833F;
+			this.NbrEnfantTxt.Name = "NbrEnfantTxt";
+			this.NbrEnfantTxt.OutputFormat = resources.GetString("NbrEnfantTxt.OutputFormat");
+			this.NbrEnfantTxt.RightToLeft = true;
+			this.NbrEnfantTxt.Style = "ddo-char-set: 1; font-size: 8pt; font-family: Tahoma; ";
+			this.NbrEnfantTxt.Text = "0";
+			this.NbrEnfantTxt.Top = 3.427084F;
+			this.NbrEnfantTxt.Width = 1.978666F;
+			// 
+			// SSIdLbl
+			// 
+			this.SSIdLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.SSIdLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SSIdLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.SSIdLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SSIdLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.SSIdLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SSIdLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.SSIdLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SSIdLbl.Height = 0.2F;
+			this.SSIdLbl.HyperLink = null;
+			this.SSIdLbl.Left = 6.114583F;
+			this.SSIdLbl.Name = "SSIdLbl";
+			this.SSIdLbl.RightToLeft = true;
+			this.SSIdLbl.Style = "ddo-char-set: 1; font-weight: bold; font-size: 8pt; font-family: Arial; ";
+			this.SSIdLbl.Text = "N° Securite sociale :";
+			this.SSIdLbl.Top = 2.827084F;
+			this.SSIdLbl.Width = 1.489583F;
+			// 
+			// SSIdTxt
+			// 
+			this.SSIdTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.SSIdTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SSIdTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.SSIdTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SSIdTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.SSIdTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SSIdTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.SSIdTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SSIdTxt.Height = 0.2F;
+			this.SSIdTxt.Left = 4.020833F;
+			this.SSIdTxt.Name = "SSIdTxt";
+			this.SSIdTxt.RightToLeft = true;
+			this.SSIdTxt.Style = "ddo-char-set: 1; font-size: 8pt; font-family: Tahoma; ";
+			this.SSIdTxt.Text = null;
+			this.SSIdTxt.Top = 2.827084F;
+			this.SSIdTxt.Width = 1.978666F;
+			// 
+			// MutIdLbl
+			// 
+			this.MutIdLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.MutIdLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.MutIdLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.MutIdLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.MutIdLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.MutIdLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.MutIdLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.MutIdLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.MutIdLbl.Height = 0.2F;
+			this.MutIdLbl.HyperLink = null;
+			this.MutIdLbl.Left = 6.114583F;
+			this.MutIdLbl.Name = "MutIdLbl";
+			this.MutIdLbl.RightToLeft = true;
+			this.MutIdLbl.Style = "ddo-char-set: 1; font-weight: bold; font-size: 8pt; font-family: Arial; ";
+			this.MutIdLbl.Text = "N° mutuelle :";
+			this.MutIdLbl.Top = 3.027084F;
+			this.MutIdLbl.Width = 1.489583F;
+			// 
+			// MutIdTxt
+			// 
+			this.MutIdTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.MutIdTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.MutIdTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.MutIdTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.MutIdTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.MutIdTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.MutIdTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.MutIdTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.MutIdTxt.Height = 0.2F;
+			this.MutIdTxt.Left = 4.020833F;
+			this.MutIdTxt.Name = "MutIdTxt";
+			this.MutIdTxt.RightToLeft = true;
+			this.MutIdTxt.Style = "ddo-char-set: 1; font-size: 8pt; font-family: Tahoma; ";
+			this.MutIdTxt.Text = null;
+			this.MutIdTxt.Top = 3.027084F;
+			this.MutIdTxt.Width = 1.978666F;
+			// 
+			// Sflbl
+			// 
+			this.Sflbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.Sflbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.Sflbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.Sflbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.Sflbl.Border.RightColor = System.Drawing.Color.Black;
+			this.Sflbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.Sflbl.Border.TopColor = System.Drawing.Color.Black;
+			this.Sflbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.Sflbl.Height = 0.2F;
+			this.Sflbl.HyperLink = null;
+			this.Sflbl.Left = 6.114583F;
+			this.Sflbl.Name = "Sflbl";
+			this.Sflbl.RightToLeft = true;
+			this.Sflbl.Style = "ddo-char-set: 1; font-weight: bold; font-size: 8pt; font-family: Arial; white-spac" +
+    "e: inherit; ";
+			this.Sflbl.Text = "Situation de famille :";
+			this.Sflbl.Top = 3.227083F;
+			this.Sflbl.Width = 1.489583F;
+			// 
+			// FonctionLbl
+			// 
+			this.FonctionLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.FonctionLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.FonctionLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.FonctionLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.FonctionLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.FonctionLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.FonctionLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.FonctionLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.FonctionLbl.Height = 0.2F;
+			this.FonctionLbl.HyperLink = null;
+			this.FonctionLbl.Left = 6.114583F;
+			this.FonctionLbl.Name = "FonctionLbl";
+			this.FonctionLbl.RightToLeft = true;
+			this.FonctionLbl.Style = "ddo-char-set: 1; font-weight: bold; font-size: 8pt; font-family: Arial; ";
+			this.FonctionLbl.Text = "F:";
+			this.FonctionLbl.Top = 2.627084F;
+			this.FonctionLbl.Width = 1.489583F;
+			// 
+			// CompteIdLbl
+			// 
+			this.CompteIdLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.CompteIdLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CompteIdLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.CompteIdLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CompteIdLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.CompteIdLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CompteIdLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.CompteIdLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CompteIdLbl.Height = 0.2F;
+			this.CompteIdLbl.HyperLink = null;
+			this.CompteIdLbl.Left = 2.437252F;
+			this.CompteIdLbl.Name = "CompteIdLbl";
+			this.CompteIdLbl.RightToLeft = true;
+			this.CompteIdLbl.Style = "ddo-char-set: 1; font-weight: bold; font-size: 8pt; font-family: Arial; ";
+			this.CompteIdLbl.Text = "N° de compte :";
+			this.CompteIdLbl.Top = 2.808332F;
+			this.CompteIdLbl.Width = 1.333333F;
+			// 
+			// MpIdTxt
+			// 
+			this.MpIdTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.MpIdTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.MpIdTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.MpIdTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.MpIdTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.MpIdTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.MpIdTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.MpIdTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.MpIdTxt.Height = 0.2F;
+			this.MpIdTxt.Left = 0.1981684F;
+			this.MpIdTxt.Name = "MpIdTxt";
+			this.MpIdTxt.RightToLeft = true;
+			this.MpIdTxt.Style = "ddo-char-set: 1; font-size: 8pt; font-family: Tahoma; ";
+			this.MpIdTxt.Text = null;
+			this.MpIdTxt.Top = 2.566667F;
+			this.MpIdTxt.Width = 2.239083F;
+			// 
+			// CompteIdTxt
+			// 
+			this.CompteIdTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.CompteIdTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CompteIdTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.CompteIdTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CompteIdTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.CompteIdTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CompteIdTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.CompteIdTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CompteIdTxt.Height = 0.2F;
+			this.CompteIdTxt.Left = 0.1981684F;
+			this.CompteIdTxt.Name = "CompteIdTxt";
+			this.CompteIdTxt.RightToLeft = true;
+			this.CompteIdTxt.Style = "ddo-char-set: 1; font-size: 8pt; font-family: Tahoma; ";
+			this.CompteIdTxt.Text = null;
+			this.CompteIdTxt.Top = 2.808332F;
+			this.CompteIdTxt.Width = 2.239083F;
+			// 
+			// ABLbl
+			// 
+			this.ABLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.ABLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.ABLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.ABLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.ABLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.ABLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.ABLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.ABLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.ABLbl.Height = 0.1979167F;
+			this.ABLbl.HyperLink = null;
+			this.ABLbl.Left = 2.041666F;
+			this.ABLbl.Name = "ABLbl";
+			this.ABLbl.RightToLeft = true;
+			this.ABLbl.Style = "ddo-char-set: 1; font-weight: bold; font-size: 8pt; font-family: Arial; ";
+			this.ABLbl.Text = "Absences :";
+			this.ABLbl.Top = 3.208334F;
+			this.ABLbl.Width = 1.760417F;
+			// 
+			// ABTxt
+			// 
+			this.ABTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.ABTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.ABTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.ABTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.ABTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.ABTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.ABTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.ABTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.ABTxt.Height = 0.1979167F;
+			this.ABTxt.Left = 1.437498F;
+			this.ABTxt.Name = "ABTxt";
+			this.ABTxt.OutputFormat = resources.GetString("ABTxt.OutputFormat");
+			this.ABTxt.RightToLeft = true;
+			this.ABTxt.Style = "ddo-char-set: 1; text-align: left; font-size: 8pt; font-family: Tahoma; vertical-" +
+    "align: middle; ";
+			this.ABTxt.Text = "0,000";
+			this.ABTxt.Top = 3.208334F;
+			this.ABTxt.Width = 0.5833351F;
+			// 
+			// CPLbl
+			// 
+			this.CPLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.CPLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CPLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.CPLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CPLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.CPLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CPLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.CPLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CPLbl.Height = 0.1979167F;
+			this.CPLbl.HyperLink = null;
+			this.CPLbl.Left = 2.041666F;
+			this.CPLbl.Name = "CPLbl";
+			this.CPLbl.RightToLeft = true;
+			this.CPLbl.Style = "ddo-char-set: 1; font-weight: bold; font-size: 8pt; font-family: Arial; ";
+			this.CPLbl.Text = "Conge paye : ";
+			this.CPLbl.Top = 3.645834F;
+			this.CPLbl.Width = 1.760417F;
+			// 
+			// CPTxt
+			// 
+			this.CPTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.CPTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CPTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.CPTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CPTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.CPTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CPTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.CPTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CPTxt.Height = 0.1979167F;
+			this.CPTxt.Left = 1.437498F;
+			this.CPTxt.Name = "CPTxt";
+			this.CPTxt.OutputFormat = resources.GetString("CPTxt.OutputFormat");
+			this.CPTxt.RightToLeft = true;
+			this.CPTxt.Style = "ddo-char-set: 1; text-align: left; font-size: 8pt; font-family: Tahoma; vertical-" +
+    "align: middle; ";
+			this.CPTxt.Text = null;
+			this.CPTxt.Top = 3.645834F;
+			this.CPTxt.Width = 0.5833351F;
+			// 
+			// pageHeader1
+			// 
+			this.pageHeader1.Height = 0F;
+			this.pageHeader1.Name = "pageHeader1";
+			// 
+			// pageFooter1
+			// 
+			this.pageFooter1.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+						this.PageCountTxt,
+						this.label1,
+						this.NumPageTxt});
+			this.pageFooter1.Height = 0F;
+			this.pageFooter1.Name = "pageFooter1";
+			this.pageFooter1.Visible = false;
+			this.pageFooter1.Format += new System.EventHandler(this.pageFooter1_Format);
+			// 
+			// PageCountTxt
+			// 
+			this.PageCountTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.PageCountTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PageCountTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.PageCountTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PageCountTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.PageCountTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PageCountTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.PageCountTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PageCountTxt.Height = 0.2F;
+			this.PageCountTxt.Left = 7.633333F;
+			this.PageCountTxt.Name = "PageCountTxt";
+			this.PageCountTxt.Style = "";
+			this.PageCountTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.PageCount;
+			this.PageCountTxt.Text = null;
+			this.PageCountTxt.Top = 0.02083333F;
+			this.PageCountTxt.Width = 0.2916668F;
+			// 
+			// label1
+			// 
+			this.label1.Border.BottomColor = System.Drawing.Color.Black;
+			this.label1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.label1.Border.LeftColor = System.Drawing.Color.Black;
+			this.label1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.label1.Border.RightColor = System.Drawing.Color.Black;
+			this.label1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.label1.Border.TopColor = System.Drawing.Color.Black;
+			this.label1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.label1.Height = 0.2F;
+			this.label1.HyperLink = null;
+			this.label1.Left = 7.518749F;
+			this.label1.Name = "label1";
+			this.label1.Style = "text-align: center; vertical-align: middle; ";
+			this.label1.Text = "/";
+			this.label1.Top = 0.02083333F;
+			this.label1.Width = 0.08124965F;
+			// 
+			// NumPageTxt
+			// 
+			this.NumPageTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.NumPageTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NumPageTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.NumPageTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NumPageTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.NumPageTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NumPageTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.NumPageTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NumPageTxt.Height = 0.2F;
+			this.NumPageTxt.Left = 7.21875F;
+			this.NumPageTxt.Name = "NumPageTxt";
+			this.NumPageTxt.Style = "text-align: right; vertical-align: middle; ";
+			this.NumPageTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.All;
+			this.NumPageTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.PageCount;
+			this.NumPageTxt.Text = null;
+			this.NumPageTxt.Top = 0.02083333F;
+			this.NumPageTxt.Width = 0.2770831F;
+			// 
+			// GhEmp
+			// 
+			this.GhEmp.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+						this.shape7,
+						this.shape4,
+						this.shape3,
+						this.shape8,
+						this.VilleLbl,
+						this.PaysLbl,
+						this.PaysTxt,
+						this.MatrLbl,
+						this.MatrTxt,
+						this.AdresseTxt,
+						this.VilleTxt,
+						this.NomLbl,
+						this.PrenomLbl,
+						this.NomTxt,
+						this.PrenomTxt,
+						this.NbrEnfantLbl,
+						this.SSIdLbl,
+						this.SSIdTxt,
+						this.Sflbl,
+						this.FonctionLbl,
+						this.MpIdLbl,
+						this.CompteIdLbl,
+						this.MpIdTxt,
+						this.CompteIdTxt,
+						this.ABLbl,
+						this.ABTxt,
+						this.CPLbl,
+						this.NbrEnfantTxt,
+						this.FonctionTxt,
+						this.MutIdLbl,
+						this.BaseLbl,
+						this.GainPayerLbl,
+						this.SocieteSSTxt,
+						this.SocieteSSLbl,
+						this.RegionLbl,
+						this.RegionTxt,
+						this.RaisonTxt,
+						this.AdresseLbl,
+						this.CategorieLbl,
+						this.CategorieTxt,
+						this.SectionLbl,
+						this.SectionTxt,
+						this.SfTxt,
+						this.MutIdTxt,
+						this.BulettinLbl,
+						this.TauxLbl,
+						this.CPTxt,
+						this.RetAbsLbl,
+						this.GainLbl,
+						this.TauxReductionLbl,
+						this.RubNameLbl,
+						this.RubIdLbl,
+						this.EchelonLbl,
+						this.EchelonTxt,
+						this.Logo,
+						this.CELbl,
+						this.CETxt});
+			this.GhEmp.DataField = "Id";
+			this.GhEmp.Height = 4.375501F;
+			this.GhEmp.Name = "GhEmp";
+			this.GhEmp.NewPage = DataDynamics.ActiveReports.NewPage.Before;
+			this.GhEmp.RepeatStyle = DataDynamics.ActiveReports.RepeatStyle.OnPage;
+			this.GhEmp.Format += new System.EventHandler(this.GhEmp_Format);
+			// 
+			// shape7
+			// 
+			this.shape7.BackColor = System.Drawing.Color.LightGray;
+			this.shape7.Border.BottomColor = System.Drawing.Color.Black;
+			this.shape7.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.shape7.Border.LeftColor = System.Drawing.Color.Black;
+			this.shape7.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.shape7.Border.RightColor = System.Drawing.Color.Black;
+			this.shape7.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.shape7.Border.TopColor = System.Drawing.Color.Black;
+			this.shape7.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.shape7.Height = 0.28125F;
+			this.shape7.Left = 0.1250003F;
+			this.shape7.LineWeight = 2F;
+			this.shape7.Name = "shape7";
+			this.shape7.RoundingRadius = 40F;
+			this.shape7.Style = DataDynamics.ActiveReports.ShapeType.RoundRect;
+			this.shape7.Top = 0.01041668F;
+			this.shape7.Width = 7.583333F;
+			// 
+			// shape4
+			// 
+			this.shape4.Border.BottomColor = System.Drawing.Color.Black;
+			this.shape4.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.shape4.Border.LeftColor = System.Drawing.Color.Black;
+			this.shape4.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.shape4.Border.RightColor = System.Drawing.Color.Black;
+			this.shape4.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.shape4.Border.TopColor = System.Drawing.Color.Black;
+			this.shape4.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.shape4.Height = 1.3125F;
+			this.shape4.Left = 0.1145833F;
+			this.shape4.LineWeight = 2F;
+			this.shape4.Name = "shape4";
+			this.shape4.RoundingRadius = 25F;
+			this.shape4.Style = DataDynamics.ActiveReports.ShapeType.RoundRect;
+			this.shape4.Top = 1.843751F;
+			this.shape4.Width = 3.739583F;
+			// 
+			// shape3
+			// 
+			this.shape3.Border.BottomColor = System.Drawing.Color.Black;
+			this.shape3.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.shape3.Border.LeftColor = System.Drawing.Color.Black;
+			this.shape3.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.shape3.Border.RightColor = System.Drawing.Color.Black;
+			this.shape3.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.shape3.Border.TopColor = System.Drawing.Color.Black;
+			this.shape3.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.shape3.Height = 1.895833F;
+			this.shape3.Left = 3.947917F;
+			this.shape3.LineWeight = 2F;
+			this.shape3.Name = "shape3";
+			this.shape3.RoundingRadius = 25F;
+			this.shape3.Style = DataDynamics.ActiveReports.ShapeType.RoundRect;
+			this.shape3.Top = 1.854167F;
+			this.shape3.Width = 3.760417F;
+			// 
+			// shape8
+			// 
+			this.shape8.Border.BottomColor = System.Drawing.Color.Black;
+			this.shape8.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.shape8.Border.LeftColor = System.Drawing.Color.Black;
+			this.shape8.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.shape8.Border.RightColor = System.Drawing.Color.Black;
+			this.shape8.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.shape8.Border.TopColor = System.Drawing.Color.Black;
+			this.shape8.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.shape8.Height = 1.40625F;
+			this.shape8.Left = 2.604166F;
+			this.shape8.LineWeight = 2F;
+			this.shape8.Name = "shape8";
+			this.shape8.RoundingRadius = 25F;
+			this.shape8.Style = DataDynamics.ActiveReports.ShapeType.RoundRect;
+			this.shape8.Top = 0.3541664F;
+			this.shape8.Width = 5.125F;
+			// 
+			// VilleLbl
+			// 
+			this.VilleLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.VilleLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.VilleLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.VilleLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.VilleLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.VilleLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.VilleLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.VilleLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.VilleLbl.Height = 0.2F;
+			this.VilleLbl.HyperLink = null;
+			this.VilleLbl.Left = 5.791667F;
+			this.VilleLbl.Name = "VilleLbl";
+			this.VilleLbl.RightToLeft = true;
+			this.VilleLbl.Style = "ddo-char-set: 1; font-weight: bold; font-size: 8pt; font-family: Arial; vertical-" +
+    "align: middle; ";
+			this.VilleLbl.Text = "V";
+			this.VilleLbl.Top = 0.8832499F;
+			this.VilleLbl.Width = 1.781667F;
+			// 
+			// PaysLbl
+			// 
+			this.PaysLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.PaysLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PaysLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.PaysLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PaysLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.PaysLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PaysLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.PaysLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PaysLbl.Height = 0.2F;
+			this.PaysLbl.HyperLink = null;
+			this.PaysLbl.Left = 5.791667F;
+			this.PaysLbl.Name = "PaysLbl";
+			this.PaysLbl.RightToLeft = true;
+			this.PaysLbl.Style = "ddo-char-set: 1; font-weight: bold; font-size: 8pt; font-family: Arial; vertical-" +
+    "align: middle; ";
+			this.PaysLbl.Text = "P";
+			this.PaysLbl.Top = 1.302F;
+			this.PaysLbl.Width = 1.781667F;
+			// 
+			// BaseLbl
+			// 
+			this.BaseLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.BaseLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.BaseLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.BaseLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.BaseLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.BaseLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.BaseLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.BaseLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.BaseLbl.Height = 0.4484167F;
+			this.BaseLbl.HyperLink = null;
+			this.BaseLbl.Left = 4.095251F;
+			this.BaseLbl.Name = "BaseLbl";
+			this.BaseLbl.RightToLeft = true;
+			this.BaseLbl.Style = "color: Black; ddo-char-set: 0; text-align: center; font-weight: bold; background-c" +
+    "olor: LightGrey; font-size: 9pt; font-family: Arial; vertical-align: middle; ";
+			this.BaseLbl.Text = "Base";
+			this.BaseLbl.Top = 3.927083F;
+			this.BaseLbl.Width = 0.8999999F;
+			// 
+			// GainPayerLbl
+			// 
+			this.GainPayerLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.GainPayerLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GainPayerLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.GainPayerLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GainPayerLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.GainPayerLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GainPayerLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.GainPayerLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GainPayerLbl.Height = 0.4484167F;
+			this.GainPayerLbl.HyperLink = null;
+			this.GainPayerLbl.Left = 0.1069171F;
+			this.GainPayerLbl.Name = "GainPayerLbl";
+			this.GainPayerLbl.RightToLeft = true;
+			this.GainPayerLbl.Style = "color: Black; ddo-char-set: 0; text-align: center; font-weight: bold; background-c" +
+    "olor: LightGrey; font-size: 9pt; font-family: Arial; vertical-align: middle; ";
+			this.GainPayerLbl.Text = "";
+			this.GainPayerLbl.Top = 3.927083F;
+			this.GainPayerLbl.Width = 0.93F;
+			// 
+			// SocieteSSTxt
+			// 
+			this.SocieteSSTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.SocieteSSTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SocieteSSTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.SocieteSSTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SocieteSSTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.SocieteSSTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SocieteSSTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.SocieteSSTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SocieteSSTxt.Height = 0.2F;
+			this.SocieteSSTxt.Left = 2.99F;
+			this.SocieteSSTxt.MultiLine = false;
+			this.SocieteSSTxt.Name = "SocieteSSTxt";
+			this.SocieteSSTxt.RightToLeft = true;
+			this.SocieteSSTxt.Style = "ddo-char-set: 1; font-size: 8pt; font-family: Arial; white-space: nowrap; vertical" +
+    "-align: middle; ";
+			this.SocieteSSTxt.Text = null;
+			this.SocieteSSTxt.Top = 1.48325F;
+			this.SocieteSSTxt.Width = 2.697916F;
+			// 
+			// SocieteSSLbl
+			// 
+			this.SocieteSSLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.SocieteSSLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SocieteSSLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.SocieteSSLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SocieteSSLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.SocieteSSLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SocieteSSLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.SocieteSSLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SocieteSSLbl.Height = 0.2F;
+			this.SocieteSSLbl.HyperLink = null;
+			this.SocieteSSLbl.Left = 5.21875F;
+			this.SocieteSSLbl.Name = "SocieteSSLbl";
+			this.SocieteSSLbl.RightToLeft = true;
+			this.SocieteSSLbl.Style = "ddo-char-set: 1; font-weight: bold; font-size: 8pt; font-family: Arial; vertical-" +
+    "align: middle; ";
+			this.SocieteSSLbl.Text = "S : ";
+			this.SocieteSSLbl.Top = 1.48325F;
+			this.SocieteSSLbl.Width = 2.354584F;
+			// 
+			// RegionLbl
+			// 
+			this.RegionLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.RegionLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.RegionLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.RegionLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.RegionLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.RegionLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.RegionLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.RegionLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.RegionLbl.Height = 0.2F;
+			this.RegionLbl.HyperLink = null;
+			this.RegionLbl.Left = 5.791667F;
+			this.RegionLbl.Name = "RegionLbl";
+			this.RegionLbl.RightToLeft = true;
+			this.RegionLbl.Style = "ddo-char-set: 1; font-weight: bold; font-size: 8pt; font-family: Arial; vertical-" +
+    "align: middle; ";
+			this.RegionLbl.Text = "R";
+			this.RegionLbl.Top = 1.102F;
+			this.RegionLbl.Width = 1.781667F;
+			// 
+			// RegionTxt
+			// 
+			this.RegionTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.RegionTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.RegionTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.RegionTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.RegionTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.RegionTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.RegionTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.RegionTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.RegionTxt.Height = 0.2F;
+			this.RegionTxt.Left = 2.99F;
+			this.RegionTxt.Name = "RegionTxt";
+			this.RegionTxt.RightToLeft = true;
+			this.RegionTxt.Style = "ddo-char-set: 1; font-size: 8pt; font-family: Arial; vertical-align: middle; ";
+			this.RegionTxt.Text = null;
+			this.RegionTxt.Top = 1.102F;
+			this.RegionTxt.Width = 2.697916F;
+			// 
+			// RaisonTxt
+			// 
+			this.RaisonTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.RaisonTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.RaisonTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.RaisonTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.RaisonTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.RaisonTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.RaisonTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.RaisonTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.RaisonTxt.Height = 0.22075F;
+			this.RaisonTxt.Left = 4.479167F;
+			this.RaisonTxt.MultiLine = false;
+			this.RaisonTxt.Name = "RaisonTxt";
+			this.RaisonTxt.RightToLeft = true;
+			this.RaisonTxt.Style = "ddo-char-set: 1; text-align: left; font-weight: bold; font-size: 10pt; font-famil" +
+    "y: Arial; white-space: nowrap; vertical-align: middle; ";
+			this.RaisonTxt.Text = "Siege";
+			this.RaisonTxt.Top = 0.3937499F;
+			this.RaisonTxt.Width = 2.968415F;
+			// 
+			// AdresseLbl
+			// 
+			this.AdresseLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.AdresseLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.AdresseLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.AdresseLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.AdresseLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.AdresseLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.AdresseLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.AdresseLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.AdresseLbl.Height = 0.2F;
+			this.AdresseLbl.HyperLink = null;
+			this.AdresseLbl.Left = 5.791667F;
+			this.AdresseLbl.Name = "AdresseLbl";
+			this.AdresseLbl.RightToLeft = true;
+			this.AdresseLbl.Style = "ddo-char-set: 1; font-weight: bold; font-size: 8pt; font-family: Arial; vertical-" +
+    "align: middle; ";
+			this.AdresseLbl.Text = "A : ";
+			this.AdresseLbl.Top = 0.7145F;
+			this.AdresseLbl.Width = 1.781667F;
+			// 
+			// CategorieLbl
+			// 
+			this.CategorieLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.CategorieLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CategorieLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.CategorieLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CategorieLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.CategorieLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CategorieLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.CategorieLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CategorieLbl.Height = 0.2F;
+			this.CategorieLbl.HyperLink = null;
+			this.CategorieLbl.Left = 2.437252F;
+			this.CategorieLbl.Name = "CategorieLbl";
+			this.CategorieLbl.RightToLeft = true;
+			this.CategorieLbl.Style = "ddo-char-set: 1; font-weight: bold; font-size: 8pt; font-family: Arial; ";
+			this.CategorieLbl.Text = "Categorie :";
+			this.CategorieLbl.Top = 1.96875F;
+			this.CategorieLbl.Width = 1.333333F;
+			// 
+			// CategorieTxt
+			// 
+			this.CategorieTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.CategorieTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CategorieTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.CategorieTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CategorieTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.CategorieTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CategorieTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.CategorieTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CategorieTxt.Height = 0.2F;
+			this.CategorieTxt.Left = 0.1981684F;
+			this.CategorieTxt.Name = "CategorieTxt";
+			this.CategorieTxt.RightToLeft = true;
+			this.CategorieTxt.Style = "ddo-char-set: 1; font-size: 8pt; font-family: Tahoma; ";
+			this.CategorieTxt.Text = null;
+			this.CategorieTxt.Top = 1.96875F;
+			this.CategorieTxt.Width = 2.239083F;
+			// 
+			// SectionLbl
+			// 
+			this.SectionLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.SectionLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SectionLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.SectionLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SectionLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.SectionLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SectionLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.SectionLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SectionLbl.Height = 0.2F;
+			this.SectionLbl.HyperLink = null;
+			this.SectionLbl.Left = 2.437252F;
+			this.SectionLbl.Name = "SectionLbl";
+			this.SectionLbl.RightToLeft = true;
+			this.SectionLbl.Style = "ddo-char-set: 1; font-weight: bold; font-size: 8pt; font-family: Arial; ";
+			this.SectionLbl.Text = "Section :";
+			this.SectionLbl.Top = 2.16875F;
+			this.SectionLbl.Width = 1.333333F;
+			// 
+			// SectionTxt
+			// 
+			this.SectionTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.SectionTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SectionTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.SectionTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SectionTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.SectionTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SectionTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.SectionTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.SectionTxt.Height = 0.2F;
+			this.SectionTxt.Left = 0.1981684F;
+			this.SectionTxt.Name = "SectionTxt";
+			this.SectionTxt.RightToLeft = true;
+			this.SectionTxt.Style = "ddo-char-set: 1; font-size: 8pt; font-family: Tahoma; ";
+			this.SectionTxt.Text = null;
+			this.SectionTxt.Top = 2.16875F;
+			this.SectionTxt.Width = 2.239083F;
+			// 
+			// TauxLbl
+			// 
+			this.TauxLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.TauxLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TauxLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.TauxLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TauxLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.TauxLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TauxLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.TauxLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TauxLbl.Height = 0.4484167F;
+			this.TauxLbl.HyperLink = null;
+			this.TauxLbl.Left = 3.486917F;
+			this.TauxLbl.Name = "TauxLbl";
+			this.TauxLbl.RightToLeft = true;
+			this.TauxLbl.Style = "color: Black; ddo-char-set: 0; text-align: center; font-weight: bold; background-c" +
+    "olor: LightGrey; font-size: 9pt; font-family: Arial; vertical-align: middle; ";
+			this.TauxLbl.Text = "";
+			this.TauxLbl.Top = 3.927083F;
+			this.TauxLbl.Width = 0.6083333F;
+			// 
+			// RetAbsLbl
+			// 
+			this.RetAbsLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.RetAbsLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.RetAbsLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.RetAbsLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.RetAbsLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.RetAbsLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.RetAbsLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.RetAbsLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.RetAbsLbl.Height = 0.4484167F;
+			this.RetAbsLbl.HyperLink = null;
+			this.RetAbsLbl.Left = 1.036917F;
+			this.RetAbsLbl.Name = "RetAbsLbl";
+			this.RetAbsLbl.RightToLeft = true;
+			this.RetAbsLbl.Style = "color: Black; ddo-char-set: 0; text-align: center; font-weight: bold; background-c" +
+    "olor: LightGrey; font-size: 9pt; font-family: Arial; vertical-align: middle; ";
+			this.RetAbsLbl.Text = "";
+			this.RetAbsLbl.Top = 3.927083F;
+			this.RetAbsLbl.Width = 0.85F;
+			// 
+			// GainLbl
+			// 
+			this.GainLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.GainLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GainLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.GainLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GainLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.GainLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GainLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.GainLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.GainLbl.Height = 0.4484167F;
+			this.GainLbl.HyperLink = null;
+			this.GainLbl.Left = 1.886917F;
+			this.GainLbl.Name = "GainLbl";
+			this.GainLbl.RightToLeft = true;
+			this.GainLbl.Style = "color: Black; ddo-char-set: 0; text-align: center; font-weight: bold; background-c" +
+    "olor: LightGrey; font-size: 9pt; font-family: Arial; vertical-align: middle; ";
+			this.GainLbl.Text = "";
+			this.GainLbl.Top = 3.927084F;
+			this.GainLbl.Width = 0.92F;
+			// 
+			// TauxReductionLbl
+			// 
+			this.TauxReductionLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.TauxReductionLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TauxReductionLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.TauxReductionLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TauxReductionLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.TauxReductionLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TauxReductionLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.TauxReductionLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TauxReductionLbl.Height = 0.4484167F;
+			this.TauxReductionLbl.HyperLink = null;
+			this.TauxReductionLbl.Left = 2.806917F;
+			this.TauxReductionLbl.Name = "TauxReductionLbl";
+			this.TauxReductionLbl.RightToLeft = true;
+			this.TauxReductionLbl.Style = "color: Black; ddo-char-set: 0; text-align: center; font-weight: bold; background-c" +
+    "olor: LightGrey; font-size: 9pt; font-family: Arial; vertical-align: middle; ";
+			this.TauxReductionLbl.Text = "Taux de reduction";
+			this.TauxReductionLbl.Top = 3.927084F;
+			this.TauxReductionLbl.Width = 0.68F;
+			// 
+			// RubNameLbl
+			// 
+			this.RubNameLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.RubNameLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.RubNameLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.RubNameLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.RubNameLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.RubNameLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.RubNameLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.RubNameLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.RubNameLbl.Height = 0.448F;
+			this.RubNameLbl.HyperLink = null;
+			this.RubNameLbl.Left = 4.995251F;
+			this.RubNameLbl.Name = "RubNameLbl";
+			this.RubNameLbl.RightToLeft = true;
+			this.RubNameLbl.Style = "color: Black; ddo-char-set: 0; text-align: center; font-weight: bold; background-c" +
+    "olor: LightGrey; font-size: 9pt; font-family: Arial; vertical-align: middle; ";
+			this.RubNameLbl.Text = "";
+			this.RubNameLbl.Top = 3.927083F;
+			this.RubNameLbl.Width = 2.16F;
+			// 
+			// RubIdLbl
+			// 
+			this.RubIdLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.RubIdLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.RubIdLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.RubIdLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.RubIdLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.RubIdLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.RubIdLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.RubIdLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.RubIdLbl.Height = 0.4484167F;
+			this.RubIdLbl.HyperLink = null;
+			this.RubIdLbl.Left = 7.155251F;
+			this.RubIdLbl.Name = "RubIdLbl";
+			this.RubIdLbl.RightToLeft = true;
+			this.RubIdLbl.Style = "color: Black; ddo-char-set: 0; text-align: center; font-weight: bold; background-c" +
+    "olor: LightGrey; font-size: 9pt; font-family: Arial; vertical-align: middle; ";
+			this.RubIdLbl.Text = "";
+			this.RubIdLbl.Top = 3.927083F;
+			this.RubIdLbl.Width = 0.6083333F;
+			// 
+			// EchelonLbl
+			// 
+			this.EchelonLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.EchelonLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.EchelonLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.EchelonLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.EchelonLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.EchelonLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.EchelonLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.EchelonLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.EchelonLbl.Height = 0.2F;
+			this.EchelonLbl.HyperLink = null;
+			this.EchelonLbl.Left = 2.416668F;
+			this.EchelonLbl.Name = "EchelonLbl";
+			this.EchelonLbl.RightToLeft = true;
+			this.EchelonLbl.Style = "ddo-char-set: 1; font-weight: bold; font-size: 8pt; font-family: Arial; ";
+			this.EchelonLbl.Text = "Echelon :";
+			this.EchelonLbl.Top = 2.343751F;
+			this.EchelonLbl.Width = 1.333333F;
+			// 
+			// EchelonTxt
+			// 
+			this.EchelonTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.EchelonTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.EchelonTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.EchelonTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.EchelonTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.EchelonTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.EchelonTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.EchelonTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.EchelonTxt.Height = 0.2F;
+			this.EchelonTxt.Left = 0.1775843F;
+			this.EchelonTxt.Name = "EchelonTxt";
+			this.EchelonTxt.RightToLeft = true;
+			this.EchelonTxt.Style = "ddo-char-set: 1; font-size: 8pt; font-family: Tahoma; ";
+			this.EchelonTxt.Text = null;
+			this.EchelonTxt.Top = 2.343751F;
+			this.EchelonTxt.Width = 2.239083F;
+			// 
+			// Logo
+			// 
+			this.Logo.Border.BottomColor = System.Drawing.Color.Black;
+			this.Logo.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.Logo.Border.LeftColor = System.Drawing.Color.Black;
+			this.Logo.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.Logo.Border.RightColor = System.Drawing.Color.Black;
+			this.Logo.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.Logo.Border.TopColor = System.Drawing.Color.Black;
+			this.Logo.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.Logo.Height = 1.29375F;
+			this.Logo.Image = null;
+			this.Logo.ImageData = null;
+			this.Logo.Left = 0.107F;
+			this.Logo.LineWeight = 0F;
+			this.Logo.Name = "Logo";
+			this.Logo.Top = 0.4166667F;
+			this.Logo.Width = 2.4F;
+			// 
+			// CELbl
+			// 
+			this.CELbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.CELbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CELbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.CELbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CELbl.Border.RightColor = System.Drawing.Color.Black;
+			this.CELbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CELbl.Border.TopColor = System.Drawing.Color.Black;
+			this.CELbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CELbl.Height = 0.1979167F;
+			this.CELbl.HyperLink = null;
+			this.CELbl.Left = 2.041666F;
+			this.CELbl.Name = "CELbl";
+			this.CELbl.RightToLeft = true;
+			this.CELbl.Style = "ddo-char-set: 1; font-weight: bold; font-size: 8pt; font-family: Arial; ";
+			this.CELbl.Text = "Absences :";
+			this.CELbl.Top = 3.427083F;
+			this.CELbl.Width = 1.760417F;
+			// 
+			// CETxt
+			// 
+			this.CETxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.CETxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CETxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.CETxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CETxt.Border.RightColor = System.Drawing.Color.Black;
+			this.CETxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CETxt.Border.TopColor = System.Drawing.Color.Black;
+			this.CETxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.CETxt.Height = 0.1979167F;
+			this.CETxt.Left = 1.437498F;
+			this.CETxt.Name = "CETxt";
+			this.CETxt.OutputFormat = resources.GetString("CETxt.OutputFormat");
+			this.CETxt.RightToLeft = true;
+			this.CETxt.Style = "ddo-char-set: 1; text-align: left; font-size: 8pt; font-family: Tahoma; vertical-" +
+    "align: middle; ";
+			this.CETxt.Text = "0,000";
+			this.CETxt.Top = 3.427083F;
+			this.CETxt.Width = 0.5833351F;
+			// 
+			// GfEmp
+			// 
+			this.GfEmp.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+						this.shape1,
+						this.NetTxt,
+						this.NetLbl});
+			this.GfEmp.Height = 0.6041667F;
+			this.GfEmp.Name = "GfEmp";
+			this.GfEmp.PrintAtBottom = true;
+			this.GfEmp.Format += new System.EventHandler(this.GfEmp_Format);
+			// 
+			// shape1
+			// 
+			this.shape1.Border.BottomColor = System.Drawing.Color.Black;
+			this.shape1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.shape1.Border.LeftColor = System.Drawing.Color.Black;
+			this.shape1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.shape1.Border.RightColor = System.Drawing.Color.Black;
+			this.shape1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.shape1.Border.TopColor = System.Drawing.Color.Black;
+			this.shape1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.shape1.Height = 0.375F;
+			this.shape1.Left = 0.1069171F;
+			this.shape1.Name = "shape1";
+			this.shape1.RoundingRadius = 50F;
+			this.shape1.Style = DataDynamics.ActiveReports.ShapeType.RoundRect;
+			this.shape1.Top = 0F;
+			this.shape1.Width = 7.685418F;
+			// 
+			// NetTxt
+			// 
+			this.NetTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.NetTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NetTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.NetTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NetTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.NetTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NetTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.NetTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NetTxt.Height = 0.24F;
+			this.NetTxt.Left = 0.2625008F;
+			this.NetTxt.Name = "NetTxt";
+			this.NetTxt.OutputFormat = resources.GetString("NetTxt.OutputFormat");
+			this.NetTxt.Style = "ddo-char-set: 1; text-align: right; font-weight: bold; font-size: 14.25pt; font-f" +
+    "amily: Arial; vertical-align: middle; ";
+			this.NetTxt.Text = null;
+			this.NetTxt.Top = 0.08333334F;
+			this.NetTxt.Width = 1.7F;
+			// 
+			// NetLbl
+			// 
+			this.NetLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.NetLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NetLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.NetLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NetLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.NetLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NetLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.NetLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NetLbl.Height = 0.24F;
+			this.NetLbl.Left = 1.962501F;
+			this.NetLbl.Name = "NetLbl";
+			this.NetLbl.RightToLeft = true;
+			this.NetLbl.Style = "ddo-char-set: 1; text-align: right; font-weight: bold; font-size: 12pt; font-fami" +
+    "ly: Arial; vertical-align: middle; ";
+			this.NetLbl.Text = "Total";
+			this.NetLbl.Top = 0.08333334F;
+			this.NetLbl.Width = 2.1F;
+			// 
+			// TotalLbl
+			// 
+			this.TotalLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.TotalLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TotalLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.TotalLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TotalLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.TotalLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TotalLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.TotalLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TotalLbl.Height = 0.252F;
+			this.TotalLbl.Left = 2.806917F;
+			this.TotalLbl.Name = "TotalLbl";
+			this.TotalLbl.RightToLeft = true;
+			this.TotalLbl.Style = "ddo-char-set: 1; text-align: right; font-weight: bold; font-size: 12pt; font-fami" +
+    "ly: Arial; vertical-align: middle; ";
+			this.TotalLbl.Text = "Total";
+			this.TotalLbl.Top = 0F;
+			this.TotalLbl.Width = 4.955417F;
+			// 
+			// TotGainTxt
+			// 
+			this.TotGainTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.TotGainTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TotGainTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.TotGainTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TotGainTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.TotGainTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TotGainTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.TotGainTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TotGainTxt.DataField = "GainAbs";
+			this.TotGainTxt.Height = 0.252F;
+			this.TotGainTxt.Left = 1.886917F;
+			this.TotGainTxt.Name = "TotGainTxt";
+			this.TotGainTxt.OutputFormat = resources.GetString("TotGainTxt.OutputFormat");
+			this.TotGainTxt.Style = "ddo-char-set: 1; text-align: right; font-size: 9pt; font-family: Arial; vertical-" +
+    "align: middle; ";
+			this.TotGainTxt.SummaryGroup = "GhEmp";
+			this.TotGainTxt.Text = null;
+			this.TotGainTxt.Top = 0F;
+			this.TotGainTxt.Width = 0.92F;
+			// 
+			// TotGainPayerTxt
+			// 
+			this.TotGainPayerTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.TotGainPayerTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TotGainPayerTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.TotGainPayerTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TotGainPayerTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.TotGainPayerTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TotGainPayerTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.TotGainPayerTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TotGainPayerTxt.DataField = "RetenueAbs";
+			this.TotGainPayerTxt.Height = 0.252F;
+			this.TotGainPayerTxt.Left = 0.1069171F;
+			this.TotGainPayerTxt.Name = "TotGainPayerTxt";
+			this.TotGainPayerTxt.OutputFormat = resources.GetString("TotGainPayerTxt.OutputFormat");
+			this.TotGainPayerTxt.Style = "ddo-char-set: 1; text-align: right; font-size: 9pt; font-family: Arial; vertical-" +
+    "align: middle; ";
+			this.TotGainPayerTxt.SummaryGroup = "GhEmp";
+			this.TotGainPayerTxt.Text = null;
+			this.TotGainPayerTxt.Top = 0F;
+			this.TotGainPayerTxt.Width = 0.93F;
+			// 
+			// GhUnite
+			// 
+			this.GhUnite.Height = 0F;
+			this.GhUnite.Name = "GhUnite";
+			this.GhUnite.Format += new System.EventHandler(this.GhUnite_Format);
+			// 
+			// GfUnite
+			// 
+			this.GfUnite.Height = 0F;
+			this.GfUnite.Name = "GfUnite";
+			// 
+			// GHeader1
+			// 
+			this.GHeader1.Height = 0F;
+			this.GHeader1.Name = "GHeader1";
+			// 
+			// GFooter1
+			// 
+			this.GFooter1.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+						this.TotGainPayerTxt,
+						this.TotRetAbsTxt,
+						this.TotGainTxt,
+						this.TotalLbl});
+			this.GFooter1.Height = 0.21875F;
+			this.GFooter1.Name = "GFooter1";
+			this.GFooter1.Format += new System.EventHandler(this.GFooter1_Format);
+			// 
+			// TotRetAbsTxt
+			// 
+			this.TotRetAbsTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.TotRetAbsTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TotRetAbsTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.TotRetAbsTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TotRetAbsTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.TotRetAbsTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TotRetAbsTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.TotRetAbsTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.TotRetAbsTxt.DataField = "RetenueAbs";
+			this.TotRetAbsTxt.Height = 0.252F;
+			this.TotRetAbsTxt.Left = 1.036917F;
+			this.TotRetAbsTxt.Name = "TotRetAbsTxt";
+			this.TotRetAbsTxt.OutputFormat = resources.GetString("TotRetAbsTxt.OutputFormat");
+			this.TotRetAbsTxt.Style = "ddo-char-set: 1; text-align: right; font-size: 9pt; font-family: Arial; vertical-" +
+    "align: middle; ";
+			this.TotRetAbsTxt.SummaryGroup = "GhEmp";
+			this.TotRetAbsTxt.Text = null;
+			this.TotRetAbsTxt.Top = 0F;
+			this.TotRetAbsTxt.Width = 0.85F;
+			// 
+			// RpBulettin_AR_Logo
+			// 
+			this.MasterReport = false;
+			this.PageSettings.Gutter = 0.05F;
+			this.PageSettings.Margins.Bottom = 0.2F;
+			this.PageSettings.Margins.Left = 0.2F;
+			this.PageSettings.Margins.Right = 0;
+			this.PageSettings.Margins.Top = 0.25F;
+			this.PageSettings.PaperHeight = 11F;
+			this.PageSettings.PaperWidth = 8.5F;
+			this.PrintWidth = 7.96875F;
+			this.Sections.Add(this.pageHeader1);
+			this.Sections.Add(this.GhUnite);
+			this.Sections.Add(this.GhEmp);
+			this.Sections.Add(this.GHeader1);
+			this.Sections.Add(this.detail);
+			this.Sections.Add(this.GFooter1);
+			this.Sections.Add(this.GfEmp);
+			this.Sections.Add(this.GfUnite);
+			this.Sections.Add(this.pageFooter1);
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-style: normal; text-decoration: none; font-weight: normal; color: Black; fo" +
+						"nt-family: \"Verdana\"; font-size: 8.25pt; vertical-align: middle; ddo-char-set: 0" +
+						"; ", "Normal"));
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold; ", "Heading1", "Normal"));
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: it" +
+						"alic; ", "Heading2", "Normal"));
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold; ", "Heading3", "Normal"));
+			this.PageEnd += new System.EventHandler(this.RpBulettin_PageEnd);
+			((System.ComponentModel.ISupportInitialize)(this.RubIdTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.RubNameTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.BaseTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TauxTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TauxRedutionTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.GainTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.RetAbsTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.GainPayerTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.MpIdLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.PaysTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.MatrLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.MatrTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.BulettinLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.AdresseTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.VilleTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.NomLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.PrenomLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.NomTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.PrenomTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.FonctionTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.SfTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.NbrEnfantLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.NbrEnfantTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.SSIdLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.SSIdTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.MutIdLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.MutIdTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.Sflbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.FonctionLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CompteIdLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.MpIdTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CompteIdTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.ABLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.ABTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.PageCountTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.label1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.NumPageTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.VilleLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.PaysLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.BaseLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.GainPayerLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.SocieteSSTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.SocieteSSLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.RegionLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.RegionTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.RaisonTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.AdresseLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CategorieLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CategorieTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.SectionLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.SectionTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TauxLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.RetAbsLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.GainLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TauxReductionLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.RubNameLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.RubIdLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.EchelonLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.EchelonTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.Logo)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CELbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CETxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.NetTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.NetLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TotalLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TotGainTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TotGainPayerTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TotRetAbsTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+
+		}
+    }
+    }

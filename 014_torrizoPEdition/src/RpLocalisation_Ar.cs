@@ -1,0 +1,567 @@
+using System;
+using System.Drawing;
+using System.ComponentModel;
+using DataDynamics.ActiveReports;
+using DataDynamics.ActiveReports.Document;
+using System.Data;
+using torrizo.ElbeRel.Properties;
+using torrizo.PBiz;
+using torrizo.Tools;
+namespace torrizo.PEdition
+{
+    /// <summary>
+    /// Right-to-left list of one kind of organisational unit for the current UniteId, optionally
+    /// limited to a range of codes.
+    /// </summary>
+    public class RpLocalisation_Ar : BaseReport
+    {
+        private DataDynamics.ActiveReports.PageHeader pageHeader1;
+        private DataDynamics.ActiveReports.SubReport HeaderSubReport;
+        private DataDynamics.ActiveReports.PageFooter pageFooter1;
+        private DataDynamics.ActiveReports.TextBox PageCountTxt;
+        private DataDynamics.ActiveReports.TextBox NumPageTxt;
+        private DataDynamics.ActiveReports.Label label1;
+        private DataDynamics.ActiveReports.Label EditedLbl;
+
+        private IHeader objHeaderSubReport;
+        private DataDynamics.ActiveReports.GroupHeader groupHeader1;
+        private DataDynamics.ActiveReports.GroupFooter groupFooter1;
+        private DataDynamics.ActiveReports.GroupHeader groupHeader2;
+        private DataDynamics.ActiveReports.GroupFooter groupFooter2;        
+          
+        EnumLocalisationToPrint Localisation;
+        System.Globalization.CultureInfo cultureInfo = new System.Globalization.CultureInfo(5121);
+        private DataDynamics.ActiveReports.Detail detail;
+        private DataDynamics.ActiveReports.TextBox IdTxt;
+        private DataDynamics.ActiveReports.TextBox NameTxt;
+        private DataDynamics.ActiveReports.Label IdLbl;
+        private DataDynamics.ActiveReports.Label NameLbl;
+        string rpTitle = "";
+
+        public RpLocalisation_Ar(EnumLocalisationToPrint localisation)        
+        {
+            // Required for Windows Form Designer support
+            InitializeComponent();
+            this.Localisation = localisation;
+            // There is no default case. Any other value keeps the base Title and leaves rpTitle
+            // empty, so DataInitialize builds no query either.
+            switch (Localisation)
+            {
+                case EnumLocalisationToPrint.direction:
+                    this.Title = resourceManager.GetString("Directions",cultureInfo);
+                    rpTitle = "ListeDesDirestions";
+                    break;
+                case EnumLocalisationToPrint.departement:
+                    this.Title = resourceManager.GetString("Departements",cultureInfo);
+                    rpTitle = "ListeDesDepartements";
+                    break;
+                case EnumLocalisationToPrint.service:
+                    this.Title = resourceManager.GetString("Services",cultureInfo);
+                    rpTitle = "ListeDesServices";
+                    break;
+                case EnumLocalisationToPrint.Corps:
+                    this.Title = "السلك";
+                    rpTitle = "ListeDesCorps";
+                    break;
+                
+            }
+          
+            this.ReportEnd += new EventHandler(this.Report_ReportEnd);
+            this.ReportStart += new EventHandler(this.Report_ReportStart);
+            this.DataInitialize += new EventHandler(Report_DataInitialize);
+            this.NoData += new EventHandler(Report_NoData);
+            Traitement();
+            // This replaces the designer's placeholder header captions with resource strings,
+            // using the same culture as the title.
+            Multilang();
+
+        }
+
+
+        private void Report_ReportStart(object sender, System.EventArgs e)
+        {
+            if (ImprimerLogo)
+            {
+                // The header subreport is built once per run. ReportEnd disposes it and nulls the
+                // field so the next run builds a fresh one.
+                if (objHeaderSubReport == null)
+                {
+                    objHeaderSubReport = new BaseHeaderReport2_AR(UniteId);
+                    objHeaderSubReport.Title = Title;
+                    objHeaderSubReport.ImprimerLogo = ImprimerLogo;
+                    objHeaderSubReport.IsPrintDate = IsPrintDate;
+                    this.HeaderSubReport.Report = (BaseHeaderReport2_AR)objHeaderSubReport;
+                }
+            }
+            else
+            {
+                if (objHeaderSubReport == null)
+                {
+                    objHeaderSubReport = new BaseHeaderReport3_AR(UniteId);
+                    objHeaderSubReport.Title = Title;
+                    objHeaderSubReport.ImprimerLogo = ImprimerLogo;
+                    objHeaderSubReport.IsPrintDate = IsPrintDate;
+                    this.HeaderSubReport.Report = (BaseHeaderReport3_AR)objHeaderSubReport;
+                }
+            }
+
+        }
+
+        /// <summary>
+        /// The cast must match the type chosen in ReportStart, so ImprimerLogo must not change
+        /// between start and end, or this throws InvalidCastException.
+        /// </summary>
+        private void Report_ReportEnd(object sender, System.EventArgs e)
+        {
+            if (ImprimerLogo)
+            {
+                ((BaseHeaderReport2_AR)objHeaderSubReport).Document.Dispose();
+                ((BaseHeaderReport2_AR)objHeaderSubReport).Dispose();
+            }
+            else
+            {
+                ((BaseHeaderReport3_AR)objHeaderSubReport).Document.Dispose();
+                ((BaseHeaderReport3_AR)objHeaderSubReport).Dispose();
+            }
+            // Resetting to null lets ReportStart recreate the header if the report is run again.
+            objHeaderSubReport = null;
+        }
+
+        /// <summary>
+        /// Single quotes are doubled so the value stays inside a quoted SQL literal, for example
+        /// O'B becomes O''B. Null becomes an empty string.
+        /// </summary>
+        private static string EscapeSql(object value)
+        {
+            return value == null ? string.Empty : value.ToString().Replace("'", "''");
+        }
+
+        private void Report_DataInitialize(object sender, System.EventArgs e)
+        {
+
+            string strSql = String.Empty;
+            // The document name comes from rpTitle and is empty for an enum value not handled in
+            // the constructor.
+            this.Document.Name = rpTitle;
+
+            switch (Localisation)
+            {
+                case EnumLocalisationToPrint.direction:
+                    if (TypeSelection == EnumPrintSelection.aucun)
+                        strSql = "SELECT * From Directions WHERE UniteId = " + UniteId.ToString() + " ORDER BY ID";
+                    else if (TypeSelection == EnumPrintSelection.plage)
+                        strSql = "SELECT * From Directions WHERE (ID BETWEEN '" + EscapeSql(debut) + "' AND '" + EscapeSql(fin) +
+                                   "' and  UniteId = " + UniteId.ToString() + ")  ORDER BY ID";
+                    break;
+
+                case EnumLocalisationToPrint.departement:
+                    if (TypeSelection == EnumPrintSelection.aucun)
+                        strSql = "SELECT * From Departements WHERE UniteId = " + UniteId.ToString() + " ORDER BY ID";
+                    else if (TypeSelection == EnumPrintSelection.plage)
+                        strSql = "SELECT * From Departements WHERE (ID BETWEEN '" + EscapeSql(debut) + "' AND '" + EscapeSql(fin) +
+                                   "' and  UniteId = " + UniteId.ToString() + ")  ORDER BY ID";
+                    break;
+
+                case EnumLocalisationToPrint.service:
+                    if (TypeSelection == EnumPrintSelection.aucun)
+                        strSql = "SELECT * From Services WHERE UniteId = " + UniteId.ToString() + " ORDER BY ID";
+                    else if (TypeSelection == EnumPrintSelection.plage)
+                        strSql = "SELECT * From Services WHERE (ID BETWEEN '" + EscapeSql(debut) + "' AND '" + EscapeSql(fin) + 
+                                    "' and  UniteId = " + UniteId.ToString() + ")  ORDER BY ID";
+                    break;
+                case EnumLocalisationToPrint.Corps:
+                    if (TypeSelection == EnumPrintSelection.aucun)
+                        strSql = "SELECT * From Corps WHERE UniteId = " + UniteId.ToString() + " ORDER BY ID";
+                    else if (TypeSelection == EnumPrintSelection.plage)
+                        strSql = "SELECT * From Corps WHERE (ID BETWEEN '" + EscapeSql(debut) + "' AND '" + EscapeSql(fin) +
+                                   "' and  UniteId = " + UniteId.ToString() + ")  ORDER BY ID";
+                    break;
+
+            }
+            // If TypeSelection is neither aucun nor plage, strSql stays empty and no DataSource is
+            // assigned.
+            if (!string.IsNullOrEmpty(strSql))
+            {
+               DataTable dt= new DataTable();
+               GlobalDml objdata = new GlobalDml();
+                bool exe= objdata.GetDataTable(strSql,ref dt);
+                // If the query fails, DataSource is left as it was and no error is raised here.
+                if (exe)
+                {
+                    DataSource = dt;
+                }
+            }
+            
+        }
+
+
+        private void Multilang()
+        {
+            IdLbl.Text = resourceManager.GetString("Code",cultureInfo);
+            NameLbl.Text = resourceManager.GetString("Description",cultureInfo);
+        }
+        private void Traitement()
+        {
+            // These bindings override the designer's "ID" and "Name", because this runs after
+            // InitializeComponent. The description column reads ArName.
+            IdTxt.DataField = "Id";
+            NameTxt.DataField = "ArName";
+
+        }
+
+        private void pageFooter1_Format(object sender, System.EventArgs e)
+        {
+            
+            // The date is read on each footer format, so every page shows the time that page was
+            // laid out, as day-month-year.
+            this.EditedLbl.Text = DrarezaString.EditeLe+" : "+ System.DateTime.Now.ToString("dd-MM-yyyy");
+        }
+
+        /// <summary>
+        /// Cancelling stops rendering. IsNoData lets the caller tell an empty result from a printed
+        /// report.
+        /// </summary>
+        private void Report_NoData(object sender, System.EventArgs e)
+        {
+            Cancel();
+            IsNoData = true;
+
+        }
+
+        /// <summary>
+        /// Every control in the row is stretched to the tallest one so the cell borders line up.
+        /// For example, if NameTxt grows to 0.375 when a long name wraps, IdTxt is also set to
+        /// 0.375.
+        /// </summary>
+        private void detail_BeforePrint(object sender, System.EventArgs e)
+        {
+            float maxHeigt = 0;
+            for (int i = 0; i < this.detail.Controls.Count; i++)
+            {
+                if (this.detail.Controls[i].Height > maxHeigt)
+                {
+                    maxHeigt = this.detail.Controls[i].Height;
+                }
+            }
+            for (int i = 0; i < this.detail.Controls.Count; i++)
+            {
+                this.detail.Controls[i].Height = maxHeigt;
+            }
+        }
+
+
+        #region DelNotUsedCode
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+        }
+        #endregion
+
+        #region ActiveReports Designer generated code
+        private void InitializeComponent()
+		{
+            System.Resources.ResourceManager resourceManager = new System.Resources.ResourceManager(typeof(RpLocalisation_Ar));
+			this.detail = new DataDynamics.ActiveReports.Detail();
+			this.IdTxt = new DataDynamics.ActiveReports.TextBox();
+			this.NameTxt = new DataDynamics.ActiveReports.TextBox();
+			this.IdLbl = new DataDynamics.ActiveReports.Label();
+			this.NameLbl = new DataDynamics.ActiveReports.Label();
+			this.pageHeader1 = new DataDynamics.ActiveReports.PageHeader();
+			this.HeaderSubReport = new DataDynamics.ActiveReports.SubReport();
+			this.pageFooter1 = new DataDynamics.ActiveReports.PageFooter();
+			this.PageCountTxt = new DataDynamics.ActiveReports.TextBox();
+			this.NumPageTxt = new DataDynamics.ActiveReports.TextBox();
+			this.label1 = new DataDynamics.ActiveReports.Label();
+			this.EditedLbl = new DataDynamics.ActiveReports.Label();
+			this.groupHeader1 = new DataDynamics.ActiveReports.GroupHeader();
+			this.groupFooter1 = new DataDynamics.ActiveReports.GroupFooter();
+			this.groupHeader2 = new DataDynamics.ActiveReports.GroupHeader();
+			this.groupFooter2 = new DataDynamics.ActiveReports.GroupFooter();
+			((System.ComponentModel.ISupportInitialize)(this.IdTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.NameTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.IdLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.NameLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.PageCountTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.NumPageTxt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.label1)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.EditedLbl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+			// 
+			// detail
+			// 
+			this.detail.ColumnSpacing = 0F;
+			this.detail.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+																						 this.IdTxt,
+																						 this.NameTxt});
+			this.detail.Height = 0.1875F;
+			this.detail.Name = "detail";
+			this.detail.BeforePrint += new System.EventHandler(this.detail_BeforePrint);
+			// 
+			// IdTxt
+			// 
+			this.IdTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.IdTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.IdTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.IdTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.IdTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.IdTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.IdTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.IdTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.IdTxt.DataField = "ID";
+			this.IdTxt.Height = 0.1875F;
+			this.IdTxt.Left = 6F;
+			this.IdTxt.Name = "IdTxt";
+			this.IdTxt.RightToLeft = true;
+			this.IdTxt.Style = "text-align: left; font-size: 8.5pt; font-family: \'Verdana\'; vertical-align: middle" +
+				"; ";
+			this.IdTxt.Text = null;
+			this.IdTxt.Top = 0F;
+			this.IdTxt.Width = 1.5F;
+			// 
+			// NameTxt
+			// 
+			this.NameTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.NameTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.NameTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.NameTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.NameTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.NameTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.NameTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.NameTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NameTxt.DataField = "Name";
+			this.NameTxt.Height = 0.1875F;
+			this.NameTxt.Left = 0.3125F;
+			this.NameTxt.Name = "NameTxt";
+			this.NameTxt.RightToLeft = true;
+			this.NameTxt.Style = "font-size: 8.5pt; font-family: \'Verdana\'; vertical-align: middle; ";
+			this.NameTxt.Text = "Field1";
+			this.NameTxt.Top = 0F;
+			this.NameTxt.Width = 5.6875F;
+			// 
+			// IdLbl
+			// 
+			this.IdLbl.Border.BottomColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0)));
+			this.IdLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.IdLbl.Border.LeftColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0)));
+			this.IdLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.IdLbl.Border.RightColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0)));
+			this.IdLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.IdLbl.Border.TopColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0)));
+			this.IdLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.IdLbl.Height = 0.25F;
+			this.IdLbl.HyperLink = null;
+			this.IdLbl.Left = 6F;
+			this.IdLbl.Name = "IdLbl";
+			this.IdLbl.RightToLeft = true;
+			this.IdLbl.Style = "color: rgb(255,255,255); text-align: center; background-color: rgb(128,128,128); fo" +
+				"nt-size: 8.5pt; font-family: \'Verdana\'; vertical-align: middle; ";
+			this.IdLbl.Text = "No Compte";
+			this.IdLbl.Top = 0F;
+			this.IdLbl.Width = 1.5F;
+			// 
+			// NameLbl
+			// 
+			this.NameLbl.Border.BottomColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0)));
+			this.NameLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.NameLbl.Border.LeftColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0)));
+			this.NameLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.NameLbl.Border.RightColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0)));
+			this.NameLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.NameLbl.Border.TopColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0)));
+			this.NameLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.NameLbl.Height = 0.25F;
+			this.NameLbl.HyperLink = null;
+			this.NameLbl.Left = 0.3125F;
+			this.NameLbl.Name = "NameLbl";
+			this.NameLbl.RightToLeft = true;
+			this.NameLbl.Style = "color: rgb(255,255,255); text-align: center; background-color: rgb(128,128,128); fo" +
+				"nt-size: 8.5pt; font-family: \'Verdana\'; vertical-align: middle; ";
+			this.NameLbl.Text = "Libelle Du Compte";
+			this.NameLbl.Top = 0F;
+			this.NameLbl.Width = 5.6875F;
+			// 
+			// pageHeader1
+			// 
+			this.pageHeader1.Height = 0F;
+			this.pageHeader1.Name = "pageHeader1";
+			// 
+			// HeaderSubReport
+			// 
+			this.HeaderSubReport.Border.BottomColor = System.Drawing.Color.Black;
+			this.HeaderSubReport.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.HeaderSubReport.Border.LeftColor = System.Drawing.Color.Black;
+			this.HeaderSubReport.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.HeaderSubReport.Border.RightColor = System.Drawing.Color.Black;
+			this.HeaderSubReport.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.HeaderSubReport.Border.TopColor = System.Drawing.Color.Black;
+			this.HeaderSubReport.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.HeaderSubReport.CloseBorder = false;
+			this.HeaderSubReport.Height = 0.1675F;
+			this.HeaderSubReport.Left = 0.01041667F;
+			this.HeaderSubReport.Name = "HeaderSubReport";
+			this.HeaderSubReport.Report = null;
+			this.HeaderSubReport.ReportName = "subReport1";
+			this.HeaderSubReport.Top = 0.01041667F;
+			this.HeaderSubReport.Width = 7.84F;
+			// 
+			// pageFooter1
+			// 
+			this.pageFooter1.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+																							  this.PageCountTxt,
+																							  this.NumPageTxt,
+																							  this.label1,
+																							  this.EditedLbl});
+			this.pageFooter1.Height = 0.25F;
+			this.pageFooter1.Name = "pageFooter1";
+			this.pageFooter1.Format += new System.EventHandler(this.pageFooter1_Format);
+			// 
+			// PageCountTxt
+			// 
+			this.PageCountTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.PageCountTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PageCountTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.PageCountTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PageCountTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.PageCountTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PageCountTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.PageCountTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.PageCountTxt.Height = 0.2F;
+			this.PageCountTxt.Left = 0.5937501F;
+			this.PageCountTxt.Name = "PageCountTxt";
+			this.PageCountTxt.RightToLeft = true;
+			this.PageCountTxt.Style = "text-align: right; ";
+			this.PageCountTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.PageCount;
+			this.PageCountTxt.Text = null;
+			this.PageCountTxt.Top = 0F;
+			this.PageCountTxt.Width = 0.5000002F;
+			// 
+			// NumPageTxt
+			// 
+			this.NumPageTxt.Border.BottomColor = System.Drawing.Color.Black;
+			this.NumPageTxt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NumPageTxt.Border.LeftColor = System.Drawing.Color.Black;
+			this.NumPageTxt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NumPageTxt.Border.RightColor = System.Drawing.Color.Black;
+			this.NumPageTxt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NumPageTxt.Border.TopColor = System.Drawing.Color.Black;
+			this.NumPageTxt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.NumPageTxt.Height = 0.2F;
+			this.NumPageTxt.Left = 0.01041667F;
+			this.NumPageTxt.Name = "NumPageTxt";
+			this.NumPageTxt.RightToLeft = true;
+			this.NumPageTxt.Style = "text-align: left; vertical-align: middle; ";
+			this.NumPageTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Report;
+			this.NumPageTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.PageCount;
+			this.NumPageTxt.Text = null;
+			this.NumPageTxt.Top = 0F;
+			this.NumPageTxt.Width = 0.4333331F;
+			// 
+			// label1
+			// 
+			this.label1.Border.BottomColor = System.Drawing.Color.Black;
+			this.label1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.label1.Border.LeftColor = System.Drawing.Color.Black;
+			this.label1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.label1.Border.RightColor = System.Drawing.Color.Black;
+			this.label1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.label1.Border.TopColor = System.Drawing.Color.Black;
+			this.label1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.label1.Height = 0.2F;
+			this.label1.HyperLink = null;
+			this.label1.Left = 0.454862F;
+			this.label1.Name = "label1";
+			this.label1.RightToLeft = true;
+			this.label1.Style = "text-align: center; vertical-align: middle; ";
+			this.label1.Text = "/";
+			this.label1.Top = 0F;
+			this.label1.Width = 0.133333F;
+			// 
+			// EditedLbl
+			// 
+			this.EditedLbl.Border.BottomColor = System.Drawing.Color.Black;
+			this.EditedLbl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.EditedLbl.Border.LeftColor = System.Drawing.Color.Black;
+			this.EditedLbl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.EditedLbl.Border.RightColor = System.Drawing.Color.Black;
+			this.EditedLbl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.EditedLbl.Border.TopColor = System.Drawing.Color.Black;
+			this.EditedLbl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.EditedLbl.Height = 0.2F;
+			this.EditedLbl.HyperLink = null;
+			this.EditedLbl.Left = 5.59375F;
+			this.EditedLbl.Name = "EditedLbl";
+			this.EditedLbl.RightToLeft = true;
+			this.EditedLbl.Style = "vertical-align: middle; ";
+			this.EditedLbl.Text = "label1";
+			this.EditedLbl.Top = 0F;
+			this.EditedLbl.Width = 2.233333F;
+			// 
+			// groupHeader1
+			// 
+			this.groupHeader1.CanShrink = true;
+			this.groupHeader1.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+																							   this.HeaderSubReport});
+			this.groupHeader1.Height = 0.25F;
+			this.groupHeader1.Name = "groupHeader1";
+			this.groupHeader1.RepeatStyle = DataDynamics.ActiveReports.RepeatStyle.OnPage;
+			// 
+			// groupFooter1
+			// 
+			this.groupFooter1.Height = 0F;
+			this.groupFooter1.Name = "groupFooter1";
+			// 
+			// groupHeader2
+			// 
+			this.groupHeader2.CanShrink = true;
+			this.groupHeader2.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+																							   this.NameLbl,
+																							   this.IdLbl});
+			this.groupHeader2.Height = 0.25F;
+			this.groupHeader2.Name = "groupHeader2";
+			this.groupHeader2.RepeatStyle = DataDynamics.ActiveReports.RepeatStyle.OnPage;
+			// 
+			// groupFooter2
+			// 
+			this.groupFooter2.Height = 0F;
+			this.groupFooter2.Name = "groupFooter2";
+			// 
+			// RpLocalisation_Ar
+			// 
+			this.MasterReport = false;
+			this.PageSettings.Gutter = 0.13F;
+			this.PageSettings.Margins.Bottom = 0.25F;
+			this.PageSettings.Margins.Left = 0F;
+			this.PageSettings.Margins.Right = 0F;
+			this.PageSettings.Margins.Top = 0.25F;
+			this.PageSettings.PaperHeight = 11F;
+			this.PageSettings.PaperWidth = 8.5F;
+			this.PrintWidth = 7.965F;
+			this.Sections.Add(this.pageHeader1);
+			this.Sections.Add(this.groupHeader1);			
+			this.Sections.Add(this.groupHeader2);
+			this.Sections.Add(this.detail);			
+			this.Sections.Add(this.groupFooter2);
+			this.Sections.Add(this.groupFooter1);			
+			this.Sections.Add(this.pageFooter1);
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Arial; font-style: normal; text-decoration: none; font-weight: normal; f" +
+				"ont-size: 10pt; color: Black; ddo-char-set: 204; ", "Normal"));
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold; ", "Heading1", "Normal"));
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic" +
+				"; ", "Heading2", "Normal"));
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold; ", "Heading3", "Normal"));
+			((System.ComponentModel.ISupportInitialize)(this.IdTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.NameTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.IdLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.NameLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.PageCountTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.NumPageTxt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.label1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.EditedLbl)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+
+		}
+
+        
+        #endregion
+    }
+}
