@@ -1170,7 +1170,7 @@ namespace torrizo.Biz
         /// </summary>
         DataAccess GetHelper()
         {
-            DataAccess objDataHelper = new DataAccess(OleDbProviders.JetOLEDB_4_0, this.DataSource, this.PdrData);
+            DataAccess objDataHelper = new DataAccess(OleDbProviders.Access, this.DataSource, this.PdrData);
             return objDataHelper;
         }
          /// <summary>
@@ -1178,7 +1178,7 @@ namespace torrizo.Biz
          /// </summary>
          DataAccess GetHelper(string Mode)
         {
-             DataAccess objDataHelper = new DataAccess(OleDbProviders.JetOLEDB_4_0, this.DataSource, Mode, this.PdrData);
+             DataAccess objDataHelper = new DataAccess(OleDbProviders.Access, this.DataSource, Mode, this.PdrData);
             return objDataHelper;
         }
         /// <summary>
@@ -1293,9 +1293,9 @@ namespace torrizo.Biz
 
             object jro = null;
             object[] paramvalues;
-            string connect = objDataHelper.GetCnt(OleDbProviders.JetOLEDB_4_0, DataSource);
+            string connect = objDataHelper.GetCnt(OleDbProviders.Access, DataSource);
             string destDb = System.IO.Path.Combine(Path.GetTempPath(), "tempdb.mdb");
-            string dstConnect = objDataHelper.GetCnt(OleDbProviders.JetOLEDB_4_0, destDb);
+            string dstConnect = objDataHelper.GetCnt(OleDbProviders.Access, destDb);
             // Engine Type=5 asks JRO to write the copy in the Jet 4.0 file format.
             dstConnect += "Engine Type=5;";
             paramvalues = new object[] { connect, dstConnect };

@@ -939,14 +939,14 @@ namespace torrizo.PBiz
 
         private DataAccess GetHelper()
         {
-            DataAccess objHelper = new DataAccess(OleDbProviders.ACE, DataSource, PdrData);
+            DataAccess objHelper = new DataAccess(OleDbProviders.Access, DataSource, PdrData);
 
             return objHelper;
         }
 
         private DataAccess GetHelper(string Mode)
         {
-            DataAccess objHelper = new DataAccess(OleDbProviders.ACE, DataSource, Mode, PdrData); 
+            DataAccess objHelper = new DataAccess(OleDbProviders.Access, DataSource, Mode, PdrData); 
 
             return objHelper;
         }
@@ -1021,10 +1021,10 @@ namespace torrizo.PBiz
             objHelper.Connection.Close();
             object JRO = null;
 
-            string sourcePwd = objHelper.GetCnt(OleDbProviders.ACE, DataSource);
+            string sourcePwd = objHelper.GetCnt(OleDbProviders.Access, DataSource);
             string temp = Path.Combine(System.IO.Path.GetTempPath(), "tempdb.mdb");
 
-            string destConnStr = objHelper.GetCnt(OleDbProviders.ACE, temp) + "Engine Type=5;";
+            string destConnStr = objHelper.GetCnt(OleDbProviders.Access, temp) + "Engine Type=5;";
 
             object[] oPara = { sourcePwd, destConnStr };
 

@@ -905,7 +905,7 @@ namespace torrizo.UI
             string qry = string.Empty;
             base.DataSource = datasource_a;
             string critere = string.Empty;
-            DataAccess oDA = new DataAccess(OleDbProviders.JetOleDb, base.DataSource, base.PdrData);
+            DataAccess oDA = new DataAccess(OleDbProviders.Access, base.DataSource, base.PdrData);
             // The restriction "Table" lists only user tables, so views and system tables never
             // count as existing.
             System.Data.DataTable dtReal = oDA.Connection.GetSchema("Tables", new string[4] { null, null, null, "Table" });
