@@ -29,7 +29,7 @@ namespace torrizo.Cfg
             mod = AAP;
             client = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
             client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
-            client.Connect(new IPEndPoint(IPAddress.Broadcast, 16789));
+            client.Connect(new IPEndPoint(IPAddress.Parse(VL.Setting("LicenceServer", "127.0.0.1")), 16789));
             client.Send(buffer);
             EndPoint srvEP1 = (EndPoint)client.LocalEndPoint;
             client.Close();
@@ -42,15 +42,15 @@ namespace torrizo.Cfg
 
                 resultData r = new resultData(buffer);
 
-                if (mod == LicenseManager.Config.StandardDisplayName)
+                if (mod == VL.Config.StandardDisplayName)
                 {
-                    if (r.PrimaryFlag == "True") { LicenseManager.IsActivated = true; }
-                    else { LicenseManager.IsActivated = false; }
+                    if (r.PrimaryFlag == "True") { VL.IsActivated = true; }
+                    else { VL.IsActivated = false; }
                 }
-                else if (mod == LicenseManager.Config.AlternateDisplayName)
+                else if (mod == VL.Config.AlternateDisplayName)
                 {
-                    if (r.SecondaryFlag == "True") { LicenseManager.IsActivated = true; }
-                    else { LicenseManager.IsActivated = false; }
+                    if (r.SecondaryFlag == "True") { VL.IsActivated = true; }
+                    else { VL.IsActivated = false; }
                 }
                
 
@@ -65,15 +65,15 @@ namespace torrizo.Cfg
             try
             {
                 resultData r2 = new resultData(buffer);
-                if (mod == LicenseManager.Config.StandardDisplayName)
+                if (mod == VL.Config.StandardDisplayName)
                 {
-                    if (r2.PrimaryFlag == "True") { LicenseManager.IsActivated = true; }
-                    else { LicenseManager.IsActivated = false; }
+                    if (r2.PrimaryFlag == "True") { VL.IsActivated = true; }
+                    else { VL.IsActivated = false; }
                 }
-                else if (mod == LicenseManager.Config.AlternateDisplayName)
+                else if (mod == VL.Config.AlternateDisplayName)
                 {
-                    if (r2.SecondaryFlag == "True") { LicenseManager.IsActivated = true; }
-                    else { LicenseManager.IsActivated = false; }
+                    if (r2.SecondaryFlag == "True") { VL.IsActivated = true; }
+                    else { VL.IsActivated = false; }
                 }
               
 
@@ -475,6 +475,20 @@ namespace torrizo.Cfg
         internal string TradeUpdatePackageName = "torrizoTijara_Update.msi";
         internal string TradeDefaultDatabasePath = "C:\\Vendor\\Le Comptable Simplifie\\Dossiers\\Tij_System.torrizo";
         internal string TradeFilePrefix = "Tij";
+
+        // The names by which the programs read these values.
+        internal string LF_C0 { get { return StandardUserName; } }
+        internal string LF_C1 { get { return StandardDisplayName; } }
+        internal string LF_C10 { get { return StandardUpdateLimit; } }
+        internal string LF_C14 { get { return StandardUpdatePackageName; } }
+        internal string LF_P0 { get { return AlternateUserName; } }
+        internal string LF_P1 { get { return AlternateDisplayName; } }
+        internal string LF_P14 { get { return AlternateUpdatePackageName; } }
+        internal string LF_P16 { get { return AlternateFilePrefix; } }
+        internal string LF_15 { get { return WebsiteUrl; } }
+        internal string LF_19 { get { return VL.Setting("SmtpServer", SmtpServer); } }
+        internal string LF_20 { get { return SupportEmail; } }
+        internal string LF_21 { get { return SupportSecret; } }
     
     }
     #endregion

@@ -13,6 +13,7 @@ using System.Security.AccessControl;
 using System.Security.Principal;
 using System.Security.Cryptography;
 using System.Management;
+using System.Configuration;
 using Microsoft.Win32;
 
 namespace torrizo.Cfg
@@ -23,7 +24,7 @@ namespace torrizo.Cfg
         internal System.Version CurrentVersion = new System.Version();
         internal System.Version NewVersion = new System.Version();
     }
-    static class LicenseManager
+    static class VL
     {
         internal static ProductConstants Config;
         internal static License objLic = new License();
@@ -68,8 +69,26 @@ namespace torrizo.Cfg
             get { return _url; }
             set { _url = value; }
         }
+        internal static bool S
+        {
+            get { return IsActivated; }
+        }
+        internal static ProductConstants ocf
+        {
+            get { return Config; }
+        }
 
-        static LicenseManager()
+        /// <summary>
+        /// A server's address from the settings beside this assembly (torrizo.Cfg.dll.config),
+        /// which point the servers at this machine; the given value where the key is absent.
+        /// </summary>
+        internal static string Setting(string key, string value)
+        {
+            KeyValueConfigurationElement item = ConfigurationManager.OpenExeConfiguration(typeof(VL).Assembly.Location).AppSettings.Settings[key];
+            return item == null ? value : item.Value;
+        }
+
+        static VL()
         {
             Config = new ProductConstants();
         }
@@ -84,17 +103,17 @@ namespace torrizo.Cfg
                 string AppName = string.Empty;
                 if (string.Compare(AAP, Config.StandardDisplayName) == 0)
                 {
-                    strURl = Config.StandardUpdateUrl;
+                    strURl = Setting("StandardUpdateUrl", Config.StandardUpdateUrl);
                     strAAP = Config.StandardDisplayName.Trim();
                 }
                 else if (string.Compare(AAP, Config.AlternateDisplayName) == 0)
                 {
-                    strURl = Config.AlternateUpdateUrl;
+                    strURl = Setting("AlternateUpdateUrl", Config.AlternateUpdateUrl);
                     AppName = Config.AlternateDisplayName;
                 }
                 else if (string.Compare(AAP, Config.SimplifiedDisplayName) == 0)
                 {
-                    strURl = Config.SimplifiedUpdateUrl;
+                    strURl = Setting("SimplifiedUpdateUrl", Config.SimplifiedUpdateUrl);
                     strAAP = Config.SimplifiedDisplayName.Trim();
                 }
 
@@ -209,7 +228,7 @@ namespace torrizo.Cfg
                             Config.AlternateSpareThree = GetKa(Config.AlternateSpareTwo);
                     }
                 }
-                if (string.Compare(AAP, LicenseManager.Config.SimplifiedDisplayName) == 0)
+                if (string.Compare(AAP, VL.Config.SimplifiedDisplayName) == 0)
                 {
                     Config.SimplifiedSpareTwo = GetLc(Config.ReservedValue + Config.SimplifiedSpareOne);
                     if (!string.IsNullOrEmpty(Config.SimplifiedSpareTwo))
@@ -762,19 +781,19 @@ namespace torrizo.Cfg
             string strLicPath = @"\\" + Environment.MachineName + @"\C$\lifasoft";            
             string strAppLicPath = string.Empty;
 
-            if (string.Compare(LicenseManager.Config.StandardDisplayName, AAP) == 0)
+            if (string.Compare(VL.Config.StandardDisplayName, AAP) == 0)
             {
                 strAppLicPath = SearchFile(strLicPath, "license.xml");
             }
             else
             {
-                if (string.Compare(LicenseManager.Config.AlternateDisplayName, AAP) == 0)
+                if (string.Compare(VL.Config.AlternateDisplayName, AAP) == 0)
                 {
                     strAppLicPath = SearchFile(strLicPath, "LicencePaie.xml");
                 }
                 else
                 {
-                    if (string.Compare(LicenseManager.Config.TradeDisplayName, AAP) == 0)
+                    if (string.Compare(VL.Config.TradeDisplayName, AAP) == 0)
                     {
                         strAppLicPath = SearchFile(strLicPath, "LicenceTijara.xml");
                     }
@@ -801,19 +820,19 @@ namespace torrizo.Cfg
         {
             string strAppLicPath = string.Empty;
 
-            if (string.Compare(LicenseManager.Config.StandardDisplayName, AAP) == 0)
+            if (string.Compare(VL.Config.StandardDisplayName, AAP) == 0)
             {
                 strAppLicPath = @"\\" + Environment.MachineName + @"\C$\lifasoft\license.xml";
             }
             else
             {
-                if (string.Compare(LicenseManager.Config.AlternateDisplayName, AAP) == 0)
+                if (string.Compare(VL.Config.AlternateDisplayName, AAP) == 0)
                 {
                     strAppLicPath = @"\\" + Environment.MachineName + @"\C$\lifasoft\LicencePaie.xml";
                 }
                 else
                 {
-                    if (string.Compare(LicenseManager.Config.TradeDisplayName, AAP) == 0)
+                    if (string.Compare(VL.Config.TradeDisplayName, AAP) == 0)
                     {
                         strAppLicPath = @"\\" + Environment.MachineName + @"\C$\lifasoft\LicenceTijara.xml";
                     }
