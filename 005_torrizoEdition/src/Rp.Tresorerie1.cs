@@ -11,7 +11,7 @@ namespace torrizo.Edition
 	using DataDynamics.ActiveReports.Toc;
 	using torrizo.Biz;
 	using Tools;
-	using Tools.UC;
+	using UC;
 
 	public partial class RpTresorerie1 : BaseReport
 	{

@@ -1,6 +1,6 @@
 namespace torrizo.Edition
 {
-    public partial class RpBilAct : torrizo.UC.BaseReport
+    public partial class RpBilAct : BaseReport
     {
         private DataDynamics.ActiveReports.GroupHeader grHeader;
         private DataDynamics.ActiveReports.Detail detail;

@@ -1,7 +1,7 @@
 namespace torrizo.Edition
 {
 	using System.Windows.Forms;
-	using MTGCComboBox;
+	using static MTGCComboBox;
 
 	using DataDynamics.ActiveReports;
 	using DataDynamics.ActiveReports.Document;

@@ -7,7 +7,6 @@ using DataDynamics.ActiveReports.Document;
 
 using lcDB = torrizo.Tools.DBTools;
 
-using lfu = torrizo.UC.Tools;
 
 #endregion
 

@@ -6,7 +6,6 @@ namespace torrizo.Edition
 	using torrizo.Biz;
 	using System.Collections.Generic;
 	using System.Windows.Forms;
-	using torrizo.UC.Args;
 	using torrizo.ElbeRel;
 	using torrizo.Tools;
 	using torrizo.Cfg;

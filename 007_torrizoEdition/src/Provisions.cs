@@ -19,7 +19,7 @@ namespace torrizo.Edition
     /// Single-page provisions table with a fixed set of rows. Cells are filled in code, not bound
     /// to a data source.
     /// </summary>
-    public class Provisions : torrizo.UC.BaseReport
+    public class Provisions : BaseReport
     {
         private decimal val01;
         private decimal val02;

@@ -9,7 +9,7 @@ namespace torrizo.PEdition
 	/// <summary>
 	/// Report header.
 	/// </summary>
-	internal class BaseHeaderReport00_AR : torrizo.UC.BaseHeader
+	internal class BaseHeaderReport00_AR : BaseHeader
 	{
 	    private DataDynamics.ActiveReports.Detail detail;
 		private DataDynamics.ActiveReports.TextBox SocieteNameTxt;

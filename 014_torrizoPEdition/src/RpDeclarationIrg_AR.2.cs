@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Resources;
 using System.Text;
-using MTGCComponent;
 using System.Windows.Forms;
 
 using System.Data.SqlClient;
@@ -18,7 +17,7 @@ using Cfg = torrizo.Tools.Config;
 
 namespace torrizo.PEdition
 {
-    public partial class RpDeclarationIrg_AR : torrizo.UC.BaseReport
+    public partial class RpDeclarationIrg_AR : BaseReport
     {
         #region Déclaration
         public Hashtable MesParams = null;

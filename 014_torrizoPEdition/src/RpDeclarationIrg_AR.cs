@@ -6,7 +6,6 @@ using torrizo.Dal;
 using torrizo.UC;
 using torrizo.PBiz;
 using torrizo.Tools;
-using torrizo.UC.i18N;
 using torrizo.HRN;
 using torrizo.HRN.Report;
 using torrizo.HRN.DataProvider;

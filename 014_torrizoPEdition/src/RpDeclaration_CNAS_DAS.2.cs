@@ -3,7 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using MTGCComboBox;
+using static MTGCComboBox;
 using System.Data;
 
 namespace torrizo.PEdition

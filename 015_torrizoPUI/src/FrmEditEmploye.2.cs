@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using MTGCComboBox;
+using static MTGCComboBox;
 
 using torrizo.Tools;
 using torrizo.PBiz;

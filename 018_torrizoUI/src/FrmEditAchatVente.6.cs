@@ -11,7 +11,7 @@ using torrizo.Tools;
 
 namespace torrizo.UI
 {
-	public partial class FrmEditAchatVente : torrizo.UC.BaseForm, IBase
+	public partial class FrmEditAchatVente : BaseForm, IBase
 	{
 	    /// <summary>
 	    /// Callback to the opening form when a journal entry is confirmed, passing the journal id

@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using torrizo.UC;
 using Infragistics.Win.UltraWinTabControl;
-using MTGCComboBox;
+using static MTGCComboBox;
 
 namespace torrizo.UI
 {

@@ -11,7 +11,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinTabControl;
-using MTGCComboBox;
+using static MTGCComboBox;
 using System.Collections.Generic;
 
 using torrizo.Tools;

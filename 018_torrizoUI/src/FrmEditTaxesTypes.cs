@@ -6,7 +6,7 @@ using torrizo.Biz;
 using torrizo.Dal;
 using torrizo.ElbeRel.Properties;
 using torrizo.Tools;
-using MTGCComboBox;
+using static MTGCComboBox;
 using torrizo.UC;
 
 namespace torrizo.UI

@@ -33,8 +33,8 @@ namespace torrizo.UI
 		private System.Windows.Forms.GroupBox cptGroupBox;
 		private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
 		private System.Windows.Forms.TextBox TierAuName;
-		public MTGCCombobox.MTGCComboBox CmbTierAu;
-		public MTGCCombobox.MTGCComboBox CmbTierDu;
+		public MTGCComboBox CmbTierAu;
+		public MTGCComboBox CmbTierDu;
 		private System.Windows.Forms.Label auLbl;
 		private System.Windows.Forms.Label duLbl;
 		private System.Windows.Forms.TextBox TierDuName;
@@ -110,8 +110,8 @@ namespace torrizo.UI
 				this.TierDuName = new System.Windows.Forms.TextBox();
 				this.duLbl = new System.Windows.Forms.Label();
 				this.auLbl = new System.Windows.Forms.Label();
-				this.CmbTierDu = new MTGCCombobox.MTGCComboBox();
-				this.CmbTierAu = new MTGCCombobox.MTGCComboBox();
+				this.CmbTierDu = new MTGCComboBox();
+				this.CmbTierAu = new MTGCComboBox();
 				this.TierAuName = new System.Windows.Forms.TextBox();
 				this.typeGB = new System.Windows.Forms.GroupBox();
 				this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
@@ -341,7 +341,7 @@ namespace torrizo.UI
 				// 
 				// CmbTierDu
 				// 
-				this.CmbTierDu.BorderStyle = MTGCCombobox.MTGCComboBox.TipiBordi.GrigioTre;
+				this.CmbTierDu.BorderStyle = MTGCComboBox.TipiBordi.GrigioTre;
 				this.CmbTierDu.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
 				this.CmbTierDu.ColumnNum = 2;
 				this.CmbTierDu.ColumnWidth = "60;180";
@@ -350,7 +350,7 @@ namespace torrizo.UI
 				this.CmbTierDu.DropDownArrowBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(136)))), ((int)(((byte)(169)))), ((int)(((byte)(223)))));
 				this.CmbTierDu.DropDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(193)))), ((int)(((byte)(210)))), ((int)(((byte)(238)))));
 				this.CmbTierDu.DropDownForeColor = System.Drawing.Color.Black;
-				this.CmbTierDu.DropDownStyle = MTGCCombobox.MTGCComboBox.CustomDropDownStyle.DropDown;
+				this.CmbTierDu.DropDownStyle = MTGCComboBox.CustomDropDownStyle.DropDown;
 				this.CmbTierDu.DropDownWidth = 400;
 				this.CmbTierDu.Font = new System.Drawing.Font("Arial", 9.75F);
 				this.CmbTierDu.GridLineColor = System.Drawing.Color.LightGray;
@@ -358,7 +358,7 @@ namespace torrizo.UI
 				this.CmbTierDu.GridLineVertical = true;
 				this.CmbTierDu.HighlightBorderColor = System.Drawing.Color.Blue;
 				this.CmbTierDu.HighlightBorderOnMouseEvents = false;
-				this.CmbTierDu.LoadingType = MTGCCombobox.MTGCComboBox.CaricamentoCombo.ArrayList;
+				this.CmbTierDu.LoadingType = MTGCComboBox.CaricamentoCombo.ArrayList;
 				this.CmbTierDu.Location = new System.Drawing.Point(73, 3);
 				this.CmbTierDu.ManagingFastMouseMoving = true;
 				this.CmbTierDu.ManagingFastMouseMovingInterval = 30;
@@ -371,7 +371,7 @@ namespace torrizo.UI
 				// 
 				// CmbTierAu
 				// 
-				this.CmbTierAu.BorderStyle = MTGCCombobox.MTGCComboBox.TipiBordi.GrigioTre;
+				this.CmbTierAu.BorderStyle = MTGCComboBox.TipiBordi.GrigioTre;
 				this.CmbTierAu.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
 				this.CmbTierAu.ColumnNum = 2;
 				this.CmbTierAu.ColumnWidth = "60;180";
@@ -380,7 +380,7 @@ namespace torrizo.UI
 				this.CmbTierAu.DropDownArrowBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(136)))), ((int)(((byte)(169)))), ((int)(((byte)(223)))));
 				this.CmbTierAu.DropDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(193)))), ((int)(((byte)(210)))), ((int)(((byte)(238)))));
 				this.CmbTierAu.DropDownForeColor = System.Drawing.Color.Black;
-				this.CmbTierAu.DropDownStyle = MTGCCombobox.MTGCComboBox.CustomDropDownStyle.DropDown;
+				this.CmbTierAu.DropDownStyle = MTGCComboBox.CustomDropDownStyle.DropDown;
 				this.CmbTierAu.DropDownWidth = 400;
 				this.CmbTierAu.Font = new System.Drawing.Font("Arial", 9.75F);
 				this.CmbTierAu.GridLineColor = System.Drawing.Color.LightGray;
@@ -388,7 +388,7 @@ namespace torrizo.UI
 				this.CmbTierAu.GridLineVertical = true;
 				this.CmbTierAu.HighlightBorderColor = System.Drawing.Color.Blue;
 				this.CmbTierAu.HighlightBorderOnMouseEvents = false;
-				this.CmbTierAu.LoadingType = MTGCCombobox.MTGCComboBox.CaricamentoCombo.ArrayList;
+				this.CmbTierAu.LoadingType = MTGCComboBox.CaricamentoCombo.ArrayList;
 				this.CmbTierAu.Location = new System.Drawing.Point(73, 70);
 				this.CmbTierAu.ManagingFastMouseMoving = true;
 				this.CmbTierAu.ManagingFastMouseMovingInterval = 30;
@@ -633,7 +633,7 @@ namespace torrizo.UI
 
 			}
 
-			private void PopulateTier(MTGCCombobox.MTGCComboBox CmbTier)
+			private void PopulateTier(MTGCComboBox CmbTier)
 			{
 				DataSet tempDs = new DataSet();
 				DataTable arTable = new DataTable();
@@ -695,7 +695,7 @@ namespace torrizo.UI
 							// Items are cleared and the selection reset before the data source is
 							// swapped, so no stale selection from the other tier kind remains.
 							CmbTier.SelectedIndex = -1;
-							CmbTier.LoadingType = MTGCCombobox.MTGCComboBox.CaricamentoCombo.DataTable;
+							CmbTier.LoadingType = MTGCComboBox.CaricamentoCombo.DataTable;
 							CmbTier.ValueMember = "ID";
 							CmbTier.SourceDataTable = arTable;
 						}
@@ -924,7 +924,7 @@ namespace torrizo.UI
 			{
 				if (this.CmbTierDu.SelectedItem != null)
 				{
-					this.TierDuName.Text = ((MTGCCombobox.MTGCComboBoxItem)(this.CmbTierDu.SelectedItem)).Col2;
+					this.TierDuName.Text = ((MTGCComboBoxItem)(this.CmbTierDu.SelectedItem)).Col2;
 				}
 				else
 				{
@@ -936,7 +936,7 @@ namespace torrizo.UI
 			{
 				if (this.CmbTierAu.SelectedItem != null)
 				{
-					this.TierAuName.Text = ((MTGCCombobox.MTGCComboBoxItem)(this.CmbTierAu.SelectedItem)).Col2;
+					this.TierAuName.Text = ((MTGCComboBoxItem)(this.CmbTierAu.SelectedItem)).Col2;
 				}
 				else
 				{

@@ -18,7 +18,7 @@ using torrizo.EEFS01;
 using torrizo.Tools;
 using torrizo.EEG11;
 using torrizo.EEG50;
-using MTGCComboBoxItem;
+using static MTGCComboBoxItem;
 
 using torrizo.EC;
 

@@ -109,9 +109,12 @@ namespace torrizo.UC
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
-            EditingControlValueChanged = true;
-            if (EditingControlDataGridView != null)
+            // Only what the user types makes the cell dirty, not the value the cell hands in.
+            if (EditingControlDataGridView != null && Focused)
+            {
+                EditingControlValueChanged = true;
                 EditingControlDataGridView.NotifyCurrentCellDirty(true);
+            }
         }
     }
 }
