@@ -84,7 +84,7 @@ namespace torrizo.Cfg
         /// </summary>
         internal static string Setting(string key, string value)
         {
-            KeyValueConfigurationElement item = ConfigurationManager.OpenExeConfiguration(typeof(VL).Assembly.Location).AppSettings.Settings[key];
+            KeyValueConfigurationElement item = ConfigurationManager.OpenExeConfiguration(new Uri(typeof(VL).Assembly.CodeBase).LocalPath).AppSettings.Settings[key];
             return item == null ? value : item.Value;
         }
 
