@@ -24,7 +24,9 @@ namespace torrizo.UC
 
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            // Mono's text cell would put its own text box in place of the grid's NumericTextBox.
+            if (Type.GetType("Mono.Runtime") == null)
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
             NumericTextBoxEditingControl control = (NumericTextBoxEditingControl)DataGridView.EditingControl;
             NumericParam param = OwningColumn.Tag as NumericParam;
             if (param != null)
