@@ -68,7 +68,7 @@ namespace torrizo.Biz
 
                 WriteDetailsData();
 
-                WriteEcrituresData(TypeOfEdit.Insert);
+                WriteEcrituresData(TypeOfEdit.Creation);
 
                 if (QueryList.Count > 0)
                 {
@@ -90,7 +90,7 @@ namespace torrizo.Biz
 
                 WriteDetailsData();
 
-                WriteEcrituresData(TypeOfEdit.Edit);
+                WriteEcrituresData(TypeOfEdit.Modification);
 
                 if (QueryList.Count > 0)
                 {
@@ -141,7 +141,7 @@ namespace torrizo.Biz
             
             // Mise à jour des date 
 
-            objData.DateCustom = objData.Date.GetyyyymmjjValue();
+            objData.DateCustom = Utils.GetyyyymmjjValue(objData.Date);
 
             // traitement des colisions  #
             if (objData.CompteId == string.Empty)
@@ -201,7 +201,7 @@ namespace torrizo.Biz
         {
             // Mise à jour des date 
 
-            objData.DateCustom = objData.Date.GetyyyymmjjValue();
+            objData.DateCustom = Utils.GetyyyymmjjValue(objData.Date);
 
             // traitement des colisions  #
 
@@ -387,7 +387,7 @@ namespace torrizo.Biz
 
                     tmpDML.objData = vtLine;
                     tmpDML.objData.Date = objData.Date;
-                    tmpDML.objData.DateCustom = objData.Date.GetyyyymmjjValue();
+                    tmpDML.objData.DateCustom = Utils.GetyyyymmjjValue(objData.Date);
                     tmpDML.objData.ParentId = objData.Id;
                     tmpDML.objData.OrderID = order;
                     tmpDML.objData.ID = Convert.ToInt32(objData.Id.ToString() + tmpDML.objData.OrderID.ToString());
@@ -411,7 +411,7 @@ namespace torrizo.Biz
 
             if (_achatsOrVentes == TypeSaisie.Ventes && objData.TypeDoc == 0)
             {
-                TypeEcriture = TypeEcritureStand.Vente;
+                TypeEcriture = TypeEcritureStand.Ventes;
                 c = 1;
                 d = 0;
                 typeName = "Facture(Vente)";
@@ -420,7 +420,7 @@ namespace torrizo.Biz
 
             else if (_achatsOrVentes == TypeSaisie.Ventes && objData.TypeDoc == 1)
             {
-                TypeEcriture = TypeEcritureStand.Vente;
+                TypeEcriture = TypeEcritureStand.Ventes;
                 c = 0;
                 d = 1;
                 typeName = "Avoir(Vente)";
@@ -429,7 +429,7 @@ namespace torrizo.Biz
 
             else if (_achatsOrVentes == TypeSaisie.Achats && objData.TypeDoc == 0)
             {
-                TypeEcriture = TypeEcritureStand.Achat;
+                TypeEcriture = TypeEcritureStand.Achats;
                 c = 0;
                 d = 1;
                 typeName = "Facture(Achat)";
@@ -438,7 +438,7 @@ namespace torrizo.Biz
 
             else if (_achatsOrVentes == TypeSaisie.Achats && objData.TypeDoc == 1)
             {
-                TypeEcriture = TypeEcritureStand.Achat;
+                TypeEcriture = TypeEcritureStand.Achats;
                 c = 1;
                 d = 0;
                 typeName = "Avoir(Achat)";

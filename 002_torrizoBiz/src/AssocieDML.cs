@@ -36,7 +36,7 @@ namespace torrizo.Biz
             qry += ",DateNaissance = '" + objData.DateNaissance + "'";
             qry += ",IsRequerant = " + objData.IsRequerant;
             qry += ",LastUpdated = '" + DateTime.Now + "'";
-            qry += ",Updater = '" + Tools.TorrizoTools.currentUser.Name.Replace("'", "''") + "'";
+            qry += ",Updater = '" + TorrizoTools.currentUser.Name.Replace("'", "''") + "'";
             // The integer Id needs no quotes or escaping.
             qry += " WHERE (ID = " + objData.Id + ")";
             return qry;
@@ -75,7 +75,7 @@ namespace torrizo.Biz
             qry += objData.DateNaissance + "',";
             qry += objData.IsRequerant + ",'";
             qry += DateTime.Now + "','";
-            qry += Tools.TorrizoTools.currentUser.Name.Replace("'", "''") + "')";
+            qry += TorrizoTools.currentUser.Name.Replace("'", "''") + "')";
             return qry;
         }
         public string GetDeleteQry()

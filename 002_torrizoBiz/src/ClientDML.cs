@@ -117,7 +117,7 @@ namespace torrizo.Biz
             qry += ",Notes = '" + objData.Notes.Replace("'", "''") + "'";
             // The timestamp is written in the current culture's date format.
             qry += ",LastUpdated = '" + DateTime.Now + "'";
-            qry += ",Updater = '" + Tools.TorrizoTools.currentUser.Name.Replace("'", "''") + "'";
+            qry += ",Updater = '" + TorrizoTools.currentUser.Name.Replace("'", "''") + "'";
 
             // A null InitialId becomes an empty key, which the WHERE clause then matches against.
             qry += " WHERE (ID = '" + (objData.InitialId ?? string.Empty).Replace("'", "''") + "')";
@@ -145,7 +145,7 @@ namespace torrizo.Biz
             qry += objData.Id.Replace("'", "''") + "',";
             // The folder comes from the global open folder, not from objData.DossierId as Update
             // uses.
-            qry += Tools.TorrizoTools.objDossierDML.objData.Id + ",'";
+            qry += TorrizoTools.objDossierDML.objData.Id + ",'";
             qry += objData.Name.Replace("'", "''") + "','";
 
             qry += objData.ArName.Replace("'", "''") + "',";
@@ -174,7 +174,7 @@ namespace torrizo.Biz
             qry += objData.Imposable + ",'";
             qry += objData.Notes.Replace("'", "''") + "','";
             qry += DateTime.Now + "','";
-            qry += Tools.TorrizoTools.currentUser.Name.Replace("'", "''") + "')";
+            qry += TorrizoTools.currentUser.Name.Replace("'", "''") + "')";
             return qry;
         }
         public string GetSelectByIdQry()

@@ -908,9 +908,9 @@ namespace torrizo.Biz
             // again.
             n3 = -1;
 
-            if (typelettrage == EnumTypeLettrage.Collective)
+            if (typelettrage == EnumTypeLettrage.Piece)
             {
-                if (typeTier == EnumTierSelection.Categorie1)
+                if (typeTier == EnumTierSelection.client)
                 {
                     string strQry = "SELECT DISTINCT Ecritures.DocumentId, Jrns.Type AS JrnType FROM Jrns INNER JOIN Ecritures ON Jrns.ID = Ecritures.JrnId WHERE Jrns.Type =6 and TierId = '" + SqlText(Id) + "' and Ecritures.Sens = 1 order by DocumentId ";
 
@@ -963,7 +963,7 @@ namespace torrizo.Biz
                     }
 
                 }
-                else if (typeTier == EnumTierSelection.Categorie2)
+                else if (typeTier == EnumTierSelection.Fournisseur)
                 {
 
                     string strQry = "SELECT DISTINCT Ecritures.DocumentId, Jrns.Type AS JrnType FROM Jrns INNER JOIN Ecritures ON Jrns.ID = Ecritures.JrnId WHERE Jrns.Type = 1 and TierId = '" + SqlText(Id) + "' and Ecritures.Sens = 1 order by DocumentId ";
@@ -1014,9 +1014,9 @@ namespace torrizo.Biz
                     }
                 }
             }
-            else if (typelettrage == EnumTypeLettrage.Direct)
+            else if (typelettrage == EnumTypeLettrage.Montant)
             {
-                if (typeTier == EnumTierSelection.Categorie1)
+                if (typeTier == EnumTierSelection.client)
                 {
                     string strQry = "SELECT Ecritures.*, Jrns.Type AS JrnType FROM Jrns INNER JOIN Ecritures ON Jrns.ID = Ecritures.JrnId WHERE Jrns.Type = 6 and TierId = '" + SqlText(Id) + "' and Ecritures.Sens = 1 ";
                     string Qry = "SELECT Ecritures.*, Jrns.Type AS JrnType FROM Jrns INNER JOIN Ecritures ON Jrns.ID = Ecritures.JrnId WHERE Jrns.Type = 2 and TierId = '" + SqlText(Id) + "' and Ecritures.Sens = 0 ";
@@ -1054,7 +1054,7 @@ namespace torrizo.Biz
                         }
                     }
                 }
-                else if (typeTier == EnumTierSelection.Categorie2)
+                else if (typeTier == EnumTierSelection.Fournisseur)
                 {
                     string strQry = "SELECT Ecritures.*, Jrns.Type AS JrnType FROM Jrns INNER JOIN Ecritures ON Jrns.ID = Ecritures.JrnId WHERE Jrns.Type = 1 and TierId = '" + SqlText(Id) + "' and Ecritures.Sens = 0 ";
                     string Qry = "SELECT Ecritures.*, Jrns.Type AS JrnType FROM Jrns INNER JOIN Ecritures ON Jrns.ID = Ecritures.JrnId WHERE Jrns.Type = 2 and TierId = '" + SqlText(Id) + "' and Ecritures.Sens = 1 ";

@@ -1,8 +1,6 @@
 using System;
 using torrizo.Dal;
 using torrizo.Tools;
-using torrizo.Utility;
-using torrizo.Utility.Utilities;
 namespace torrizo.Biz
 {
     public class FrnDML : BaseDML

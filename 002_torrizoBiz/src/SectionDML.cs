@@ -2,7 +2,6 @@ using System;
 using torrizo.Dal;
 using torrizo.Tools;
 using System.Data.OleDb;
-using torrizo.Utility;
 
 namespace torrizo.Biz
 {

@@ -51,7 +51,7 @@ namespace torrizo.Biz
             {
                 this.QueryList.Clear();
                 this.QueryList.Add(this.GetUpdateQry());
-                WriteEcrituresData(TypeOfEdit.UPDATE);
+                WriteEcrituresData(TypeOfEdit.Modification);
             }
             return OpResult;
 
@@ -75,7 +75,7 @@ namespace torrizo.Biz
             {
                 this.QueryList.Clear();
                 this.QueryList.Add(this.GetInsertQry());
-                WriteEcrituresData(TypeOfEdit.INSERT);
+                WriteEcrituresData(TypeOfEdit.Creation);
             }
             return OpResult;
         }
@@ -356,35 +356,35 @@ namespace torrizo.Biz
             Ecriture ecriture;
             switch (typeOp)
             {
-                case TypeEcritureStand.OUVERTURE_DEBIT:
+                case TypeEcritureStand.Ouverture_Depense:
                     sens = 0;
                     typeName = "Ouverture(Dépense)";
                     typeArName = "ÅÝÊÊÇÍ(äÝÞÉ)";
                     break;
-                case TypeEcritureStand.OUVERTURE_CREDIT:
+                case TypeEcritureStand.Ouverture_recette:
                     typeName = "Ouverture(Recette)";
                     typeArName = "ÅÝÊÊÇÍ(ÏÎá)";
                     sens = 1;
                     break;
-                case TypeEcritureStand.REGLEMENT_FOURNISSEUR:
+                case TypeEcritureStand.Reglement_Frn:
                     typeName = "Reglement fournisseur";
                     typeArName = "ÓæíÉ ÇáãæÑÏ";
                     sens = 0;
                     sens1 = 1;
                     break;
-                case TypeEcritureStand.AUTRE_DEPENSE:
+                case TypeEcritureStand.Depense_Autre:
                     typeName = "Autre depense";
                     typeArName = "äÝÞÇÊ ÃÎÑì";
                     sens = 0;
                     sens1 = 1;
                     break;
-                case TypeEcritureStand.REGLEMENT_CLIENT:
+                case TypeEcritureStand.Encaissement_Client:
                     sens = 1;
                     sens1 = 0;
                     typeName = "Encaissement recus des clients";
                     typeArName = "صرف متحصلات من الزبائن";
                     break;
-                case TypeEcritureStand.AUTRE_RECETTE:
+                case TypeEcritureStand.Recette_Autre:
                     typeName = "Autre Recette";
                     typeArName = "ãÐÇÎíá ÃÎÑìì";
                     sens = 1;
@@ -407,13 +407,13 @@ namespace torrizo.Biz
                 else if (ecriture.Sens == 0)
                     ecriture.Sens = 1;
             }
-            if (typeOp == TypeEcritureStand.OUVERTURE_DEBIT || typeOp == TypeEcritureStand.OUVERTURE_CREDIT)
+            if (typeOp == TypeEcritureStand.Ouverture_Depense || typeOp == TypeEcritureStand.Ouverture_recette)
             {
                 ecriture.IsOuverture = true;
             }
             ecriture.Rubrique = this.objData.Rubrique;
             EcritureList.Add(ecriture);
-            if (typeOp != TypeEcritureStand.OUVERTURE_DEBIT && typeOp != TypeEcritureStand.OUVERTURE_CREDIT)
+            if (typeOp != TypeEcritureStand.Ouverture_Depense && typeOp != TypeEcritureStand.Ouverture_recette)
             {
                 ecriture = FillCommonPart();
                 ecriture.CompteId = this.objData.CompteId;
@@ -422,8 +422,8 @@ namespace torrizo.Biz
 
                 switch (typeOp)
                 {
-                    case TypeEcritureStand.REGLEMENT_FOURNISSEUR:
-                    case TypeEcritureStand.REGLEMENT_CLIENT:
+                    case TypeEcritureStand.Reglement_Frn:
+                    case TypeEcritureStand.Encaissement_Client:
                         break;
                     default:
                         ecriture.TypeTier = 0;
@@ -474,12 +474,12 @@ namespace torrizo.Biz
                 orderId = orderId + 1;
                 int JrnNumber = oJrnDml.GetNumber(EcritureList[i].JrnId);
                 int jrnType = oJrnDml.GetType(EcritureList[i].JrnId);
-                if (jrnType == (int)JrnType.Ouverture)
+                if (jrnType == (int)TypeJrn.A_Nouveaux)
                 {
                     EcritureList[i].IsOuverture = true;
                     EcritureList[i].IsCloture = false;
                 }
-                else if (jrnType == (int)JrnType.Cloture)
+                else if (jrnType == (int)TypeJrn.Cloture)
                 {
                     EcritureList[i].IsCloture = true;
                     EcritureList[i].IsOuverture = false;

@@ -6,7 +6,6 @@ namespace torrizo.Biz.Dataset {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ClientsRow : global::System.Data.DataRow {
             
-            private ClientsDataTable tableClients;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ClientsRow(global::System.Data.DataRowBuilder rb) : base(rb) {

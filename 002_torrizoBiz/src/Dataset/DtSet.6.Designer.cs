@@ -16,10 +16,8 @@ namespace torrizo.Biz.Dataset {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class EcrituresRow : global::System.Data.DataRow {
             
-            private EcrituresDataTable tableEcritures;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Rubrique {

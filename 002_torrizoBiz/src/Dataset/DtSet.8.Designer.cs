@@ -5,13 +5,6 @@ namespace torrizo.Biz.Dataset {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DtSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DtSet : global::System.Data.DataSet {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class Ventes_DetailsRow : global::System.Data.DataRow {
@@ -593,10 +586,8 @@ namespace torrizo.Biz.Dataset {
             }
         }
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class Achats_DetailsRow : global::System.Data.DataRow {
             
-            private Achats_DetailsDataTable tableAchats_Details;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string TapCode {
