@@ -54,8 +54,8 @@ namespace DataDynamics.ActiveReports.Document
                 print.PrintPage += (sender, e) =>
                 {
                     if (next > last) { e.HasMorePages = false; return; }
-                    e.Graphics.PageUnit = GraphicsUnit.Inch;
-                    e.Graphics.TranslateTransform(-e.PageSettings.HardMarginX / 100f, -e.PageSettings.HardMarginY / 100f);
+                    e.Graphics.PageUnit = GraphicsUnit.Pixel;
+                    e.Graphics.TranslateTransform(-e.PageSettings.HardMarginX * e.Graphics.DpiX / 100f, -e.PageSettings.HardMarginY * e.Graphics.DpiY / 100f);
                     Pages[next++].Draw(e.Graphics);
                     e.HasMorePages = next <= last;
                 };
@@ -89,13 +89,13 @@ namespace DataDynamics.ActiveReports.Document
                 .Select(g => string.Join(separator, g.OrderBy(i => i.Left).Select(i => i.Text.Replace("\r", "").Replace('\n', ' '))));
         }
 
-        /// <summary>Draws the page on a graphics whose unit is the inch.</summary>
+        /// <summary>Draws the page in the graphics' pixels, at its resolution.</summary>
         public void Draw(Graphics graphics)
         {
-            graphics.PageUnit = GraphicsUnit.Inch;
+            graphics.PageUnit = GraphicsUnit.Pixel;
             graphics.SmoothingMode = SmoothingMode.AntiAlias;
             graphics.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-            foreach (PageItem item in Items) item.Draw(graphics);
+            foreach (PageItem item in Items) item.Draw(graphics, graphics.DpiX, graphics.DpiY);
         }
     }
 
@@ -155,14 +155,15 @@ namespace DataDynamics.ActiveReports.Document
             if (Text.Length == 0 || !MultiLine) return 0;
             lock (Measure)
             {
-                Measure.PageUnit = GraphicsUnit.Inch;
-                return Measure.MeasureString(Text, Font, new SizeF(Math.Max(Width, 0.01f), 1000), TextFormat()).Height;
+                float dpi = Measure.DpiY;
+                return Measure.MeasureString(Text, Font, new SizeF(Math.Max(Width, 0.01f) * dpi, 100000), TextFormat()).Height / dpi;
             }
         }
 
-        internal void Draw(Graphics graphics)
+        internal void Draw(Graphics graphics, float dpiX, float dpiY)
         {
-            RectangleF box = new RectangleF(Left, Top, Width, Height);
+            float left = Left * dpiX, top = Top * dpiY, width = Width * dpiX, height = Height * dpiY;
+            RectangleF box = new RectangleF(left, top, width, height);
             if (BackColor.A > 0 && Kind != PageItemKind.Line)
                 using (Brush brush = new SolidBrush(BackColor)) graphics.FillRectangle(brush, box);
             switch (Kind)
@@ -172,20 +173,20 @@ namespace DataDynamics.ActiveReports.Document
                         graphics.DrawString(Text, Font, brush, box, TextFormat());
                     break;
                 case PageItemKind.Line:
-                    using (Pen pen = new Pen(LineColor, LineWeight / 72f))
-                        graphics.DrawLine(pen, Left, Top, Left + Width, Top + Height);
+                    using (Pen pen = new Pen(LineColor, LineWeight * dpiX / 72f))
+                        graphics.DrawLine(pen, left, top, left + width, top + height);
                     break;
                 case PageItemKind.Shape:
-                    using (Pen pen = new Pen(LineColor, LineWeight / 72f))
+                    using (Pen pen = new Pen(LineColor, LineWeight * dpiX / 72f))
                     {
-                        if (!Rounded) { graphics.DrawRectangle(pen, Left, Top, Width, Height); break; }
-                        float r = Math.Min(0.2f, Math.Min(Width, Height) / 2);
+                        if (!Rounded) { graphics.DrawRectangle(pen, left, top, width, height); break; }
+                        float r = Math.Max(1, Math.Min(0.2f * dpiX, Math.Min(width, height) / 2));
                         using (GraphicsPath path = new GraphicsPath())
                         {
-                            path.AddArc(Left, Top, 2 * r, 2 * r, 180, 90);
-                            path.AddArc(Left + Width - 2 * r, Top, 2 * r, 2 * r, 270, 90);
-                            path.AddArc(Left + Width - 2 * r, Top + Height - 2 * r, 2 * r, 2 * r, 0, 90);
-                            path.AddArc(Left, Top + Height - 2 * r, 2 * r, 2 * r, 90, 90);
+                            path.AddArc(left, top, 2 * r, 2 * r, 180, 90);
+                            path.AddArc(left + width - 2 * r, top, 2 * r, 2 * r, 270, 90);
+                            path.AddArc(left + width - 2 * r, top + height - 2 * r, 2 * r, 2 * r, 0, 90);
+                            path.AddArc(left, top + height - 2 * r, 2 * r, 2 * r, 90, 90);
                             path.CloseFigure();
                             graphics.DrawPath(pen, path);
                         }
@@ -194,17 +195,17 @@ namespace DataDynamics.ActiveReports.Document
                 case PageItemKind.Image:
                     if (Image == null) break;
                     if (Stretch || Image.Width == 0 || Image.Height == 0) { graphics.DrawImage(Image, box); break; }
-                    float scale = Math.Min(Width / Image.Width, Height / Image.Height);
-                    graphics.DrawImage(Image, Left, Top, Image.Width * scale, Image.Height * scale);
+                    float scale = Math.Min(width / Image.Width, height / Image.Height);
+                    graphics.DrawImage(Image, left, top, Image.Width * scale, Image.Height * scale);
                     break;
             }
-            PointF[] corners = { new PointF(Left, Top + Height), new PointF(Left, Top), new PointF(Left + Width, Top), new PointF(Left + Width, Top + Height) };
+            PointF[] corners = { new PointF(left, top + height), new PointF(left, top), new PointF(left + width, top), new PointF(left + width, top + height) };
             for (int side = 0; side < 4; side++)
             {
                 BorderLineStyle style = BorderStyles[side];
                 if (style == BorderLineStyle.None || style == BorderLineStyle.Transparent) continue;
                 bool thick = style >= BorderLineStyle.ThickSolid && style <= BorderLineStyle.ThickDouble;
-                using (Pen pen = new Pen(BorderColors[side], (thick ? 2 : 1) / 72f))
+                using (Pen pen = new Pen(BorderColors[side], (thick ? 2 : 1) * dpiX / 72f))
                 {
                     if (style == BorderLineStyle.Dash || style == BorderLineStyle.ThickDash) pen.DashStyle = DashStyle.Dash;
                     if (style == BorderLineStyle.Dot || style == BorderLineStyle.ThickDot) pen.DashStyle = DashStyle.Dot;

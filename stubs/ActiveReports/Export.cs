@@ -97,46 +97,85 @@ namespace DataDynamics.ActiveReports.Export.Tiff
 {
     using Graphics = System.Drawing.Graphics;
 
-    /// <summary>The pages drawn as the frames of one TIFF picture.</summary>
+    /// <summary>The pages drawn as the pages of one TIFF picture: 8-bit grey, 96 dpi, PackBits.
+    /// Written here, since Mono's GDI+ saves no picture of several pages.</summary>
     public class TiffExport
     {
         public void Export(Document.Document document, string filePath)
         {
-            ImageCodecInfo codec = ImageCodecInfo.GetImageEncoders().First(c => c.MimeType == "image/tiff");
-            Bitmap first = null;
-            try
+            using (BinaryWriter tiff = new BinaryWriter(File.Create(filePath)))
             {
+                tiff.Write(new byte[] { (byte)'I', (byte)'I', 42, 0 });
+                long link = tiff.BaseStream.Position;
+                tiff.Write(0);
                 foreach (Page page in document.Pages)
                 {
-                    Bitmap bitmap = new Bitmap((int)(page.Width * 96), (int)(page.Height * 96));
-                    bitmap.SetResolution(96, 96);
-                    using (Graphics graphics = Graphics.FromImage(bitmap))
+                    int width = Math.Max(1, (int)(page.Width * 96)), height = Math.Max(1, (int)(page.Height * 96));
+                    long strip = tiff.BaseStream.Position;
+                    using (Bitmap bitmap = new Bitmap(width, height, PixelFormat.Format32bppArgb))
                     {
-                        graphics.Clear(Color.White);
-                        page.Draw(graphics);
+                        bitmap.SetResolution(96, 96);
+                        using (Graphics graphics = Graphics.FromImage(bitmap))
+                        {
+                            graphics.Clear(Color.White);
+                            page.Draw(graphics);
+                        }
+                        BitmapData data = bitmap.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+                        byte[] pixels = new byte[data.Stride], row = new byte[width];
+                        for (int y = 0; y < height; y++)
+                        {
+                            System.Runtime.InteropServices.Marshal.Copy(data.Scan0 + y * data.Stride, pixels, 0, data.Stride);
+                            for (int x = 0; x < width; x++)
+                                row[x] = (byte)((pixels[4 * x] * 114 + pixels[4 * x + 1] * 587 + pixels[4 * x + 2] * 299) / 1000);
+                            PackBits(row, tiff);
+                        }
+                        bitmap.UnlockBits(data);
                     }
-                    EncoderParameters frame = new EncoderParameters(1);
-                    if (first == null)
+                    long count = tiff.BaseStream.Position - strip;
+                    long resolution = tiff.BaseStream.Position;
+                    tiff.Write(96); tiff.Write(1);
+                    if (tiff.BaseStream.Position % 2 == 1) tiff.Write((byte)0);
+                    long directory = tiff.BaseStream.Position;
+                    tiff.BaseStream.Position = link;
+                    tiff.Write((int)directory);
+                    tiff.BaseStream.Position = directory;
+                    // ImageWidth, ImageLength, BitsPerSample, Compression (PackBits), BlackIsZero, StripOffsets,
+                    // SamplesPerPixel, RowsPerStrip, StripByteCounts, X and Y resolution, inches.
+                    int[][] tags = { new[] { 256, 4, width }, new[] { 257, 4, height }, new[] { 258, 3, 8 }, new[] { 259, 3, 32773 },
+                        new[] { 262, 3, 1 }, new[] { 273, 4, (int)strip }, new[] { 277, 3, 1 }, new[] { 278, 4, height },
+                        new[] { 279, 4, (int)count }, new[] { 282, 5, (int)resolution }, new[] { 283, 5, (int)resolution }, new[] { 296, 3, 2 } };
+                    tiff.Write((short)tags.Length);
+                    foreach (int[] tag in tags)
                     {
-                        first = bitmap;
-                        frame.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.SaveFlag, (long)EncoderValue.MultiFrame);
-                        first.Save(filePath, codec, frame);
-                        continue;
+                        tiff.Write((short)tag[0]); tiff.Write((short)tag[1]); tiff.Write(1);
+                        if (tag[1] == 3) { tiff.Write((short)tag[2]); tiff.Write((short)0); }
+                        else tiff.Write(tag[2]);
                     }
-                    frame.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.SaveFlag, (long)EncoderValue.FrameDimensionPage);
-                    first.SaveAdd(bitmap, frame);
-                    bitmap.Dispose();
-                }
-                if (first != null)
-                {
-                    EncoderParameters flush = new EncoderParameters(1);
-                    flush.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.SaveFlag, (long)EncoderValue.Flush);
-                    first.SaveAdd(flush);
+                    link = tiff.BaseStream.Position;
+                    tiff.Write(0);
                 }
             }
-            finally
+        }
+
+        /// <summary>One row in PackBits: runs of a repeated byte, and literal stretches, of 128 at most.</summary>
+        private static void PackBits(byte[] row, BinaryWriter output)
+        {
+            int i = 0;
+            while (i < row.Length)
             {
-                if (first != null) first.Dispose();
+                int run = 1;
+                while (i + run < row.Length && run < 128 && row[i + run] == row[i]) run++;
+                if (run > 1)
+                {
+                    output.Write((byte)(257 - run));
+                    output.Write(row[i]);
+                    i += run;
+                    continue;
+                }
+                int start = i;
+                while (i < row.Length && i - start < 128 && (i + 1 >= row.Length || row[i + 1] != row[i])) i++;
+                output.Write((byte)(i - start - 1));
+                output.Write(row, start, i - start);
             }
         }
     }

@@ -33,6 +33,9 @@ namespace DataDynamics.ActiveReports.Export.Pdf
             using (PdfDocument pdf = new PdfDocument())
             {
                 pdf.Info.Title = document.Name;
+                // PDFsharp's compressed streams fail their checksum under Mono, so none are compressed.
+                pdf.Options.NoCompression = true;
+                pdf.Options.CompressContentStreams = false;
                 foreach (Page page in document.Pages)
                 {
                     PdfPage pdfPage = pdf.AddPage();
