@@ -125,7 +125,10 @@ namespace DataDynamics.ActiveReports
         public SummaryType SummaryType { get; set; }
         public SummaryRunning SummaryRunning { get; set; }
         public string SummaryGroup { get; set; } = string.Empty;
+        /// <summary>The field of a distinct summary; the reports only sum, and a sum takes every record
+        /// (the balances sum their debits by account, where two accounts may hold the same amount).</summary>
         public string DistinctField { get; set; } = string.Empty;
+        /// <summary>Whether a count takes empty values; the reports only sum.</summary>
         public bool CountNullValues { get; set; }
 
         public object Value
@@ -156,17 +159,14 @@ namespace DataDynamics.ActiveReports
 
         // Running state of the total that SummaryType asks for.
         internal double Total;
-        internal HashSet<object> Seen = new HashSet<object>();
 
         internal void ResetTotal()
         {
             Total = 0;
-            Seen.Clear();
         }
 
         internal void Accumulate(Func<string, object> field)
         {
-            if (!string.IsNullOrEmpty(DistinctField) && !Seen.Add(field(DistinctField) ?? DBNull.Value)) return;
             object value = field(DataField);
             if (value == null || value == DBNull.Value) return;
             try { Total += Convert.ToDouble(value); }
