@@ -339,8 +339,8 @@ namespace DataDynamics.ActiveReports
             MarkPageCounts(band);
             GroupFooter footer = section as GroupFooter;
             if (_paged && footer != null && footer.PrintAtBottom && _bodyBottom - band.Height > _y) _y = _bodyBottom - band.Height;
-            Place(band);
-            _breakPending = section.NewPage == ActiveReports.NewPage.After || section.NewPage == ActiveReports.NewPage.BeforeAfter;
+            bool breakAtEnd = Place(band);
+            _breakPending = breakAtEnd || section.NewPage == ActiveReports.NewPage.After || section.NewPage == ActiveReports.NewPage.BeforeAfter;
         }
 
         private void MarkPageCounts(Band band)
@@ -352,8 +352,9 @@ namespace DataDynamics.ActiveReports
             }
         }
 
-        /// <summary>Puts a band under the last one; starts a new page where it does not fit or where a break asks.</summary>
-        private void Place(Band band)
+        /// <summary>Puts a band under the last one; starts a new page where it does not fit or where a break
+        /// asks. Tells whether a break stands after the band's last item, for the next section.</summary>
+        private bool Place(Band band)
         {
             if (!_paged)
             {
@@ -361,23 +362,24 @@ namespace DataDynamics.ActiveReports
                 foreach (float at in band.Breaks) Flow.Breaks.Add(at + _y);
                 _y += band.Height;
                 Flow.Height = _y;
-                return;
+                return false;
             }
-            if (_bodyUsed && _y + band.Height > _bodyBottom) NewPage();
-            float origin = _y, cut = 0;
+            if (_bodyUsed && _y + band.Height > _bodyBottom && band.Height <= _bodyBottom - _bodyTop) NewPage();
+            float origin = _y, cut = -1, last = band.Items.Select(i => i.Top).DefaultIfEmpty(0).Max();
             bool placed = false;
             foreach (PageItem item in band.Items.OrderBy(i => i.Top))
             {
                 float at = band.Breaks.Where(b => b > cut && b <= item.Top).DefaultIfEmpty(-1).Max();
-                if (at >= 0 || (placed && origin + item.Top + item.Height > _bodyBottom && item.Top > cut))
+                if ((at >= 0 && (placed || _bodyUsed)) || (placed && origin + item.Top + item.Height > _bodyBottom && item.Top > cut))
                 {
-                    if (Canceled) return;
+                    if (Canceled) return false;
                     NewPage();
                     cut = at >= 0 ? at : item.Top;
                     origin = _y - cut;
                     placed = false;
                 }
-                if (Canceled) return;
+                else if (at >= 0) cut = at;
+                if (Canceled) return false;
                 item.Top += origin;
                 item.Left += _left;
                 _page.Items.Add(item);
@@ -385,6 +387,7 @@ namespace DataDynamics.ActiveReports
             }
             _y = Math.Max(_y, origin + band.Height);
             _bodyUsed = true;
+            return band.Breaks.Any(b => b > cut && b >= last);
         }
 
         private void NewPage()

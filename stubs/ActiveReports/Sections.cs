@@ -2,6 +2,8 @@
 // report parts. A section gives its visible controls as one band of page items.
 using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
 using DataDynamics.ActiveReports.Document;
 
 namespace DataDynamics.ActiveReports
@@ -30,16 +32,20 @@ namespace DataDynamics.ActiveReports
         internal void OnFormat() { Format?.Invoke(this, EventArgs.Empty); }
         internal void OnBeforePrint() { BeforePrint?.Invoke(this, EventArgs.Empty); }
 
-        /// <summary>Lays the visible controls out from the top of a band; grows or shrinks it to them.</summary>
+        /// <summary>Lays the visible controls out from the top of a band; a control that grows pushes down
+        /// the controls under it; the band grows or shrinks to them.</summary>
         internal Band Render(StyleSheet sheet)
         {
             Band band = new Band();
             float bottom = CanShrink ? 0 : Height;
-            foreach (ARControl control in Controls)
+            List<KeyValuePair<float, float>> grown = new List<KeyValuePair<float, float>>();
+            foreach (ARControl control in Controls.Cast<ARControl>().OrderBy(c => c.Top))
             {
                 if (!control.Visible) continue;
-                float height = control.Render(band, 0, 0, sheet);
-                if (CanGrow || control.Top + height <= Height) bottom = Math.Max(bottom, control.Top + height);
+                float shift = grown.Where(g => g.Key <= control.Top + 0.001f).Select(g => g.Value).DefaultIfEmpty(0).Max();
+                float height = control.Render(band, 0, shift, sheet);
+                grown.Add(new KeyValuePair<float, float>(control.Top + control.Height, shift + Math.Max(0, height - control.Height)));
+                if (CanGrow || shift + control.Top + height <= Height) bottom = Math.Max(bottom, shift + control.Top + height);
             }
             band.Height = bottom;
             return band;
