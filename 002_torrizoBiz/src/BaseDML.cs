@@ -1302,9 +1302,7 @@ namespace torrizo.Biz
 
             try
             {
-                // If the ProgID is not registered, jro stays null; the next block then throws on
-                // jro.GetType() and that exception is swallowed there.
-                jro = Activator.CreateInstance(Type.GetTypeFromProgID("JRO.JetEngine"));
+                jro = new JRO.JetEngine();
 
             }
             catch { }
@@ -1324,7 +1322,7 @@ namespace torrizo.Biz
 
             // Releases the COM reference deterministically, so the JRO object does not keep a
             // handle to the file until finalization.
-            if (jro != null)
+            if (jro != null && Marshal.IsComObject(jro))
                 Marshal.ReleaseComObject(jro);
             objDataHelper.Dispose();
             jro = null;
