@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using torrizo.PDO;
-using torrizo.DML;
 using torrizo.Tools;
 using torrizo.Dal;
 

@@ -3,11 +3,6 @@ using System.Linq;
 
 using torrizo.Dal;
 using torrizo.Tools;
-using torrizo.Expert;
-using torrizo.DataLayer;
-using torrizo.DML;
-using torrizo.PDO;
-using torrizo.BlConstantes;
 
 namespace torrizo.PBiz
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using torrizo.Dal;
-using torrizo.HRN;
 using torrizo.Tools;
 using System.Data;
 

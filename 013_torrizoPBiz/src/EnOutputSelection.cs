@@ -1,5 +1,4 @@
 using System;
-using torrizo.HRN;
 using torrizo.Tools;
 using torrizo.IRG;
 using torrizo.Dal;

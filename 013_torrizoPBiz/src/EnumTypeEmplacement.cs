@@ -1,4 +1,3 @@
-using torrizo.HRN;
 using torrizo.IRG;
 using torrizo.Dal;
 

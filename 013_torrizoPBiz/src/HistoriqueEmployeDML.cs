@@ -672,108 +672,7 @@ namespace torrizo.PBiz
                         // several months.
                         int row = 0;
                         objData.Id = Id;
-                        // The direct casts require these columns to be non-null with matching
-                        // types. A null or mismatched value throws, and the exception is rethrown.
-                        objData.UniteId = (int)dt.Rows[row]["UniteId"];
-
-                        objData.Mois = dt.Rows[row]["Mois"].ToString();
-                        objData.Anne = dt.Rows[row]["Anne"].ToString();
-
-                        objData.AB = (decimal)dt.Rows[row]["AB"];
-                        objData.CP = (decimal)dt.Rows[row]["CP"];
-                        objData.EX = (decimal)dt.Rows[row]["EX"];
-
-                        objData.Status = (int)dt.Rows[row]["Status"];
-                        objData.TypeEmploi = (int)dt.Rows[row]["TypeEmploi"];
-                        objData.TypeSB = (int)dt.Rows[row]["TypeSB"];
-                        objData.TypeAbsence = (int)dt.Rows[row]["TypeAbsence"];
-                        objData.GroupeSociale = (int)dt.Rows[row]["GroupeSociale"];
-                        objData.Nationalite = (int)dt.Rows[row]["Nationalite"];
-                        objData.Sex = (int)dt.Rows[row]["Sex"];
-                        objData.SituationFamille = (int)dt.Rows[row]["SituationFamille"];
-                        objData.Periodicite = (int)dt.Rows[row]["Periodicite"];
-                        objData.ModePaiement = (int)dt.Rows[row]["ModePaiement"];
-
-                        objData.DirId = dt.Rows[row]["DirId"].ToString();
-                        objData.DepId = dt.Rows[row]["DepId"].ToString();
-                        objData.SerId = dt.Rows[row]["SerId"].ToString();
-                        objData.CaisseId = dt.Rows[row]["CaisseId"].ToString();
-
-                        // A null grid is read back as 0, the same sentinel the writers turn into
-                        // null.
-                        if (dt.Rows[row]["GrilleId"] == System.DBNull.Value)
-                            objData.GrilleId = 0;
-                        else 
-                            objData.GrilleId = (int)dt.Rows[row]["GrilleId"];
-
-                        objData.BanqueId = dt.Rows[row]["BanqueId"].ToString();
-                        objData.MutuelleId = dt.Rows[row]["MutuelleId"].ToString();
-                        objData.IsSoumisSS = (int)dt.Rows[row]["IsSoumisSS"];
-                        objData.IsSoumisIRG = (int)dt.Rows[row]["IsSoumisIRG"];
-
-                        // Any doubled quote in the stored text is collapsed to one.
-                        objData.LieuNaissance = dt.Rows[row]["LieuNaissance"].ToString().Replace("''", "'");
-                        objData.ArLieuNaissance = dt.Rows[row]["ArLieuNaissance"].ToString().Replace("''", "'");
-                        objData.Name = dt.Rows[row]["Name"].ToString().Replace("''", "'");
-                        objData.Prenom = dt.Rows[row]["Prenom"].ToString().Replace("''", "'");
-                        objData.Fonction = dt.Rows[row]["Fonction"].ToString().Replace("''", "'");
-                        objData.Adresse = dt.Rows[row]["Adresse"].ToString().Replace("''", "'");
-                        objData.Ville = dt.Rows[row]["Ville"].ToString().Replace("''", "'");
-                        objData.Region = dt.Rows[row]["Region"].ToString().Replace("''", "'");
-                        objData.CodePostal = dt.Rows[row]["CodePostal"].ToString().Replace("''", "'");
-                        objData.Pays = dt.Rows[row]["Pays"].ToString().Replace("''", "'");
-
-
-                        objData.ArName = dt.Rows[row]["ArName"].ToString().Replace("''", "'");
-                        objData.ArPrenom = dt.Rows[row]["ArPrenom"].ToString().Replace("''", "'");
-                        objData.ArFonction = dt.Rows[row]["ArFonction"].ToString().Replace("''", "'");
-                        objData.ArAdresse = dt.Rows[row]["ArAdresse"].ToString().Replace("''", "'");
-                        objData.ArVille = dt.Rows[row]["ArVille"].ToString().Replace("''", "'");
-                        objData.ArRegion = dt.Rows[row]["ArRegion"].ToString().Replace("''", "'");
-                        objData.ArCodePostal = dt.Rows[row]["ArCodePostal"].ToString().Replace("''", "'");
-                        objData.ArPays = dt.Rows[row]["ArPays"].ToString().Replace("''", "'");
-                        objData.MutuelleName = dt.Rows[row]["MutuelleName"].ToString().Replace("''", "'");
-                        objData.NumSS = dt.Rows[row]["NumSS"].ToString().Replace("''", "'");
-                        objData.NumMutuelle = dt.Rows[row]["NumMutuelle"].ToString().Replace("''", "'");
-                        objData.CompteBanque = dt.Rows[row]["CompteBanque"].ToString().Replace("''", "'");
-                        objData.Taux = (decimal)dt.Rows[row]["Taux"];
-                        objData.SalBase = (decimal)dt.Rows[row]["SalBase"];
-                        objData.TauxReductionIrg = (decimal)dt.Rows[row]["TauxReductionIrg"];
-                        objData.TauxReductionSS = (decimal)dt.Rows[row]["TauxReductionSS"];
-
-
-                        objData.Pere_Prenom = dt.Rows[row]["Pere_Prenom"].ToString().Replace("''", "'");
-                        objData.Pere_ArPrenom = dt.Rows[row]["Pere_ArPrenom"].ToString().Replace("''", "'");
-                        objData.Mere_Nom = dt.Rows[row]["Mere_Nom"].ToString().Replace("''", "'");
-                        objData.Mere_ArNom = dt.Rows[row]["Mere_ArNom"].ToString().Replace("''", "'");
-                        objData.Mere_Prenom = dt.Rows[row]["Mere_Prenom"].ToString().Replace("''", "'");
-                        objData.Mere_ArPrenom = dt.Rows[row]["Mere_ArPrenom"].ToString().Replace("''", "'");
-                        objData.Conjoint_Nom = dt.Rows[row]["Conjoint_Nom"].ToString().Replace("''", "'");
-                        objData.Conjoint_ArNom = dt.Rows[row]["Conjoint_ArNom"].ToString().Replace("''", "'");
-                        objData.Conjoint_Prenom = dt.Rows[row]["Conjoint_Prenom"].ToString().Replace("''", "'");
-                        objData.Conjoint_ArPrenom = dt.Rows[row]["Conjoint_ArPrenom"].ToString().Replace("''", "'");
-
-                        // Null dates stay null rather than becoming DateTime.MinValue.
-                        if (dt.Rows[row]["DateNaissance"] != System.DBNull.Value)
-                            objData.DateNaissance = Convert.ToDateTime(dt.Rows[row]["DateNaissance"]);
-                        else objData.DateNaissance = null;
-                        if (dt.Rows[row]["DateRecrutement"] != System.DBNull.Value)
-                            objData.DateRecrutement = Convert.ToDateTime(dt.Rows[row]["DateRecrutement"]);
-                        else objData.DateRecrutement = null;
-                        if (dt.Rows[row]["DateSortie"] != System.DBNull.Value)
-                            objData.DateSortie = Convert.ToDateTime(dt.Rows[row]["DateSortie"]);
-                        else objData.DateSortie = null;
-
-                        // A missing photo becomes a zero-length array, so Photo is never null
-                        // after a load.
-                        if (dt.Rows[0]["Photo"] != DBNull.Value)
-                            objData.Photo = (byte[])dt.Rows[row]["Photo"];
-                        else
-                            this.SetPhotoEmpty();
-
-                        objData.BM = (decimal)dt.Rows[row]["BM"];
-                        objData.SB = (decimal)dt.Rows[row]["SB"];
-                        objData.Email = dt.Rows[row]["Email"].ToString();
+                        FillObject(dt, row);
                         
                         ///Fill Lines
                         HistoriqueElementDML ElmDML = new HistoriqueElementDML();
@@ -797,6 +696,115 @@ namespace torrizo.PBiz
 
             }
         }
+        /// <summary>
+        /// Reads the employee columns of one row of dt into objData.
+        /// </summary>
+        protected virtual void FillObject(DataTable dt, int row)
+        {
+                // The direct casts require these columns to be non-null with matching
+                // types. A null or mismatched value throws, and the exception is rethrown.
+                objData.UniteId = (int)dt.Rows[row]["UniteId"];
+
+                objData.Mois = dt.Rows[row]["Mois"].ToString();
+                objData.Anne = dt.Rows[row]["Anne"].ToString();
+
+                objData.AB = (decimal)dt.Rows[row]["AB"];
+                objData.CP = (decimal)dt.Rows[row]["CP"];
+                objData.EX = (decimal)dt.Rows[row]["EX"];
+
+                objData.Status = (int)dt.Rows[row]["Status"];
+                objData.TypeEmploi = (int)dt.Rows[row]["TypeEmploi"];
+                objData.TypeSB = (int)dt.Rows[row]["TypeSB"];
+                objData.TypeAbsence = (int)dt.Rows[row]["TypeAbsence"];
+                objData.GroupeSociale = (int)dt.Rows[row]["GroupeSociale"];
+                objData.Nationalite = (int)dt.Rows[row]["Nationalite"];
+                objData.Sex = (int)dt.Rows[row]["Sex"];
+                objData.SituationFamille = (int)dt.Rows[row]["SituationFamille"];
+                objData.Periodicite = (int)dt.Rows[row]["Periodicite"];
+                objData.ModePaiement = (int)dt.Rows[row]["ModePaiement"];
+
+                objData.DirId = dt.Rows[row]["DirId"].ToString();
+                objData.DepId = dt.Rows[row]["DepId"].ToString();
+                objData.SerId = dt.Rows[row]["SerId"].ToString();
+                objData.CaisseId = dt.Rows[row]["CaisseId"].ToString();
+
+                // A null grid is read back as 0, the same sentinel the writers turn into
+                // null.
+                if (dt.Rows[row]["GrilleId"] == System.DBNull.Value)
+                    objData.GrilleId = 0;
+                else 
+                    objData.GrilleId = (int)dt.Rows[row]["GrilleId"];
+
+                objData.BanqueId = dt.Rows[row]["BanqueId"].ToString();
+                objData.MutuelleId = dt.Rows[row]["MutuelleId"].ToString();
+                objData.IsSoumisSS = (int)dt.Rows[row]["IsSoumisSS"];
+                objData.IsSoumisIRG = (int)dt.Rows[row]["IsSoumisIRG"];
+
+                // Any doubled quote in the stored text is collapsed to one.
+                objData.LieuNaissance = dt.Rows[row]["LieuNaissance"].ToString().Replace("''", "'");
+                objData.ArLieuNaissance = dt.Rows[row]["ArLieuNaissance"].ToString().Replace("''", "'");
+                objData.Name = dt.Rows[row]["Name"].ToString().Replace("''", "'");
+                objData.Prenom = dt.Rows[row]["Prenom"].ToString().Replace("''", "'");
+                objData.Fonction = dt.Rows[row]["Fonction"].ToString().Replace("''", "'");
+                objData.Adresse = dt.Rows[row]["Adresse"].ToString().Replace("''", "'");
+                objData.Ville = dt.Rows[row]["Ville"].ToString().Replace("''", "'");
+                objData.Region = dt.Rows[row]["Region"].ToString().Replace("''", "'");
+                objData.CodePostal = dt.Rows[row]["CodePostal"].ToString().Replace("''", "'");
+                objData.Pays = dt.Rows[row]["Pays"].ToString().Replace("''", "'");
+
+
+                objData.ArName = dt.Rows[row]["ArName"].ToString().Replace("''", "'");
+                objData.ArPrenom = dt.Rows[row]["ArPrenom"].ToString().Replace("''", "'");
+                objData.ArFonction = dt.Rows[row]["ArFonction"].ToString().Replace("''", "'");
+                objData.ArAdresse = dt.Rows[row]["ArAdresse"].ToString().Replace("''", "'");
+                objData.ArVille = dt.Rows[row]["ArVille"].ToString().Replace("''", "'");
+                objData.ArRegion = dt.Rows[row]["ArRegion"].ToString().Replace("''", "'");
+                objData.ArCodePostal = dt.Rows[row]["ArCodePostal"].ToString().Replace("''", "'");
+                objData.ArPays = dt.Rows[row]["ArPays"].ToString().Replace("''", "'");
+                objData.MutuelleName = dt.Rows[row]["MutuelleName"].ToString().Replace("''", "'");
+                objData.NumSS = dt.Rows[row]["NumSS"].ToString().Replace("''", "'");
+                objData.NumMutuelle = dt.Rows[row]["NumMutuelle"].ToString().Replace("''", "'");
+                objData.CompteBanque = dt.Rows[row]["CompteBanque"].ToString().Replace("''", "'");
+                objData.Taux = (decimal)dt.Rows[row]["Taux"];
+                objData.SalBase = (decimal)dt.Rows[row]["SalBase"];
+                objData.TauxReductionIrg = (decimal)dt.Rows[row]["TauxReductionIrg"];
+                objData.TauxReductionSS = (decimal)dt.Rows[row]["TauxReductionSS"];
+
+
+                objData.Pere_Prenom = dt.Rows[row]["Pere_Prenom"].ToString().Replace("''", "'");
+                objData.Pere_ArPrenom = dt.Rows[row]["Pere_ArPrenom"].ToString().Replace("''", "'");
+                objData.Mere_Nom = dt.Rows[row]["Mere_Nom"].ToString().Replace("''", "'");
+                objData.Mere_ArNom = dt.Rows[row]["Mere_ArNom"].ToString().Replace("''", "'");
+                objData.Mere_Prenom = dt.Rows[row]["Mere_Prenom"].ToString().Replace("''", "'");
+                objData.Mere_ArPrenom = dt.Rows[row]["Mere_ArPrenom"].ToString().Replace("''", "'");
+                objData.Conjoint_Nom = dt.Rows[row]["Conjoint_Nom"].ToString().Replace("''", "'");
+                objData.Conjoint_ArNom = dt.Rows[row]["Conjoint_ArNom"].ToString().Replace("''", "'");
+                objData.Conjoint_Prenom = dt.Rows[row]["Conjoint_Prenom"].ToString().Replace("''", "'");
+                objData.Conjoint_ArPrenom = dt.Rows[row]["Conjoint_ArPrenom"].ToString().Replace("''", "'");
+
+                // Null dates stay null rather than becoming DateTime.MinValue.
+                if (dt.Rows[row]["DateNaissance"] != System.DBNull.Value)
+                    objData.DateNaissance = Convert.ToDateTime(dt.Rows[row]["DateNaissance"]);
+                else objData.DateNaissance = null;
+                if (dt.Rows[row]["DateRecrutement"] != System.DBNull.Value)
+                    objData.DateRecrutement = Convert.ToDateTime(dt.Rows[row]["DateRecrutement"]);
+                else objData.DateRecrutement = null;
+                if (dt.Rows[row]["DateSortie"] != System.DBNull.Value)
+                    objData.DateSortie = Convert.ToDateTime(dt.Rows[row]["DateSortie"]);
+                else objData.DateSortie = null;
+
+                // A missing photo becomes a zero-length array, so Photo is never null
+                // after a load.
+                if (dt.Rows[row]["Photo"] != DBNull.Value)
+                    objData.Photo = (byte[])dt.Rows[row]["Photo"];
+                else
+                    this.SetPhotoEmpty();
+
+                objData.BM = (decimal)dt.Rows[row]["BM"];
+                objData.SB = (decimal)dt.Rows[row]["SB"];
+                objData.Email = dt.Rows[row]["Email"].ToString();
+        }
+
         //---------------------------------------
 
         public override string GetSelectByIdQry()

@@ -2,11 +2,6 @@ using System;
 
 using torrizo.Dal;
 using torrizo.Tools;
-using torrizo.Expert;
-using torrizo.DataLayer;
-using torrizo.DML;
-using torrizo.PDO;
-using torrizo.BlConstantes;
 
 namespace torrizo.PBiz
 {
@@ -124,6 +119,21 @@ namespace torrizo.PBiz
             ls_result = "SELECT * From " + TableName + " WHERE (ID = " + ID + ")";
 
             return ls_result;
+        }
+
+        public override string GetSelectByIdQry()
+        {
+            return string.Empty;
+        }
+
+        public override string GetSelectByIdQry(string ID)
+        {
+            return string.Empty;
+        }
+
+        public override string GetSelectByIdQry(string DebutId, string FinId)
+        {
+            return string.Empty;
         }
 
         public override string GetSelectAllQry()
