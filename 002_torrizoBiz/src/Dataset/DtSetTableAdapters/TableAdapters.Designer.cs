@@ -16,7 +16,7 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
         protected internal OleDbDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
-                    this._adapter = new OleDbDataAdapter();
+                    this.InitAdapter();
                 }
                 return this._adapter;
             }
@@ -52,6 +52,11 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
                 }
                 return this._commandCollection;
             }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new OleDbDataAdapter();
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -104,7 +109,7 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
         protected internal OleDbDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
-                    this._adapter = new OleDbDataAdapter();
+                    this.InitAdapter();
                 }
                 return this._adapter;
             }
@@ -140,6 +145,11 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
                 }
                 return this._commandCollection;
             }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new OleDbDataAdapter();
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -178,7 +188,7 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
         protected internal OleDbDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
-                    this._adapter = new OleDbDataAdapter();
+                    this.InitAdapter();
                 }
                 return this._adapter;
             }
@@ -214,6 +224,11 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
                 }
                 return this._commandCollection;
             }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new OleDbDataAdapter();
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -252,7 +267,7 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
         protected internal OleDbDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
-                    this._adapter = new OleDbDataAdapter();
+                    this.InitAdapter();
                 }
                 return this._adapter;
             }
@@ -288,6 +303,11 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
                 }
                 return this._commandCollection;
             }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new OleDbDataAdapter();
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -326,7 +346,7 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
         protected internal OleDbDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
-                    this._adapter = new OleDbDataAdapter();
+                    this.InitAdapter();
                 }
                 return this._adapter;
             }
@@ -362,6 +382,11 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
                 }
                 return this._commandCollection;
             }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new OleDbDataAdapter();
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -400,7 +425,7 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
         protected internal OleDbDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
-                    this._adapter = new OleDbDataAdapter();
+                    this.InitAdapter();
                 }
                 return this._adapter;
             }
@@ -436,6 +461,11 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
                 }
                 return this._commandCollection;
             }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new OleDbDataAdapter();
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -472,7 +502,7 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
         protected internal OleDbDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
-                    this._adapter = new OleDbDataAdapter();
+                    this.InitAdapter();
                 }
                 return this._adapter;
             }
@@ -508,6 +538,11 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
                 }
                 return this._commandCollection;
             }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new OleDbDataAdapter();
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -544,7 +579,7 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
         protected internal OleDbDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
-                    this._adapter = new OleDbDataAdapter();
+                    this.InitAdapter();
                 }
                 return this._adapter;
             }
@@ -580,6 +615,11 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
                 }
                 return this._commandCollection;
             }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new OleDbDataAdapter();
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
