@@ -59,7 +59,8 @@ namespace torrizo.WebClient
             // 
             // prgDownload
             // 
-            this.prgDownload.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.prgDownload.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.prgDownload.Size = new System.Drawing.Size(453, 28);
             this.prgDownload.Name = "prgDownload";
             this.prgDownload.TabIndex = 4;
             // 
