@@ -54,9 +54,11 @@ namespace DataDynamics.ActiveReports.Document
                 print.PrintPage += (sender, e) =>
                 {
                     if (next > last) { e.HasMorePages = false; return; }
-                    e.Graphics.PageUnit = GraphicsUnit.Pixel;
-                    e.Graphics.TranslateTransform(-e.PageSettings.HardMarginX * e.Graphics.DpiX / 100f, -e.PageSettings.HardMarginY * e.Graphics.DpiY / 100f);
-                    Pages[next++].Draw(e.Graphics);
+                    // Drawn as a picture: Mono's printing graphics place text and lines in different units.
+                    Page page = Pages[next++];
+                    e.Graphics.PageUnit = GraphicsUnit.Display;
+                    using (Bitmap picture = page.Picture(150))
+                        e.Graphics.DrawImage(picture, new RectangleF(-e.PageSettings.HardMarginX, -e.PageSettings.HardMarginY, page.Width * 100, page.Height * 100));
                     e.HasMorePages = next <= last;
                 };
                 print.Print();
@@ -87,6 +89,19 @@ namespace DataDynamics.ActiveReports.Document
                 .GroupBy(i => (int)Math.Round(i.Top * 20))
                 .OrderBy(g => g.Key)
                 .Select(g => string.Join(separator, g.OrderBy(i => i.Left).Select(i => i.Text.Replace("\r", "").Replace('\n', ' '))));
+        }
+
+        /// <summary>A picture of the page at the resolution given, in dots per inch.</summary>
+        public Bitmap Picture(float dpi)
+        {
+            Bitmap bitmap = new Bitmap(Math.Max(1, (int)(Width * dpi)), Math.Max(1, (int)(Height * dpi)));
+            bitmap.SetResolution(dpi, dpi);
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            {
+                graphics.Clear(Color.White);
+                Draw(graphics);
+            }
+            return bitmap;
         }
 
         /// <summary>Draws the page in the graphics' pixels, at its resolution.</summary>

@@ -95,8 +95,6 @@ namespace DataDynamics.ActiveReports.Export.Html
 
 namespace DataDynamics.ActiveReports.Export.Tiff
 {
-    using Graphics = System.Drawing.Graphics;
-
     /// <summary>The pages drawn as the pages of one TIFF picture: 8-bit grey, 96 dpi, PackBits.
     /// Written here, since Mono's GDI+ saves no picture of several pages.</summary>
     public class TiffExport
@@ -110,16 +108,12 @@ namespace DataDynamics.ActiveReports.Export.Tiff
                 tiff.Write(0);
                 foreach (Page page in document.Pages)
                 {
-                    int width = Math.Max(1, (int)(page.Width * 96)), height = Math.Max(1, (int)(page.Height * 96));
+                    int width, height;
                     long strip = tiff.BaseStream.Position;
-                    using (Bitmap bitmap = new Bitmap(width, height, PixelFormat.Format32bppArgb))
+                    using (Bitmap bitmap = page.Picture(96))
                     {
-                        bitmap.SetResolution(96, 96);
-                        using (Graphics graphics = Graphics.FromImage(bitmap))
-                        {
-                            graphics.Clear(Color.White);
-                            page.Draw(graphics);
-                        }
+                        width = bitmap.Width;
+                        height = bitmap.Height;
                         BitmapData data = bitmap.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
                         byte[] pixels = new byte[data.Stride], row = new byte[width];
                         for (int y = 0; y < height; y++)

@@ -13,7 +13,6 @@ namespace DataDynamics.ActiveReports.Viewer
     using Document = global::DataDynamics.ActiveReports.Document.Document;
     using Page = global::DataDynamics.ActiveReports.Document.Page;
     using Toolbar = global::DataDynamics.ActiveReports.Toolbar.Toolbar;
-    using Graphics = System.Drawing.Graphics;
 
     public enum ViewType { Normal, Simple, Multipage, MultiplePage = Multipage }
 
@@ -117,19 +116,7 @@ namespace DataDynamics.ActiveReports.Viewer
         public void Copy()
         {
             if (_owner.Document != null && _currentPage < _owner.Document.Pages.Count)
-                Clipboard.SetImage(Picture(_owner.Document.Pages[_currentPage], 96));
-        }
-
-        private Bitmap Picture(Page page, float dpi)
-        {
-            Bitmap bitmap = new Bitmap(Math.Max(1, (int)(page.Width * dpi)), Math.Max(1, (int)(page.Height * dpi)));
-            bitmap.SetResolution(dpi, dpi);
-            using (Graphics graphics = Graphics.FromImage(bitmap))
-            {
-                graphics.Clear(Color.White);
-                page.Draw(graphics);
-            }
-            return bitmap;
+                Clipboard.SetImage(_owner.Document.Pages[_currentPage].Picture(96));
         }
 
         /// <summary>Places the pages to show for the view type and zoom.</summary>
@@ -198,7 +185,7 @@ namespace DataDynamics.ActiveReports.Viewer
                 if (!shown.IntersectsWith(e.ClipRectangle)) continue;
                 Bitmap picture;
                 if (!_pictures.TryGetValue(place.Key, out picture))
-                    _pictures[place.Key] = picture = Picture(place.Key, place.Value.Width / place.Key.Width);
+                    _pictures[place.Key] = picture = place.Key.Picture(place.Value.Width / place.Key.Width);
                 e.Graphics.DrawImage(picture, place.Value);
             }
         }
