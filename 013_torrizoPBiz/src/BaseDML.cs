@@ -1030,7 +1030,7 @@ namespace torrizo.PBiz
 
             try
             {
-                JRO = Activator.CreateInstance(Type.GetTypeFromProgID("JRO.JetEngine"));
+                JRO = new global::JRO.JetEngine();
             }
             catch { }
 
@@ -1043,7 +1043,8 @@ namespace torrizo.PBiz
             }
             catch { }
 
-            Marshal.ReleaseComObject(JRO);
+            if (JRO != null && Marshal.IsComObject(JRO))
+                Marshal.ReleaseComObject(JRO);
 
             JRO = null;
         }

@@ -95,5 +95,18 @@ namespace torrizo.PBiz
         public int TypeDAS { get => _typeDAS; set => _typeDAS = value; }
         public DateTime PeriodeDebut { get => _periodeDebut; set => _periodeDebut = value; }
         public DateTime PeriodeFin { get => _periodeFin; set => _periodeFin = value; }
+
+        /// <summary>
+        /// La banque de l'unité, lue d'après BanqueId.
+        /// </summary>
+        public Banque BanqueObject
+        {
+            get
+            {
+                BanqueDML objDml = new BanqueDML();
+                objDml.FillObject(BanqueId);
+                return objDml.objData;
+            }
+        }
     }
 }
