@@ -1,6 +1,7 @@
-// Stand-in for DataDynamics ActiveReports 3: the OLE DB data source that the report designer
-// leaves on a report. Every report of this program gives it no query and sets its own DataSource
-// in DataInitialize; a source left without a query gives no records.
+// Stand-in for DataDynamics ActiveReports 3: the OLE DB data source of a report, written from the
+// report parts' designer code. Its query runs through the Jet stand-in (stubs/Jet), the program's
+// OLE DB provider here. Every report of this program leaves it without a query and sets its own
+// DataSource in DataInitialize; without a query it gives no records.
 using System.Data;
 
 namespace DataDynamics.ActiveReports.DataSources
@@ -12,7 +13,9 @@ namespace DataDynamics.ActiveReports.DataSources
 
         internal DataTable Read()
         {
-            return new DataTable();
+            DataTable table = new DataTable();
+            if (!string.IsNullOrEmpty(SQL)) new torrizo.OleDbDataAdapter(SQL, ConnectionString).Fill(table);
+            return table;
         }
     }
 }
