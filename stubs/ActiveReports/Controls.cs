@@ -111,6 +111,13 @@ namespace DataDynamics.ActiveReports
         public int Angle { get; set; }
         public Label() { CanGrow = false; }
 
+        internal override float Render(Band band, float x, float y, StyleSheet sheet)
+        {
+            float height = base.Render(band, x, y, sheet);
+            band.Items[band.Items.Count - 1].Angle = Angle;
+            return height;
+        }
+
         internal override void Bind(object value)
         {
             Text = value == null ? string.Empty : value.ToString();

@@ -130,6 +130,8 @@ namespace DataDynamics.ActiveReports.Document
         public Color BackColor { get; set; } = Color.Transparent;
         public bool RightToLeft { get; set; }
         public bool MultiLine { get; set; } = true;
+        /// <summary>The text's turn, in tenths of a degree counter-clockwise (900 reads upwards).</summary>
+        public int Angle { get; set; }
         public float LineWeight { get; set; } = 1;
         public Color LineColor { get; set; } = Color.Black;
         public bool Rounded { get; set; }
@@ -185,7 +187,17 @@ namespace DataDynamics.ActiveReports.Document
             {
                 case PageItemKind.Text:
                     using (Brush brush = new SolidBrush(ForeColor))
-                        graphics.DrawString(Text, Font, brush, box, TextFormat());
+                    {
+                        if (Angle == 0) { graphics.DrawString(Text, Font, brush, box, TextFormat()); break; }
+                        // Turned about the box's centre, in tenths of a degree counter-clockwise.
+                        System.Drawing.Drawing2D.Matrix before = graphics.Transform;
+                        graphics.TranslateTransform(left + width / 2, top + height / 2);
+                        graphics.RotateTransform(-Angle / 10f);
+                        bool upright = Angle % 1800 != 0;
+                        float turnedWidth = upright ? height : width, turnedHeight = upright ? width : height;
+                        graphics.DrawString(Text, Font, brush, new RectangleF(-turnedWidth / 2, -turnedHeight / 2, turnedWidth, turnedHeight), TextFormat());
+                        graphics.Transform = before;
+                    }
                     break;
                 case PageItemKind.Line:
                     using (Pen pen = new Pen(LineColor, LineWeight * dpiX / 72f))

@@ -63,7 +63,15 @@ namespace DataDynamics.ActiveReports.Export.Pdf
                     XTextFormatter text = new XTextFormatter(graphics);
                     text.Alignment = item.Alignment == TextAlignment.Center ? XParagraphAlignment.Center
                         : (item.Alignment == TextAlignment.Right) != item.RightToLeft ? XParagraphAlignment.Right : XParagraphAlignment.Left;
-                    text.DrawString(item.Text, new XFont(font.Name, font.SizeInPoints, style), new XSolidBrush(XColor.FromArgb(item.ForeColor.ToArgb())), box, XStringFormats.TopLeft);
+                    XGraphicsState state = graphics.Save();
+                    XRect place = box;
+                    if (item.Angle != 0)
+                    {
+                        graphics.RotateAtTransform(-item.Angle / 10.0, box.Center);
+                        if (item.Angle % 1800 != 0) place = new XRect(box.Center.X - box.Height / 2, box.Center.Y - box.Width / 2, box.Height, box.Width);
+                    }
+                    text.DrawString(item.Text, new XFont(font.Name, font.SizeInPoints, style), new XSolidBrush(XColor.FromArgb(item.ForeColor.ToArgb())), place, XStringFormats.TopLeft);
+                    graphics.Restore(state);
                     break;
                 case PageItemKind.Line:
                     graphics.DrawLine(pen, box.X, box.Y, (item.Left + item.Width) * 72, (item.Top + item.Height) * 72);
