@@ -291,7 +291,7 @@ namespace torrizo.PBiz
         /// database whose name has N swapped for N-1. Months 01 to 06 are read from the database
         /// named for N.
         /// </summary>
-        public virtual DataTable GetData(int uniteId)
+        public DataTable GetData(int uniteId)
         {
             this._currentSource = DBTools.currentDossierName;
             string str1 = string.Empty;

@@ -1,10 +1,12 @@
+using System;
 using System.Data;
 
 namespace torrizo.PBiz
 {
     /// <summary>
-    /// L'historique des cotisations à la CNAS : comme celui de la CACOBATPH, mais sur l'année
-    /// civile de l'exercice ouvert et pour les employés soumis à la sécurité sociale.
+    /// L'historique des cotisations à la CNAS, tenu comme celui de la CACOBATPH (même table,
+    /// sous un autre nom) ; sa déclaration est celle de BaseDML, sur les employés soumis à la
+    /// sécurité sociale.
     /// </summary>
     class HistoriqueCnasDML : HistoriqueCacobatphDML
     {
@@ -13,14 +15,9 @@ namespace torrizo.PBiz
             TableName = "HistoriqueCnas";
         }
 
-        /// <summary>
-        /// Les éléments non nuls de l'exercice ouvert des employés soumis à la sécurité sociale.
-        /// </summary>
-        public override DataTable GetData(int uniteId)
+        public new DataTable GetCotisData(int uniteId, string mois, string anne, DateTime dtDeb, DateTime dtFin, bool isFr, int choix)
         {
-            DataTable dataTable = new DataTable();
-            GetDataTable("Select HistoriqueElements.* FROM HistoriqueElements INNER JOIN Employes ON Employes.Id = HistoriqueElements.Matr where (HistoriqueElements.Valeur <> 0 and Employes.IsSoumisSS = 1) order by HistoriqueElements.Matr ", ref dataTable);
-            return dataTable;
+            return ((BaseDML)this).GetCotisData(uniteId, mois, anne, dtDeb, dtFin, isFr, choix);
         }
     }
 }
