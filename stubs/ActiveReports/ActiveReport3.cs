@@ -91,10 +91,7 @@ namespace DataDynamics.ActiveReports
         }
 
         /// <summary>Arguments of the FetchData event, which no report of this program subscribes.</summary>
-        public class FetchEventArgs : EventArgs
-        {
-            public bool EOF { get; set; }
-        }
+        public class FetchEventArgs : EventArgs { }
     }
 
     /// <summary>The columns of the current record.</summary>
@@ -330,7 +327,7 @@ namespace DataDynamics.ActiveReports
             Bind(section);
             section.OnFormat();
             if (!section.Visible || Canceled) return;
-            if (_paged && (_breakPending || section.NewPage == ActiveReports.NewPage.Before || section.NewPage == ActiveReports.NewPage.BeforeAfter) && _bodyUsed)
+            if (_paged && (_breakPending || section.NewPage == ActiveReports.NewPage.Before) && _bodyUsed)
                 NewPage();
             _breakPending = false;
             if (Canceled) return;
@@ -340,7 +337,7 @@ namespace DataDynamics.ActiveReports
             GroupFooter footer = section as GroupFooter;
             if (_paged && footer != null && footer.PrintAtBottom && _bodyBottom - band.Height > _y) _y = _bodyBottom - band.Height;
             bool breakAtEnd = Place(band);
-            _breakPending = breakAtEnd || section.NewPage == ActiveReports.NewPage.After || section.NewPage == ActiveReports.NewPage.BeforeAfter;
+            _breakPending = breakAtEnd || section.NewPage == ActiveReports.NewPage.After;
         }
 
         private void MarkPageCounts(Band band)

@@ -11,15 +11,15 @@ using DataDynamics.ActiveReports.Document;
 
 namespace DataDynamics.ActiveReports
 {
-    public enum BorderLineStyle { None, Solid, Dash, Dot, DashDot, DashDotDot, Double, ThickSolid, ThickDash, ThickDot, ThickDouble, Transparent, Single = Solid, Dotted = Dot, Dashed = Dash }
+    public enum BorderLineStyle { None, Solid, Dash, Dotted, Double, ThickSolid, Transparent, Single = Solid, Dashed = Dash }
     public enum SummaryType { None, GrandTotal, PageCount, PageTotal, SubTotal, GroupSum }
     public enum SummaryRunning { None, Group, All, Page, Report }
-    public enum LineStyle { Solid, Dash, Dot, DashDot, DashDotDot, Transparent }
-    public enum ShapeType { Rectangle, Ellipse, RoundRect }
+    public enum LineStyle { Solid }
+    public enum ShapeType { Rectangle, RoundRect }
     public enum SizeModes { Clip, Stretch, Zoom }
     public enum TextAlignment { Left, Center, Right, Justify }
     public enum VerticalTextAlignment { Top, Middle, Bottom }
-    public enum PictureAlignment { TopLeft, TopRight, Center, BottomLeft, BottomRight }
+    public enum PictureAlignment { TopLeft, Center }
 
     /// <summary>The four sides of a control's frame.</summary>
     public class Border
@@ -190,7 +190,6 @@ namespace DataDynamics.ActiveReports
         public float Y2 { get; set; }
         public float LineWeight { get; set; } = 1;
         public Color LineColor { get; set; } = Color.Black;
-        public LineStyle LineStyle { get; set; }
 
         internal override float Render(Band band, float x, float y, StyleSheet sheet)
         {

@@ -92,7 +92,7 @@ namespace DataDynamics.ActiveReports.Document
         }
 
         /// <summary>A picture of the page at the resolution given, in dots per inch.</summary>
-        public Bitmap Picture(float dpi)
+        internal Bitmap Picture(float dpi)
         {
             Bitmap bitmap = new Bitmap(Math.Max(1, (int)(Width * dpi)), Math.Max(1, (int)(Height * dpi)));
             bitmap.SetResolution(dpi, dpi);
@@ -105,7 +105,7 @@ namespace DataDynamics.ActiveReports.Document
         }
 
         /// <summary>Draws the page in the graphics' pixels, at its resolution.</summary>
-        public void Draw(Graphics graphics)
+        internal void Draw(Graphics graphics)
         {
             graphics.PageUnit = GraphicsUnit.Pixel;
             graphics.SmoothingMode = SmoothingMode.AntiAlias;
@@ -231,11 +231,10 @@ namespace DataDynamics.ActiveReports.Document
             {
                 BorderLineStyle style = BorderStyles[side];
                 if (style == BorderLineStyle.None || style == BorderLineStyle.Transparent) continue;
-                bool thick = style >= BorderLineStyle.ThickSolid && style <= BorderLineStyle.ThickDouble;
-                using (Pen pen = new Pen(BorderColors[side], (thick ? 2 : 1) * dpiX / 72f))
+                using (Pen pen = new Pen(BorderColors[side], (style == BorderLineStyle.ThickSolid ? 2 : 1) * dpiX / 72f))
                 {
-                    if (style == BorderLineStyle.Dash || style == BorderLineStyle.ThickDash) pen.DashStyle = DashStyle.Dash;
-                    if (style == BorderLineStyle.Dot || style == BorderLineStyle.ThickDot) pen.DashStyle = DashStyle.Dot;
+                    if (style == BorderLineStyle.Dash) pen.DashStyle = DashStyle.Dash;
+                    if (style == BorderLineStyle.Dotted) pen.DashStyle = DashStyle.Dot;
                     graphics.DrawLine(pen, corners[side], corners[(side + 1) % 4]);
                 }
             }

@@ -25,12 +25,12 @@ namespace DataDynamics.ActiveReports.Export.Text
 
 namespace DataDynamics.ActiveReports.Export.Xls
 {
-    public enum FileFormat { Xls95, Xls97Plus }
+    public enum FileFormat { Xls97Plus }
 
     /// <summary>The pages' text as rows whose cells are apart by tabs, which a spreadsheet opens.</summary>
     public class XlsExport
     {
-        public FileFormat FileFormat { get; set; } = FileFormat.Xls97Plus;
+        public FileFormat FileFormat { get; set; }
 
         public void Export(Document.Document document, string filePath)
         {

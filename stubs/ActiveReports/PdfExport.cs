@@ -93,9 +93,9 @@ namespace DataDynamics.ActiveReports.Export.Pdf
             {
                 BorderLineStyle border = item.BorderStyles[side];
                 if (border == BorderLineStyle.None || border == BorderLineStyle.Transparent) continue;
-                XPen line = new XPen(XColor.FromArgb(item.BorderColors[side].ToArgb()), border >= BorderLineStyle.ThickSolid ? 2 : 1);
-                if (border == BorderLineStyle.Dash || border == BorderLineStyle.ThickDash) line.DashStyle = XDashStyle.Dash;
-                if (border == BorderLineStyle.Dot || border == BorderLineStyle.ThickDot) line.DashStyle = XDashStyle.Dot;
+                XPen line = new XPen(XColor.FromArgb(item.BorderColors[side].ToArgb()), border == BorderLineStyle.ThickSolid ? 2 : 1);
+                if (border == BorderLineStyle.Dash) line.DashStyle = XDashStyle.Dash;
+                if (border == BorderLineStyle.Dotted) line.DashStyle = XDashStyle.Dot;
                 graphics.DrawLine(line, x[side], y[side], x[(side + 1) % 4], y[(side + 1) % 4]);
             }
         }

@@ -9,8 +9,8 @@ using DataDynamics.ActiveReports.Document;
 namespace DataDynamics.ActiveReports
 {
     public enum RepeatStyle { None, OnPage, OnColumn, OnPageIncludeNoDetail, OnPageAndColumn }
-    public enum NewPage { None, Before, After, BeforeAfter }
-    public enum NewColumn { None, Before, After, BeforeAfter }
+    public enum NewPage { None, Before, After }
+    public enum NewColumn { None, After }
     public enum GroupKeepTogether { None, FirstDetail, All }
 
     public abstract class Section
@@ -24,7 +24,6 @@ namespace DataDynamics.ActiveReports
         public bool CanShrink { get; set; }
         public bool KeepTogether { get; set; }
         public NewPage NewPage { get; set; }
-        public NewColumn NewColumn { get; set; }
         public ControlCollection Controls { get; }
         public event EventHandler Format;
         public event EventHandler BeforePrint;
@@ -67,6 +66,7 @@ namespace DataDynamics.ActiveReports
 
     public class GroupFooter : Section
     {
+        public NewColumn NewColumn { get; set; }
         public bool ColumnLayout { get; set; } = true;
         public bool PrintAtBottom { get; set; }
     }

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace DataDynamics.ActiveReports.Toolbar
 {
-    public enum ButtonStyle { Text, Icon, TextAndIcon, DropDown }
+    public enum ButtonStyle { Text, TextAndIcon, DropDown }
 
     public delegate void ToolClickEventHandler(object sender, ToolClickEventArgs e);
 
@@ -36,8 +36,8 @@ namespace DataDynamics.ActiveReports.Toolbar
 
     public class Button : Tool
     {
-        private ButtonStyle _style = ButtonStyle.Icon;
-        public Button() : base(new ToolStripButton { DisplayStyle = ToolStripItemDisplayStyle.Image }) { }
+        private ButtonStyle _style;
+        public Button() : base(new ToolStripButton { DisplayStyle = ToolStripItemDisplayStyle.Text }) { }
 
         public int ImageIndex { get { return Item.ImageIndex; } set { Item.ImageIndex = value; } }
         public ButtonStyle ButtonStyle
@@ -46,8 +46,7 @@ namespace DataDynamics.ActiveReports.Toolbar
             set
             {
                 _style = value;
-                Item.DisplayStyle = value == ButtonStyle.Text ? ToolStripItemDisplayStyle.Text
-                    : value == ButtonStyle.Icon ? ToolStripItemDisplayStyle.Image : ToolStripItemDisplayStyle.ImageAndText;
+                Item.DisplayStyle = value == ButtonStyle.Text ? ToolStripItemDisplayStyle.Text : ToolStripItemDisplayStyle.ImageAndText;
             }
         }
     }
