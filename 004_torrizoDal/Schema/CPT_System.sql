@@ -335,6 +335,8 @@ CREATE TABLE Dossier (
     Url VARCHAR(255) DEFAULT '',
     VersionApplication VARCHAR(255) DEFAULT '',
     Ville VARCHAR(255) DEFAULT '',
+    LastUpdated DATETIME,
+    Updater VARCHAR(50) DEFAULT '',
     PRIMARY KEY (Id));
 
 CREATE TABLE Ecritures (
@@ -400,6 +402,7 @@ CREATE TABLE Ecritures (
     TauxTap DECIMAL(18,3) DEFAULT 0,
     TierId VARCHAR(50) DEFAULT '',
     TierName VARCHAR(255) DEFAULT '',
+    TierType TEXT(40),
     TvaId VARCHAR(50) DEFAULT '',
     Type INTEGER DEFAULT 0,
     TypeArName VARCHAR(255) DEFAULT '',

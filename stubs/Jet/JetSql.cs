@@ -452,7 +452,7 @@ namespace torrizo
             if (action == "ALTER")
             {
                 bool isCounter;
-                string def = TranslateColumn(m.Unmask(Regex.Replace(rest, @"^COLUMN\s+", "", IC)), out isCounter);
+                string def = m.Unmask(TranslateColumn(Regex.Replace(rest, @"^COLUMN\s+", "", IC), out isCounter));
                 string name = DefName(def);
                 Rebuild(result, cn, table, defs =>
                 {
