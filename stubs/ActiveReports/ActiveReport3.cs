@@ -364,24 +364,27 @@ namespace DataDynamics.ActiveReports
             if (_bodyUsed && _y + band.Height > _bodyBottom && band.Height <= _bodyBottom - _bodyTop) NewPage();
             float origin = _y, cut = -1, last = band.Items.Select(i => i.Top).DefaultIfEmpty(0).Max();
             bool placed = false;
+            Dictionary<PageItem, Page> pages = new Dictionary<PageItem, Page>();
             foreach (PageItem item in band.Items.OrderBy(i => i.Top))
             {
                 float at = band.Breaks.Where(b => b > cut && b <= item.Top).DefaultIfEmpty(-1).Max();
                 if ((at >= 0 && (placed || _bodyUsed)) || (placed && origin + item.Top + item.Height > _bodyBottom && item.Top > cut))
                 {
-                    if (Canceled) return false;
                     NewPage();
                     cut = at >= 0 ? at : item.Top;
                     origin = _y - cut;
                     placed = false;
                 }
                 else if (at >= 0) cut = at;
-                if (Canceled) return false;
+                if (Canceled) break;
                 item.Top += origin;
                 item.Left += _left;
-                _page.Items.Add(item);
+                pages[item] = _page;
                 placed = true;
             }
+            foreach (PageItem item in band.Items)
+                if (pages.ContainsKey(item)) pages[item].Items.Add(item);
+            if (Canceled) return false;
             _y = Math.Max(_y, origin + band.Height);
             _bodyUsed = true;
             return band.Breaks.Any(b => b > cut && b >= last);

@@ -38,13 +38,22 @@ namespace DataDynamics.ActiveReports
             Band band = new Band();
             float bottom = CanShrink ? 0 : Height;
             List<KeyValuePair<float, float>> grown = new List<KeyValuePair<float, float>>();
-            foreach (ARControl control in Controls.Cast<ARControl>().OrderBy(c => c.Top))
+            Dictionary<ARControl, Band> parts = new Dictionary<ARControl, Band>();
+            foreach (ARControl control in Controls.Cast<ARControl>().Where(c => c.Visible).OrderBy(c => c.Top))
             {
-                if (!control.Visible) continue;
                 float shift = grown.Where(g => g.Key <= control.Top + 0.001f).Select(g => g.Value).DefaultIfEmpty(0).Max();
-                float height = control.Render(band, 0, shift, sheet);
+                Band part = parts[control] = new Band();
+                float height = control.Render(part, 0, shift, sheet);
                 grown.Add(new KeyValuePair<float, float>(control.Top + control.Height, shift + Math.Max(0, height - control.Height)));
                 if (CanGrow || shift + control.Top + height <= Height) bottom = Math.Max(bottom, shift + control.Top + height);
+            }
+            // Drawn in the designer's order, so that what comes later lies on top.
+            foreach (ARControl control in Controls)
+            {
+                Band part;
+                if (!parts.TryGetValue(control, out part)) continue;
+                band.Items.AddRange(part.Items);
+                band.Breaks.AddRange(part.Breaks);
             }
             band.Height = bottom;
             return band;
