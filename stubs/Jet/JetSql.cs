@@ -123,6 +123,10 @@ namespace torrizo
             {
                 result.Steps.Add(UpdateJoin(m, x.Groups[1].Value, x.Groups[2].Value));
             }
+            else if ((x = Regex.Match(t, @"^UPDATE\s+(" + Name + @")\s+SET\s+(.*)$", IC)).Success)
+            {
+                result.Steps.Add(Update(m, x.Groups[1].Value, x.Groups[2].Value));
+            }
             else
             {
                 result.Steps.Add(t);
@@ -510,6 +514,21 @@ namespace torrizo
             result.Steps.Add("CREATE TABLE " + target + " AS SELECT " + list + " FROM " + from);
         }
 
+        /// <summary>Jet names the updated table before a SET column (SET t.x = ...); SQLite takes the column alone.</summary>
+        private static string Update(Masked m, string target, string set)
+        {
+            string where = "";
+            Match w = Regex.Matches(set, @"\bWHERE\b", IC).Cast<Match>().FirstOrDefault(f => TopLevel(set, f.Index));
+            if (w != null) { where = " " + set.Substring(w.Index); set = set.Substring(0, w.Index).Trim(); }
+            return "UPDATE " + target + " SET " + string.Join(", ", SplitTop(set).Select(a => Unqualified(m, a, target))) + where;
+        }
+
+        private static string Unqualified(Masked m, string assignment, string target)
+        {
+            Match q = Regex.Match(assignment, "^(" + Name + @")\.");
+            return q.Success && string.Equals(m.Plain(q.Groups[1].Value), m.Plain(target), StringComparison.OrdinalIgnoreCase) ? assignment.Substring(q.Length) : assignment;
+        }
+
         /// <summary>UPDATE a INNER JOIN b ON c SET b.x = a.y [WHERE w] becomes UPDATE b SET x = a.y FROM a WHERE c [AND w].</summary>
         private static string UpdateJoin(Masked m, string joins, string set)
         {
@@ -532,7 +551,7 @@ namespace torrizo
             string target = first.Success ? first.Groups[1].Value : tables[0];
             if (!tables.Any(tb => string.Equals(m.Plain(tb), m.Plain(target), StringComparison.OrdinalIgnoreCase)))
                 throw new SqliteException("The table '" + m.Plain(target) + "' is not in the UPDATE's join.");
-            var sets = assignments.Select(a => Regex.Replace(a, "^" + Regex.Escape(target) + @"\.", ""));
+            var sets = assignments.Select(a => Unqualified(m, a, target));
             var others = tables.Where(tb => !string.Equals(m.Plain(tb), m.Plain(target), StringComparison.OrdinalIgnoreCase));
             if (where != null) conditions.Add("(" + where + ")");
             return "UPDATE " + target + " SET " + string.Join(", ", sets) + " FROM " + string.Join(", ", others) + " WHERE " + string.Join(" AND ", conditions);

@@ -112,7 +112,7 @@ namespace torrizo.Tests.Jet
                     "ALTER TABLE Clients ADD Remise DECIMAL(18,3) NOT NULL DEFAULT 0",
                     "ALTER TABLE Clients ADD CreatedDate DateTime default Date()",
                     "ALTER TABLE Clients ALTER COLUMN Id varchar(12)",
-                    "UPDATE Clients SET Remise = 1.5 WHERE ID = 'c1'" }, CommandType.Text);
+                    "UPDATE Clients SET Clients.Remise = 1.5 WHERE ID = 'c1'" }, CommandType.Text);
                 helper.Transaction.Commit();
             }
 
