@@ -166,6 +166,30 @@ namespace DataDynamics.ActiveReports.Document
             return format;
         }
 
+        /// <summary>The text alone on a clear picture of the item's size, for a writer that cannot lay out
+        /// a right-to-left script.</summary>
+        internal Bitmap TextPicture(float dpi)
+        {
+            Bitmap bitmap = new Bitmap(Math.Max(1, (int)(Width * dpi)), Math.Max(1, (int)(Height * dpi)));
+            bitmap.SetResolution(dpi, dpi);
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            using (Brush brush = new SolidBrush(ForeColor))
+            using (Font font = PixelFont(dpi))
+            {
+                graphics.PageUnit = GraphicsUnit.Pixel;
+                graphics.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
+                graphics.DrawString(Text, font, brush, new RectangleF(0, 0, bitmap.Width, bitmap.Height), TextFormat());
+            }
+            return bitmap;
+        }
+
+        /// <summary>The font in pixels at a resolution: Mono's GDI+ turns points into pixels at 96 dpi whatever
+        /// the picture's resolution.</summary>
+        private Font PixelFont(float dpi)
+        {
+            return new Font(Font.FontFamily, Font.SizeInPoints * dpi / 72f, Font.Style, GraphicsUnit.Pixel);
+        }
+
         /// <summary>The height in inches that the text needs at this width.</summary>
         internal float MeasureHeight()
         {
@@ -187,15 +211,16 @@ namespace DataDynamics.ActiveReports.Document
             {
                 case PageItemKind.Text:
                     using (Brush brush = new SolidBrush(ForeColor))
+                    using (Font font = PixelFont(dpiY))
                     {
-                        if (Angle == 0) { graphics.DrawString(Text, Font, brush, box, TextFormat()); break; }
+                        if (Angle == 0) { graphics.DrawString(Text, font, brush, box, TextFormat()); break; }
                         // Turned about the box's centre, in tenths of a degree counter-clockwise.
                         System.Drawing.Drawing2D.Matrix before = graphics.Transform;
                         graphics.TranslateTransform(left + width / 2, top + height / 2);
                         graphics.RotateTransform(-Angle / 10f);
                         bool upright = Angle % 1800 != 0;
                         float turnedWidth = upright ? height : width, turnedHeight = upright ? width : height;
-                        graphics.DrawString(Text, Font, brush, new RectangleF(-turnedWidth / 2, -turnedHeight / 2, turnedWidth, turnedHeight), TextFormat());
+                        graphics.DrawString(Text, font, brush, new RectangleF(-turnedWidth / 2, -turnedHeight / 2, turnedWidth, turnedHeight), TextFormat());
                         graphics.Transform = before;
                     }
                     break;

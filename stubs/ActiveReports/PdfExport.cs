@@ -5,6 +5,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using DataDynamics.ActiveReports.Document;
 using PdfSharp.Drawing;
 using PdfSharp.Drawing.Layout;
@@ -58,11 +59,17 @@ namespace DataDynamics.ActiveReports.Export.Pdf
             {
                 case PageItemKind.Text:
                     if (item.Text.Length == 0) break;
+                    if (item.Text.Any(c => (c >= '\u0590' && c <= '\u08FF') || (c >= '\uFB1D' && c <= '\uFEFF')))
+                    {
+                        // PDFsharp neither joins nor orders Arabic letters: the text goes in as GDI+ draws it.
+                        using (Bitmap picture = item.TextPicture(300)) graphics.DrawImage(Picture(picture), box);
+                        break;
+                    }
                     Font font = item.Font;
                     XFontStyleEx style = (font.Bold ? XFontStyleEx.Bold : 0) | (font.Italic ? XFontStyleEx.Italic : 0);
                     XTextFormatter text = new XTextFormatter(graphics);
                     text.Alignment = item.Alignment == TextAlignment.Center ? XParagraphAlignment.Center
-                        : (item.Alignment == TextAlignment.Right) != item.RightToLeft ? XParagraphAlignment.Right : XParagraphAlignment.Left;
+                        : item.Alignment == TextAlignment.Right ? XParagraphAlignment.Right : XParagraphAlignment.Left;
                     XGraphicsState state = graphics.Save();
                     XRect place = box;
                     if (item.Angle != 0)
@@ -81,11 +88,7 @@ namespace DataDynamics.ActiveReports.Export.Pdf
                     else graphics.DrawRectangle(pen, box);
                     break;
                 case PageItemKind.Image:
-                    if (item.Image == null) break;
-                    MemoryStream png = new MemoryStream();
-                    item.Image.Save(png, ImageFormat.Png);
-                    png.Position = 0;
-                    graphics.DrawImage(XImage.FromStream(png), box);
+                    if (item.Image != null) graphics.DrawImage(Picture(item.Image), box);
                     break;
             }
             double[] x = { box.Left, box.Left, box.Right, box.Right }, y = { box.Bottom, box.Top, box.Top, box.Bottom };
@@ -98,6 +101,14 @@ namespace DataDynamics.ActiveReports.Export.Pdf
                 if (border == BorderLineStyle.Dotted) line.DashStyle = XDashStyle.Dot;
                 graphics.DrawLine(line, x[side], y[side], x[(side + 1) % 4], y[(side + 1) % 4]);
             }
+        }
+
+        private static XImage Picture(Image image)
+        {
+            MemoryStream png = new MemoryStream();
+            image.Save(png, ImageFormat.Png);
+            png.Position = 0;
+            return XImage.FromStream(png);
         }
 
         /// <summary>Gives PDFsharp the DejaVu Sans faces for every family it asks for.</summary>
