@@ -129,29 +129,31 @@ namespace Infragistics.Win.UltraWinGrid
 
         void Bind()
         {
-            if (bindingList != null) bindingList.ListChanged -= ListChanged;
-            rowCache.Clear();
-            Manager = dataSource == null ? null : FindManager();
-            List = dataSource == null ? null : Manager != null ? Manager.List : ListBindingHelper.GetList(dataSource) as IList;
-            bindingList = List as IBindingList;
-            if (bindingList != null) bindingList.ListChanged += ListChanged;
+            FindList();
             layout.Bands[0].Columns.SetFields(dataSource == null ? new PropertyDescriptorCollection(null) : ListBindingHelper.GetListItemProperties(dataSource));
             OnBound();
             if (InitializeLayout != null) InitializeLayout(this, new InitializeLayoutEventArgs(layout));
             OnLayoutChanged();
         }
 
-        CurrencyManager FindManager()
+        /// <summary>The list behind the data source, through the currency manager that the form's other controls share.</summary>
+        void FindList()
         {
-            if (BindingContext == null) return null;
-            try { return BindingContext[dataSource] as CurrencyManager; }
-            catch (ArgumentException) { return null; }
+            if (bindingList != null) bindingList.ListChanged -= ListChanged;
+            rowCache.Clear();
+            Manager = null;
+            if (dataSource != null && BindingContext != null)
+                try { Manager = BindingContext[dataSource] as CurrencyManager; }
+                catch (ArgumentException) { }
+            List = dataSource == null ? null : Manager != null ? Manager.List : ListBindingHelper.GetList(dataSource) as IList;
+            bindingList = List as IBindingList;
+            if (bindingList != null) bindingList.ListChanged += ListChanged;
         }
 
         protected override void OnBindingContextChanged(EventArgs e)
         {
             base.OnBindingContextChanged(e);
-            if (dataSource != null && Manager == null && FindManager() != null) Bind();
+            if (dataSource != null && Manager == null) FindList();
         }
 
         void ListChanged(object sender, ListChangedEventArgs e)
@@ -188,7 +190,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>The field of a list item by name, for the value and display members.</summary>
-        internal object Field(object item, string member)
+        internal static object Field(object item, string member)
         {
             if (string.IsNullOrEmpty(member)) return item;
             PropertyDescriptor field = TypeDescriptor.GetProperties(item).Find(member, true);
@@ -392,7 +394,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (cell >= columns.Count) { cell = 0; row++; }
             if (cell < 0) { cell = columns.Count - 1; row--; }
             if (row < 0 || row >= List.Count) return false;
-            view.EndEdit();
+            EndEdit();
             active = RowOf(List[row]);
             activeColumn = columns[cell];
             MoveTo();
@@ -413,16 +415,22 @@ namespace Infragistics.Win.UltraWinGrid
 
         protected override void OnListChanged() { ShowSummaries(); }
 
+        /// <summary>A value the code set shows at once, in the editor too where the row's cell is being edited.</summary>
         internal override void OnCellChanged(UltraGridRow row)
         {
             int index = row.ListIndex;
-            if (index >= 0 && index < view.Rows.Count) view.InvalidateRow(index);
+            if (view.IsCurrentCellInEditMode && view.CurrentCell.RowIndex == index)
+            {
+                view.CancelEdit();
+                view.BeginEdit(false);
+            }
+            else if (index >= 0 && index < view.Rows.Count) view.InvalidateRow(index);
         }
 
         /// <summary>The pick list of a column: its value list or editor, as items.</summary>
-        List<ValueListItem> PickList(UltraGridColumn column)
+        internal static List<ValueListItem> PickList(UltraGridColumn column)
         {
-            object source = column.EditorComponent ?? column.ValueList;
+            object source = column == null ? null : column.EditorComponent ?? column.ValueList;
             var editor = source as UltraWinEditors.UltraComboEditor;
             if (editor != null) return editor.Items.ToList();
             var combo = source as UltraCombo;
@@ -432,18 +440,36 @@ namespace Infragistics.Win.UltraWinGrid
             return list == null ? null : list.ValueListItems.ToList();
         }
 
-        /// <summary>A pick list column where the user must pick, a check box for a yes/no field, else text.</summary>
-        DataGridViewColumn MakeColumn(UltraGridColumn column)
+        /// <summary>A text cell that shows a value of its column's pick list as the item's display text.</summary>
+        class PickListCell : DataGridViewTextBoxCell
         {
-            DataGridViewColumn made;
-            List<ValueListItem> items = PickList(column);
-            bool pick = items != null && (column.Style == ColumnStyle.DropDownList || column.EditorComponent is UltraWinEditors.UltraComboEditor);
-            if (pick)
-                made = new DataGridViewComboBoxColumn { DataSource = items, ValueMember = "DataValue", DisplayMember = "DisplayText", DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
-            else if (column.Descriptor.PropertyType == typeof(bool))
-                made = new DataGridViewCheckBoxColumn();
-            else
-                made = new DataGridViewTextBoxColumn();
+            ValueListItem Find(Func<ValueListItem, bool> match)
+            {
+                List<ValueListItem> items = OwningColumn == null ? null : PickList(OwningColumn.Tag as UltraGridColumn);
+                return items == null ? null : items.FirstOrDefault(match);
+            }
+
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle,
+                TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                ValueListItem item = value == null ? null : Find(i => Equals(i.DataValue, value) || Convert.ToString(i.DataValue) == Convert.ToString(value));
+                return item != null ? item.DisplayText : base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+            }
+
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle,
+                TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                ValueListItem item = Find(i => i.DisplayText == Convert.ToString(formattedValue));
+                if (item != null) return item.DataValue;
+                if (string.IsNullOrEmpty(Convert.ToString(formattedValue)) && ValueType != typeof(string)) return DBNull.Value;
+                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+        }
+
+        /// <summary>A check box for a yes/no field, else a text cell; a pick list shows its display texts in it.</summary>
+        static DataGridViewColumn MakeColumn(UltraGridColumn column)
+        {
+            DataGridViewColumn made = column.Descriptor.PropertyType == typeof(bool) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn { CellTemplate = new PickListCell() };
             made.DataPropertyName = column.Descriptor.Name;
             made.Name = column.Key;
             made.Tag = column;
@@ -480,16 +506,6 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 DataGridViewColumn shown = ViewColumn(column);
                 if (shown == null) continue;
-                DataGridViewColumn wanted = MakeColumn(column);
-                if (wanted.GetType() != shown.GetType())
-                {
-                    int index = shown.Index;
-                    view.Columns.RemoveAt(index);
-                    view.Columns.Insert(index, wanted);
-                    shown = wanted;
-                }
-                else if (shown is DataGridViewComboBoxColumn)
-                    ((DataGridViewComboBoxColumn)shown).DataSource = ((DataGridViewComboBoxColumn)wanted).DataSource;
                 shown.HeaderText = column.Header.Caption;
                 shown.Visible = !column.Hidden;
                 if (column.Width > 0) shown.Width = column.Width;
@@ -526,7 +542,9 @@ namespace Infragistics.Win.UltraWinGrid
                 order[i] = new ListSortDescription(sorted[i].Descriptor, sorted.Descending[i] ? ListSortDirection.Descending : ListSortDirection.Ascending);
             string wanted = string.Join(",", order.Select(o => o.PropertyDescriptor.Name + o.SortDirection));
             string now = list.SortDescriptions == null ? "" : string.Join(",", list.SortDescriptions.Cast<ListSortDescription>().Select(o => o.PropertyDescriptor.Name + o.SortDirection));
-            if (wanted != now) list.ApplySort(new ListSortDescriptionCollection(order));
+            if (wanted == now) return;
+            EndEdit();
+            list.ApplySort(new ListSortDescriptionCollection(order));
         }
 
         /// <summary>The band's summaries, computed over the rows, in the footer.</summary>
@@ -598,14 +616,13 @@ namespace Infragistics.Win.UltraWinGrid
             e.Cancel = args.Cancel;
         }
 
+        /// <summary>An empty text may stand for "" rather than no value.</summary>
         void ViewCellParsing(object sender, DataGridViewCellParsingEventArgs e)
         {
             UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
-            if (cell != null && cell.Column.Nullable == Nullable.EmptyString && string.IsNullOrEmpty(Convert.ToString(e.Value)))
-            {
-                e.Value = "";
-                e.ParsingApplied = true;
-            }
+            if (cell == null || cell.Column.Nullable != Nullable.EmptyString || !string.IsNullOrEmpty(Convert.ToString(e.Value))) return;
+            e.Value = "";
+            e.ParsingApplied = true;
         }
 
         void ViewRowValidating(object sender, DataGridViewCellCancelEventArgs e)
@@ -684,8 +701,9 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>Keeps the rows whose column holds the value; null keeps all rows.</summary>
-        internal static void Filter(IBindingListView list, UltraGridColumn column, object value)
+        void Filter(IBindingListView list, UltraGridColumn column, object value)
         {
+            EndEdit();
             string name = "[" + column.Descriptor.Name.Replace("]", "\\]") + "]";
             if (value == null) list.RemoveFilter();
             else if (value == DBNull.Value) list.Filter = name + " IS NULL";
@@ -695,9 +713,10 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>Keeps the rows whose column's text compares with the text as the operator says.</summary>
-        internal static void TextFilter(IBindingListView list, UltraGridColumn column, string op, string text)
+        void TextFilter(IBindingListView list, UltraGridColumn column, string op, string text)
         {
             if (text == null) return;
+            EndEdit();
             string name = "CONVERT([" + column.Descriptor.Name.Replace("]", "\\]") + "], 'System.String')";
             string value = text.Replace("'", "''").Replace("*", "[*]").Replace("%", "[%]");
             switch (op)
@@ -741,11 +760,19 @@ namespace Infragistics.Win.UltraWinGrid
             if (AfterRowInsert != null) AfterRowInsert(this, new RowEventArgs(row));
         }
 
-        internal override void CommitActive() { view.EndEdit(); }
+        internal override void CommitActive() { EndEdit(); }
+
+        /// <summary>Ends the cell's edit: what the user typed is committed, an editor left as it was is closed.</summary>
+        bool EndEdit()
+        {
+            if (!view.IsCurrentCellInEditMode) return true;
+            if (view.IsCurrentCellDirty) return view.EndEdit();
+            return view.CancelEdit();
+        }
 
         internal override bool CommitRow(UltraGridRow row)
         {
-            if (row == ActiveRow && !view.EndEdit()) return false;
+            if (row == ActiveRow && !EndEdit()) return false;
             if (BeforeRowUpdate != null)
             {
                 var args = new CancelableRowEventArgs(row);
@@ -790,9 +817,9 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 case UltraGridAction.EnterEditMode:
                     MoveTo();
-                    return view.CurrentCell != null && view.BeginEdit(true);
+                    return view.CurrentCell != null && (view.BeginEdit(true) || view.IsCurrentCellInEditMode);
                 case UltraGridAction.ExitEditMode:
-                    return view.EndEdit();
+                    return EndEdit();
                 case UltraGridAction.CommitRow:
                     return ActiveRow != null && CommitRow(ActiveRow);
                 case UltraGridAction.NextCell:
@@ -823,7 +850,7 @@ namespace Infragistics.Win.UltraWinGrid
         readonly ComboBox box = new ComboBox();
         readonly CheckedListSettings checkedListSettings = new CheckedListSettings();
         string valueMember, displayMember;
-        int selected = -1;
+        object selectedItem;
         bool filling;
         Appearance appearance;
         AutoCompleteMode autoCompleteMode;
@@ -893,7 +920,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>The row picked, or null.</summary>
         public UltraGridRow SelectedRow
         {
-            get { return List != null && selected >= 0 && selected < List.Count ? RowOf(List[selected]) : null; }
+            get { return List != null && selectedItem != null && List.Contains(selectedItem) ? RowOf(selectedItem) : null; }
         }
 
         /// <summary>The picked row's value member, or the typed text where the list does not limit it.</summary>
@@ -916,7 +943,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        public int SelectedItemIndex { get { return selected; } }
+        public int SelectedItemIndex { get { return List == null || selectedItem == null ? -1 : List.IndexOf(selectedItem); } }
 
         public string GetText(int index)
         {
@@ -925,8 +952,9 @@ namespace Infragistics.Win.UltraWinGrid
 
         void SelectIndex(int index)
         {
-            bool changed = index != selected;
-            selected = index;
+            object item = List != null && index >= 0 && index < List.Count ? List[index] : null;
+            bool changed = item != selectedItem;
+            selectedItem = item;
             filling = true;
             if (box.SelectedIndex != index && index < box.Items.Count) box.SelectedIndex = index;
             filling = false;
@@ -942,21 +970,20 @@ namespace Infragistics.Win.UltraWinGrid
             return true;
         }
 
-        protected override void OnBound() { selected = -1; Fill(); }
+        protected override void OnBound() { selectedItem = null; Fill(); }
         protected override void OnListChanged() { Fill(); }
 
         /// <summary>The display texts of the list's items, in its order.</summary>
         void Fill()
         {
             filling = true;
-            object value = SelectedRow == null ? null : Field(SelectedRow.ListObject, valueMember);
             box.BeginUpdate();
             box.Items.Clear();
             for (int i = 0; List != null && i < List.Count; i++) box.Items.Add(GetText(i) ?? "");
             box.EndUpdate();
+            box.SelectedIndex = SelectedItemIndex;
             filling = false;
-            if (value != null) Value = value;
-            else if (selected >= box.Items.Count) SelectIndex(-1);
+            if (SelectedItemIndex < 0) SelectIndex(-1);
         }
     }
 }

@@ -573,6 +573,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (type != typeof(object) && !type.IsInstanceOfType(value)) value = Convert.ChangeType(value, type);
             }
             else if (!(item is DataRowView)) value = null;
+            if (item is IEditableObject) ((IEditableObject)item).BeginEdit();
             column.Descriptor.SetValue(item, value);
             grid.OnCellChanged(this);
         }
