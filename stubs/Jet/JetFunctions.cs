@@ -54,7 +54,7 @@ namespace torrizo
 
         private static string IsoDate(DateTime d)
         {
-            return d.ToString(d.TimeOfDay == TimeSpan.Zero ? "yyyy-MM-dd" : "yyyy-MM-dd HH:mm:ss", Inv);
+            return d.ToString("yyyy-MM-dd HH:mm:ss", Inv);
         }
 
         [SqliteFunction(Name = "Year", Arguments = 1, FuncType = FunctionType.Scalar)]
@@ -224,7 +224,7 @@ namespace torrizo
         [SqliteFunction(Name = "Date", Arguments = 0, FuncType = FunctionType.Scalar)]
         private sealed class DateFunction : SqliteFunction
         {
-            public override object Invoke(object[] args) { return DateTime.Today.ToString("yyyy-MM-dd", Inv); }
+            public override object Invoke(object[] args) { return IsoDate(DateTime.Today); }
         }
     }
 }

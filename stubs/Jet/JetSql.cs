@@ -97,7 +97,7 @@ namespace torrizo
             t = t.Replace("&", "||");
             t = Regex.Replace(t, @"(?<![.\w])(Left|Right)\s*\(", mm => "Jet" + mm.Groups[1].Value + "(", IC);
             t = Regex.Replace(t, @"\bDEFAULT\s+(?:Now\s*\(\s*\)|Now\b)", "DEFAULT (datetime('now','localtime'))", IC);
-            t = Regex.Replace(t, @"\bDEFAULT\s+Date\s*\(\s*\)", "DEFAULT (date('now','localtime'))", IC);
+            t = Regex.Replace(t, @"\bDEFAULT\s+Date\s*\(\s*\)", "DEFAULT (datetime('now','localtime','start of day'))", IC);
             t = IsNullCalls(t);
             if (t.IndexOf('+') >= 0) t = StringPlus(t, m, cn);
 
@@ -148,18 +148,19 @@ namespace torrizo
 
         /// <summary>
         /// Jet read the dates and decimals written as text in the machine's culture; they are
-        /// stored here in the invariant forms (yyyy-MM-dd HH:mm:ss, a point for decimals) that
-        /// compare and sum in SQLite.
+        /// stored here in one invariant form (yyyy-MM-dd HH:mm:ss, a point for decimals), so that
+        /// dates compare and decimals sum in SQLite.
         /// </summary>
         private static string NormalizeLiteral(string literal)
         {
-            if (!literal.StartsWith("'")) return literal;
+            if (literal.Length < 2 || literal[0] != '\'' || literal[literal.Length - 1] != '\'') return literal;
             string v = literal.Substring(1, literal.Length - 2);
             DateTime d;
-            if (Regex.IsMatch(v, @"^\d{1,4}[/.-]\d{1,2}[/.-]\d{1,4}(\s+\d{1,2}:\d{2}(:\d{2})?(\s*[AaPp]\.?[Mm]\.?)?)?$")
-                && !Regex.IsMatch(v, @"^\d{4}-\d{2}-\d{2}")
-                && DateTime.TryParse(v, CultureInfo.CurrentCulture, DateTimeStyles.None, out d))
-                return "'" + d.ToString(v.Contains(":") ? "yyyy-MM-dd HH:mm:ss" : "yyyy-MM-dd", CultureInfo.InvariantCulture) + "'";
+            if ((Regex.IsMatch(v, @"^\d{4}-\d{2}-\d{2}( \d{2}:\d{2}(:\d{2})?)?$")
+                    && DateTime.TryParse(v, CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
+                || (Regex.IsMatch(v, @"^\d{1,4}[/.-]\d{1,2}[/.-]\d{1,4}(\s+\d{1,2}:\d{2}(:\d{2})?(\s*[AaPp]\.?[Mm]\.?)?)?$")
+                    && DateTime.TryParse(v, CultureInfo.CurrentCulture, DateTimeStyles.None, out d)))
+                return "'" + d.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
             if (CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator == "," && Regex.IsMatch(v, @"^-?\d+,\d+$"))
                 return "'" + v.Replace(',', '.') + "'";
             return literal;

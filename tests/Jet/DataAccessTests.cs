@@ -68,7 +68,8 @@ namespace torrizo.Tests.Jet
             Assert.Equal(1, Write(file, "INSERT INTO Ecritures (ID, JrnId, CompteId, Debit, Credit, IsValid, IsFictive, [Date], LastUpdated, Mois) "
                 + "VALUES (7, 'od', '411000', 12.5, 0, True, NO, '" + new DateTime(2024, 3, 5) + "', '" + DateTime.Now + "', '3')"));
 
-            DataRow row = Table(file, "SELECT * FROM Ecritures WHERE JrnId = 'OD' AND IsValid AND Not IsFictive").Rows[0];
+            DataRow row = Table(file, "SELECT * FROM Ecritures WHERE JrnId = 'OD' AND IsValid AND Not IsFictive "
+                + "AND [Date] >= '" + new DateTime(2024, 3, 5) + "' AND [Date] <= '2024-03-05'").Rows[0];
 
             Assert.Equal(7, (int)row["ID"]);
             Assert.Equal(12.5m, (decimal)row["Debit"]);
