@@ -16,7 +16,7 @@ namespace JRO
             string destination = JetConnectionString.Get(Destconnection, "Data Source");
             if (!File.Exists(source)) throw new FileNotFoundException("Could not find file '" + source + "'.", source);
             if (File.Exists(destination)) throw new IOException("Database already exists: " + destination);
-            using (var cn = new SqliteConnection("Data Source=" + source + ";FailIfMissing=True"))
+            using (var cn = new SqliteConnection("Data Source=" + source + ";FailIfMissing=True;Journal Mode=WAL"))
             {
                 cn.Open();
                 using (var cmd = cn.CreateCommand())

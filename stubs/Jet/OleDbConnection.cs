@@ -51,7 +51,7 @@ namespace torrizo
             if (string.IsNullOrEmpty(path)) throw new InvalidOperationException("The ConnectionString property has not been initialized.");
             if (!File.Exists(path)) throw new FileNotFoundException("Could not find file '" + path + "'.", path);
             JetFunctions.RegisterAll();
-            var inner = new SqliteConnection("Data Source=" + path + ";FailIfMissing=True");
+            var inner = new SqliteConnection("Data Source=" + path + ";FailIfMissing=True;Journal Mode=WAL");
             inner.Open();
             using (var cmd = inner.CreateCommand())
             {
