@@ -14,6 +14,7 @@ using torrizo.Tools;
 using torrizo.Cfg;
 
 using AutoCompleteMode = Infragistics.Win.AutoCompleteMode;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace torrizo.UI
 {

@@ -11,6 +11,8 @@ using torrizo.Cfg;
 using torrizo.Dal.Mag;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
+using AutoCompleteMode = Infragistics.Win.AutoCompleteMode;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using torrizo.UC;

@@ -5,6 +5,7 @@ using System.Data;
 
 using Infragistics.Win.UltraWinEditors ;
 using Infragistics.Win.UltraWinGrid ;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using torrizo.Tools ;
 using torrizo.Biz ;
 using torrizo.Biz.Dataset.DtSet ;

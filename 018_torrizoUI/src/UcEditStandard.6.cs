@@ -7,7 +7,7 @@ using torrizo.UC;
 
 namespace torrizo.UI
 {
-    public partial class UcEditStandard : BaseUC, Infragistics.Shared.IBase
+    public partial class UcEditStandard : BaseUC, IBase
     {
         #region //事件/回调字段
         /// <summary>
