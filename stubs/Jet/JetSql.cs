@@ -130,7 +130,7 @@ namespace torrizo
             else
             {
                 result.Steps.Add(t);
-                if (Regex.IsMatch(t, @"^\(*\s*SELECT\b", IC)) result.Hints = Hints(t, m);
+                if (Regex.IsMatch(t, @"^\(*\s*SELECT\b", IC)) result.Hints = Hints(t, m, cn);
             }
             for (int i = 0; i < result.Steps.Count; i++) result.Steps[i] = m.Unmask(result.Steps[i]);
             return result;
@@ -558,8 +558,12 @@ namespace torrizo
             return "UPDATE " + target + " SET " + string.Join(", ", sets) + " FROM " + string.Join(", ", others) + " WHERE " + string.Join(" AND ", conditions);
         }
 
-        /// <summary>The Jet types of the computed columns that SQLite cannot tell apart: CDbl is a Double, a date function a DateTime.</summary>
-        private static Dictionary<string, Type> Hints(string t, Masked m)
+        /// <summary>
+        /// The Jet types of the computed columns that SQLite cannot tell apart: CDbl is a Double, a
+        /// date function a DateTime, an aggregate of a column the type of that column (Count an
+        /// Integer, Avg a Double), even where its first value is Null.
+        /// </summary>
+        private static Dictionary<string, Type> Hints(string t, Masked m, SqliteConnection cn)
         {
             Match x = Regex.Match(t, @"^\(*\s*SELECT\s+(?:DISTINCT\s+)?(.*)$", IC);
             string list = x.Groups[1].Value;
@@ -573,8 +577,28 @@ namespace torrizo
                 string expression = alias.Groups[1].Value.Trim();
                 if (Regex.IsMatch(expression, @"\bCDbl\s*\(", IC)) hints[m.Plain(alias.Groups[2].Value)] = typeof(double);
                 else if (Regex.IsMatch(expression, @"^(Now|Date|DateAdd)\s*\(", IC)) hints[m.Plain(alias.Groups[2].Value)] = typeof(DateTime);
+                else
+                {
+                    Match aggregate = Regex.Match(expression, @"^(Sum|Min|Max|Avg|Count)\s*\(\s*(?:DISTINCT\s+)?(?:(" + Name + @")\.)?(" + Name + @"|\*)\s*\)$", IC);
+                    Type type = aggregate.Success ? AggregateType(t, m, cn, aggregate) : null;
+                    if (type != null) hints[m.Plain(alias.Groups[2].Value)] = type;
+                }
             }
             return hints;
+        }
+
+        private static Type AggregateType(string t, Masked m, SqliteConnection cn, Match aggregate)
+        {
+            string function = aggregate.Groups[1].Value.ToUpperInvariant();
+            if (function == "COUNT") return typeof(int);
+            if (function == "AVG") return typeof(double);
+            string table = aggregate.Groups[2].Success ? m.Plain(aggregate.Groups[2].Value) : null;
+            string column = m.Plain(aggregate.Groups[3].Value);
+            var words = new HashSet<string>(Regex.Matches(t, Name).Cast<Match>().Select(w => m.Plain(w.Value).ToUpperInvariant()));
+            foreach (string name in TableNames(cn).Where(n => table == null ? words.Contains(n.ToUpperInvariant()) : string.Equals(n, table, StringComparison.OrdinalIgnoreCase)))
+                foreach (var c in ColumnsOf(cn, name))
+                    if (string.Equals(c.Key, column, StringComparison.OrdinalIgnoreCase)) return JetTypes.ClrType(c.Value);
+            return null;
         }
     }
 }

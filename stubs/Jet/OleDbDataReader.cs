@@ -18,6 +18,7 @@ namespace torrizo
         private readonly Dictionary<string, Type> _hints;
         private OleDbConnection _closeWith;
         private Type[] _types;
+        private string[] _names;
 
         internal OleDbDataReader(SqliteDataReader inner, SqliteCommand command, Dictionary<string, Type> hints, OleDbConnection closeWith)
         {
@@ -37,7 +38,7 @@ namespace torrizo
         public override object this[string name] { get { return GetValue(GetOrdinal(name)); } }
 
         public override bool Read() { return _inner.Read(); }
-        public override bool NextResult() { _types = null; return _inner.NextResult(); }
+        public override bool NextResult() { _types = null; _names = null; return _inner.NextResult(); }
 
         public override void Close()
         {
@@ -55,8 +56,36 @@ namespace torrizo
             base.Dispose(disposing);
         }
 
-        public override string GetName(int ordinal) { return _inner.GetName(ordinal); }
-        public override int GetOrdinal(string name) { return _inner.GetOrdinal(name); }
+        public override string GetName(int ordinal) { return Names()[ordinal]; }
+        public override int GetOrdinal(string name)
+        {
+            int i = Array.FindIndex(Names(), n => string.Equals(n, name, StringComparison.OrdinalIgnoreCase));
+            return i >= 0 ? i : _inner.GetOrdinal(name);
+        }
+
+        /// <summary>
+        /// The names as Jet gives them: a table column whose name another column of the result
+        /// also bears is called Table.Column, so that in SELECT *, Left(CompteId,1) AS Cpt1 FROM
+        /// Ecritures the name Cpt1 is the computed one.
+        /// </summary>
+        private string[] Names()
+        {
+            if (_names != null) return _names;
+            string[] names = new string[_inner.FieldCount];
+            for (int i = 0; i < names.Length; i++) names[i] = _inner.GetName(i);
+            try
+            {
+                DataTable schema = _inner.GetSchemaTable();
+                for (int i = 0; i < names.Length; i++)
+                {
+                    string table = schema.Rows[i]["BaseTableName"] as string;
+                    if (!string.IsNullOrEmpty(table) && Array.FindIndex(names, n => string.Equals(n, _inner.GetName(i), StringComparison.OrdinalIgnoreCase)) != Array.FindLastIndex(names, n => string.Equals(n, _inner.GetName(i), StringComparison.OrdinalIgnoreCase)))
+                        names[i] = table + "." + _inner.GetName(i);
+                }
+            }
+            catch (SqliteException) { }
+            return _names = names;
+        }
         public override string GetDataTypeName(int ordinal) { return GetFieldType(ordinal).Name; }
 
         public override Type GetFieldType(int ordinal)

@@ -83,7 +83,7 @@ namespace torrizo.Tests.Jet
         {
             string file = Copy("CPT_System.torrizo");
             Write(file, "INSERT INTO Ecritures (ID, CompteId, Debit, Mois, Jour, Exercice, [Date]) VALUES (1, '411000', 10, '3', '5', '2024', '2024-03-05')");
-            Write(file, "INSERT INTO Ecritures (ID, CompteId, Debit, Mois, Jour, Exercice, [Date]) VALUES (2, '401000', 2.5, '3', '6', '2024', '2024-03-06')");
+            Write(file, "INSERT INTO Ecritures (ID, CompteId, Debit, Credit, Mois, Jour, Exercice, [Date]) VALUES (2, '401000', 2.5, Null, '3', '6', '2024', '2024-03-06')");
 
             DataRow row = Table(file, "SELECT Sum(Debit) AS total, Count(*) AS n, CDbl('0') AS zero, Max(Year([Date])) AS an, "
                 + "Min(Left(CompteId,2) & '-' & Mid(CompteId,3,2)) AS cpt, Max(Exercice + '/' + Format(Mois,'0#')) AS periode, "
@@ -97,6 +97,10 @@ namespace torrizo.Tests.Jet
             Assert.Equal("2024/03", row["periode"]);
             Assert.Equal(0, (int)row["echeances"]);
             Assert.Equal(2m, (decimal)row["arrondi"]);
+
+            DataTable groups = Table(file, "SELECT CompteId, Sum(Credit) AS credit FROM Ecritures GROUP BY CompteId ORDER BY CompteId");
+            Assert.Equal(DBNull.Value, groups.Rows[0]["credit"]);
+            Assert.Equal(0m, (decimal)groups.Rows[1]["credit"]);
         }
 
         [Fact]
