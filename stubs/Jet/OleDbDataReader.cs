@@ -71,16 +71,18 @@ namespace torrizo
         private string[] Names()
         {
             if (_names != null) return _names;
-            string[] names = new string[_inner.FieldCount];
-            for (int i = 0; i < names.Length; i++) names[i] = _inner.GetName(i);
+            string[] plain = new string[_inner.FieldCount];
+            for (int i = 0; i < plain.Length; i++) plain[i] = _inner.GetName(i);
+            string[] names = (string[])plain.Clone();
             try
             {
                 DataTable schema = _inner.GetSchemaTable();
                 for (int i = 0; i < names.Length; i++)
                 {
                     string table = schema.Rows[i]["BaseTableName"] as string;
-                    if (!string.IsNullOrEmpty(table) && Array.FindIndex(names, n => string.Equals(n, _inner.GetName(i), StringComparison.OrdinalIgnoreCase)) != Array.FindLastIndex(names, n => string.Equals(n, _inner.GetName(i), StringComparison.OrdinalIgnoreCase)))
-                        names[i] = table + "." + _inner.GetName(i);
+                    Predicate<string> same = n => string.Equals(n, plain[i], StringComparison.OrdinalIgnoreCase);
+                    if (!string.IsNullOrEmpty(table) && Array.FindIndex(plain, same) != Array.FindLastIndex(plain, same))
+                        names[i] = table + "." + plain[i];
                 }
             }
             catch (SqliteException) { }
