@@ -1,0 +1,150 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using torrizo.Biz;
+using torrizo.Biz.Dataset;
+using torrizo.Biz.Dataset.DtSetTableAdapters;
+using torrizo.Tools;
+using Xunit;
+
+namespace torrizo.Tests.Biz
+{
+    /// <summary>
+    /// The accounting jobs through torrizo.Biz, each on a fresh copy of the accounting template
+    /// CPT_System.torrizo, with a company record for 2024, a general journal "OD" and the
+    /// accounts it uses. The DMLs read the current file and user from DBTools and TorrizoTools,
+    /// so the tests of this collection run one at a time.
+    /// </summary>
+    [Collection("Dossier")]
+    public class AccountingTests : IDisposable
+    {
+        readonly string file;
+
+        public AccountingTests()
+        {
+            string template = Path.Combine(Path.GetDirectoryName(typeof(AccountingTests).Assembly.Location), "Dossiers", "CPT_System.torrizo");
+            file = Path.Combine(Path.GetTempPath(), "CPT_biz" + Guid.NewGuid().ToString("N").Substring(0, 8) + "_2024.torrizo");
+            File.Copy(template, file);
+            DBTools.currentDossierName = file;
+            DBTools.SystemDossierName = file;
+            TorrizoTools.currentUser = new User { Id = 1, Name = "test" };
+
+            DossierDML dossier = new DossierDML();
+            dossier.FillObject();
+            if (dossier.objData.Id == 0)
+                dossier.Insert();
+            dossier.objData.Exercice = 2024;
+            dossier.objData.PeriodeDebut = new DateTime(2024, 1, 1);
+            dossier.objData.PeriodeFin = new DateTime(2024, 12, 31);
+            dossier.objData.NombreDecimales = 2;
+            dossier.Update();
+            TorrizoTools.DossierObjectInit();
+
+            JrnDML jrn = new JrnDML();
+            jrn.objData.Id = "OD";
+            jrn.objData.Number = 9;
+            jrn.objData.Name = "Operations diverses";
+            jrn.objData.Type = (int)TypeJrn.OD;
+            jrn.Insert();
+            foreach (string compte in new[] { "6010000", "4010000", "4456600", "5120000", "7000000", "2154000", "6810000", "2815400" })
+            {
+                PcnDML pcn = new PcnDML();
+                pcn.objData.Id = compte;
+                pcn.objData.Name = "Compte " + compte;
+                pcn.Insert();
+            }
+        }
+
+        public void Dispose()
+        {
+            File.Delete(file);
+        }
+
+        static Ecriture Line(string compte, int sens, decimal montant, int order, int piece)
+        {
+            return new Ecriture { JrnId = "OD", PieceId = piece, OrderId = order, Date = new DateTime(2024, 3, 20), CompteId = compte, Sens = sens, Montant = montant, PieceName = "P" + piece, ArPieceName = "P" + piece };
+        }
+
+        static void Post(int piece, params Ecriture[] lines)
+        {
+            EcritureDML dml = new EcritureDML();
+            dml.EcritureSet.AddRange(lines);
+            dml.WriteDetailsData("OD", piece);
+        }
+
+        [Fact]
+        public void JournalEntry_IsSavedAndReadBackByPiece()
+        {
+            Post(1, Line("6010000", 1, 1500m, 1, 1), Line("4010000", 0, 1500m, 2, 1));
+
+            EcrituresTableAdapter adapter = new EcrituresTableAdapter();
+            adapter.Connection = new EcritureDML().GetConnection();
+            DtSet.EcrituresDataTable lines = adapter.GetDataByPiece("OD", 1);
+
+            Assert.Equal(2, lines.Count);
+            Assert.Equal("6010000", lines[0].CompteId);
+            Assert.Equal(1500m, lines[0].Debit);
+            Assert.Equal(1500m, lines[1].Credit);
+            // The line Id is the journal number, the month, the piece and the order: 9 03 01 02.
+            Assert.Equal(9030102, lines[1].ID);
+            Assert.Equal(0m, new EcritureDML().GetSolde("OD", 1));
+        }
+
+        [Fact]
+        public void UnbalancedPiece_LeavesADifferenceAndAMissingAccountIsUnknown()
+        {
+            Post(2, Line("6010000", 1, 1000m, 1, 2), Line("4010000", 0, 900m, 2, 2));
+
+            EcritureDML dml = new EcritureDML();
+            Assert.Equal(100m, dml.GetSolde("OD", 2));
+            Assert.True(dml.IsCompteExit("6010000"));
+            Assert.False(dml.IsCompteExit("6999999"));
+        }
+
+        [Fact]
+        public void Balance_SumsEachAccountOverThePeriod()
+        {
+            Post(1, Line("5120000", 1, 800m, 1, 1), Line("7000000", 0, 800m, 2, 1));
+            Post(2, Line("5120000", 1, 200m, 1, 2), Line("7000000", 0, 200m, 2, 2));
+            Post(3, Line("6010000", 1, 300m, 1, 3), Line("5120000", 0, 300m, 2, 3));
+
+            EcritureDML dml = new EcritureDML();
+            DataTable soldes = dml.GetDataSolde(new DateTime(2024, 1, 1), new DateTime(2024, 12, 31));
+            dml.GetSold("Id = '5120000'", soldes);
+
+            Assert.Equal(1000m, dml.dbex);
+            Assert.Equal(300m, dml.crex);
+            Assert.Equal(700m, dml.dbsolde);
+            Assert.Equal(0m, dml.crsolde);
+        }
+
+        [Fact]
+        public void Result_IsClassSevenLessClassSix()
+        {
+            Post(1, Line("5120000", 1, 500m, 1, 1), Line("7000000", 0, 500m, 2, 1));
+            Post(2, Line("7000000", 1, 20m, 1, 2), Line("5120000", 0, 20m, 2, 2));
+            Post(3, Line("6010000", 1, 300m, 1, 3), Line("5120000", 0, 300m, 2, 3));
+            Post(4, Line("5120000", 1, 100m, 1, 4), Line("6010000", 0, 100m, 2, 4));
+
+            Assert.Equal(280m, new GlobalDml().GetBenefice());
+        }
+
+        [Fact]
+        public void DepreciationPlan_StraightLineFromMidYear()
+        {
+            Bien bien = new Bien { Id = "B001", InitialId = "B001", Name = "Camion", Quantite = 1, AchatHt = 12000m, ValAmort = 12000m, ModeAmort = 1, AnneAmort = 5, TauxAmort = 20m, DateAchat = new DateTime(2024, 7, 1), DateDebutAmort = new DateTime(2024, 7, 1), DateFinAmort = new DateTime(2029, 6, 30) };
+
+            Bien_AmortDML dml = new Bien_AmortDML();
+            dml.CreateAmort(bien);
+            DataTable plan = dml.GetAmortSet("B001");
+
+            // Started on 1 July, the first year bears six months of 2400 and a sixth year the rest.
+            Assert.Equal(6, plan.Rows.Count);
+            Assert.Equal(1200m, Convert.ToDecimal(plan.Rows[0]["DotAmort"]));
+            Assert.Equal(2400m, Convert.ToDecimal(plan.Rows[1]["DotAmort"]));
+            Assert.Equal(1200m, Convert.ToDecimal(plan.Rows[5]["DotAmort"]));
+            Assert.Equal(0m, Convert.ToDecimal(plan.Rows[5]["VCN"]));
+        }
+    }
+}
