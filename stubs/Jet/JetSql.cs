@@ -129,8 +129,10 @@ namespace torrizo
             }
             else
             {
+                bool select = Regex.IsMatch(t, @"^\(*\s*SELECT\b", IC);
+                if (select) t = AliasReferences(t, m, cn);
                 result.Steps.Add(t);
-                if (Regex.IsMatch(t, @"^\(*\s*SELECT\b", IC)) result.Hints = Hints(t, m, cn);
+                if (select) result.Hints = Hints(t, m, cn);
             }
             for (int i = 0; i < result.Steps.Count; i++) result.Steps[i] = m.Unmask(result.Steps[i]);
             return result;
@@ -556,6 +558,55 @@ namespace torrizo
             var others = tables.Where(tb => !string.Equals(m.Plain(tb), m.Plain(target), StringComparison.OrdinalIgnoreCase));
             if (where != null) conditions.Add("(" + where + ")");
             return "UPDATE " + target + " SET " + string.Join(", ", sets) + " FROM " + string.Join(", ", others) + " WHERE " + string.Join(" AND ", conditions);
+        }
+
+        /// <summary>
+        /// Jet lets a SELECT item use the alias of an item before it (CDbl(debit - Credit) AS solde
+        /// after ... AS debit, ... AS credit); SQLite does not, so the alias is replaced by its
+        /// expression where no table of the FROM clause has a column of that name.
+        /// </summary>
+        private static string AliasReferences(string t, Masked m, SqliteConnection cn)
+        {
+            Match x = Regex.Match(t, @"^(\(*\s*SELECT\s+(?:DISTINCT\s+)?)(.*)$", IC);
+            string rest = x.Groups[2].Value;
+            Match from = Regex.Matches(rest, @"\bFROM\b", IC).Cast<Match>().FirstOrDefault(f => TopLevel(rest, f.Index));
+            if (from == null || !Regex.IsMatch(rest.Substring(0, from.Index), @"\sAS\s", IC)) return t;
+            List<string> items = SplitTop(rest.Substring(0, from.Index));
+            HashSet<string> columns = null;
+            var aliases = new List<KeyValuePair<string, string>>();
+            bool changed = false;
+            for (int i = 0; i < items.Count; i++)
+            {
+                foreach (var alias in aliases)
+                {
+                    var reference = new Regex(@"(?<![.\w\u0002])" + Regex.Escape(alias.Key) + @"(?![\w(.])", IC);
+                    if (!reference.IsMatch(items[i])) continue;
+                    if (columns == null) columns = FromColumns(rest.Substring(from.Index), m, cn);
+                    if (columns.Contains(alias.Key.ToUpperInvariant())) continue;
+                    items[i] = reference.Replace(items[i], "(" + alias.Value + ")");
+                    changed = true;
+                }
+                Match a = Regex.Match(items[i], @"^(.*)\s+AS\s+(\w+)$", IC);
+                if (a.Success) aliases.Add(new KeyValuePair<string, string>(a.Groups[2].Value, a.Groups[1].Value.Trim()));
+            }
+            return changed ? x.Groups[1].Value + string.Join(", ", items) + " " + rest.Substring(from.Index) : t;
+        }
+
+        /// <summary>The columns of the tables of a FROM clause, its subqueries left out.</summary>
+        private static HashSet<string> FromColumns(string from, Masked m, SqliteConnection cn)
+        {
+            int depth = 0, end = from.Length;
+            for (int i = 0; i < from.Length && end == from.Length; i++)
+            {
+                if (from[i] == '(') depth++;
+                else if (from[i] == ')') depth--;
+                else if (depth == 0 && Regex.IsMatch(from.Substring(i), @"^\b(WHERE|GROUP|ORDER|HAVING|UNION)\b", IC) && (i == 0 || !char.IsLetterOrDigit(from[i - 1]))) end = i;
+            }
+            var words = new HashSet<string>(Regex.Matches(from.Substring(0, end), Name).Cast<Match>().Select(w => m.Plain(w.Value).ToUpperInvariant()));
+            var columns = new HashSet<string>();
+            foreach (string table in TableNames(cn).Where(n => words.Contains(n.ToUpperInvariant())))
+                foreach (var column in ColumnsOf(cn, table)) columns.Add(column.Key.ToUpperInvariant());
+            return columns;
         }
 
         /// <summary>

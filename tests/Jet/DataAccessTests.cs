@@ -82,8 +82,8 @@ namespace torrizo.Tests.Jet
         public void Jet_functions_and_operators_compute_as_the_reports_expect()
         {
             string file = Copy("CPT_System.torrizo");
-            Write(file, "INSERT INTO Ecritures (ID, CompteId, Debit, Mois, Jour, Exercice, [Date]) VALUES (1, '411000', 10, '3', '5', '2024', '2024-03-05')");
-            Write(file, "INSERT INTO Ecritures (ID, CompteId, Debit, Credit, Mois, Jour, Exercice, [Date]) VALUES (2, '401000', 2.5, Null, '3', '6', '2024', '2024-03-06')");
+            Write(file, "INSERT INTO Ecritures (ID, JrnId, CompteId, Debit, Mois, Jour, Exercice, [Date]) VALUES (1, 'OD', '411000', 10, '3', '5', '2024', '2024-03-05')");
+            Write(file, "INSERT INTO Ecritures (ID, JrnId, CompteId, Debit, Credit, Mois, Jour, Exercice, [Date]) VALUES (2, 'OD', '401000', 2.5, Null, '3', '6', '2024', '2024-03-06')");
 
             DataRow row = Table(file, "SELECT Sum(Debit) AS total, Count(*) AS n, CDbl('0') AS zero, Max(Year([Date])) AS an, "
                 + "Min(Left(CompteId,2) & '-' & Mid(CompteId,3,2)) AS cpt, Max(Exercice + '/' + Format(Mois,'0#')) AS periode, "
@@ -101,6 +101,11 @@ namespace torrizo.Tests.Jet
             DataTable groups = Table(file, "SELECT CompteId, Sum(Credit) AS credit FROM Ecritures GROUP BY CompteId ORDER BY CompteId");
             Assert.Equal(DBNull.Value, groups.Rows[0]["credit"]);
             Assert.Equal(0m, (decimal)groups.Rows[1]["credit"]);
+
+            Write(file, "INSERT INTO Jrns (ID, Name) VALUES ('OD', 'Operations diverses')");
+            DataRow journal = Table(file, "SELECT Jrns.*, (select IIF(IsNull(sum(debit)),CDbl('0'),CDbl(sum(debit))) from Ecritures where Ecritures.JrnId = jrns.Id and IsFictive = False) AS debit, "
+                + "(select IIF(IsNull(sum(Credit)),CDbl('0'),CDbl(sum(Credit))) from Ecritures where Ecritures.JrnId = jrns.Id and IsFictive = False ) AS credit, CDbl(debit - Credit) AS solde FROM Jrns ORDER BY ID").Rows[0];
+            Assert.Equal(12.5d, (double)journal["solde"]);
         }
 
         [Fact]
