@@ -47,7 +47,7 @@ namespace torrizo.Tests.Biz
             jrn.objData.Name = "Operations diverses";
             jrn.objData.Type = (int)TypeJrn.OD;
             jrn.Insert();
-            foreach (string compte in new[] { "6010000", "4010000", "4456600", "5120000", "7000000", "2154000", "6810000", "2815400" })
+            foreach (string compte in new[] { "6010000", "4010000", "4110000", "4456600", "5120000", "7000000" })
             {
                 PcnDML pcn = new PcnDML();
                 pcn.objData.Id = compte;
@@ -128,6 +128,76 @@ namespace torrizo.Tests.Biz
             Post(4, Line("5120000", 1, 100m, 1, 4), Line("6010000", 0, 100m, 2, 4));
 
             Assert.Equal(280m, new GlobalDml().GetBenefice());
+        }
+
+        static AchatVenteDML Invoice(TypeSaisie saisie, string jrn, string compte, string tier, AchatVente_Details line)
+        {
+            JrnDML journal = new JrnDML();
+            journal.objData.Id = jrn;
+            journal.objData.Number = saisie == TypeSaisie.Achats ? 2 : 3;
+            journal.objData.Name = jrn;
+            journal.objData.Type = saisie == TypeSaisie.Achats ? (int)TypeJrn.Achats : (int)TypeJrn.Ventes;
+            journal.Insert();
+
+            AchatVenteDML dml = new AchatVenteDML(saisie);
+            dml.objData.Id = dml.GetNewId();
+            dml.objData.JrnId = jrn;
+            dml.objData.Date = new DateTime(2024, 5, 10);
+            dml.objData.CompteId = compte;
+            dml.objData.TierId = tier;
+            dml.objData.DocumentName = "F1";
+            dml.objData.TotalHT = line.MontantHT;
+            dml.objData.TotalTVA = line.MontantTVA;
+            dml.objData.TotalTTC = line.MontantTTC;
+            dml.AchatVenteDetailsSet.Add(line);
+            dml.Insert();
+            return dml;
+        }
+
+        [Fact]
+        public void PurchaseInvoice_WritesItsLineAndABalancedPieceWithTheVat()
+        {
+            AchatVenteDML dml = Invoice(TypeSaisie.Achats, "AC", "4010000", "F001", new AchatVente_Details { CompteId = "6010000", MontantHT = 1000m, TauxTVA = 19m, CompteTvaId = "4456600", MontantTVA = 190m, MontantTTC = 1190m });
+
+            Achats_DetailsTableAdapter details = new Achats_DetailsTableAdapter();
+            details.Connection = dml.GetConnection();
+            DtSet.Achats_DetailsDataTable lines = details.GetDataByParentId(dml.objData.Id);
+            details.Connection.Close();
+            Assert.Equal(1, lines.Count);
+            Assert.Equal(190m, lines[0].MontantTVA);
+
+            DataTable piece = new DataTable();
+            dml.GetDataTable("SELECT * FROM Ecritures WHERE JrnId = 'AC' ORDER BY OrderId", ref piece);
+            Assert.Equal(3, piece.Rows.Count);
+            Assert.Equal(1000m, piece.Rows[0]["Debit"]);
+            Assert.Equal("4456600", piece.Rows[1]["CompteId"]);
+            Assert.Equal(190m, piece.Rows[1]["Debit"]);
+            Assert.Equal(1190m, piece.Rows[2]["Credit"]);
+            Assert.Equal(0m, new EcritureDML().GetSolde("AC", (int)piece.Rows[0]["PieceId"]));
+        }
+
+        [Fact]
+        public void SaleWithTap_CarriesTheTapToItsEntriesAndTheG50KeepsItsFigures()
+        {
+            // Opening a company file makes the TAP and G50 tables with their rows, as here.
+            new TAPDML().CreateTableau();
+            new TAPDML().AddElements(file);
+            KeyValuePair<string, decimal> tap = new List<KeyValuePair<string, decimal>>(new TAPDML().GetListTauxTap())[0];
+            Invoice(TypeSaisie.Ventes, "VT", "4110000", "C001", new AchatVente_Details { CompteId = "7000000", MontantHT = 1000m, MontantTTC = 1000m, TapCode = tap.Key, TauxTap = tap.Value, MontantTap = 1000m * tap.Value / 100 });
+
+            DataTable sale = new DataTable();
+            new GlobalDml().GetDataTable("SELECT * FROM Ecritures WHERE CompteId = '7000000'", ref sale);
+            Assert.Equal(1000m, sale.Rows[0]["Credit"]);
+            Assert.Equal(1000m * tap.Value / 100, sale.Rows[0]["MontantTap"]);
+
+            TableG50ManuelDML g50 = new TableG50ManuelDML();
+            g50.CreateTableau();
+            g50.CreateElements();
+            List<TableG50Manuel> may = g50.GetData(5);
+            may[0].Rev1 = 1000m;
+            may[0].Mont = 1000m * tap.Value / 100;
+            g50.updateData(may);
+            Assert.Equal(1000m * tap.Value / 100, new TableG50ManuelDML().GetData(5)[0].Mont);
         }
 
         [Fact]
