@@ -21,8 +21,14 @@ namespace JRO
                 cn.Open();
                 using (var cmd = cn.CreateCommand())
                 {
-                    cmd.CommandText = "PRAGMA busy_timeout = 30000; PRAGMA wal_checkpoint(TRUNCATE);";
+                    // Like Jet, no compaction of a file that another connection is reading: its
+                    // log could not be emptied, and would be replayed on the compacted copy.
+                    cmd.CommandText = "PRAGMA busy_timeout = 2000";
                     cmd.ExecuteNonQuery();
+                    cmd.CommandText = "PRAGMA wal_checkpoint(TRUNCATE)";
+                    using (var result = cmd.ExecuteReader())
+                        if (result.Read() && Convert.ToInt64(result.GetValue(0)) != 0)
+                            throw new IOException("The database '" + source + "' is in use by another connection.");
                     cmd.CommandText = "VACUUM INTO ?";
                     cmd.Parameters.Add(new SqliteParameter { Value = destination });
                     cmd.ExecuteNonQuery();

@@ -283,22 +283,29 @@ namespace torrizo.Tests.Jet
         }
 
         [Fact]
-        public void Compact_writes_a_copy_that_replaces_the_file()
+        public void Compact_writes_a_copy_that_replaces_the_file_and_refuses_a_file_read_from_an_older_state()
         {
             string file = Copy("CPT_System.torrizo");
             Write(file, "INSERT INTO Sections (ID, Name) VALUES ('S1', 'Atelier')");
             string temp = file + ".tempdb.mdb";
             files.Add(temp);
+            object jro = Activator.CreateInstance(typeof(JRO.JetEngine));
             using (DataAccess helper = Helper(file))
             {
-                object jro = Activator.CreateInstance(typeof(JRO.JetEngine));
-                jro.GetType().InvokeMember("CompactDatabase", BindingFlags.InvokeMethod, null, jro,
-                    new object[] { helper.GetCnt(OleDbProviders.Access, file), helper.GetCnt(OleDbProviders.Access, temp) + "Engine Type=5;" });
+                object[] connections = { helper.GetCnt(OleDbProviders.Access, file), helper.GetCnt(OleDbProviders.Access, temp) + "Engine Type=5;" };
+                using (IDataReader reader = Helper(file).GetReader("SELECT * FROM Sections", CommandType.Text, null))
+                {
+                    Assert.True(reader.Read());
+                    Write(file, "INSERT INTO Sections (ID, Name) VALUES ('S2', 'Bureau')");
+                    Assert.ThrowsAny<Exception>(() => jro.GetType().InvokeMember("CompactDatabase", BindingFlags.InvokeMethod, null, jro, connections));
+                    Assert.False(File.Exists(temp));
+                }
+                jro.GetType().InvokeMember("CompactDatabase", BindingFlags.InvokeMethod, null, jro, connections);
             }
             File.Delete(file);
             File.Move(temp, file);
 
-            Assert.Equal("Atelier", Table(file, "SELECT * FROM Sections").Rows[0]["Name"]);
+            Assert.Equal(2, Table(file, "SELECT * FROM Sections WHERE Name IN ('Atelier', 'Bureau')").Rows.Count);
         }
     }
 }
