@@ -164,7 +164,7 @@ namespace torrizo
         }
 
         [SqliteFunction(Name = "CInt", Arguments = 1, FuncType = FunctionType.Scalar)]
-        private sealed class CIntFunction : SqliteFunction
+        private class CIntFunction : SqliteFunction
         {
             public override object Invoke(object[] args)
             {
@@ -174,14 +174,7 @@ namespace torrizo
         }
 
         [SqliteFunction(Name = "CLng", Arguments = 1, FuncType = FunctionType.Scalar)]
-        private sealed class CLngFunction : SqliteFunction
-        {
-            public override object Invoke(object[] args)
-            {
-                object n = AsNumber(args[0]);
-                return n is decimal ? (object)(long)Math.Round((decimal)n, MidpointRounding.ToEven) : DBNull.Value;
-            }
-        }
+        private sealed class CLngFunction : CIntFunction { }
 
         [SqliteFunction(Name = "CStr", Arguments = 1, FuncType = FunctionType.Scalar)]
         private sealed class CStrFunction : SqliteFunction
