@@ -93,11 +93,12 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
         }
     }
     
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.ComponentModel.DataObjectAttribute(true)]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-    public partial class AchatsTableAdapter : global::System.ComponentModel.Component {
+    /// <summary>
+    /// What the TableAdapters below share: the adapter, the connection (the current company
+    /// file's, unless the caller sets one) and one select command per query, whose ? take the
+    /// values of the query's method in order.
+    /// </summary>
+    public class DtSetTableAdapter : global::System.ComponentModel.Component {
         
         private OleDbDataAdapter _adapter;
         
@@ -105,11 +106,17 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
         
         private OleDbCommand[] _commandCollection;
         
+        private readonly string[] _queries;
+        
+        protected DtSetTableAdapter(params string[] queries) {
+            this._queries = queries;
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected internal OleDbDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
-                    this.InitAdapter();
+                    this._adapter = new OleDbDataAdapter();
                 }
                 return this._adapter;
             }
@@ -125,12 +132,6 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
             }
             set {
                 this._connection = value;
-                if ((this.Adapter.InsertCommand != null)) {
-                    this.Adapter.InsertCommand.Connection = value;
-                }
-                if ((this.Adapter.UpdateCommand != null)) {
-                    this.Adapter.UpdateCommand.Connection = value;
-                }
                 for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
                     this.CommandCollection[i].Connection = value;
                 }
@@ -141,34 +142,43 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
         protected OleDbCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
-                    this.InitCommandCollection();
+                    this._commandCollection = new OleDbCommand[this._queries.Length];
+                    for (int i = 0; (i < this._queries.Length); i = (i + 1)) {
+                        this._commandCollection[i] = new OleDbCommand();
+                        this._commandCollection[i].Connection = this.Connection;
+                        this._commandCollection[i].CommandText = this._queries[i];
+                    }
                 }
                 return this._commandCollection;
             }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitAdapter() {
-            this._adapter = new OleDbDataAdapter();
+        protected global::System.Data.DataTable Fill(int query, global::System.Data.DataTable dataTable, params object[] values) {
+            this.Adapter.SelectCommand = this.CommandCollection[query];
+            this.Adapter.SelectCommand.Parameters.Clear();
+            for (int i = 0; (i < values.Length); i = (i + 1)) {
+                this.Adapter.SelectCommand.Parameters.Add(new OleDbParameter("p" + i, values[i]));
+            }
+            this.Adapter.Fill(dataTable);
+            return dataTable;
         }
+    }
+    
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    public partial class AchatsTableAdapter : DtSetTableAdapter {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitCommandCollection() {
-            this._commandCollection = new OleDbCommand[1];
-            this._commandCollection[0] = new OleDbCommand();
-            this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT * FROM Achats WHERE (ID = ?)";
-            this._commandCollection[0].Parameters.Add(new OleDbParameter("ID", OleDbType.Integer, 0, "ID"));
+        public AchatsTableAdapter() : base("SELECT * FROM Achats WHERE (ID = ?)") {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
         public virtual DtSet.AchatsDataTable GetDataById(int ID) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ID));
-            DtSet.AchatsDataTable dataTable = new DtSet.AchatsDataTable();
-            this.Adapter.Fill(dataTable);
-            return dataTable;
+            return ((DtSet.AchatsDataTable)(this.Fill(0, new DtSet.AchatsDataTable(), ID)));
         }
     }
     
@@ -176,78 +186,16 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
     [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-    public partial class VentesTableAdapter : global::System.ComponentModel.Component {
-        
-        private OleDbDataAdapter _adapter;
-        
-        private OleDbConnection _connection;
-        
-        private OleDbCommand[] _commandCollection;
+    public partial class VentesTableAdapter : DtSetTableAdapter {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected internal OleDbDataAdapter Adapter {
-            get {
-                if ((this._adapter == null)) {
-                    this.InitAdapter();
-                }
-                return this._adapter;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public OleDbConnection Connection {
-            get {
-                if ((this._connection == null)) {
-                    this._connection = new BaseDML().GetConnection();
-                }
-                return this._connection;
-            }
-            set {
-                this._connection = value;
-                if ((this.Adapter.InsertCommand != null)) {
-                    this.Adapter.InsertCommand.Connection = value;
-                }
-                if ((this.Adapter.UpdateCommand != null)) {
-                    this.Adapter.UpdateCommand.Connection = value;
-                }
-                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
-                    this.CommandCollection[i].Connection = value;
-                }
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected OleDbCommand[] CommandCollection {
-            get {
-                if ((this._commandCollection == null)) {
-                    this.InitCommandCollection();
-                }
-                return this._commandCollection;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitAdapter() {
-            this._adapter = new OleDbDataAdapter();
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitCommandCollection() {
-            this._commandCollection = new OleDbCommand[1];
-            this._commandCollection[0] = new OleDbCommand();
-            this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT * FROM Ventes WHERE (ID = ?)";
-            this._commandCollection[0].Parameters.Add(new OleDbParameter("ID", OleDbType.Integer, 0, "ID"));
+        public VentesTableAdapter() : base("SELECT * FROM Ventes WHERE (ID = ?)") {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
         public virtual DtSet.VentesDataTable GetDataById(int ID) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ID));
-            DtSet.VentesDataTable dataTable = new DtSet.VentesDataTable();
-            this.Adapter.Fill(dataTable);
-            return dataTable;
+            return ((DtSet.VentesDataTable)(this.Fill(0, new DtSet.VentesDataTable(), ID)));
         }
     }
     
@@ -255,78 +203,16 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
     [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-    public partial class Achats_DetailsTableAdapter : global::System.ComponentModel.Component {
-        
-        private OleDbDataAdapter _adapter;
-        
-        private OleDbConnection _connection;
-        
-        private OleDbCommand[] _commandCollection;
+    public partial class Achats_DetailsTableAdapter : DtSetTableAdapter {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected internal OleDbDataAdapter Adapter {
-            get {
-                if ((this._adapter == null)) {
-                    this.InitAdapter();
-                }
-                return this._adapter;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public OleDbConnection Connection {
-            get {
-                if ((this._connection == null)) {
-                    this._connection = new BaseDML().GetConnection();
-                }
-                return this._connection;
-            }
-            set {
-                this._connection = value;
-                if ((this.Adapter.InsertCommand != null)) {
-                    this.Adapter.InsertCommand.Connection = value;
-                }
-                if ((this.Adapter.UpdateCommand != null)) {
-                    this.Adapter.UpdateCommand.Connection = value;
-                }
-                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
-                    this.CommandCollection[i].Connection = value;
-                }
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected OleDbCommand[] CommandCollection {
-            get {
-                if ((this._commandCollection == null)) {
-                    this.InitCommandCollection();
-                }
-                return this._commandCollection;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitAdapter() {
-            this._adapter = new OleDbDataAdapter();
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitCommandCollection() {
-            this._commandCollection = new OleDbCommand[1];
-            this._commandCollection[0] = new OleDbCommand();
-            this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT * FROM Achats_Details WHERE (ParentId = ?) ORDER BY OrderId";
-            this._commandCollection[0].Parameters.Add(new OleDbParameter("ParentId", OleDbType.Integer, 0, "ParentId"));
+        public Achats_DetailsTableAdapter() : base("SELECT * FROM Achats_Details WHERE (ParentId = ?) ORDER BY OrderId") {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
         public virtual DtSet.Achats_DetailsDataTable GetDataByParentId(int ParentId) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ParentId));
-            DtSet.Achats_DetailsDataTable dataTable = new DtSet.Achats_DetailsDataTable();
-            this.Adapter.Fill(dataTable);
-            return dataTable;
+            return ((DtSet.Achats_DetailsDataTable)(this.Fill(0, new DtSet.Achats_DetailsDataTable(), ParentId)));
         }
     }
     
@@ -334,78 +220,16 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
     [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-    public partial class Ventes_DetailsTableAdapter : global::System.ComponentModel.Component {
-        
-        private OleDbDataAdapter _adapter;
-        
-        private OleDbConnection _connection;
-        
-        private OleDbCommand[] _commandCollection;
+    public partial class Ventes_DetailsTableAdapter : DtSetTableAdapter {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected internal OleDbDataAdapter Adapter {
-            get {
-                if ((this._adapter == null)) {
-                    this.InitAdapter();
-                }
-                return this._adapter;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public OleDbConnection Connection {
-            get {
-                if ((this._connection == null)) {
-                    this._connection = new BaseDML().GetConnection();
-                }
-                return this._connection;
-            }
-            set {
-                this._connection = value;
-                if ((this.Adapter.InsertCommand != null)) {
-                    this.Adapter.InsertCommand.Connection = value;
-                }
-                if ((this.Adapter.UpdateCommand != null)) {
-                    this.Adapter.UpdateCommand.Connection = value;
-                }
-                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
-                    this.CommandCollection[i].Connection = value;
-                }
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected OleDbCommand[] CommandCollection {
-            get {
-                if ((this._commandCollection == null)) {
-                    this.InitCommandCollection();
-                }
-                return this._commandCollection;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitAdapter() {
-            this._adapter = new OleDbDataAdapter();
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitCommandCollection() {
-            this._commandCollection = new OleDbCommand[1];
-            this._commandCollection[0] = new OleDbCommand();
-            this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT * FROM Ventes_Details WHERE (ParentId = ?) ORDER BY OrderId";
-            this._commandCollection[0].Parameters.Add(new OleDbParameter("ParentId", OleDbType.Integer, 0, "ParentId"));
+        public Ventes_DetailsTableAdapter() : base("SELECT * FROM Ventes_Details WHERE (ParentId = ?) ORDER BY OrderId") {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
         public virtual DtSet.Ventes_DetailsDataTable GetDataByParentId(int ParentId) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ParentId));
-            DtSet.Ventes_DetailsDataTable dataTable = new DtSet.Ventes_DetailsDataTable();
-            this.Adapter.Fill(dataTable);
-            return dataTable;
+            return ((DtSet.Ventes_DetailsDataTable)(this.Fill(0, new DtSet.Ventes_DetailsDataTable(), ParentId)));
         }
     }
     
@@ -413,76 +237,16 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
     [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-    public partial class pcnTableAdapter : global::System.ComponentModel.Component {
-        
-        private OleDbDataAdapter _adapter;
-        
-        private OleDbConnection _connection;
-        
-        private OleDbCommand[] _commandCollection;
+    public partial class pcnTableAdapter : DtSetTableAdapter {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected internal OleDbDataAdapter Adapter {
-            get {
-                if ((this._adapter == null)) {
-                    this.InitAdapter();
-                }
-                return this._adapter;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public OleDbConnection Connection {
-            get {
-                if ((this._connection == null)) {
-                    this._connection = new BaseDML().GetConnection();
-                }
-                return this._connection;
-            }
-            set {
-                this._connection = value;
-                if ((this.Adapter.InsertCommand != null)) {
-                    this.Adapter.InsertCommand.Connection = value;
-                }
-                if ((this.Adapter.UpdateCommand != null)) {
-                    this.Adapter.UpdateCommand.Connection = value;
-                }
-                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
-                    this.CommandCollection[i].Connection = value;
-                }
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected OleDbCommand[] CommandCollection {
-            get {
-                if ((this._commandCollection == null)) {
-                    this.InitCommandCollection();
-                }
-                return this._commandCollection;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitAdapter() {
-            this._adapter = new OleDbDataAdapter();
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitCommandCollection() {
-            this._commandCollection = new OleDbCommand[1];
-            this._commandCollection[0] = new OleDbCommand();
-            this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT * FROM Pcn";
+        public pcnTableAdapter() : base("SELECT * FROM Pcn") {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
         public virtual DtSet.pcnDataTable GetData() {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            DtSet.pcnDataTable dataTable = new DtSet.pcnDataTable();
-            this.Adapter.Fill(dataTable);
-            return dataTable;
+            return ((DtSet.pcnDataTable)(this.Fill(0, new DtSet.pcnDataTable())));
         }
     }
     
@@ -490,76 +254,16 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
     [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-    public partial class ClientsTableAdapter : global::System.ComponentModel.Component {
-        
-        private OleDbDataAdapter _adapter;
-        
-        private OleDbConnection _connection;
-        
-        private OleDbCommand[] _commandCollection;
+    public partial class ClientsTableAdapter : DtSetTableAdapter {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected internal OleDbDataAdapter Adapter {
-            get {
-                if ((this._adapter == null)) {
-                    this.InitAdapter();
-                }
-                return this._adapter;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public OleDbConnection Connection {
-            get {
-                if ((this._connection == null)) {
-                    this._connection = new BaseDML().GetConnection();
-                }
-                return this._connection;
-            }
-            set {
-                this._connection = value;
-                if ((this.Adapter.InsertCommand != null)) {
-                    this.Adapter.InsertCommand.Connection = value;
-                }
-                if ((this.Adapter.UpdateCommand != null)) {
-                    this.Adapter.UpdateCommand.Connection = value;
-                }
-                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
-                    this.CommandCollection[i].Connection = value;
-                }
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected OleDbCommand[] CommandCollection {
-            get {
-                if ((this._commandCollection == null)) {
-                    this.InitCommandCollection();
-                }
-                return this._commandCollection;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitAdapter() {
-            this._adapter = new OleDbDataAdapter();
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitCommandCollection() {
-            this._commandCollection = new OleDbCommand[1];
-            this._commandCollection[0] = new OleDbCommand();
-            this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT * FROM Clients";
+        public ClientsTableAdapter() : base("SELECT * FROM Clients") {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
         public virtual DtSet.ClientsDataTable GetData() {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            DtSet.ClientsDataTable dataTable = new DtSet.ClientsDataTable();
-            this.Adapter.Fill(dataTable);
-            return dataTable;
+            return ((DtSet.ClientsDataTable)(this.Fill(0, new DtSet.ClientsDataTable())));
         }
     }
     
@@ -567,76 +271,16 @@ namespace torrizo.Biz.Dataset.DtSetTableAdapters {
     [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-    public partial class BiensTableAdapter : global::System.ComponentModel.Component {
-        
-        private OleDbDataAdapter _adapter;
-        
-        private OleDbConnection _connection;
-        
-        private OleDbCommand[] _commandCollection;
+    public partial class BiensTableAdapter : DtSetTableAdapter {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected internal OleDbDataAdapter Adapter {
-            get {
-                if ((this._adapter == null)) {
-                    this.InitAdapter();
-                }
-                return this._adapter;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public OleDbConnection Connection {
-            get {
-                if ((this._connection == null)) {
-                    this._connection = new BaseDML().GetConnection();
-                }
-                return this._connection;
-            }
-            set {
-                this._connection = value;
-                if ((this.Adapter.InsertCommand != null)) {
-                    this.Adapter.InsertCommand.Connection = value;
-                }
-                if ((this.Adapter.UpdateCommand != null)) {
-                    this.Adapter.UpdateCommand.Connection = value;
-                }
-                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
-                    this.CommandCollection[i].Connection = value;
-                }
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected OleDbCommand[] CommandCollection {
-            get {
-                if ((this._commandCollection == null)) {
-                    this.InitCommandCollection();
-                }
-                return this._commandCollection;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitAdapter() {
-            this._adapter = new OleDbDataAdapter();
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitCommandCollection() {
-            this._commandCollection = new OleDbCommand[1];
-            this._commandCollection[0] = new OleDbCommand();
-            this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT * FROM Biens";
+        public BiensTableAdapter() : base("SELECT * FROM Biens") {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
         public virtual DtSet.BiensDataTable GetData() {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            DtSet.BiensDataTable dataTable = new DtSet.BiensDataTable();
-            this.Adapter.Fill(dataTable);
-            return dataTable;
+            return ((DtSet.BiensDataTable)(this.Fill(0, new DtSet.BiensDataTable())));
         }
     }
 }
