@@ -210,6 +210,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal virtual bool IsSelected(UltraGridRow row) { return false; }
         internal virtual void Select(UltraGridRow row, bool selected) { }
         internal virtual void Activate(UltraGridRow row) { }
+        internal virtual bool IsActive(UltraGridRow row) { return false; }
 
         /// <summary>Commits the row's pending changes to the list.</summary>
         internal virtual bool CommitRow(UltraGridRow row)
@@ -243,6 +244,7 @@ namespace Infragistics.Win.UltraWinGrid
         DataGridViewCell seenCell;
         UltraGridRow rowActivated;
         bool cancelActivate;
+        DateTime lastClick;
 
         public UltraGrid()
         {
@@ -258,7 +260,7 @@ namespace Infragistics.Win.UltraWinGrid
             Controls.Add(view);
             Controls.Add(footer);
 
-            view.CellClick += (s, e) => { UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex); if (cell != null && ClickCell != null) ClickCell(this, new ClickCellEventArgs(cell)); };
+            view.CellClick += ViewCellClick;
             view.CellDoubleClick += ViewCellDoubleClick;
             view.CellEnter += ViewCellEnter;
             view.CurrentCellChanged += (s, e) => SeeCurrentCell();
@@ -332,6 +334,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         internal override void Activate(UltraGridRow row) { ActiveRow = row; }
+        internal override bool IsActive(UltraGridRow row) { return row == active; }
 
         // --- the DataGridView behind the model
 
@@ -483,7 +486,6 @@ namespace Infragistics.Win.UltraWinGrid
             UltraGridBand band = DisplayLayout.Bands[0];
             UltraGridOverride layoutOverride = DisplayLayout.Override;
             bool update = band.Setting(o => o.AllowUpdate) != DefaultableBoolean.False;
-            view.AllowUserToAddRows = band.Setting(o => o.AllowAddNew) == AllowAddNew.Yes && bindingListAllowsNew;
             view.SelectionMode = band.Setting(o => o.CellClickAction) == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.CellSelect;
             view.MultiSelect = band.Setting(o => o.SelectTypeRow) != SelectType.None;
             view.ColumnHeadersVisible = band.ColHeadersVisible;
@@ -529,8 +531,6 @@ namespace Infragistics.Win.UltraWinGrid
             ShowSummaries();
         }
 
-        bool bindingListAllowsNew { get { var list = List as IBindingList; return list != null && list.AllowNew; } }
-
         /// <summary>Rows grouped by columns are shown together, sorted on the group-by columns.</summary>
         void SortForGroups(UltraGridBand band)
         {
@@ -551,8 +551,9 @@ namespace Infragistics.Win.UltraWinGrid
         void ShowSummaries()
         {
             UltraGridBand band = DisplayLayout.Bands[0];
-            footer.Visible = band.Summaries.Count > 0 && List != null;
-            if (!footer.Visible) return;
+            bool shown = band.Summaries.Count > 0 && List != null;
+            footer.Visible = shown;
+            if (!shown) return;
             var texts = new List<string>();
             if (!string.IsNullOrEmpty(band.SummaryFooterCaption)) texts.Add(band.SummaryFooterCaption);
             foreach (SummarySettings summary in band.Summaries)
@@ -575,6 +576,21 @@ namespace Infragistics.Win.UltraWinGrid
             if (cell != null && DoubleClickCell != null) DoubleClickCell(this, new DoubleClickCellEventArgs(cell));
             if (List != null && e.RowIndex >= 0 && e.RowIndex < List.Count && DoubleClickRow != null)
                 DoubleClickRow(this, new DoubleClickRowEventArgs(RowOf(List[e.RowIndex])));
+        }
+
+        void ViewCellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            lastClick = DateTime.Now;
+            UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
+            if (cell != null && ClickCell != null) ClickCell(this, new ClickCellEventArgs(cell));
+        }
+
+        /// <summary>A click in the editor that the cell's click has just opened makes a double click on the cell.</summary>
+        void EditorMouseDown(object sender, MouseEventArgs e)
+        {
+            if (view.CurrentCell != null && (DateTime.Now - lastClick).TotalMilliseconds <= SystemInformation.DoubleClickTime)
+                ViewCellDoubleClick(view, new DataGridViewCellEventArgs(view.CurrentCell.ColumnIndex, view.CurrentCell.RowIndex));
+            lastClick = DateTime.MinValue;
         }
 
         void ViewCellEnter(object sender, DataGridViewCellEventArgs e)
@@ -643,8 +659,17 @@ namespace Infragistics.Win.UltraWinGrid
             if (!args.Cancel) MessageBox.Show(this, args.ErrorText, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
+        /// <summary>Delete deletes the selected rows; Down on the last row adds a row where the band allows it.</summary>
         void ViewKeyDown(object sender, KeyEventArgs e)
         {
+            UltraGridBand band = DisplayLayout.Bands[0];
+            var list = List as IBindingList;
+            if (e.KeyCode == Keys.Down && band.Setting(o => o.AllowAddNew) == AllowAddNew.Yes && list != null && list.AllowNew
+                && (List.Count == 0 || ActiveRow != null && ActiveRow.ListIndex == List.Count - 1))
+            {
+                e.Handled = band.AddNew() != null;
+                return;
+            }
             if (e.KeyCode != Keys.Delete || view.IsCurrentCellInEditMode) return;
             if (DisplayLayout.Bands[0].Setting(o => o.AllowDelete) == DefaultableBoolean.False) return;
             e.Handled = PerformAction(UltraGridAction.DeleteSelectedRows);
@@ -653,6 +678,8 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>A text cell with a pick list suggests its items as the user types.</summary>
         void ViewEditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
+            e.Control.MouseDown -= EditorMouseDown;
+            e.Control.MouseDown += EditorMouseDown;
             var box = e.Control as TextBox;
             UltraGridColumn column = view.CurrentCell == null ? null : ColumnOf(view.CurrentCell.OwningColumn);
             if (box == null || column == null) return;

@@ -573,7 +573,8 @@ namespace Infragistics.Win.UltraWinGrid
                 if (type != typeof(object) && !type.IsInstanceOfType(value)) value = Convert.ChangeType(value, type);
             }
             else if (!(item is DataRowView)) value = null;
-            if (item is IEditableObject) ((IEditableObject)item).BeginEdit();
+            // The active row holds its changes until it is updated or left, as the user's edits; another row takes them at once.
+            if (item is IEditableObject && grid.IsActive(this)) ((IEditableObject)item).BeginEdit();
             column.Descriptor.SetValue(item, value);
             grid.OnCellChanged(this);
         }
