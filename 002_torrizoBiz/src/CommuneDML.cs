@@ -1,7 +1,7 @@
+using System.Data.OleDb;
+
 namespace torrizo.Biz
 {
-    using System.Data.OleDb;
-
     using torrizo.Dal;
 
     /// <summary>

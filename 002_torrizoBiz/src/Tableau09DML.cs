@@ -1,7 +1,8 @@
+using System.Data.OleDb;
+
 namespace torrizo.Biz
 {
     using System;
-    using System.Data.OleDb;
 
     using torrizo.Dal;
 
