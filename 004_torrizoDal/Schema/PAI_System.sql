@@ -430,7 +430,7 @@ CREATE TABLE Rubriques (
     Type INTEGER DEFAULT 0,
     UniteId INTEGER DEFAULT 0,
     Updater VARCHAR(50) DEFAULT '',
-    Visible YESNO DEFAULT NO,
+    Visible INTEGER DEFAULT 0,
     PRIMARY KEY (Id));
 
 CREATE TABLE Services (
