@@ -17,6 +17,8 @@ using torrizo.Biz;
 using System.Net.Mail;
 using System.Net;
 using torrizo.Cfg;
+using Label = System.Windows.Forms.Label;
+using TextBox = System.Windows.Forms.TextBox;
 
 namespace torrizo.Edition
 {

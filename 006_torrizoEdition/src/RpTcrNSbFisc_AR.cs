@@ -15,7 +15,6 @@ using System.Xml.Serialization;
 using System.Windows.Forms;
 using torrizo;
 using torrizo.ElbeRel;
-using DataDynamics.ActiveReports.ActiveReport3.Parse.Design;
 
 namespace torrizo.Edition
 {

@@ -4,7 +4,6 @@ using DataDynamics.ActiveReports.Document;
 using System.Data.SqlClient;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Toc;
-using DataDynamics.ActiveReports.Detail;
 using torrizo.Edition;
 
 namespace torrizo.Edition

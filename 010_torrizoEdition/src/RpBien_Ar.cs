@@ -9,6 +9,7 @@ using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.Resources;
+using Section = DataDynamics.ActiveReports.Section;
 
 namespace torrizo.Edition;
 
