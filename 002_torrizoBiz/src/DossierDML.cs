@@ -69,7 +69,8 @@ namespace torrizo.Biz
         /// </summary>
         public int Insert()
         {
-            objData.Id = Convert.ToInt32("0" + GetObjectValue("SELECT MAX(Id) FROM " + TableName)) + 1;
+            object max = GetObjectValue("SELECT MAX(Id) FROM " + TableName);
+            objData.Id = (max == DBNull.Value ? 0 : Convert.ToInt32(max)) + 1;
             DataSqlParameters parameters = new DataSqlParameters();
             parameters.Add(new OleDbParameter("Id", objData.Id));
             parameters.Add(new OleDbParameter("RaisonSociale", objData.RaisonSociale));

@@ -22,7 +22,8 @@ namespace torrizo.Biz
 
         public int Insert()
         {
-            objData.Id = Convert.ToInt32("0" + GetObjectValue("SELECT MAX(ID) FROM " + TableName)) + 1;
+            object max = GetObjectValue("SELECT MAX(ID) FROM " + TableName);
+            objData.Id = (max == DBNull.Value ? 0 : Convert.ToInt32(max)) + 1;
             return InsertUpdateDelete(GetParameters(), "INSERT INTO " + TableName +
                 " (Name, ArName, Pwd, Type, DossierId, LastUpdated, Updater, ID) VALUES (?, ?, ?, ?, ?, ?, ?, ?)");
         }
