@@ -391,12 +391,16 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var columns = view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(ColumnOf).ToList();
             if (List == null || List.Count == 0 || columns.Count == 0) return false;
-            int row = active == null ? 0 : Math.Max(0, active.ListIndex);
-            int cell = Math.Max(0, columns.IndexOf(activeColumn)) + cellStep;
-            row += rowStep;
-            if (cell >= columns.Count) { cell = 0; row++; }
-            if (cell < 0) { cell = columns.Count - 1; row--; }
-            if (row < 0 || row >= List.Count) return false;
+            int row = (active == null ? 0 : Math.Max(0, active.ListIndex)) + rowStep;
+            int cell = Math.Max(0, columns.IndexOf(activeColumn));
+            do
+            {
+                cell += cellStep;
+                if (cell >= columns.Count) { cell = 0; row++; }
+                if (cell < 0) { cell = columns.Count - 1; row--; }
+                if (row < 0 || row >= List.Count) return false;
+            }
+            while (cellStep != 0 && RowOf(List[row]).Cells[columns[cell]].Activation == Activation.Disabled);
             EndEdit();
             active = RowOf(List[row]);
             activeColumn = columns[cell];
@@ -484,7 +488,6 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (Initializing) return;
             UltraGridBand band = DisplayLayout.Bands[0];
-            UltraGridOverride layoutOverride = DisplayLayout.Override;
             bool update = band.Setting(o => o.AllowUpdate) != DefaultableBoolean.False;
             view.SelectionMode = band.Setting(o => o.CellClickAction) == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.CellSelect;
             view.MultiSelect = band.Setting(o => o.SelectTypeRow) != SelectType.None;
@@ -511,10 +514,11 @@ namespace Infragistics.Win.UltraWinGrid
                 shown.HeaderText = column.Header.Caption;
                 shown.Visible = !column.Hidden;
                 if (column.Width > 0) shown.Width = column.Width;
-                shown.ReadOnly = !update || column.CellActivation != Activation.AllowEdit;
-                shown.SortMode = column.SortIndicator == SortIndicator.Disabled || band.Setting(o => o.HeaderClickAction) == HeaderClickAction.Default && layoutOverride.HeaderClickAction == HeaderClickAction.Default
+                shown.ReadOnly = !update;
+                shown.SortMode = column.SortIndicator == SortIndicator.Disabled || band.Setting(o => o.HeaderClickAction) == HeaderClickAction.Default
                     ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
                 shown.DefaultCellStyle = new DataGridViewCellStyle { Format = column.Format };
+                if (column.CellActivation == Activation.Disabled) shown.DefaultCellStyle.ForeColor = SystemColors.GrayText;
                 column.CellAppearance.ApplyTo(shown.DefaultCellStyle, Font);
                 var text = shown as DataGridViewTextBoxColumn;
                 if (text != null && column.MaxLength > 0) text.MaxInputLength = column.MaxLength;

@@ -633,13 +633,12 @@ namespace Infragistics.Win.UltraWinGrid
     {
         readonly UltraGridRow row;
         readonly UltraGridColumn column;
-        Activation activation;
+        Activation? activation;
 
         internal UltraGridCell(UltraGridRow row, UltraGridColumn column)
         {
             this.row = row;
             this.column = column;
-            activation = column.CellActivation;
         }
 
         public UltraGridRow Row { get { return row; } }
@@ -647,9 +646,10 @@ namespace Infragistics.Win.UltraWinGrid
         public object Tag { get; set; }
         public bool IsDataCell { get { return row.IsDataRow; } }
         public bool IsInEditMode { get { return row.Grid.IsEditing(this); } }
+        /// <summary>The cell's own activation, else its column's.</summary>
         public Activation Activation
         {
-            get { return activation; }
+            get { return activation ?? column.CellActivation; }
             set { activation = value; row.Grid.OnCellActivationChanged(this); }
         }
         /// <summary>The value in the list; a change is written to the list at once.</summary>

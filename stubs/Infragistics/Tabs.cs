@@ -109,7 +109,12 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public void AddRange(UltraTab[] added)
         {
-            foreach (UltraTab tab in added) { tab.Owner = owner; tabs.Add(tab); }
+            foreach (UltraTab tab in added)
+            {
+                tab.Owner = owner;
+                tabs.Add(tab);
+                if (tab.TabPage != null && tab.TabPage.Parent != tab.Page) tab.TabPage = tab.TabPage;
+            }
             owner.ShowTabs();
         }
 
