@@ -62,9 +62,7 @@ namespace Infragistics.Win.UltraWinEditors
             set
             {
                 autoCompleteMode = value;
-                base.AutoCompleteMode = value == AutoCompleteMode.Suggest ? System.Windows.Forms.AutoCompleteMode.Suggest
-                    : value == AutoCompleteMode.Append ? System.Windows.Forms.AutoCompleteMode.Append
-                    : value == AutoCompleteMode.SuggestAppend ? System.Windows.Forms.AutoCompleteMode.SuggestAppend : System.Windows.Forms.AutoCompleteMode.None;
+                base.AutoCompleteMode = WinForms.AutoComplete(value);
                 AutoCompleteSource = AutoCompleteSource.ListItems;
             }
         }

@@ -914,9 +914,7 @@ namespace Infragistics.Win.UltraWinGrid
             set
             {
                 autoCompleteMode = value;
-                box.AutoCompleteMode = value == AutoCompleteMode.Suggest ? System.Windows.Forms.AutoCompleteMode.Suggest
-                    : value == AutoCompleteMode.Append ? System.Windows.Forms.AutoCompleteMode.Append
-                    : value == AutoCompleteMode.SuggestAppend ? System.Windows.Forms.AutoCompleteMode.SuggestAppend : System.Windows.Forms.AutoCompleteMode.None;
+                box.AutoCompleteMode = WinForms.AutoComplete(value);
                 box.AutoCompleteSource = AutoCompleteSource.ListItems;
             }
         }

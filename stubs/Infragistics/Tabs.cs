@@ -181,8 +181,11 @@ namespace Infragistics.Win.UltraWinTabControl
             var wanted = tabs.Where(t => t.Visible).Select(t => t.Page).ToList();
             if (wanted.SequenceEqual(Strip.TabPages.Cast<TabPage>())) return;
             showing = true;
-            Strip.TabPages.Clear();
-            Strip.TabPages.AddRange(wanted.ToArray());
+            foreach (TabPage page in Strip.TabPages.Cast<TabPage>().Where(p => !wanted.Contains(p)).ToList())
+                Strip.TabPages.Remove(page);
+            for (int i = 0; i < wanted.Count; i++)
+                if (i >= Strip.TabPages.Count || Strip.TabPages[i] != wanted[i]) Strip.TabPages.Insert(i, wanted[i]);
+            if (Strip.SelectedIndex >= Strip.TabCount) Strip.SelectedIndex = Strip.TabCount - 1;
             showing = false;
             if (selected != null && wanted.Contains(selected.Page)) Strip.SelectedTab = selected.Page;
             if (SelectedTab != selected) OnSelectedTabChanged();

@@ -24,6 +24,17 @@ namespace Infragistics.Win
     public enum AutoSuggestFilterMode { Default, StartsWith, Contains }
     public enum DropDownStyle { Default, DropDown, DropDownList }
 
+    /// <summary>The WinForms twins of the library's settings.</summary>
+    internal static class WinForms
+    {
+        internal static System.Windows.Forms.AutoCompleteMode AutoComplete(AutoCompleteMode mode)
+        {
+            return mode == AutoCompleteMode.Suggest ? System.Windows.Forms.AutoCompleteMode.Suggest
+                : mode == AutoCompleteMode.Append ? System.Windows.Forms.AutoCompleteMode.Append
+                : mode == AutoCompleteMode.SuggestAppend ? System.Windows.Forms.AutoCompleteMode.SuggestAppend : System.Windows.Forms.AutoCompleteMode.None;
+        }
+    }
+
     /// <summary>Font settings of an Appearance; set members override the control's own font.</summary>
     public class FontData
     {
@@ -204,6 +215,9 @@ namespace Infragistics.Win
     /// <summary>Base of the controls that draw themselves the Infragistics way.</summary>
     public class UltraControlBase : Control
     {
+        /// <summary>Tab goes to the WinForms control inside, not to this frame around it.</summary>
+        public UltraControlBase() { TabStop = false; }
+
         public DefaultableBoolean UseFlatMode { get; set; }
         public bool UseAppStyling { get; set; }
     }
