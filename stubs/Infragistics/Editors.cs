@@ -124,15 +124,16 @@ namespace Infragistics.Win.UltraWinEditors
     {
         readonly DateTimePicker picker = new DateTimePicker();
         bool empty;
-        string maskInput;
+        string maskInput, customFormat;
+        DateTimePickerFormat format = DateTimePickerFormat.Short;
 
         public UltraDateTimeEditor()
         {
             picker.Dock = DockStyle.Fill;
-            picker.Format = DateTimePickerFormat.Short;
+            ShowFormat();
             Controls.Add(picker);
             Height = picker.PreferredHeight;
-            picker.ValueChanged += delegate { empty = false; if (ValueChanged != null) ValueChanged(this, EventArgs.Empty); };
+            picker.ValueChanged += delegate { ShowEmpty(false); if (ValueChanged != null) ValueChanged(this, EventArgs.Empty); };
         }
 
         public event EventHandler ValueChanged;
@@ -142,14 +143,28 @@ namespace Infragistics.Win.UltraWinEditors
             get { return empty ? null : (object)picker.Value; }
             set
             {
-                empty = value == null || value == DBNull.Value;
-                if (!empty) picker.Value = Convert.ToDateTime(value);
-                else if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
+                if (value != null && value != DBNull.Value) picker.Value = Convert.ToDateTime(value);
+                ShowEmpty(value == null || value == DBNull.Value);
+                if (empty && ValueChanged != null) ValueChanged(this, EventArgs.Empty);
             }
         }
         public DateTime DateTime { get { return picker.Value; } set { Value = value; } }
         public DateTime MinDate { get { return picker.MinDate; } set { picker.MinDate = value; } }
         public DateTime MaxDate { get { return picker.MaxDate; } set { picker.MaxDate = value; } }
+
+        /// <summary>No date shows as a blank picker, until the user picks one.</summary>
+        void ShowEmpty(bool value)
+        {
+            if (empty == value) return;
+            empty = value;
+            ShowFormat();
+        }
+
+        void ShowFormat()
+        {
+            picker.Format = empty ? DateTimePickerFormat.Custom : format;
+            picker.CustomFormat = empty ? " " : customFormat;
+        }
 
         /// <summary>The mask's pattern shows the date: dd, mm and yyyy as typed.</summary>
         public string MaskInput
@@ -159,14 +174,13 @@ namespace Infragistics.Win.UltraWinEditors
             {
                 maskInput = value;
                 if (string.IsNullOrEmpty(value) || value.Contains("{")) return;
-                picker.Format = DateTimePickerFormat.Custom;
-                picker.CustomFormat = value.Replace("mm", "MM");
+                FormatString = value.Replace("mm", "MM");
             }
         }
         public string FormatString
         {
-            get { return picker.CustomFormat; }
-            set { picker.Format = DateTimePickerFormat.Custom; picker.CustomFormat = value; }
+            get { return customFormat; }
+            set { format = DateTimePickerFormat.Custom; customFormat = value; ShowFormat(); }
         }
 
         // Kept and ignored: the DateTimePicker draws itself.

@@ -115,10 +115,14 @@ namespace Infragistics.Win.SupportDialogs.FilterUIProvider
             using (var form = new Form { Text = title, Width = 300, Height = 110, FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterParent })
             {
                 var box = new TextBox { Dock = DockStyle.Top };
-                var ok = new Button { Text = Resources.Customizer.GetString("FilterUIProvider_OkButton", "OK"), DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
+                var ok = new Button { Text = Resources.Customizer.GetString("FilterUIProvider_OkButton", "OK"), DialogResult = DialogResult.OK, Dock = DockStyle.Left };
+                var cancel = new Button { Text = Resources.Customizer.GetString("FilterUIProvider_CancelButton", "Cancel"), DialogResult = DialogResult.Cancel, Dock = DockStyle.Right };
+                var buttons = new Panel { Dock = DockStyle.Bottom, Height = ok.Height };
+                buttons.Controls.AddRange(new Control[] { ok, cancel });
                 form.Controls.Add(box);
-                form.Controls.Add(ok);
+                form.Controls.Add(buttons);
                 form.AcceptButton = ok;
+                form.CancelButton = cancel;
                 return form.ShowDialog() == DialogResult.OK ? box.Text : null;
             }
         }

@@ -74,7 +74,7 @@ namespace Infragistics.Win.UltraWinStatusBar
             strip.Dock = DockStyle.Fill;
             strip.SizingGrip = false;
             Controls.Add(strip);
-            Height = strip.Height;
+            Height = 23;
             panels = new UltraStatusPanelsCollection(strip);
         }
 

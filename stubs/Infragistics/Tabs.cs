@@ -254,8 +254,16 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public UltraTabStripControl()
         {
-            Strip.Dock = DockStyle.Top;
-            Strip.Height = Strip.ItemSize.Height + 6;
+            Strip.Dock = DockStyle.None;
+        }
+
+        /// <summary>The tab headers along the top, the shared controls below them.</summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            int headers = Strip.TabCount > 0 && Strip.IsHandleCreated ? Strip.GetTabRect(0).Bottom + 2 : Font.Height + 12;
+            Strip.SetBounds(0, 0, Width, headers);
+            if (sharedControlsPage != null) sharedControlsPage.SetBounds(0, headers, Width, Math.Max(0, Height - headers));
         }
 
         public event SelectedTabChangedEventHandler SelectedTabChanged;
@@ -267,9 +275,9 @@ namespace Infragistics.Win.UltraWinTabControl
             {
                 sharedControlsPage = value;
                 if (value == null) return;
-                value.Dock = DockStyle.Fill;
+                value.Dock = DockStyle.None;
                 Controls.Add(value);
-                value.BringToFront();
+                PerformLayout();
             }
         }
         public Control.ControlCollection SharedControls
