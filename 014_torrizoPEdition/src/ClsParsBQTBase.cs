@@ -5,7 +5,6 @@ using torrizo.Dal;
 using torrizo.Tools;
 using torrizo.UC;
 using torrizo.Cfg;
-using torrizo.HRN;
 using torrizo.ElbeRel;
 using MagicLibrary;
 
@@ -50,6 +49,16 @@ namespace torrizo.PEdition
       Departement,
       Service,
       Corps,     
+    }
+    /// <summary>
+    /// Situation de famille, numérotée comme la liste de UnboundObjectDML
+    /// </summary>
+    internal enum EnumSitFamille
+    {
+      Celibataire,
+      Marie,
+      Veuf,
+      Divorce,
     }
     /// <summary>
     /// Le choix de l'entité à imprimer

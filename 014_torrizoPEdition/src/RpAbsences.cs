@@ -8,7 +8,6 @@ using torrizo.PBiz;
 using System.Resources;
 #endregion
 using System.Data;
-using torrizo.HRN;
 using torrizo.Tools;
 using torrizo.ElbeRel.Properties;
 

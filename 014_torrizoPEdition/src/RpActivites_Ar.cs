@@ -107,12 +107,12 @@ namespace torrizo.PEdition
             string strSQL = string.Empty;
 
             // recuperer toutes les activités
-            if (this.TypeSelection == EnumPrintSelection.Tout)
+            if (this.TypeSelection == EnumPrintSelection.tout)
             {
                 strSQL = "SELECT * From Activites ORDER BY ID";
             }
             // recuperer les activités d'une plage N° delimité par debut et fin
-            else if (this.TypeSelection == EnumPrintSelection.Plage)
+            else if (this.TypeSelection == EnumPrintSelection.Selection1)
             {
                 // The bounds go in as quoted text literals with single quotes doubled. For
                 // example, O'B becomes 'O''B'.

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using torrizo.PBiz;
-using torrizo.Cfg.BizPConfig;
 using torrizo.Cfg;
 using torrizo.ElbeRel.Properties;
 

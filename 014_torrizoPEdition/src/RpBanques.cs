@@ -548,10 +548,10 @@ namespace torrizo.PEdition {
         private void Report_DataInitialize(object sender, System.EventArgs e) {
             this.Document.Name = "ListeDesBanques";
             string sqlt = string.Empty;
-            if (TypeSelection == EnumPrintSelection.Tout) {
+            if (TypeSelection == EnumPrintSelection.tout) {
                 sqlt = "SELECT * From Banques WHERE UniteId = " + UniteId.ToString() + " ORDER BY Id";
             }
-            else if (TypeSelection == EnumPrintSelection.PlageCode) {
+            else if (TypeSelection == EnumPrintSelection.Selection1) {
                 // The code range is compared as text, so the ordering follows the database
                 // collation, not numeric order.
                 sqlt = "SELECT * From Banques WHERE (ID BETWEEN '" + SqlQuote(debut) + "' AND '" + SqlQuote(fin) + "' and  UniteId = " + UniteId.ToString() + ")  ORDER BY Id";

@@ -107,13 +107,13 @@ namespace torrizo.PEdition
 		{
 			this.Document.Name = "ListeDesBanques";
 			string  chrSQLString = string.Empty;
-			if (this.TypeSelection == EnumPrintSelection.Selected)
+			if (this.TypeSelection == EnumPrintSelection.Selection1)
 			{
 				// Selected prints every bank of the unit; Some prints only codes from debut to
 				// fin. Any other selection leaves the query empty, so no data source is set.
 				chrSQLString = "SELECT * From Banques WHERE UniteId = " + this.UniteId + " ORDER BY Id";
 			}
-			else if (this.TypeSelection == EnumPrintSelection.Some)
+			else if (this.TypeSelection == EnumPrintSelection.Selection1)
 			{
 				// Quotes inside debut and fin are doubled so each stays one SQL string literal.
 				// The range is inclusive at both ends.

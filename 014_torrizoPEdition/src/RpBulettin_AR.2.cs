@@ -4,8 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using torrizo.Data.DalEntity;
-using torrizo.Data.DalEntity.Exceptions;
 using torrizo.PBiz;
 
 
@@ -14,119 +12,6 @@ namespace torrizo.PEdition
 	public partial class RpBulettin_AR : BaseReport
 	{
 		#region ActiveReport Designer generated code
-
-        /// <summary>
-        /// KeepTogether prevents a 0.2-inch pay row from being split across pages.
-        /// </summary>
-        private DataDynamics.ActiveReports.Detail detail;
-        /// <summary>
-        /// Each detail control shares its Left and Width with the matching header label, for
-        /// example RubIdTxt and RubIdLbl at 7.155 and 0.608. A column that is moved or resized must
-        /// be changed in both places, or the borders will no longer line up.
-        /// </summary>
-        private DataDynamics.ActiveReports.TextBox RubIdTxt;
-        private DataDynamics.ActiveReports.TextBox RubNameTxt;
-        private DataDynamics.ActiveReports.TextBox BaseTxt;
-        private DataDynamics.ActiveReports.TextBox TauxTxt;
-        private DataDynamics.ActiveReports.TextBox TauxRedutionTxt;
-        private DataDynamics.ActiveReports.TextBox GainTxt;
-        private DataDynamics.ActiveReports.TextBox RetAbsTxt;
-        private DataDynamics.ActiveReports.TextBox GainPayerTxt;
-        private DataDynamics.ActiveReports.Label MpIdLbl;
-        private DataDynamics.ActiveReports.TextBox PaysTxt;
-        private DataDynamics.ActiveReports.Label MatrLbl;
-        private DataDynamics.ActiveReports.TextBox MatrTxt;
-        private DataDynamics.ActiveReports.Label BulettinLbl;
-        private DataDynamics.ActiveReports.TextBox AdresseTxt;
-        private DataDynamics.ActiveReports.TextBox VilleTxt;
-        private DataDynamics.ActiveReports.Label NomLbl;
-        private DataDynamics.ActiveReports.Label PrenomLbl;
-        private DataDynamics.ActiveReports.TextBox NomTxt;
-        private DataDynamics.ActiveReports.TextBox PrenomTxt;
-        private DataDynamics.ActiveReports.TextBox FonctionTxt;
-        private DataDynamics.ActiveReports.TextBox SfTxt;
-        private DataDynamics.ActiveReports.Label NbrEnfantLbl;
-        private DataDynamics.ActiveReports.TextBox NbrEnfantTxt;
-        private DataDynamics.ActiveReports.Label SSIdLbl;
-        private DataDynamics.ActiveReports.TextBox SSIdTxt;
-        private DataDynamics.ActiveReports.Label MutIdLbl;
-        private DataDynamics.ActiveReports.TextBox MutIdTxt;
-        private DataDynamics.ActiveReports.Label Sflbl;
-        private DataDynamics.ActiveReports.Label FonctionLbl;
-        private DataDynamics.ActiveReports.Label CompteIdLbl;
-        private DataDynamics.ActiveReports.TextBox MpIdTxt;
-        private DataDynamics.ActiveReports.TextBox CompteIdTxt;
-        private DataDynamics.ActiveReports.Label ABLbl;
-        private DataDynamics.ActiveReports.TextBox ABTxt;
-        private DataDynamics.ActiveReports.Label CPLbl;
-        private DataDynamics.ActiveReports.TextBox CPTxt;
-        /// <summary>
-        /// Both the page header and page footer have zero height, and the footer is hidden. As a
-        /// result, the page-number controls take up no space unless they are shown from code.
-        /// </summary>
-        private DataDynamics.ActiveReports.PageHeader pageHeader1;
-        private DataDynamics.ActiveReports.PageFooter pageFooter1;
-        private DataDynamics.ActiveReports.TextBox PageCountTxt;
-        private DataDynamics.ActiveReports.Label label1;
-        private DataDynamics.ActiveReports.TextBox NumPageTxt;
-        /// <summary>
-        /// Groups on the "Id" field and starts a new page before each group, so every employee
-        /// begins on a fresh page. RepeatStyle.OnPage reprints this header, including the column
-        /// titles, on each continuation page, so detail rows never appear without headings.
-        /// </summary>
-        private DataDynamics.ActiveReports.GroupHeader GhEmp;
-        private DataDynamics.ActiveReports.Shape shape7;
-        private DataDynamics.ActiveReports.Shape shape4;
-        private DataDynamics.ActiveReports.Shape shape3;
-        private DataDynamics.ActiveReports.Shape shape8;
-        private DataDynamics.ActiveReports.Label VilleLbl;
-        private DataDynamics.ActiveReports.Label PaysLbl;
-        private DataDynamics.ActiveReports.Label BaseLbl;
-        private DataDynamics.ActiveReports.Label GainPayerLbl;
-        private DataDynamics.ActiveReports.TextBox SocieteSSTxt;
-        private DataDynamics.ActiveReports.Label SocieteSSLbl;
-        private DataDynamics.ActiveReports.Label RegionLbl;
-        private DataDynamics.ActiveReports.TextBox RegionTxt;
-        private DataDynamics.ActiveReports.TextBox RaisonTxt;
-        private DataDynamics.ActiveReports.Label AdresseLbl;
-        private DataDynamics.ActiveReports.Label CategorieLbl;
-        private DataDynamics.ActiveReports.TextBox CategorieTxt;
-        private DataDynamics.ActiveReports.Label SectionLbl;
-        private DataDynamics.ActiveReports.TextBox SectionTxt;
-        private DataDynamics.ActiveReports.Label TauxLbl;
-        private DataDynamics.ActiveReports.Label RetAbsLbl;
-        private DataDynamics.ActiveReports.Label GainLbl;
-        private DataDynamics.ActiveReports.Label TauxReductionLbl;
-        private DataDynamics.ActiveReports.Label RubNameLbl;
-        private DataDynamics.ActiveReports.Label RubIdLbl;
-        private DataDynamics.ActiveReports.Label EchelonLbl;
-        private DataDynamics.ActiveReports.TextBox EchelonTxt;
-        private DataDynamics.ActiveReports.Label CELbl;
-        private DataDynamics.ActiveReports.TextBox CETxt;
-        /// <summary>
-        /// PrintAtBottom pins the net-pay block to the foot of the employee's last page rather than
-        /// directly under the last row.
-        /// </summary>
-        private DataDynamics.ActiveReports.GroupFooter GfEmp;
-        private DataDynamics.ActiveReports.Shape shape1;
-        private DataDynamics.ActiveReports.TextBox NetTxt;
-        private DataDynamics.ActiveReports.TextBox NetLbl;
-        private DataDynamics.ActiveReports.TextBox TotalLbl;
-        /// <summary>
-        /// The total controls use SummaryGroup "GhEmp", so their sums reset for each employee.
-        /// Renaming GhEmp without updating these strings would break that reset.
-        /// </summary>
-        private DataDynamics.ActiveReports.TextBox TotGainTxt;
-        /// <summary>
-        /// Bound to the same field as TotRetAbsTxt, so both columns show the same total.
-        /// </summary>
-        private DataDynamics.ActiveReports.TextBox TotGainPayerTxt;
-        private DataDynamics.ActiveReports.GroupHeader GhUnite;
-        private DataDynamics.ActiveReports.GroupFooter GfUnite;
-        private DataDynamics.ActiveReports.GroupHeader GHeader1;
-        private DataDynamics.ActiveReports.GroupFooter GFooter1;
-        private DataDynamics.ActiveReports.TextBox TotRetAbsTxt;
-
 		/// <summary>
 		/// Builds the layout. The order of Sections.Add sets the nesting: GhUnite outside GhEmp,
 		/// GhEmp outside GHeader1, and the detail rows innermost. Each header's footer must be

@@ -1,13 +1,8 @@
 using System.Windows.Forms;
-using torrizo.Data;
-using torrizo.DataLayer;
-using torrizo.HRN;
 using torrizo.Tools;
 using torrizo.UC;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using torrizo.SBrowsers;
-using torrizo.PRDictionary;
 using Magic.General;
 
 namespace torrizo.PEdition {

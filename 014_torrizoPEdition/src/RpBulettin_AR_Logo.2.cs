@@ -3,7 +3,6 @@ using System.Data;
 using System.Resources;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using torrizo.HRN;
 using DataDynamics.ActiveReports.Export.Html;
 using torrizo.Cfg;
 using torrizo.Dal;

@@ -5,7 +5,6 @@ using torrizo.Cfg;
 using torrizo.Tools;
 using torrizo.ElbeRel;
 using torrizo.PBiz;
-using torrizo.HRN;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using torrizo.UC;
@@ -413,7 +412,7 @@ namespace torrizo.PEdition
 				// The absence label switches to hours for hourly pay and to days otherwise. This
 				// overrides the text Multilang set just above, so the order of these calls
 				// matters.
-				if(typeSB==(int)EnumTypeSB.Horaire){
+				if(typeSB==(int)EnumTypeSb.HeurPM){
 					ABLbl.Text=resourceManager.GetString("Absence", cultureInfo) + "("+ resourceManager.GetString("Heures", cultureInfo) + ")";
 				}else{
 					ABLbl.Text=ABLbl.Text=resourceManager.GetString("Absence", cultureInfo) + "("+ resourceManager.GetString("Jours", cultureInfo) + ")";

@@ -91,10 +91,10 @@ namespace torrizo.PEdition
 			string strSql = string.Empty;
 			switch (TypeSelection)
 			{
-				case EnumPrintSelection.All:
+				case EnumPrintSelection.tout:
 					strSql = "SELECT * From Caisses  ORDER BY ID";
 					break;
-				case EnumPrintSelection.Some:
+				case EnumPrintSelection.Selection1:
 					// The range filter compares ID as text between quotes, so bounds sort as
 					// strings: with debut "2" and fin "10" nothing matches, since "2" sorts after
 					// "10". Quotes in the bounds are doubled by SqlLiteral.

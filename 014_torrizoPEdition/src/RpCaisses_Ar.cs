@@ -376,11 +376,11 @@ namespace torrizo.PEdition
         {
             this.Document.Name = "ListeCaissesAssuranceSociale";
             string sql = string.Empty;
-            if (this.TypeSelection == EnumPrintSelection.ALL)
+            if (this.TypeSelection == EnumPrintSelection.tout)
             {
                 sql = "SELECT * From Caisses ORDER BY ID";
             }
-            else if (this.TypeSelection == EnumPrintSelection.SELECTION)
+            else if (this.TypeSelection == EnumPrintSelection.Selection1)
             {
                 // ID bounds are quoted, so BETWEEN compares them as text, not numbers. QuoteSql
                 // doubles single quotes so a bound cannot end the literal early.

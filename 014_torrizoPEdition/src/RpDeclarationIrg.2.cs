@@ -10,7 +10,6 @@ using System.Globalization;
 using torrizo.PBiz;
 using torrizo.Tools;
 using torrizo.ElbeRel.Properties;
-using torrizo.Cfg.Biz;
 namespace torrizo.PEdition
 {
     public partial class RpDeclarationIrg : BaseReport
@@ -583,7 +582,7 @@ namespace torrizo.PEdition
                 this.objHeaderSubReport.Anne = this.anne;
                 this.objHeaderSubReport.ImprimerLogo = this.ImprimerLogo;
                 this.objHeaderSubReport.IsPrintDate = this.IsPrintDate;
-                HeaderSubReport.Report = this.objHeaderSubReport;
+                HeaderSubReport.Report = (BaseHeader)this.objHeaderSubReport;
             }
             else
             {
@@ -593,7 +592,7 @@ namespace torrizo.PEdition
                 this.objHeaderSubReport.Anne = this.anne;
                 this.objHeaderSubReport.ImprimerLogo = this.ImprimerLogo;
                 this.objHeaderSubReport.IsPrintDate = this.IsPrintDate;
-                HeaderSubReport.Report = this.objHeaderSubReport;
+                HeaderSubReport.Report = (BaseHeader)this.objHeaderSubReport;
             }
         }
         void Report_NoData(object sender, System.EventArgs e)

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using torrizo.PBiz.Data;
 
 namespace torrizo.PEdition
 {

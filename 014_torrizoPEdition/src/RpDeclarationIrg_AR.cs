@@ -6,10 +6,6 @@ using torrizo.Dal;
 using torrizo.UC;
 using torrizo.PBiz;
 using torrizo.Tools;
-using torrizo.HRN;
-using torrizo.HRN.Report;
-using torrizo.HRN.DataProvider;
-using torrizo.HRN.DataProvider.CSharp;
 using DataDynamics.ActiveReports.Document;
 
 namespace torrizo.PEdition

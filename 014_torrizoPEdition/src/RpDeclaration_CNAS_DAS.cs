@@ -11,7 +11,6 @@ using DataDynamics.ActiveReports.Document;
 
 using torrizo.UC;
 using torrizo.PBiz;
-using torrizo.Dal.BD_TAZ;
 
 #endregion NameSpaces
 

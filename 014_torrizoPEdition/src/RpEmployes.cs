@@ -115,13 +115,13 @@ namespace torrizo.PEdition
 
             Document.Name = "ListeDesEmployés";
 
-            if (TypeSelection == EnumPrintSelection.All)                         
+            if (TypeSelection == EnumPrintSelection.tout)                         
             {
                 // Only All and Specified build a query; any other selection leaves the string
                 // empty and no data source is set.
                 Strsql = "SELECT * From Employes WHERE UniteId = " + UniteId + " ORDER BY ID";
             }
-            else if (TypeSelection == EnumPrintSelection.Specified)
+            else if (TypeSelection == EnumPrintSelection.Selection1)
             {
                 // ID is compared as quoted text, so the range follows the column's string order; a
                 // range whose start sorts after its end returns no rows and the report is

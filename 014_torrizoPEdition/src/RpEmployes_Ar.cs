@@ -118,11 +118,11 @@ namespace torrizo.PEdition
 
             switch (TypeSelection)
             {
-                case EnumPrintSelection.All:
+                case EnumPrintSelection.tout:
                     Sql_Stat = "SELECT * From Employes WHERE UniteId = " + UniteId + " ORDER BY ID";
                     break;
 
-                case EnumPrintSelection.Selection:
+                case EnumPrintSelection.Selection1:
                     // The range compares codes as quoted text with BETWEEN, so both ends are
                     // included and the order follows the column's comparison. Each bound is passed
                     // through ProtegerSql first.

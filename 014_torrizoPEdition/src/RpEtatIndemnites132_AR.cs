@@ -1418,7 +1418,7 @@ namespace torrizo.PEdition
                     jpRow.JourTravail = jourTravail.ToString();
                     // Absence is AB plus EX. For example, AB 2 and EX 1.5 give "3.5".
                     jpRow.JourAbsence = Convert.ToString(Convert.ToDecimal(inRow["AB"]) + Convert.ToDecimal(inRow["EX"]));
-                    if (typeSB == (int)EnumTypeSB.NonCadreHeure)
+                    if (typeSB == (int)EnumTypeSb.HeurPM)
                     {
                         jpRow.lblJT = "Heures de travail:";
                     }
@@ -1429,7 +1429,7 @@ namespace torrizo.PEdition
                     grilleDml.GetDataById(grilleId);
                     // Only CadreSH employees show category/section from the grid. Everyone else
                     // gets an empty string.
-                    if (typeSB == (int)EnumTypeSB.CadreSH)
+                    if (typeSB == (int)EnumTypeSb.Grille)
                     {
                         jpRow.CS = grilleDml.objData.Categorie + "/" + grilleDml.objData.Section;
                     }

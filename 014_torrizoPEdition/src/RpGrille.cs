@@ -618,11 +618,11 @@ namespace torrizo.PEdition
 			string strSql = string.Empty;
 			Document.Name = "GrilleDesSalaires";
 
-			if (this.TypeSelection == torrizo.Tools.EnumPrintSelection.CurrentUnit)
+			if (this.TypeSelection == torrizo.Tools.EnumPrintSelection.tout)
 			{
 				strSql = "SELECT * From Grille WHERE UniteId = " + this.UniteId + " ORDER BY GrilleId,Cat,Sect,Echelon";
 			}
-			else if (this.TypeSelection == torrizo.Tools.EnumPrintSelection.Range)
+			else if (this.TypeSelection == torrizo.Tools.EnumPrintSelection.Selection1)
 			{
 				strSql = "SELECT * From Grille WHERE (ID BETWEEN '" + SqlQuote(debut) + "' AND '" + SqlQuote(fin) + "' and  UniteId = "
 				         + this.UniteId + ")  ORDER BY GrilleId,Cat,Sect,Echelon";

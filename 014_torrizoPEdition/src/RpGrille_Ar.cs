@@ -115,7 +115,7 @@ namespace torrizo.PEdition
 		{
 			string strSQL = string.Empty;
 			this.Document.Name="GrilleDesSalaires";
-			if (TypeSelection == EnumPrintSelection.Tout)
+			if (TypeSelection == EnumPrintSelection.tout)
 			{
 				// GrilleId must come first in the sort, because groupHeader2 breaks on GrilleId
 				// and starts a new page for each one. Unsorted rows would split one scale across
@@ -123,7 +123,7 @@ namespace torrizo.PEdition
 				strSQL =   "SELECT * From Grille WHERE UniteId = " +UniteId + " ORDER BY GrilleId,Cat,Sect,Echelon" ;
 			}
 			else
-				if (TypeSelection == EnumPrintSelection.Selection)
+				if (TypeSelection == EnumPrintSelection.Selection1)
 			{
 				// Single quotes in debut and fin are doubled before they go into the literals.
 				// BETWEEN includes both bounds and compares the ID values as text.

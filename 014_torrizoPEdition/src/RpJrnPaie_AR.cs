@@ -313,7 +313,7 @@ namespace torrizo.PEdition {
                             #endregion "Service"
                             #region "Corps"
                             jpr.CorpId = dr["CorpId"].ToString();
-                            objEmplacement = new EmplacementDML(EnumTypeEmplacement.Corp);
+                            objEmplacement = new EmplacementDML(EnumTypeEmplacement.Corps);
                             objEmplacement.GetDataById(jpr.CorpId);
                             jpr.CorpName = objEmplacement.objData.ArName;
                             #endregion "Corps"

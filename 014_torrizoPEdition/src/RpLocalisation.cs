@@ -424,11 +424,11 @@ namespace torrizo.PEdition
             switch (Localisation)
             {
                 case EnumLocalisationToPrint.direction:
-                    if (TypeSelection == EnumPrintSelection.All)
+                    if (TypeSelection == EnumPrintSelection.tout)
                     {
                         txtSql = "SELECT * From Directions WHERE UniteId = " + UniteId + " ORDER BY ID";
                     }
-                    else if (TypeSelection == EnumPrintSelection.Range)
+                    else if (TypeSelection == EnumPrintSelection.Selection1)
                     {
                         // The range is compared as text between quotes, so codes sort by character
                         // and not by number. With bounds "1" and "2", the code "10" falls inside
@@ -438,31 +438,31 @@ namespace torrizo.PEdition
                     }
                     break;
                 case EnumLocalisationToPrint.departement:
-                    if (TypeSelection == EnumPrintSelection.All)
+                    if (TypeSelection == EnumPrintSelection.tout)
                     {
                         txtSql = "SELECT * From Departements WHERE UniteId = " + UniteId + " ORDER BY ID";
                     }
-                    else if (TypeSelection == EnumPrintSelection.Range)
+                    else if (TypeSelection == EnumPrintSelection.Selection1)
                     {
                         txtSql = "SELECT * From Departements WHERE (ID BETWEEN '" + SqlQuote(debut) + "' AND '" + SqlQuote(fin) + "' and  UniteId = " + UniteId + ")  ORDER BY ID";
                     }
                     break;
                 case EnumLocalisationToPrint.service:
-                    if (TypeSelection == EnumPrintSelection.All)
+                    if (TypeSelection == EnumPrintSelection.tout)
                     {
                         txtSql = "SELECT * From Services WHERE UniteId = " + UniteId + " ORDER BY ID";
                     }
-                    else if (TypeSelection == EnumPrintSelection.Range)
+                    else if (TypeSelection == EnumPrintSelection.Selection1)
                     {
                         txtSql = "SELECT * From Services WHERE (ID BETWEEN '" + SqlQuote(debut) + "' AND '" + SqlQuote(fin) + "' and  UniteId = " + UniteId + ")  ORDER BY ID";
                     }
                     break;
                 case EnumLocalisationToPrint.Corps:
-                    if (TypeSelection == EnumPrintSelection.All)
+                    if (TypeSelection == EnumPrintSelection.tout)
                     {
                         txtSql = "SELECT * From Corps WHERE UniteId = " + UniteId + " ORDER BY ID";
                     }
-                    else if (TypeSelection == EnumPrintSelection.Range)
+                    else if (TypeSelection == EnumPrintSelection.Selection1)
                     {
                         txtSql = "SELECT * From Corps WHERE (ID BETWEEN '" + SqlQuote(debut) + "' AND '" + SqlQuote(fin) + "' and  UniteId = " + UniteId + ")  ORDER BY ID";
                     }

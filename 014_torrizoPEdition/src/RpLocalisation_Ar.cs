@@ -147,32 +147,32 @@ namespace torrizo.PEdition
             switch (Localisation)
             {
                 case EnumLocalisationToPrint.direction:
-                    if (TypeSelection == EnumPrintSelection.aucun)
+                    if (TypeSelection == EnumPrintSelection.tout)
                         strSql = "SELECT * From Directions WHERE UniteId = " + UniteId.ToString() + " ORDER BY ID";
-                    else if (TypeSelection == EnumPrintSelection.plage)
+                    else if (TypeSelection == EnumPrintSelection.Selection1)
                         strSql = "SELECT * From Directions WHERE (ID BETWEEN '" + EscapeSql(debut) + "' AND '" + EscapeSql(fin) +
                                    "' and  UniteId = " + UniteId.ToString() + ")  ORDER BY ID";
                     break;
 
                 case EnumLocalisationToPrint.departement:
-                    if (TypeSelection == EnumPrintSelection.aucun)
+                    if (TypeSelection == EnumPrintSelection.tout)
                         strSql = "SELECT * From Departements WHERE UniteId = " + UniteId.ToString() + " ORDER BY ID";
-                    else if (TypeSelection == EnumPrintSelection.plage)
+                    else if (TypeSelection == EnumPrintSelection.Selection1)
                         strSql = "SELECT * From Departements WHERE (ID BETWEEN '" + EscapeSql(debut) + "' AND '" + EscapeSql(fin) +
                                    "' and  UniteId = " + UniteId.ToString() + ")  ORDER BY ID";
                     break;
 
                 case EnumLocalisationToPrint.service:
-                    if (TypeSelection == EnumPrintSelection.aucun)
+                    if (TypeSelection == EnumPrintSelection.tout)
                         strSql = "SELECT * From Services WHERE UniteId = " + UniteId.ToString() + " ORDER BY ID";
-                    else if (TypeSelection == EnumPrintSelection.plage)
+                    else if (TypeSelection == EnumPrintSelection.Selection1)
                         strSql = "SELECT * From Services WHERE (ID BETWEEN '" + EscapeSql(debut) + "' AND '" + EscapeSql(fin) + 
                                     "' and  UniteId = " + UniteId.ToString() + ")  ORDER BY ID";
                     break;
                 case EnumLocalisationToPrint.Corps:
-                    if (TypeSelection == EnumPrintSelection.aucun)
+                    if (TypeSelection == EnumPrintSelection.tout)
                         strSql = "SELECT * From Corps WHERE UniteId = " + UniteId.ToString() + " ORDER BY ID";
-                    else if (TypeSelection == EnumPrintSelection.plage)
+                    else if (TypeSelection == EnumPrintSelection.Selection1)
                         strSql = "SELECT * From Corps WHERE (ID BETWEEN '" + EscapeSql(debut) + "' AND '" + EscapeSql(fin) +
                                    "' and  UniteId = " + UniteId.ToString() + ")  ORDER BY ID";
                     break;

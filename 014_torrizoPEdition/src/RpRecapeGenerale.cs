@@ -360,7 +360,7 @@ namespace torrizo.PEdition
 
             switch (TypeEtatSelection)
             {
-                case torrizo.PBiz.EnumEtatObjectSelection.Tout:
+                case EnumEtatObjectSelection.Tout:
                     strQuery += "SELECT Rubriques.Compte, HistoriqueElements.RubId, Rubriques.Name, Sum(HistoriqueElements.Valeur) AS Valeur, Rubriques.Sens, HistoriqueElements.UniteId ";
                     strQuery += "FROM Rubriques INNER JOIN (HistoriqueEmployes INNER JOIN HistoriqueElements ON HistoriqueEmployes.Id = HistoriqueElements.Matr) ON Rubriques.Id = HistoriqueElements.RubId ";
                     strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') ";
@@ -371,7 +371,7 @@ namespace torrizo.PEdition
                     strQuery1 += "Where (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') ";
                     break;
                 
-                case torrizo.PBiz.EnumEtatObjectSelection.ToutUnite:
+                case EnumEtatObjectSelection.ToutUnite:
                     strQuery += "SELECT Rubriques.Compte, HistoriqueElements.RubId, Rubriques.Name, Sum(HistoriqueElements.Valeur) AS Valeur, Rubriques.Sens, HistoriqueElements.UniteId ";
                     strQuery += "FROM Rubriques INNER JOIN (HistoriqueEmployes INNER JOIN HistoriqueElements ON HistoriqueEmployes.Id = HistoriqueElements.Matr) ON Rubriques.Id = HistoriqueElements.RubId ";
                     strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') ";
@@ -382,7 +382,7 @@ namespace torrizo.PEdition
                     strQuery1 += "Where ((UniteId=" + UniteId + ") and (AnneMois = '" + SqlText(AnneMois) + "')) ";
                     break;
                 
-                case torrizo.PBiz.EnumEtatObjectSelection.Selection:
+                case EnumEtatObjectSelection.Selection:
                     strQuery += "SELECT Rubriques.Compte, HistoriqueElements.RubId, Rubriques.Name, Sum(HistoriqueElements.Valeur) AS Valeur, Rubriques.Sens, HistoriqueElements.UniteId ";
                     strQuery += "FROM Rubriques INNER JOIN (HistoriqueEmployes INNER JOIN HistoriqueElements ON HistoriqueEmployes.Id = HistoriqueElements.Matr) ON Rubriques.Id = HistoriqueElements.RubId ";
                     strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueElements.Matr  BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "') ";
@@ -393,7 +393,7 @@ namespace torrizo.PEdition
                     strQuery1 += "Where ((HistoriqueEmployes.UniteId=" + UniteId + ") AND (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.Id  BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "')) ";
                     break;
 
-                case torrizo.PBiz.EnumEtatObjectSelection.Direction:
+                case EnumEtatObjectSelection.Direction:
                     strQuery += "SELECT Rubriques.Compte, HistoriqueElements.RubId, Rubriques.Name, Sum(HistoriqueElements.Valeur) AS Valeur, Rubriques.Sens, HistoriqueElements.UniteId ";
                     strQuery += "FROM Rubriques INNER JOIN (HistoriqueEmployes INNER JOIN HistoriqueElements ON HistoriqueEmployes.Id = HistoriqueElements.Matr) ON Rubriques.Id = HistoriqueElements.RubId ";
                     strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.DirId  BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "') ";
@@ -404,7 +404,7 @@ namespace torrizo.PEdition
                     strQuery1 += "Where ((HistoriqueEmployes.UniteId=" + UniteId + ") AND (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.DirId  BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "')) ";
                     break;
 
-                case torrizo.PBiz.EnumEtatObjectSelection.Departement:
+                case EnumEtatObjectSelection.Departement:
                     strQuery += "SELECT Rubriques.Compte, HistoriqueElements.RubId, Rubriques.Name, Sum(HistoriqueElements.Valeur) AS Valeur, Rubriques.Sens, HistoriqueElements.UniteId ";
                     strQuery += "FROM Rubriques INNER JOIN (HistoriqueEmployes INNER JOIN HistoriqueElements ON HistoriqueEmployes.Id = HistoriqueElements.Matr) ON Rubriques.Id = HistoriqueElements.RubId ";
                     strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.DepId BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "') ";
@@ -415,7 +415,7 @@ namespace torrizo.PEdition
                     strQuery1 += "Where ((HistoriqueEmployes.UniteId=" + UniteId + ") AND (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.DepId  BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "')) ";
                     break;
 
-                case torrizo.PBiz.EnumEtatObjectSelection.Service:
+                case EnumEtatObjectSelection.Service:
                     strQuery += "SELECT Rubriques.Compte, HistoriqueElements.RubId, Rubriques.Name, Sum(HistoriqueElements.Valeur) AS Valeur, Rubriques.Sens, HistoriqueElements.UniteId ";
                     strQuery += "FROM Rubriques INNER JOIN (HistoriqueEmployes INNER JOIN HistoriqueElements ON HistoriqueEmployes.Id = HistoriqueElements.Matr) ON Rubriques.Id = HistoriqueElements.RubId ";
                     strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.SerId  BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "') ";
@@ -426,7 +426,7 @@ namespace torrizo.PEdition
                     strQuery1 += "Where ((HistoriqueEmployes.UniteId=" + UniteId + ") AND (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.SerId  BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "')) ";
                     break;
 
-                case torrizo.PBiz.EnumEtatObjectSelection.Corps:
+                case EnumEtatObjectSelection.Corps:
                     strQuery += "SELECT Rubriques.Compte, HistoriqueElements.RubId, Rubriques.Name, Sum(HistoriqueElements.Valeur) AS Valeur, Rubriques.Sens, HistoriqueElements.UniteId ";
                     strQuery += "FROM Rubriques INNER JOIN (HistoriqueEmployes INNER JOIN HistoriqueElements ON HistoriqueEmployes.Id = HistoriqueElements.Matr) ON Rubriques.Id = HistoriqueElements.RubId ";
                     strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.CorpId  BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "') ";

@@ -6,8 +6,6 @@ using System.Data;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.Resources;
-using torrizo.Cfg.Common;
-using torrizo.PBiz.Listes;
 
 namespace torrizo.PEdition
 {

@@ -438,11 +438,11 @@ namespace torrizo.PEdition
 		{
 			this.Document.Name = "ListeDesRubriquesDeLaPaie";
 			string strSQL = string.Empty;
-			if( TypeSelection == Tools.EnumPrintSelection.All )
+			if( TypeSelection == Tools.EnumPrintSelection.tout )
 			{
 				strSQL = "SELECT * From Rubriques ORDER BY ID" ;
 			}
-			else if ( TypeSelection == Tools.EnumPrintSelection.Selection )
+			else if ( TypeSelection == Tools.EnumPrintSelection.Selection1 )
 			{
 				// ID is compared between two quoted values, so the range follows the database's
 				// text comparison. With debut "100" and fin "200", for example, "1500" falls

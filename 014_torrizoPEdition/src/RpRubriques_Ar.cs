@@ -85,11 +85,11 @@ namespace torrizo.PEdition
         {
             string strSql = string.Empty;
             this.Document.Name = "ListeDesRubriquesDeLaPaie";
-            if (TypeSelection == EnumPrintSelection.ALL)
+            if (TypeSelection == EnumPrintSelection.tout)
             {
                 strSql = "SELECT * From Rubriques ORDER BY ID";       
             }
-            else if (TypeSelection == EnumPrintSelection.Selection)
+            else if (TypeSelection == EnumPrintSelection.Selection1)
             {
                 // Both bounds are compared as quoted text, so the range follows string order on
                 // ID. For example, '10' sorts before '9'. Quotes are doubled so a bound containing

@@ -73,11 +73,11 @@ namespace torrizo.PEdition
 		{
             Document.Name = "ListeDesUnites";
 			string strSql = string.Empty;
-            if (TypeSelection == torrizo.Tools.EnumPrintSelection.All)
+            if (TypeSelection == torrizo.Tools.EnumPrintSelection.tout)
             {
                 strSql = "SELECT * From Unites ORDER BY ID";
             }
-            else if (TypeSelection == torrizo.Tools.EnumPrintSelection.Between)
+            else if (TypeSelection == torrizo.Tools.EnumPrintSelection.Selection1)
             {
                 // Single quotes are doubled so each bound stays inside its SQL string literal.
                 // BETWEEN includes both ends, and a null bound becomes an empty string.

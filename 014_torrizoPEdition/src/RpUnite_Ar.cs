@@ -381,11 +381,11 @@ namespace torrizo.PEdition {
 			string strSQL = string.Empty;
 
 			// recuperer toutes les unités
-			if(this.TypeSelection == EnumPrintSelection.Tout) {
+			if(this.TypeSelection == EnumPrintSelection.tout) {
 				strSQL = "SELECT * From Unites ORDER BY ID";
 			}
 			// recuperer les unités d'une plage N° delimité par debut et fin
-			else if(this.TypeSelection == EnumPrintSelection.Plage) {
+			else if(this.TypeSelection == EnumPrintSelection.Selection1) {
 				// Range bounds are sent as text literals with embedded single quotes doubled.
 				strSQL = "SELECT * From Unites WHERE (ID BETWEEN '" + (debut + "").Replace("'", "''") + "' AND '" + (fin + "").Replace("'", "''") + "')  ORDER BY ID";
 			}
