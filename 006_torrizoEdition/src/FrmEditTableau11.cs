@@ -124,10 +124,10 @@ namespace torrizo.Edition
         {
             switch (EditType)
             {
-                case TypeOfEdit.New:
+                case TypeOfEdit.Creation:
                     PrepareNew();
                     break;
-                case TypeOfEdit.Update:
+                case TypeOfEdit.Modification:
                     PrepareUpdate();
                     break;
             }
@@ -182,7 +182,7 @@ namespace torrizo.Edition
             bool b = Valider();
             if (b)
             {
-                if (EditType == TypeOfEdit.New)
+                if (EditType == TypeOfEdit.Creation)
                 {
                     objDataDml.Insert();
 
@@ -192,7 +192,7 @@ namespace torrizo.Edition
                 }
                 else
                 {
-                    if (EditType == TypeOfEdit.Update)
+                    if (EditType == TypeOfEdit.Modification)
                     {
                         objDataDml.Update();
                         this.ParentUC.RefreshData();
@@ -254,7 +254,7 @@ namespace torrizo.Edition
         /// </summary>
         private void ClearObject()
         {
-            if (EditType == TypeOfEdit.New)
+            if (EditType == TypeOfEdit.Creation)
             {
                 objDataDml.objData.Id = objDataDml.GetNextNumber();
             }
@@ -386,7 +386,7 @@ namespace torrizo.Edition
             
             // The shortcut shown on the buttons (F11 save, F12 quit) comes from resources; the
             // designer captions are replaced here.
-            if (EditType == TypeOfEdit.Update) this.OkBtn.Text = DrarezaString.update + " " + DrarezaString.f11;
+            if (EditType == TypeOfEdit.Modification) this.OkBtn.Text = DrarezaString.update + " " + DrarezaString.f11;
             else this.OkBtn.Text = DrarezaString.Creer + " " + DrarezaString.f11;
             this.ExitBtn.Text = DrarezaString.Quiter + " " + DrarezaString.f12;
         }

@@ -95,11 +95,11 @@ namespace torrizo.Edition
         {
             switch (EditType)
             {
-                case TypeOfEdit.New:
+                case TypeOfEdit.Creation:
                     this.PrepareNew();
                     break;
 
-                case TypeOfEdit.Update:
+                case TypeOfEdit.Modification:
                     this.PrepareUpdate();
                     break;
             }
@@ -140,7 +140,7 @@ namespace torrizo.Edition
             bool ISOK = this.Valider();
             if (ISOK)
             {
-                if (EditType == TypeOfEdit.New)
+                if (EditType == TypeOfEdit.Creation)
                 {
                     objDataDml.Insert();
                     // After an insert the form is reset with a fresh Id and stays open for the
@@ -148,7 +148,7 @@ namespace torrizo.Edition
                     this.PrepareNew();
                     this.ParentUC.RefreshData();
                 }
-                else if (EditType == TypeOfEdit.Update)
+                else if (EditType == TypeOfEdit.Modification)
                 {
                     objDataDml.Update();
                     this.ParentUC.RefreshData();
@@ -180,7 +180,7 @@ namespace torrizo.Edition
 
         private void ClearObject()
         {
-            if (EditType == TypeOfEdit.New)
+            if (EditType == TypeOfEdit.Creation)
             {
                 // A new entry takes the next number from the DML. Any other mode keeps the Id
                 // already shown in IdTxt, which must parse as an int.
@@ -234,7 +234,7 @@ namespace torrizo.Edition
             this.NifLbl.Text = DrarezaString.Nif + " (" + DrarezaString.f4 + ")";
             this.AdresseLbl.Text = DrarezaString.adresse + " (" + DrarezaString.f5 + ")";
             this.MontantLbl.Text = DrarezaString.Montant + " (" + DrarezaString.f6 + ")";
-            if (EditType == TypeOfEdit.Update)
+            if (EditType == TypeOfEdit.Modification)
             {
                 this.OkBtn.Text = DrarezaString.update + " " + DrarezaString.f11;
             }

@@ -569,13 +569,13 @@ namespace torrizo.Edition
         {
             switch (EditType)
             {
-                case TypeOfEdit.ieEtNouveau:
+                case TypeOfEdit.Creation:
                     {
                         PrepareNew();
                         break;
                     }
 
-                case TypeOfEdit.ieEtUpdate:
+                case TypeOfEdit.Modification:
                     {
                         PrepareUpdate();
                         break;
@@ -624,13 +624,13 @@ namespace torrizo.Edition
             Boolean res = Valider();
             if (res)
             {
-                if (EditType == TypeOfEdit.ieEtNouveau)
+                if (EditType == TypeOfEdit.Creation)
                 {
                     objDataDml.Insert();
                     PrepareNew();
                     this.ParentUC.RefreshData();
                 }
-                else if (EditType == TypeOfEdit.ieEtUpdate)
+                else if (EditType == TypeOfEdit.Modification)
                 {
                     objDataDml.Update();
                     this.ParentUC.RefreshData();
@@ -665,7 +665,7 @@ namespace torrizo.Edition
 
         private void ClearObject()
         {
-            if (EditType == TypeOfEdit.ieEtNouveau)
+            if (EditType == TypeOfEdit.Creation)
             {
                 // A new row takes the number from GetNextNumber. Otherwise the number shown in
                 // IdTxt is kept, and Convert.ToInt32 throws if that text is not an integer.
@@ -735,7 +735,7 @@ namespace torrizo.Edition
 
             // The OK caption changes with the mode, and both captions carry the F11 suffix that
             // ProcessCmdKey acts on.
-            if (EditType == TypeOfEdit.ieEtUpdate)
+            if (EditType == TypeOfEdit.Modification)
                 OkBtn.Text = DrarezaString.update + " " + DrarezaString.f11;
             else
                 OkBtn.Text = DrarezaString.Creer + " " + DrarezaString.f11;

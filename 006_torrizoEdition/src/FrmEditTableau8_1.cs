@@ -103,10 +103,10 @@ namespace torrizo.Edition
         {
             switch (this.EditType)
             {
-                case TypeOfEdit.AddNew:
+                case TypeOfEdit.Creation:
                     PrepareNew();
                     break;
-                case TypeOfEdit.Update:
+                case TypeOfEdit.Modification:
                     PrepareUpdate();
                     break;
             }
@@ -146,7 +146,7 @@ namespace torrizo.Edition
             Boolean vldt = Valider();
             if (vldt)
             {
-                if (this.EditType == TypeOfEdit.AddNew)
+                if (this.EditType == TypeOfEdit.Creation)
                 {
                     // After an insert the form stays open and is reset for the next row:
                     // PrepareNew fetches a fresh number, so several rows can be entered in one
@@ -155,7 +155,7 @@ namespace torrizo.Edition
                     PrepareNew();
                     this.ParentUC.RefreshData();
                 }
-                else if (this.EditType == TypeOfEdit.Update)
+                else if (this.EditType == TypeOfEdit.Modification)
                 {
                     this.objDataDml.Update();
                     this.ParentUC.RefreshData();
@@ -189,7 +189,7 @@ namespace torrizo.Edition
         {
             // A new row takes the next number from the DML object; in update mode the ID already
             // shown in IdTxt is kept, which requires that text to parse as an integer.
-            if (this.EditType == TypeOfEdit.AddNew)
+            if (this.EditType == TypeOfEdit.Creation)
                 this.objDataDml.objData.Id = this.objDataDml.GetNextNumber();
             else
                 this.objDataDml.objData.Id = Convert.ToInt32(this.IdTxt.Text);
@@ -246,7 +246,7 @@ namespace torrizo.Edition
                 (this.PerteLbl).Text = "Perte de valeur constituée";
             else
                 (this.PerteLbl).Text = "فقدان قيمة";
-            if (this.EditType == TypeOfEdit.Update)
+            if (this.EditType == TypeOfEdit.Modification)
             {
                 OkBtn.Text = torrizo.ElbeRel.Properties.DrarezaString.update + " " + torrizo.ElbeRel.Properties.DrarezaString.f11;
             }

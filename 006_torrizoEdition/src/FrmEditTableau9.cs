@@ -461,10 +461,10 @@ namespace torrizo.Edition
         {
             switch (EditType)
             {
-                case TypeOfEdit.NewMode:
+                case TypeOfEdit.Creation:
                     PrepareNew();
                     break;
-                case TypeOfEdit.UpdateMode:
+                case TypeOfEdit.Modification:
                     PrepareUpdate();
                     break;
                 default:
@@ -513,7 +513,7 @@ namespace torrizo.Edition
             bool result = Valider();
             if (result)
             {
-                if (EditType == TypeOfEdit.NewMode)
+                if (EditType == TypeOfEdit.Creation)
                 {
                     objDataDml.Insert();
                     // Resetting fetches a fresh code through GetNextNumber, so entries saved one
@@ -521,7 +521,7 @@ namespace torrizo.Edition
                     PrepareNew();
                     ParentUC.RefreshData();
                 }
-                else if (EditType == TypeOfEdit.UpdateMode)
+                else if (EditType == TypeOfEdit.Modification)
                 {
                     objDataDml.Update();
                     ParentUC.RefreshData();
@@ -549,7 +549,7 @@ namespace torrizo.Edition
 
         private void ClearObject()
         {
-            if (EditType == TypeOfEdit.NewMode)
+            if (EditType == TypeOfEdit.Creation)
                 objDataDml.objData.Id = objDataDml.GetNextNumber();
             else
                 objDataDml.objData.Id = Convert.ToInt32(IdTxt.Text);
@@ -597,7 +597,7 @@ namespace torrizo.Edition
                 PerteLbl.Text = "Montant";
             else
                 PerteLbl.Text = "مبلغ";
-            if (EditType == TypeOfEdit.UpdateMode)
+            if (EditType == TypeOfEdit.Modification)
             {
                 OkBtn.Text = DrarezaString.update + " " + DrarezaString.f11;
             }

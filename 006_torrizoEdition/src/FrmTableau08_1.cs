@@ -2,7 +2,6 @@ namespace torrizo.Edition
 {
     using Crownwood.Magic.Controls;
     using torrizo.Biz;
-    using torrizo.Cfg.Properties;
     using torrizo.ElbeRel.Properties;
     using torrizo.Tools;
     using torrizo.UC;
@@ -484,7 +483,7 @@ namespace torrizo.Edition
                     // The dialog loads the row by this Id. Because ShowDialog is modal, the reload
                     // below runs only after the dialog closes, whatever its result.
                     frm.ID = Convert.ToInt32(objDataGrid.Rows[objDataGrid.CurrentRow.Index].Cells["ID"].Value);
-                    frm.EditType = TypeOfEdit.Modify;
+                    frm.EditType = TypeOfEdit.Modification;
                     // A modal dialog has no parent control to inherit RightToLeft from, so its
                     // direction is set explicitly.
                     DBTools.SetRighToLeft(frm);
@@ -511,7 +510,7 @@ namespace torrizo.Edition
             // The new entry's number is obtained before the dialog opens and is handed to it
             // through ID.
             frm.ID = this.objDataDml.GetNextNumber();
-            frm.EditType = TypeOfEdit.New;
+            frm.EditType = TypeOfEdit.Creation;
             DBTools.SetRighToLeft(frm);
             frm.ShowDialog(this);
             // The reload runs even when the dialog is cancelled. Unlike UpdateRow, the earlier

@@ -7,10 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports.Viewer;
 using DataDynamics.ActiveReports.Document;
-using Modstring    = torrizo.Param.CdModStd;
-using Periode   = torrizo.Param.CdPeriode;
-using Struct    = torrizo.Common.Struct;
-using torrizo.Edition.Lib;
 #region DataDynamics.ActiveReports
 namespace torrizo.Edition
 {

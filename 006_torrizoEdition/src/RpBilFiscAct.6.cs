@@ -3,30 +3,16 @@ using System.Data ;
 using System.Windows.Forms;
 using System.Drawing;
 
-using PrintBiz ;
-using PrintBiz.PrintLynx;
 
 using torrizo.Cfg ;
 using torrizo.Tools;
-using torrizo.Tools.Print;
-using torrizo.Cpt;
-using torrizo.Prt;
-using torrizo.Prt.Printer;
 using torrizo.UC ;
 using torrizo.Biz ;
-using torrizo.Hr ;
-using torrizo.Tools.Graph;
 using torrizo.ElbeRel ;
 
-using MetaBuilders.WinControls ;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Shared;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
-using iTextSharp.text.html;
-using iTextSharp.text.rtf;
-using iTextSharp.text.xml;
 
 using MagicLibrary;
 using DataDynamics.ActiveReports;

@@ -6,9 +6,7 @@ using System.Text;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.Resources;
-using torrizo.Glb.Cor;
 using torrizo.Biz;
-using torrizo.Mlt;
 using torrizo.Tools;
 
 namespace torrizo.Edition

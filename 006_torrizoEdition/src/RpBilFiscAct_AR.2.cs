@@ -5,7 +5,6 @@ using System.ComponentModel;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using torrizo.Biz;
-using torrizo.Tools.Classes;
 
 namespace torrizo.Edition
 {

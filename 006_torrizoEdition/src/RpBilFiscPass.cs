@@ -5,7 +5,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.Data.SqlClient;
 using torrizo.UC;
-using MasterEdition;
 #endregion
 
 namespace torrizo.Edition

@@ -3,11 +3,9 @@ using System.Data;
 
 using torrizo.Tools;
 using torrizo.UC;
-using torrizo.Lng;
 using torrizo.Cfg;
 using torrizo.ElbeRel;
 using torrizo.Biz;
-using torrizo.Edition.EQuery;
 
 
 

@@ -9,9 +9,6 @@ using System.Resources;
 using torrizo.Biz;
 using torrizo.ElbeRel;
 using torrizo.Tools;
-using TORRIZO;
-using torrizo.Factory;
-using torrizo.MltC;
 
 namespace torrizo.Edition
 {

@@ -1,10 +1,8 @@
-using LibReportActiveX;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 
 
-using torrizo.Base;
 using torrizo.Biz;
 
 namespace torrizo.Edition

@@ -8,7 +8,6 @@ using torrizo.Biz;
 using torrizo.Cfg;
 using torrizo.ElbeRel;
 using torrizo.Tools;
-using AppLib = torrizo.ElbeRel.torrizo_ApplicationLib;
 
 namespace torrizo.Edition
 {

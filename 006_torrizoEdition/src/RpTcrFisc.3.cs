@@ -4,16 +4,10 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.Resources;
 
-using TORRIZO;
-using TORRIZO.ElbeRel;
-using TORRIZO.Tools;
-using TORRIZO.Biz;
-using torrizo.Interface;
 using MagicLibrary;
 using torrizo.Biz;
 using torrizo.ElbeRel;
 using torrizo.Tools;
-using torrizo.MltC;
 
 
 namespace torrizo.Edition

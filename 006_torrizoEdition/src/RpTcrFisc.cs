@@ -323,7 +323,7 @@ namespace torrizo.Edition
 		/// The header is held through the IHeader interface rather than a concrete report type.
 		/// Code here may only rely on what that interface exposes.
 		/// </summary>
-		private torrizo.Edition.Interface.IHeader objHeaderSubReport;
+		private IHeader objHeaderSubReport;
 		/// <summary>
 		/// objRp67 and objRp77 are two distinct instances of the same RpTcrNSbFisc type. Keeping
 		/// them apart means state set on one is never seen by the other.

@@ -14,6 +14,7 @@ namespace torrizo.Edition
 {
 	public partial class RpTcrFisc_AR : BaseReport
 	{
+		private System.Globalization.CultureInfo cultureInfo = new System.Globalization.CultureInfo(5121);
 
 			
 		/// <summary>

@@ -1,0 +1,141 @@
+namespace torrizo.Edition
+{
+    /// <summary>
+    /// The designer part of RpBilFiscPass, which the sources lack: the sections and controls that its code
+    /// fills, the table's rows one under the other (title, then its amounts), and its handlers.
+    /// </summary>
+    public partial class RpBilFiscPass
+    {
+        private void InitializeComponent()
+        {
+            this.groupHeader1 = new DataDynamics.ActiveReports.GroupHeader { Name = "groupHeader1" };
+            this.grHeader = new DataDynamics.ActiveReports.GroupHeader { Name = "grHeader" };
+            this.detail = new DataDynamics.ActiveReports.Detail { Name = "detail" };
+            this.groupFooter1 = new DataDynamics.ActiveReports.GroupFooter { Name = "groupFooter1" };
+            this.grFooter = new DataDynamics.ActiveReports.GroupFooter { Name = "grFooter" };
+            this.HeaderSubReport = new DataDynamics.ActiveReports.SubReport { Name = "HeaderSubReport", Left = 0F, Top = 0.0F, Width = 7.5F, Height = 0.25F };
+            this.ValueNLbl = new DataDynamics.ActiveReports.Label { Name = "ValueNLbl", Left = 0.0F, Top = 0.0F, Width = 1.25F, Height = 0.2F };
+            this.NameLbl = new DataDynamics.ActiveReports.Label { Name = "NameLbl", Left = 1.25F, Top = 0.0F, Width = 1.25F, Height = 0.2F };
+            this.ValueN_1Lbl = new DataDynamics.ActiveReports.Label { Name = "ValueN_1Lbl", Left = 2.5F, Top = 0.0F, Width = 1.25F, Height = 0.2F };
+            this.Titre = new DataDynamics.ActiveReports.TextBox { Name = "Titre", Left = 3.75F, Top = 0.0F, Width = 1.25F, Height = 0.2F };
+            this.BP0 = new DataDynamics.ActiveReports.TextBox { Name = "BP0", Left = 0.0F, Top = 0.25F, Width = 1.1F, Height = 0.2F };
+            this.BPN0 = new DataDynamics.ActiveReports.TextBox { Name = "BPN0", Left = 1.1F, Top = 0.25F, Width = 1.1F, Height = 0.2F };
+            this.Note0 = new DataDynamics.ActiveReports.TextBox { Name = "Note0", Left = 2.2F, Top = 0.25F, Width = 1.1F, Height = 0.2F };
+            this.Tit1 = new DataDynamics.ActiveReports.TextBox { Name = "Tit1", Left = 0.0F, Top = 0.45F, Width = 3.0F, Height = 0.2F };
+            this.BP1 = new DataDynamics.ActiveReports.TextBox { Name = "BP1", Left = 3.0F, Top = 0.45F, Width = 1.1F, Height = 0.2F };
+            this.BPN1 = new DataDynamics.ActiveReports.TextBox { Name = "BPN1", Left = 4.1F, Top = 0.45F, Width = 1.1F, Height = 0.2F };
+            this.Value1 = new DataDynamics.ActiveReports.TextBox { Name = "Value1", Left = 5.2F, Top = 0.45F, Width = 1.1F, Height = 0.2F };
+            this.Tit2 = new DataDynamics.ActiveReports.TextBox { Name = "Tit2", Left = 0.0F, Top = 0.65F, Width = 3.0F, Height = 0.2F };
+            this.BP2 = new DataDynamics.ActiveReports.TextBox { Name = "BP2", Left = 3.0F, Top = 0.65F, Width = 1.1F, Height = 0.2F };
+            this.BPN2 = new DataDynamics.ActiveReports.TextBox { Name = "BPN2", Left = 4.1F, Top = 0.65F, Width = 1.1F, Height = 0.2F };
+            this.Value2 = new DataDynamics.ActiveReports.TextBox { Name = "Value2", Left = 5.2F, Top = 0.65F, Width = 1.1F, Height = 0.2F };
+            this.Tit3 = new DataDynamics.ActiveReports.TextBox { Name = "Tit3", Left = 0.0F, Top = 0.85F, Width = 3.0F, Height = 0.2F };
+            this.BP3 = new DataDynamics.ActiveReports.TextBox { Name = "BP3", Left = 3.0F, Top = 0.85F, Width = 1.1F, Height = 0.2F };
+            this.BPN3 = new DataDynamics.ActiveReports.TextBox { Name = "BPN3", Left = 4.1F, Top = 0.85F, Width = 1.1F, Height = 0.2F };
+            this.Value3 = new DataDynamics.ActiveReports.TextBox { Name = "Value3", Left = 5.2F, Top = 0.85F, Width = 1.1F, Height = 0.2F };
+            this.Tit4 = new DataDynamics.ActiveReports.TextBox { Name = "Tit4", Left = 0.0F, Top = 1.05F, Width = 3.0F, Height = 0.2F };
+            this.BP4 = new DataDynamics.ActiveReports.TextBox { Name = "BP4", Left = 3.0F, Top = 1.05F, Width = 1.1F, Height = 0.2F };
+            this.BPN4 = new DataDynamics.ActiveReports.TextBox { Name = "BPN4", Left = 4.1F, Top = 1.05F, Width = 1.1F, Height = 0.2F };
+            this.Value4 = new DataDynamics.ActiveReports.TextBox { Name = "Value4", Left = 5.2F, Top = 1.05F, Width = 1.1F, Height = 0.2F };
+            this.Tit5 = new DataDynamics.ActiveReports.TextBox { Name = "Tit5", Left = 0.0F, Top = 1.25F, Width = 3.0F, Height = 0.2F };
+            this.BP5 = new DataDynamics.ActiveReports.TextBox { Name = "BP5", Left = 3.0F, Top = 1.25F, Width = 1.1F, Height = 0.2F };
+            this.BPN5 = new DataDynamics.ActiveReports.TextBox { Name = "BPN5", Left = 4.1F, Top = 1.25F, Width = 1.1F, Height = 0.2F };
+            this.Value5 = new DataDynamics.ActiveReports.TextBox { Name = "Value5", Left = 5.2F, Top = 1.25F, Width = 1.1F, Height = 0.2F };
+            this.Tit6 = new DataDynamics.ActiveReports.TextBox { Name = "Tit6", Left = 0.0F, Top = 1.45F, Width = 3.0F, Height = 0.2F };
+            this.BP6 = new DataDynamics.ActiveReports.TextBox { Name = "BP6", Left = 3.0F, Top = 1.45F, Width = 1.1F, Height = 0.2F };
+            this.BPN6 = new DataDynamics.ActiveReports.TextBox { Name = "BPN6", Left = 4.1F, Top = 1.45F, Width = 1.1F, Height = 0.2F };
+            this.Value6 = new DataDynamics.ActiveReports.TextBox { Name = "Value6", Left = 5.2F, Top = 1.45F, Width = 1.1F, Height = 0.2F };
+            this.Tit7 = new DataDynamics.ActiveReports.TextBox { Name = "Tit7", Left = 0.0F, Top = 1.65F, Width = 3.0F, Height = 0.2F };
+            this.BP7 = new DataDynamics.ActiveReports.TextBox { Name = "BP7", Left = 3.0F, Top = 1.65F, Width = 1.1F, Height = 0.2F };
+            this.BPN7 = new DataDynamics.ActiveReports.TextBox { Name = "BPN7", Left = 4.1F, Top = 1.65F, Width = 1.1F, Height = 0.2F };
+            this.Value7 = new DataDynamics.ActiveReports.TextBox { Name = "Value7", Left = 5.2F, Top = 1.65F, Width = 1.1F, Height = 0.2F };
+            this.Tit8 = new DataDynamics.ActiveReports.TextBox { Name = "Tit8", Left = 0.0F, Top = 1.85F, Width = 3.0F, Height = 0.2F };
+            this.BP8 = new DataDynamics.ActiveReports.TextBox { Name = "BP8", Left = 3.0F, Top = 1.85F, Width = 1.1F, Height = 0.2F };
+            this.BPN8 = new DataDynamics.ActiveReports.TextBox { Name = "BPN8", Left = 4.1F, Top = 1.85F, Width = 1.1F, Height = 0.2F };
+            this.Value8 = new DataDynamics.ActiveReports.TextBox { Name = "Value8", Left = 5.2F, Top = 1.85F, Width = 1.1F, Height = 0.2F };
+            this.Tit9 = new DataDynamics.ActiveReports.TextBox { Name = "Tit9", Left = 0.0F, Top = 2.05F, Width = 3.0F, Height = 0.2F };
+            this.BP9 = new DataDynamics.ActiveReports.TextBox { Name = "BP9", Left = 3.0F, Top = 2.05F, Width = 1.1F, Height = 0.2F };
+            this.BPN9 = new DataDynamics.ActiveReports.TextBox { Name = "BPN9", Left = 4.1F, Top = 2.05F, Width = 1.1F, Height = 0.2F };
+            this.Value9 = new DataDynamics.ActiveReports.TextBox { Name = "Value9", Left = 5.2F, Top = 2.05F, Width = 1.1F, Height = 0.2F };
+            this.Tit10 = new DataDynamics.ActiveReports.TextBox { Name = "Tit10", Left = 0.0F, Top = 2.25F, Width = 3.0F, Height = 0.2F };
+            this.BP10 = new DataDynamics.ActiveReports.TextBox { Name = "BP10", Left = 3.0F, Top = 2.25F, Width = 1.1F, Height = 0.2F };
+            this.BPN10 = new DataDynamics.ActiveReports.TextBox { Name = "BPN10", Left = 4.1F, Top = 2.25F, Width = 1.1F, Height = 0.2F };
+            this.Value10 = new DataDynamics.ActiveReports.TextBox { Name = "Value10", Left = 5.2F, Top = 2.25F, Width = 1.1F, Height = 0.2F };
+            this.Tit11 = new DataDynamics.ActiveReports.TextBox { Name = "Tit11", Left = 0.0F, Top = 2.45F, Width = 3.0F, Height = 0.2F };
+            this.BP11 = new DataDynamics.ActiveReports.TextBox { Name = "BP11", Left = 3.0F, Top = 2.45F, Width = 1.1F, Height = 0.2F };
+            this.BPN11 = new DataDynamics.ActiveReports.TextBox { Name = "BPN11", Left = 4.1F, Top = 2.45F, Width = 1.1F, Height = 0.2F };
+            this.Value11 = new DataDynamics.ActiveReports.TextBox { Name = "Value11", Left = 5.2F, Top = 2.45F, Width = 1.1F, Height = 0.2F };
+            this.Tit12 = new DataDynamics.ActiveReports.TextBox { Name = "Tit12", Left = 0.0F, Top = 2.65F, Width = 3.0F, Height = 0.2F };
+            this.BP12 = new DataDynamics.ActiveReports.TextBox { Name = "BP12", Left = 3.0F, Top = 2.65F, Width = 1.1F, Height = 0.2F };
+            this.BPN12 = new DataDynamics.ActiveReports.TextBox { Name = "BPN12", Left = 4.1F, Top = 2.65F, Width = 1.1F, Height = 0.2F };
+            this.Value12 = new DataDynamics.ActiveReports.TextBox { Name = "Value12", Left = 5.2F, Top = 2.65F, Width = 1.1F, Height = 0.2F };
+            this.Tit13 = new DataDynamics.ActiveReports.TextBox { Name = "Tit13", Left = 0.0F, Top = 2.85F, Width = 3.0F, Height = 0.2F };
+            this.BP13 = new DataDynamics.ActiveReports.TextBox { Name = "BP13", Left = 3.0F, Top = 2.85F, Width = 1.1F, Height = 0.2F };
+            this.BPN13 = new DataDynamics.ActiveReports.TextBox { Name = "BPN13", Left = 4.1F, Top = 2.85F, Width = 1.1F, Height = 0.2F };
+            this.Value13 = new DataDynamics.ActiveReports.TextBox { Name = "Value13", Left = 5.2F, Top = 2.85F, Width = 1.1F, Height = 0.2F };
+            this.Tit14 = new DataDynamics.ActiveReports.TextBox { Name = "Tit14", Left = 0.0F, Top = 3.05F, Width = 3.0F, Height = 0.2F };
+            this.BP14 = new DataDynamics.ActiveReports.TextBox { Name = "BP14", Left = 3.0F, Top = 3.05F, Width = 1.1F, Height = 0.2F };
+            this.BPN14 = new DataDynamics.ActiveReports.TextBox { Name = "BPN14", Left = 4.1F, Top = 3.05F, Width = 1.1F, Height = 0.2F };
+            this.Value14 = new DataDynamics.ActiveReports.TextBox { Name = "Value14", Left = 5.2F, Top = 3.05F, Width = 1.1F, Height = 0.2F };
+            this.Tit15 = new DataDynamics.ActiveReports.TextBox { Name = "Tit15", Left = 0.0F, Top = 3.25F, Width = 3.0F, Height = 0.2F };
+            this.BP15 = new DataDynamics.ActiveReports.TextBox { Name = "BP15", Left = 3.0F, Top = 3.25F, Width = 1.1F, Height = 0.2F };
+            this.BPN15 = new DataDynamics.ActiveReports.TextBox { Name = "BPN15", Left = 4.1F, Top = 3.25F, Width = 1.1F, Height = 0.2F };
+            this.Value15 = new DataDynamics.ActiveReports.TextBox { Name = "Value15", Left = 5.2F, Top = 3.25F, Width = 1.1F, Height = 0.2F };
+            this.Tit16 = new DataDynamics.ActiveReports.TextBox { Name = "Tit16", Left = 0.0F, Top = 3.45F, Width = 3.0F, Height = 0.2F };
+            this.BP16 = new DataDynamics.ActiveReports.TextBox { Name = "BP16", Left = 3.0F, Top = 3.45F, Width = 1.1F, Height = 0.2F };
+            this.BPN16 = new DataDynamics.ActiveReports.TextBox { Name = "BPN16", Left = 4.1F, Top = 3.45F, Width = 1.1F, Height = 0.2F };
+            this.Value16 = new DataDynamics.ActiveReports.TextBox { Name = "Value16", Left = 5.2F, Top = 3.45F, Width = 1.1F, Height = 0.2F };
+            this.Tit17 = new DataDynamics.ActiveReports.TextBox { Name = "Tit17", Left = 0.0F, Top = 3.65F, Width = 3.0F, Height = 0.2F };
+            this.BP17 = new DataDynamics.ActiveReports.TextBox { Name = "BP17", Left = 3.0F, Top = 3.65F, Width = 1.1F, Height = 0.2F };
+            this.BPN17 = new DataDynamics.ActiveReports.TextBox { Name = "BPN17", Left = 4.1F, Top = 3.65F, Width = 1.1F, Height = 0.2F };
+            this.Value17 = new DataDynamics.ActiveReports.TextBox { Name = "Value17", Left = 5.2F, Top = 3.65F, Width = 1.1F, Height = 0.2F };
+            this.Tit18 = new DataDynamics.ActiveReports.TextBox { Name = "Tit18", Left = 0.0F, Top = 3.85F, Width = 3.0F, Height = 0.2F };
+            this.BP18 = new DataDynamics.ActiveReports.TextBox { Name = "BP18", Left = 3.0F, Top = 3.85F, Width = 1.1F, Height = 0.2F };
+            this.BPN18 = new DataDynamics.ActiveReports.TextBox { Name = "BPN18", Left = 4.1F, Top = 3.85F, Width = 1.1F, Height = 0.2F };
+            this.Value18 = new DataDynamics.ActiveReports.TextBox { Name = "Value18", Left = 5.2F, Top = 3.85F, Width = 1.1F, Height = 0.2F };
+            this.Tit19 = new DataDynamics.ActiveReports.TextBox { Name = "Tit19", Left = 0.0F, Top = 4.05F, Width = 3.0F, Height = 0.2F };
+            this.BP19 = new DataDynamics.ActiveReports.TextBox { Name = "BP19", Left = 3.0F, Top = 4.05F, Width = 1.1F, Height = 0.2F };
+            this.BPN19 = new DataDynamics.ActiveReports.TextBox { Name = "BPN19", Left = 4.1F, Top = 4.05F, Width = 1.1F, Height = 0.2F };
+            this.Value19 = new DataDynamics.ActiveReports.TextBox { Name = "Value19", Left = 5.2F, Top = 4.05F, Width = 1.1F, Height = 0.2F };
+            this.Tit20 = new DataDynamics.ActiveReports.TextBox { Name = "Tit20", Left = 0.0F, Top = 4.25F, Width = 3.0F, Height = 0.2F };
+            this.BP20 = new DataDynamics.ActiveReports.TextBox { Name = "BP20", Left = 3.0F, Top = 4.25F, Width = 1.1F, Height = 0.2F };
+            this.BPN20 = new DataDynamics.ActiveReports.TextBox { Name = "BPN20", Left = 4.1F, Top = 4.25F, Width = 1.1F, Height = 0.2F };
+            this.Value20 = new DataDynamics.ActiveReports.TextBox { Name = "Value20", Left = 5.2F, Top = 4.25F, Width = 1.1F, Height = 0.2F };
+            this.Tit21 = new DataDynamics.ActiveReports.TextBox { Name = "Tit21", Left = 0.0F, Top = 4.45F, Width = 3.0F, Height = 0.2F };
+            this.BP21 = new DataDynamics.ActiveReports.TextBox { Name = "BP21", Left = 3.0F, Top = 4.45F, Width = 1.1F, Height = 0.2F };
+            this.BPN21 = new DataDynamics.ActiveReports.TextBox { Name = "BPN21", Left = 4.1F, Top = 4.45F, Width = 1.1F, Height = 0.2F };
+            this.Value21 = new DataDynamics.ActiveReports.TextBox { Name = "Value21", Left = 5.2F, Top = 4.45F, Width = 1.1F, Height = 0.2F };
+            this.Tit22 = new DataDynamics.ActiveReports.TextBox { Name = "Tit22", Left = 0.0F, Top = 4.65F, Width = 3.0F, Height = 0.2F };
+            this.BP22 = new DataDynamics.ActiveReports.TextBox { Name = "BP22", Left = 3.0F, Top = 4.65F, Width = 1.1F, Height = 0.2F };
+            this.BPN22 = new DataDynamics.ActiveReports.TextBox { Name = "BPN22", Left = 4.1F, Top = 4.65F, Width = 1.1F, Height = 0.2F };
+            this.Value22 = new DataDynamics.ActiveReports.TextBox { Name = "Value22", Left = 5.2F, Top = 4.65F, Width = 1.1F, Height = 0.2F };
+            this.Tit23 = new DataDynamics.ActiveReports.TextBox { Name = "Tit23", Left = 0.0F, Top = 4.85F, Width = 3.0F, Height = 0.2F };
+            this.BP23 = new DataDynamics.ActiveReports.TextBox { Name = "BP23", Left = 3.0F, Top = 4.85F, Width = 1.1F, Height = 0.2F };
+            this.BPN23 = new DataDynamics.ActiveReports.TextBox { Name = "BPN23", Left = 4.1F, Top = 4.85F, Width = 1.1F, Height = 0.2F };
+            this.Value23 = new DataDynamics.ActiveReports.TextBox { Name = "Value23", Left = 5.2F, Top = 4.85F, Width = 1.1F, Height = 0.2F };
+            this.Tit24 = new DataDynamics.ActiveReports.TextBox { Name = "Tit24", Left = 0.0F, Top = 5.05F, Width = 3.0F, Height = 0.2F };
+            this.Tit25 = new DataDynamics.ActiveReports.TextBox { Name = "Tit25", Left = 0.0F, Top = 5.25F, Width = 3.0F, Height = 0.2F };
+            this.Value25 = new DataDynamics.ActiveReports.TextBox { Name = "Value25", Left = 3.0F, Top = 5.25F, Width = 1.1F, Height = 0.2F };
+            this.shape1 = new DataDynamics.ActiveReports.Shape { Name = "shape1", Left = 0F, Top = 0F, Width = 7.5F, Height = 0.2F };
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            this.groupHeader1.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] { this.HeaderSubReport });
+            this.groupHeader1.Height = 0.3F;
+            this.grHeader.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] { this.ValueNLbl, this.NameLbl, this.Tit1, this.Tit2, this.Tit4, this.Tit3, this.Tit7, this.Tit5, this.Tit8, this.Tit6, this.Tit10, this.Tit9, this.Tit11, this.Tit14, this.Tit15, this.Tit13, this.Tit16, this.Tit12, this.Tit19, this.Tit18, this.Tit21, this.Tit17, this.Tit22, this.Tit20, this.Tit23, this.Tit25, this.Value1, this.Value2, this.Value3, this.Value4, this.Value5, this.Value6, this.Value7, this.Value8, this.Value9, this.Value10, this.Value11, this.Value12, this.Value13, this.Value14, this.Value15, this.Value16, this.Value17, this.Value18, this.Value19, this.Value20, this.Value21, this.Value22, this.Value23, this.Value25, this.Note0, this.BP0, this.BP1, this.BP2, this.BP3, this.BP4, this.BP5, this.BP6, this.BP7, this.BP8, this.BP9, this.BP10, this.BP12, this.BP13, this.BP14, this.BP15, this.BP11, this.BP18, this.BP16, this.BP17, this.BP20, this.BP21, this.BP19, this.BP22, this.Tit24, this.BP23, this.BPN16, this.BPN0, this.BPN1, this.BPN2, this.BPN3, this.BPN4, this.BPN5, this.BPN6, this.BPN7, this.BPN8, this.BPN12, this.BPN13, this.BPN14, this.BPN15, this.BPN11, this.ValueN_1Lbl, this.BPN17, this.BPN20, this.BPN21, this.BPN19, this.BPN22, this.BPN9, this.BPN10, this.BPN18, this.BPN23, this.shape1, this.Titre });
+            this.grHeader.Height = 5.45F;
+            this.detail.Height = 0.0F;
+            this.groupFooter1.Height = 0.0F;
+            this.grFooter.Height = 0.0F;
+            this.ReportStart += new System.EventHandler(this.RpBilPass_ReportStart);
+            this.ReportEnd += new System.EventHandler(this.RpBilPass_ReportEnd);
+            this.grHeader.Format += new System.EventHandler(this.pageHeader_Format);
+            this.NoData += new System.EventHandler(this.RpBilPass_NoData);
+            this.PrintWidth = 7.5F;
+            this.Sections.Add(this.groupHeader1);
+            this.Sections.Add(this.grHeader);
+            this.Sections.Add(this.detail);
+            this.Sections.Add(this.groupFooter1);
+            this.Sections.Add(this.grFooter);
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+        }
+    }
+}
