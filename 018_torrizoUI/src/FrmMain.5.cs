@@ -718,7 +718,7 @@ namespace torrizo.UI
         /// </summary>
         private void bilanFiscaleMenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmSelectTableauxFiscaleShow(torrizo.Edition.EnumObjectEtatFiscToPrint.Bilan);
+            FrmSelectTableauxFiscaleShow(torrizo.Edition.EnumObjectEtatFiscToPrint.bilanFisc);
         }
 
         /// <summary>
@@ -726,7 +726,7 @@ namespace torrizo.UI
         /// </summary>
         private void tcrFiscaleMenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmSelectTableauxFiscaleShow(torrizo.Edition.EnumObjectEtatFiscToPrint.TCR);
+            FrmSelectTableauxFiscaleShow(torrizo.Edition.EnumObjectEtatFiscToPrint.tcrFisc);
         }
 
         /// <summary>
@@ -734,7 +734,7 @@ namespace torrizo.UI
         /// </summary>
         private void tableau1Et2MenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmSelectTableauxFiscaleShow(torrizo.Edition.EnumObjectEtatFiscToPrint.OD_1_Et_2);
+            FrmSelectTableauxFiscaleShow(torrizo.Edition.EnumObjectEtatFiscToPrint.Tableau1Et2);
         }
 
         /// <summary>
@@ -742,7 +742,7 @@ namespace torrizo.UI
         /// </summary>
         private void tableau3Et4MenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmSelectTableauxFiscaleShow(torrizo.Edition.EnumObjectEtatFiscToPrint.OD_3_Et_4);
+            FrmSelectTableauxFiscaleShow(torrizo.Edition.EnumObjectEtatFiscToPrint.Tableau3Et4);
         }
 
         /// <summary>
@@ -750,7 +750,7 @@ namespace torrizo.UI
         /// </summary>
         private void tableau5Et6MenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmSelectTableauxFiscaleShow(torrizo.Edition.EnumObjectEtatFiscToPrint.OD_5_Et_6);
+            FrmSelectTableauxFiscaleShow(torrizo.Edition.EnumObjectEtatFiscToPrint.Tableau5Et6);
         }
 
         /// <summary>
@@ -760,7 +760,7 @@ namespace torrizo.UI
         {
             // Tables 7 and 8, 8-1 and 8-2, 9, 10 and 11, and 12 and 13 each use a dedicated
             // dialog, while the earlier fiscal tables share FrmSelectTableauxFiscaleShow.
-            FrmSelectTableauxFiscale7et8Show(torrizo.Edition.EnumObjectEtatFiscToPrint.OD_7_Et_8);
+            FrmSelectTableauxFiscale7et8Show(torrizo.Edition.EnumObjectEtatFiscToPrint.Tableau7Et8);
         }
 
         /// <summary>
@@ -768,7 +768,7 @@ namespace torrizo.UI
         /// </summary>
         private void tableau8_1Et8_2MenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmSelectTableauxFiscale8_1et8_2Show(torrizo.Edition.EnumObjectEtatFiscToPrint.OD_8_1_Et_8_2);
+            FrmSelectTableauxFiscale8_1et8_2Show(torrizo.Edition.EnumObjectEtatFiscToPrint.Tableau8_1Et8_2);
         }
 
         /// <summary>
@@ -776,7 +776,7 @@ namespace torrizo.UI
         /// </summary>
         private void tableau9MenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmSelectTableauxFiscale9Show(torrizo.Edition.EnumObjectEtatFiscToPrint.OD_9);
+            FrmSelectTableauxFiscale9Show(torrizo.Edition.EnumObjectEtatFiscToPrint.Tableau9);
         }
 
         /// <summary>
@@ -784,7 +784,7 @@ namespace torrizo.UI
         /// </summary>
         private void tableau10Et11MenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmSelectTableauxFiscale10et11Show(torrizo.Edition.EnumObjectEtatFiscToPrint.OD_10_Et_11);
+            FrmSelectTableauxFiscale10et11Show(torrizo.Edition.EnumObjectEtatFiscToPrint.Tableau10Et11);
         }
 
         /// <summary>
@@ -792,7 +792,7 @@ namespace torrizo.UI
         /// </summary>
         private void tableau12Et13MenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmSelectTableauxFiscale12et13Show(torrizo.Edition.EnumObjectEtatFiscToPrint.OD_12_Et_13);
+            FrmSelectTableauxFiscale12et13Show(torrizo.Edition.EnumObjectEtatFiscToPrint.Tableau12Et13);
         }
 
         /// <summary>
