@@ -13,7 +13,7 @@ using System.Linq;
 
 namespace torrizo.Edition {
     public class BaseReport : ActiveReport3 {
-        protected void Dispose(bool disposing) {            
+        protected override void Dispose(bool disposing) {            
             base.Dispose(disposing);
         }
 

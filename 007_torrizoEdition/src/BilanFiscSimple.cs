@@ -121,7 +121,7 @@ namespace torrizo.Edition
             // Spaces in the file name become underscores. The exercise is appended, giving
             // BilanFiscalSimple_<name>_<exercise>.
             Document.Name = "BilanFiscalSimple_" + torrizo.Biz.TorrizoTools.objDossierDML.objData.Name.Replace(" ", "_") + "_" + torrizo.Biz.TorrizoTools.objDossierDML.objData.Exercice.ToString();
-            isEditable = torrizo.Tools.EnumEtatEditable.NotPrintAndNotPreview;
+            isEditable = EnumEtatEditable.NotPrintAndNotPreview;
         }
         public void MultiLang()
         {

@@ -20,7 +20,7 @@ namespace torrizo.Edition
 				case EnumObjectLiasseFiscSimpleToPrint.G11:
 					// Types are resolved by assembly-qualified name and built with Activator, so
 					// every report listed needs a public parameterless constructor.
-					TypeCherche = Type.GetType(typeof(torrizo.Edition.TAP1).AssemblyQualifiedName);
+					TypeCherche = Type.GetType(typeof(torrizo.Edition.TAP4).AssemblyQualifiedName);
 					break;
 				case EnumObjectLiasseFiscSimpleToPrint.bilanFisc:
 					TypeCherche = Type.GetType(typeof(torrizo.Edition.BilanFiscSimple).AssemblyQualifiedName);

@@ -27,7 +27,7 @@ namespace torrizo.Edition
         /// <summary>
         /// Preview is the default output until a button sets it.
         /// </summary>
-        EnumOutputSelection _output = EnumOutputSelection.preview;
+        EnumOutputSelection _output = EnumOutputSelection.Preview;
         public EnumOutputSelection Output
         {
             get { return _output; }
@@ -206,7 +206,7 @@ namespace torrizo.Edition
             // When either check fails, the dialog stays open.
             if (isSelectionAllowed && VL.S)
             {
-                EditReport(EnumOutputSelection.Imprimer);
+                EditReport(EnumOutputSelection.Printer);
                 this.DialogResult = DialogResult.OK;
                 this.Close();
             }
@@ -217,7 +217,7 @@ namespace torrizo.Edition
             bool isSelectionAllowed = ValidateSelection();
             if (isSelectionAllowed)
             {
-                EditReport(EnumOutputSelection.preview);
+                EditReport(EnumOutputSelection.Preview);
                 this.DialogResult = DialogResult.OK;
                 this.Close();
             }

@@ -210,12 +210,12 @@ namespace torrizo.Edition
                 bool IsNonDed = (bool)foundRows[i]["IsDeductible"];
                  
                 // Any Sens value other than Credit or Debit is skipped and adds to no column.
-                if (sens == (int)TypeSens.Credit)
+                if (sens == (int)EnumSens.Credit)
                 {
                         if (Ouv) crouv += Montant;
                         else val02 += Montant;
                 }
-                else if (sens == (int)TypeSens.Debit)
+                else if (sens == (int)EnumSens.Debit)
                 {
                     if (Ouv) dbouv += Montant; 
                     else val03 += Montant;

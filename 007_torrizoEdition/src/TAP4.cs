@@ -8,8 +8,6 @@ using DataDynamics.ActiveReports.Document;
 using System.Data;
 using torrizo.Biz;
 using torrizo.Tools;
-using torrizo.Classes;
-using torrizo.Classes.Perspective;
 
 namespace torrizo.Edition
 {

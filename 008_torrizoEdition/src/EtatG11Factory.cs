@@ -19,15 +19,15 @@ namespace torrizo.Edition
         public static decimal dbouv=0;
         public static decimal crouv=0;
 
-        public static BaseReportG11 GetObjectEtatG11ToPrint()
+        public static BaseReport GetObjectEtatG11ToPrint()
         {
             Type T = null;
             // Resolving the type by its own assembly-qualified name always succeeds, so the null
             // branch is not reached; each call returns a new instance.
-            T = Type.GetType(typeof(G11Rp).AssemblyQualifiedName);
+            T = Type.GetType(typeof(G11_1).AssemblyQualifiedName);
             if (T != null)
             {
-                return (BaseReportG11)Activator.CreateInstance(T);
+                return (BaseReport)Activator.CreateInstance(T);
             }
             else
             {

@@ -5,7 +5,7 @@ namespace torrizo.Edition
 	using DataDynamics.ActiveReports;
 	using DataDynamics.ActiveReports.Document;
 	
-	public partial class G11_1 : torrizo.Edition.BaseReportG11
+	public partial class G11_1 : torrizo.Edition.BaseReport
 	{			
 		#region VARIABLES	
 
@@ -278,17 +278,19 @@ namespace torrizo.Edition
 
 
 		/// <summary>
-		/// Subreports are bound at report start, so every run gets fresh instances of the three
+		/// Subreports are bound at report start, so every run gets fresh instances of the four
 		/// later pages.
 		/// </summary>
 		private void TAP1_ReportStart(object sender, System.EventArgs e)
 		{
-			torrizo.Edition.G11_2 rpt2 = new G11_2();
-			torrizo.Edition.G11_3 rpt3 = new G11_3();
-			torrizo.Edition.G11_4 rpt4 = new G11_4();
-			torrizo.Edition.G11_5 rpt5 = new G11_5();
+			torrizo.Edition.TAP4 rpt2 = new TAP4();
+			torrizo.Edition.BilanFiscSimple rpt3 = new BilanFiscSimple();
+			torrizo.Edition.ConsStockProv rpt4 = new ConsStockProv();
+			torrizo.Edition.BiensFiscSimple rpt5 = new BiensFiscSimple();
 			
-			// sb1 to sb4 receive G11_2 to G11_5 in this order, matching their place on the layout.
+			// sb1 to sb4 receive the pages that follow the identification, in this order, matching
+			// their place on the layout: the result and TAP page, the balance sheet,
+			// consumption/stocks/provisions and the investments.
 			sb1.Report = rpt2 ;
 			sb2.Report = rpt3 ;
 			sb3.Report = rpt4 ;

@@ -8,7 +8,7 @@ using torrizo.Edition;
 
 namespace torrizo.Edition
 {
-	public partial class G50ManuelRp : BaseReportG50
+	public partial class G50ManuelRp : BaseReport
 	{
 		#region InitializeComponentPart10
 		/// <summary>

@@ -2,7 +2,7 @@ namespace torrizo.Edition {
     using DataDynamics.ActiveReports;
     using DataDynamics.ActiveReports.Document;
     
-    public partial class G50ManuelRp : BaseReportG50 {
+    public partial class G50ManuelRp : BaseReport {
         
         /// <summary>
         /// Lays out rate row 6, grand totals, deductions heading and the repeating page header.

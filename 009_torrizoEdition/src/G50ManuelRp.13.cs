@@ -4,17 +4,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using torrizo.Data;
-using torrizo.Data.Core;
-using torrizo.Data.Expression;
 using torrizo.Edition;
-using torrizo.Edition.Globals;
-using torrizo.Edition.Windows;
 using torrizo.Tools;
 
 namespace torrizo.Edition
 {
-    public partial class G50ManuelRp : BaseReportG50
+    public partial class G50ManuelRp : BaseReport
     {
         /// <summary>
         /// Untaxed and VAT footer totals accumulate over all records, and the footer is kept on one

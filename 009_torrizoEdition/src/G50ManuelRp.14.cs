@@ -5,7 +5,7 @@ using DataDynamics.ActiveReports.Document;
 
 namespace torrizo.Edition
 {
-	public partial class G50ManuelRp : BaseReportG50
+	public partial class G50ManuelRp : BaseReport
 	{
 
 		/// <summary>

@@ -5,7 +5,7 @@ using DataDynamics.ActiveReports.Document;
 using torrizo.Biz;
 using torrizo.Tools;
 namespace torrizo.Edition {
-	public partial class G50ManuelRp : BaseReportG50 {	
+	public partial class G50ManuelRp : BaseReport {	
 		/// <summary>
 		/// Cells in each column share one Left offset; moving one misaligns that column.
 		/// </summary>

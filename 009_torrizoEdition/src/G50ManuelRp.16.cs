@@ -12,7 +12,7 @@ namespace torrizo.Edition
     /// <summary>
     /// Summary description for G50ManuelRp.
     /// </summary>
-    public partial class G50ManuelRp : torrizo.Edition.BaseReportG50
+    public partial class G50ManuelRp : BaseReport
     {
         #region Designer generated code
         /// <summary>

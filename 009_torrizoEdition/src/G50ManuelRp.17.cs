@@ -13,7 +13,7 @@ namespace torrizo.Edition
 	/// <summary>
 	/// Description résumée de G50ManuelRp.
 	/// </summary>
-	public partial class G50ManuelRp : BaseReportG50
+	public partial class G50ManuelRp : BaseReport
 	{
 		#region InitializeComponentPart19
 		// On a fractionné InitializeComponent en plusieurs parties parce que la méthode

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using torrizo.Interfaces;
 using torrizo.Biz;
 using torrizo.Tools;
 using torrizo.UC;
@@ -12,7 +11,7 @@ namespace torrizo.Edition
   ///<summary>
   ///Déclaration mensuelle
   ///</summary>
-  public partial class G50ManuelRp :  BaseReportG50
+  public partial class G50ManuelRp :  BaseReport
   {
     /// <summary>
     /// Sections go in header order and footers in reverse, so groups nest.

@@ -2,30 +2,12 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using torrizo;
-using torrizo.cpaper;
-using torrizo.tools;
 using torrizo.ElbeRel;
-
-using torrizo.GLib;
-using BillShort = torrizo.SLib.BillShort;
-using BillG50   = torrizo.SLib.BillG50;
-
-using torrizo.STLib;
-
-using torrizo.Print;
-using CV = torrizo.STLib.BillConst;
-using Cst = torrizo.STLib.Constante;
-using Eng = torrizo.STLib.EngineG50;
-using fmt = torrizo.STLib.Format;
-using App = torrizo.UCLib.ApplicationData;
-using pr = torrizo.pr;
-
-using torrizo.GLib.ODBC;
 
 #region Base 8.4.2007
 namespace torrizo.Edition
 {
-	public partial class G50ManuelRp : BaseReportG50
+	public partial class G50ManuelRp : BaseReport
 	{
 		/// <summary>
 		/// Ends initialization of each report field through ISupportInitialize, then ends the

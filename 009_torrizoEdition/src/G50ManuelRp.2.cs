@@ -1,6 +1,6 @@
 namespace torrizo.Edition
 {
-    public partial class G50ManuelRp : BaseReportG50
+    public partial class G50ManuelRp : BaseReport
     {
         /// <summary>
         /// This part adds no cleanup; disposal is left to the base report.

@@ -3,7 +3,7 @@ namespace torrizo.Edition
 	/// <summary>
 	/// Summary description for G50ManuelRp.
 	/// </summary>
-	public partial class G50ManuelRp : BaseReportG50
+	public partial class G50ManuelRp : BaseReport
 	{
 		// Constructeur
 		// --------------------------------

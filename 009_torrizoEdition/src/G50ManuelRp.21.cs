@@ -8,7 +8,7 @@ using torrizo.Tools;
 
 namespace torrizo.Edition
 {
-    public partial class G50ManuelRp : BaseReportG50
+    public partial class G50ManuelRp : BaseReport
     {
       
         private void All_DataInitialize() 
@@ -660,20 +660,20 @@ namespace torrizo.Edition
 
         #region Methodes
         /// <summary>
-        /// This builds the report by reflection from G50Rp's assembly-qualified name.
-        /// Activator.CreateInstance needs a G50Rp constructor taking one int period, and the cast
-        /// throws unless the result derives from BaseReportG50. It returns null only when the type
+        /// This builds the report by reflection from G50ManuelRp's assembly-qualified name.
+        /// Activator.CreateInstance needs a G50ManuelRp constructor taking one int period, and the cast
+        /// throws unless the result derives from BaseReport. It returns null only when the type
         /// cannot be resolved.
         /// </summary>
-        public static BaseReportG50 GetObjectG50ToPrint(int Periode)
+        public static BaseReport GetObjectG50ToPrint(int Periode)
         {
             Type t = null;
-            t = Type.GetType(typeof(G50Rp).AssemblyQualifiedName);
+            t = Type.GetType(typeof(G50ManuelRp).AssemblyQualifiedName);
             if (t != null)
             {
                 object[] val ={ Periode };
 
-                return (BaseReportG50)Activator.CreateInstance(t, val);
+                return (BaseReport)Activator.CreateInstance(t, val);
             }
             else
                 return null;
@@ -784,14 +784,14 @@ namespace torrizo.Edition
                 IsOuverture = (bool)foundRows[i]["IsOuverture"];
                 OptionsSaisie = (int)foundRows[i]["OptionsSaisie"];
                 Exercice = Convert.ToDateTime(foundRows[i]["Date"]).Year;
-                if (Sens == (int)TorrizoSens.Credit)
+                if (Sens == (int)EnumSens.Credit)
                 {
                     if (IsOuverture == true)
                         crouv += Montant;
                     else
                         crex += Montant;
                 }
-                else if (Sens == (int)TorrizoSens.Debit)
+                else if (Sens == (int)EnumSens.Debit)
                 {
                     if (IsOuverture == true)
                         dbouv += Montant;

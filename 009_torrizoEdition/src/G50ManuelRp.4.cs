@@ -11,7 +11,7 @@ namespace torrizo.Edition
 	/// <summary>
 	/// Summary description for G50ManuelRp.
 	/// </summary>
-	public partial class G50ManuelRp : BaseReportG50
+	public partial class G50ManuelRp : BaseReport
 	{
 		/// <summary>
 		/// Lays out invoice rows and the summary header, which always ends its page.

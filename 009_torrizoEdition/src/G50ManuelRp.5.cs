@@ -1,6 +1,6 @@
 namespace torrizo.Edition
 {
-    public partial class G50ManuelRp : BaseReportG50
+    public partial class G50ManuelRp : BaseReport
     {
         #region Code généré par le Concepteur de composants
 

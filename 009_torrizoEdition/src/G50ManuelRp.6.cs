@@ -1,6 +1,6 @@
 namespace torrizo.Edition
 {
-	public partial class G50ManuelRp : BaseReportG50
+	public partial class G50ManuelRp : BaseReport
 	{
 		/// <summary>
 		/// Cells in a column share Left and Width; change them together to keep the grid aligned.

@@ -15,7 +15,7 @@ using torrizo.ElbeRel;
 
 namespace torrizo.Edition
 {
-    public partial class G50ManuelRp : BaseReportG50
+    public partial class G50ManuelRp : BaseReport
     {
         /// <summary>
         /// Amount formats come from this report's resources; amount boxes start with no text.

@@ -10,7 +10,7 @@ using MagicLibrary;
 
 namespace torrizo.Edition
 {
-	public partial class G50ManuelRp : BaseReportG50
+	public partial class G50ManuelRp : BaseReport
 	{
         /// <summary>
         /// Lays out the recapitulation and reserved boxes; groupHeader2 always ends its page.

@@ -6,7 +6,7 @@ using DataDynamics.ActiveReports.Document;
 
 namespace torrizo.Edition
 {
-	public partial class G50ManuelRp : BaseReportG50
+	public partial class G50ManuelRp : BaseReport
 	{
 		/// <summary>
 		/// Rows step down by their 0.1991667 height; keep each column's Left shared.

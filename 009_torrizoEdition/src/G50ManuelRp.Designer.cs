@@ -12,7 +12,7 @@ using DataDynamics.ActiveReports.Document;
 
 namespace torrizo.Edition
 {
-	public partial class G50ManuelRp : BaseReportG50
+	public partial class G50ManuelRp : BaseReport
 	{
 private void InitializeComponentPart11()
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using torrizo.Library;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Cloning;
 using DataDynamics.ActiveReports.DataSources;
@@ -12,7 +11,7 @@ using torrizo.Tools;
 
 	namespace torrizo.Edition 
 	{
-	public partial class G50ManuelRp : BaseReportG50 
+	public partial class G50ManuelRp : BaseReport 
 	{
 		/// <summary>
 		/// Group headers 1 to 5 are each declared beside a footer of the same number. A new group

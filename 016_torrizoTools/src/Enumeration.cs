@@ -214,6 +214,12 @@ namespace torrizo.Tools
         Lettrage,Delettrage
     }
 
+    public enum EnumSens
+    {
+        Credit,
+        Debit
+    }
+
     public enum EnumOutputLanguage
     {
         Francais,
