@@ -243,7 +243,7 @@ namespace Infragistics.Win.UltraWinGrid
         UltraGridColumn activeColumn;
         DataGridViewCell seenCell;
         UltraGridRow rowActivated;
-        bool cancelActivate;
+        bool cancelActivate, validating;
         DateTime lastClick;
 
         public UltraGrid()
@@ -426,7 +426,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal override void OnCellChanged(UltraGridRow row)
         {
             int index = row.ListIndex;
-            if (view.IsCurrentCellInEditMode && view.CurrentCell.RowIndex == index)
+            if (view.IsCurrentCellInEditMode && view.CurrentCell.RowIndex == index && !validating)
             {
                 view.CancelEdit();
                 view.BeginEdit(false);
@@ -630,10 +630,31 @@ namespace Infragistics.Win.UltraWinGrid
             string error = view.IsCurrentCellInEditMode ? cell.Column.RangeError(e.FormattedValue) : null;
             view.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = error ?? "";
             if (error != null) { e.Cancel = true; return; }
+            if (view.IsCurrentCellInEditMode)
+            {
+                validating = true;
+                try { PickInEditor(cell.Column, Convert.ToString(e.FormattedValue)); }
+                finally { validating = false; }
+            }
             if (BeforeCellDeactivate == null) return;
             var args = new CancelEventArgs();
             BeforeCellDeactivate(this, args);
             e.Cancel = args.Cancel;
+        }
+
+        /// <summary>The item the user typed or picked in a cell becomes the pick of the cell's combo, which raises its own events.</summary>
+        static void PickInEditor(UltraGridColumn column, string text)
+        {
+            var combo = (column.EditorComponent ?? column.ValueList) as UltraCombo;
+            for (int i = 0; combo != null && combo.List != null && i < combo.List.Count; i++)
+                if (combo.GetText(i) == text || Convert.ToString(Field(combo.List[i], combo.ValueMember)) == text)
+                {
+                    combo.SelectIndex(i);
+                    return;
+                }
+            var editor = column.EditorComponent as UltraWinEditors.UltraComboEditor;
+            ValueListItem item = editor == null ? null : editor.Items.FirstOrDefault(i => i.DisplayText == text || Convert.ToString(i.DataValue) == text);
+            if (item != null) editor.Value = item.DataValue;
         }
 
         /// <summary>An empty text may stand for "" rather than no value.</summary>
@@ -979,7 +1000,7 @@ namespace Infragistics.Win.UltraWinGrid
             return List == null || index < 0 || index >= List.Count ? null : Convert.ToString(Field(List[index], displayMember ?? valueMember));
         }
 
-        void SelectIndex(int index)
+        internal void SelectIndex(int index)
         {
             object item = List != null && index >= 0 && index < List.Count ? List[index] : null;
             bool changed = item != selectedItem;
