@@ -17,6 +17,9 @@ namespace torrizo.Edition
     public class BaseReport : ActiveReport3
     {
         public EnumEtatEditable isEditable = torrizo.Edition.EnumEtatEditable.PrintAndPriview;
+        // Whether the fiscal tables 7 and 12/13 are computed from the entries (007's copy holds them too).
+        public bool IsAuto1;
+        public bool IsAuto2;
         public ResourceManager resourceManager = new ResourceManager("torrizo.ElbeRel.Properties.DrarezaString", typeof(DrarezaString).Assembly);
 
         public string OutputFormat

@@ -7,7 +7,7 @@ namespace torrizo.Edition
     /// Header data for a printed report: the period, the title, and whether a logo and the print
     /// date are shown.
     /// </summary>
-    public interface IHeader
+    internal interface IHeader
     {
         DateTime PeriodeDebut
         {
