@@ -27,4 +27,12 @@ namespace torrizo.Dal
     {
         None
     }
+
+    /// <summary>
+    /// The Users.Type of the administrator: the user-type list numbers him 0 and a plain user 1.
+    /// </summary>
+    public static class UsersRecordType
+    {
+        public const int AminIsAdmin = 0;
+    }
 }

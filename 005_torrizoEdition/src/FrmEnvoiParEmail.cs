@@ -11,7 +11,6 @@ using DataDynamics.ActiveReports.Export.Html;
 using DataDynamics.ActiveReports.Export.Text;
 using DataDynamics.ActiveReports.Export.Tiff;
 using DataDynamics.ActiveReports.Export.Pdf;
-using torrizo.Tools.UI;
 using System.IO;
 using torrizo.Biz;
 using System.Net.Mail;
@@ -412,7 +411,7 @@ namespace torrizo.Edition
         public void MultiLang()
         {
             this.SendFromLbl.Text = DrarezaString.AdresseEmail + " " + DrarezaString.De;
-            if (DBTools.currentLang != LanguageTypes.AR)
+            if (DBTools.currentLang != LanguageTypes.Arabic)
             {
                 this.lblMessage.Text = "Message";
                 this.SendToLbl.Text = DrarezaString.AdresseEmail + "  A ";
@@ -506,7 +505,7 @@ namespace torrizo.Edition
 
             if (!torrizo.Biz.BaseDML.emailIsValid(SendFromTxt.Text.Trim()))
             {
-                if (DBTools.currentLang != LanguageTypes.AR)
+                if (DBTools.currentLang != LanguageTypes.Arabic)
                 {
                     errorProvider1.SetError(SendFromTxt, "Adresse email invalide");
 
@@ -520,7 +519,7 @@ namespace torrizo.Edition
             }
             if (!torrizo.Biz.BaseDML.emailIsValid(SendToTxt.Text.Trim()))
             {
-                if (DBTools.currentLang != LanguageTypes.AR)
+                if (DBTools.currentLang != LanguageTypes.Arabic)
                 {
                     errorProvider1.SetError(SendToTxt, "Adresse email invalide");
 

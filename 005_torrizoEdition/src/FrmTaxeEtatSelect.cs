@@ -811,7 +811,7 @@ namespace torrizo.Edition
                 System.Globalization.CultureInfo FR = new System.Globalization.CultureInfo("fr-FR"); ;
                 // Arabic output uses culture 5121, and any other language uses fr-FR. Report types
                 // other than Clients and Frns get an empty title.
-                if (outputLang == EnumOutputLanguage.Ar) { FR = new System.Globalization.CultureInfo(5121); }
+                if (outputLang == EnumOutputLanguage.Arabe) { FR = new System.Globalization.CultureInfo(5121); }
                 switch (typeToPrint)
                 {
                     case EnumTypeEtatToPrint.Clients:
@@ -830,13 +830,13 @@ namespace torrizo.Edition
         {
             if (AllChk.Checked)
             {
-                TypeSelection = EnumPrintSelection.All;
+                TypeSelection = EnumPrintSelection.tout;
                 DebutCmb.Enabled = false;
                 FinCmb.Enabled = false;
             }
             else
             {
-                TypeSelection = EnumPrintSelection.Selected;
+                TypeSelection = EnumPrintSelection.Selection1;
                 DebutCmb.Enabled = true;
                 FinCmb.Enabled = true;
             }
@@ -849,7 +849,7 @@ namespace torrizo.Edition
             // Printing also requires VL.S, while preview does not.
             if (valid && VL.S)
             {
-                EditReport(EnumOutputSelection.Print);
+                EditReport(EnumOutputSelection.Printer);
 
                 DialogResult = DialogResult.OK;
                 Close();
@@ -874,7 +874,7 @@ namespace torrizo.Edition
             // There are four report variants: with or without tax rates, each in Arabic or French.
             if (_avecTaux)
             {
-                if (outputLang == EnumOutputLanguage.Ar)
+                if (outputLang == EnumOutputLanguage.Arabe)
                 {
                     objRpt = EtatFactory.GetObjectEtatToPrint(EnumObjectEtatToPrint.DeclarationTaxesAvecTaux_AR, typeToPrint);
                 }
@@ -885,7 +885,7 @@ namespace torrizo.Edition
             }
             else
             {
-                if (outputLang == EnumOutputLanguage.Ar)
+                if (outputLang == EnumOutputLanguage.Arabe)
                 {
                     objRpt = EtatFactory.GetObjectEtatToPrint(EnumObjectEtatToPrint.DeclarationTaxesSansTaux_AR, typeToPrint);
                 }
@@ -932,7 +932,7 @@ namespace torrizo.Edition
 
             switch (TypeSelection)
             {
-                case EnumPrintSelection.All:
+                case EnumPrintSelection.tout:
                     valid = true;
                     break;
                 default:
@@ -1081,12 +1081,12 @@ namespace torrizo.Edition
         /// </summary>
         private void FrRB_CheckedChanged(object sender, EventArgs e)
         {
-            outputLang = EnumOutputLanguage.Fr;
+            outputLang = EnumOutputLanguage.Francais;
         }
 
         private void ArRB_CheckedChanged(object sender, EventArgs e)
         {
-            outputLang = EnumOutputLanguage.Ar;
+            outputLang = EnumOutputLanguage.Arabe;
         }
     }
 }

@@ -196,7 +196,7 @@ namespace torrizo.Edition
 
             SQL += "SELECT Ecritures.*, pcn.Name ";
             SQL += "FROM pcn INNER JOIN Ecritures ON pcn.ID = Ecritures.CompteId ";
-            if (this.TypeSelection != EnumPrintSelection.NoSelection)
+            if (this.TypeSelection != EnumPrintSelection.tout)
             {
                 // Closing entries are left out unless IsClotureIncluded is set, and entries
                 // flagged IsFictive are always left out. Opening entries of the previous year

@@ -197,7 +197,7 @@ namespace torrizo.Edition
 
                     // Outside ALL mode the ids are limited to the range from debut to fin. BETWEEN
                     // is inclusive and compares strings.
-                    if (this.TypeSelection != torrizo.Tools.EnumPrintSelection.ALL)
+                    if (this.TypeSelection != torrizo.Tools.EnumPrintSelection.tout)
 					{
 						// Each WHERE clause takes either the entries dated inside the period or
 						// the opening entries of the previous fiscal year (Exercice minus 1).
@@ -234,7 +234,7 @@ namespace torrizo.Edition
 					Query += "SELECT Ecritures.* ";
 					Query += "FROM Ecritures ";
 					
-					if (this.TypeSelection != torrizo.Tools.EnumPrintSelection.ALL)
+					if (this.TypeSelection != torrizo.Tools.EnumPrintSelection.tout)
 					{
 						if (!this.IsClotureIncluded)
 							Query = Query + "WHERE (Not Ecritures.IsFictive and Not Ecritures.IsCloture and (Ecritures.TierId  BetWeen '"+EscapeQuotes(this.debut)+"' and '"+EscapeQuotes(this.fin)+"')  and Ecritures.TypeTier = 2 and Ecritures.TierId <> '#' and (DateCustom  BetWeen "+firstPeriod+" and "+lastPeriod+" or (IsOuverture = true and Exercice = '"+(torrizo.Biz.TorrizoTools.objDossierDML.objData.Exercice-1).ToString()+"'))) ORDER BY TierId";
@@ -262,7 +262,7 @@ namespace torrizo.Edition
 					Query += "SELECT Ecritures.* ";
 					Query += "FROM Ecritures ";
 
-					if (this.TypeSelection != torrizo.Tools.EnumPrintSelection.ALL)
+					if (this.TypeSelection != torrizo.Tools.EnumPrintSelection.tout)
 					{
 						if (!this.IsClotureIncluded)
 							Query = Query + "WHERE (Ecritures.IsFictive = false and Ecritures.IsCloture = false and (Ecritures.SectionId  BetWeen '"+EscapeQuotes(this.debut)+"' and '"+EscapeQuotes(this.fin)+"')  and Ecritures.SectionId <> '#' and (DateCustom  BetWeen "+firstPeriod+" and "+lastPeriod+" or (IsOuverture = true and Exercice = '"+(torrizo.Biz.TorrizoTools.objDossierDML.objData.Exercice-1).ToString()+"'))) ORDER BY SectionId";

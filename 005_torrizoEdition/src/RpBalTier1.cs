@@ -193,7 +193,7 @@ namespace torrizo.Edition
 
 					// The range filter applies only when the selection is not ALL. BETWEEN
 					// compares the text ids and includes both ends.
-					if (TypeSelection != EnumPrintSelection.ALL)
+					if (TypeSelection != EnumPrintSelection.tout)
 					{
 						// Closing entries are left out unless IsClotureIncluded is set. Fictive
 						// entries and the '#' placeholder tier are always left out.
@@ -231,7 +231,7 @@ namespace torrizo.Edition
 					SQL += "SELECT Ecritures.* ";
 					SQL += "FROM Ecritures ";
 
-					if (TypeSelection != EnumPrintSelection.ALL)
+					if (TypeSelection != EnumPrintSelection.tout)
 					{
 						if (!IsClotureIncluded)
 						{
@@ -264,7 +264,7 @@ namespace torrizo.Edition
 					SQL += "SELECT Ecritures.* ";
 					SQL += "FROM Ecritures ";
 
-					if (TypeSelection != EnumPrintSelection.ALL)
+					if (TypeSelection != EnumPrintSelection.tout)
 					{
 						if (!IsClotureIncluded)
 						{

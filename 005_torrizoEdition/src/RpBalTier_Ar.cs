@@ -113,7 +113,7 @@ namespace torrizo.Edition
                     Qry += "FROM Ecritures ";
                     // TOUS means every tier. Any other selection restricts TierId to the text
                     // range from debut to fin, compared as strings.
-                    if (this.TypeSelection != torrizo.Tools.EnumPrintSelection.TOUS)
+                    if (this.TypeSelection != torrizo.Tools.EnumPrintSelection.tout)
                     {
                         if (IsClotureIncluded == false)
                             Qry += "WHERE (Not Ecritures.IsFictive and Not Ecritures.IsCloture and (Ecritures.TierId  BetWeen '" + EscapeSql(this.debut) + "' and '" + EscapeSql(this.fin) + "')  and Ecritures.TypeTier = 1 and Ecritures.TierId <> '#' and (Ecritures.DateCustom  BetWeen " + DateDebut + " and " + DateFin.ToString() + " or (Ecritures.IsOuverture = true and Ecritures.Exercice = '" + (torrizo.Biz.TorrizoTools.objDossierDML.objData.Exercice - 1).ToString() + "'))) ORDER BY Ecritures.TierId";
@@ -140,7 +140,7 @@ namespace torrizo.Edition
                     this.Document.Name = "BalanceDesFournisseurs_" + torrizo.Biz.TorrizoTools.objDossierDML.objData.Name.Replace(" ", "_") + "_" + torrizo.Biz.TorrizoTools.objDossierDML.objData.Exercice.ToString();
                     Qry += "SELECT Ecritures.* ";
                     Qry += "FROM Ecritures ";
-                    if (this.TypeSelection != torrizo.Tools.EnumPrintSelection.TOUS)
+                    if (this.TypeSelection != torrizo.Tools.EnumPrintSelection.tout)
                     {
                         if (IsClotureIncluded == false)
                             Qry += "WHERE (Not Ecritures.IsFictive and Not Ecritures.IsCloture and (Ecritures.TierId  BetWeen '" + EscapeSql(this.debut) + "' and '" + EscapeSql(this.fin) + "')  and Ecritures.TypeTier = 2 and Ecritures.TierId <> '#' and (Ecritures.DateCustom  BetWeen " + DateDebut + " and " + DateFin.ToString() + " or (Ecritures.IsOuverture = true and Ecritures.Exercice = '" + (torrizo.Biz.TorrizoTools.objDossierDML.objData.Exercice - 1).ToString() + "'))) ORDER BY Ecritures.TierId";
@@ -166,7 +166,7 @@ namespace torrizo.Edition
                     this.Document.Name = "BalanceDesCentresDeCout" + torrizo.Biz.TorrizoTools.objDossierDML.objData.Name.Replace(" ", "_") + "_" + torrizo.Biz.TorrizoTools.objDossierDML.objData.Exercice.ToString();
                     Qry += "SELECT Ecritures.* ";
                     Qry += "FROM Ecritures ";
-                    if (this.TypeSelection != torrizo.Tools.EnumPrintSelection.TOUS)
+                    if (this.TypeSelection != torrizo.Tools.EnumPrintSelection.tout)
                     {
                         if (IsClotureIncluded == false)
                             Qry += "WHERE (Ecritures.IsFictive = false and Ecritures.IsCloture = false and (Ecritures.SectionId  BetWeen '" + EscapeSql(this.debut) + "' and '" + EscapeSql(this.fin) + "')  and Ecritures.SectionId <> '#' and (Ecritures.DateCustom  BetWeen " + DateDebut + " and " + DateFin.ToString() + " or (Ecritures.IsOuverture = true and Ecritures.Exercice = '" + (torrizo.Biz.TorrizoTools.objDossierDML.objData.Exercice - 1).ToString() + "'))) ORDER BY Ecritures.SectionId";

@@ -480,7 +480,7 @@ namespace torrizo.Edition
 			}
 			// The notes subreport is attached only when it has data; otherwise sbNotes keeps a
 			// null report.
-			RpNotes_AR subr_Notes = new RpNotes_AR(EnumTypeEtatToPrint.pgNote4);
+			RpNotes_AR subr_Notes = new RpNotes_AR((int)EnumTypeNote.CapitauxPropres);
 			if (!subr_Notes.IsNoData)
 				sbNotes.Report = subr_Notes;
 		}

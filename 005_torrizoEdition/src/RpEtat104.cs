@@ -147,8 +147,8 @@ namespace torrizo.Edition
 		{
 			DataTable dtMain = new DataTable();
 
-			string DebMois = Utils.GetyyyymmjjValue(PeriodeDebut);
-			string FinMois = Utils.GetyyyymmjjValue(PeriodeFin);
+			string DebMois = Utils.GetyyyymmjjValue(PeriodeDebut).ToString();
+			string FinMois = Utils.GetyyyymmjjValue(PeriodeFin).ToString();
 			string strSQL = string.Empty;
 
 			int Rupture = 0;

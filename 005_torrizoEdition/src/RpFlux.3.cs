@@ -6,7 +6,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.Resources;
 using torrizo.Tools;
-using torrizo.Tools.MultiLang;
 
 namespace torrizo.Edition
 {
@@ -544,7 +543,7 @@ namespace torrizo.Edition
 				}
 			}
 			// tableau des soldes de note dans l'exercice courant
-			RpNotes rep = new RpNotes(TypeNote.Flux);
+			RpNotes rep = new RpNotes((int)EnumTypeNote.FluxTresorerie);
 			if(rep.IsNoData == false)
 			{
 				sbNotes.Report = rep;

@@ -19,7 +19,16 @@ namespace torrizo.Edition
 	public partial class RpGdLTier_Ar : BaseReport
 	{
 		public RpGdLTier_Ar(EnumTypeEtatToPrint TypeEtat)
+			: this(TypeEtat, new System.Globalization.CultureInfo(5121))
 		{
+		}
+
+		/// <summary>
+		/// The ledger in the given culture: fr-FR gives the French headers and labels (RpGdLTier).
+		/// </summary>
+		protected RpGdLTier_Ar(EnumTypeEtatToPrint TypeEtat, System.Globalization.CultureInfo culture)
+		{
+			cultureInfo = culture;
 			//
 			// Required for Designer support
 			//
@@ -77,21 +86,21 @@ namespace torrizo.Edition
 			{
 				if(objHeaderSubReport==null)
 				{
-					objHeaderSubReport = new BaseHeaderReport2_AR();
+					objHeaderSubReport = cultureInfo.Name == "fr-FR" ? (IHeader)new BaseHeaderReport2() : new BaseHeaderReport2_AR();
 					objHeaderSubReport.Title =Title;
 					objHeaderSubReport.ImprimerLogo = ImprimerLogo;
 					objHeaderSubReport.PeriodeDebut = PeriodeDebut;
 					objHeaderSubReport.PeriodeFin = PeriodeFin;
 					objHeaderSubReport.IsPrintDate = IsPrintDate;
 
-					this.HeaderSubReport.Report = (ActiveReport3)(BaseHeaderReport2_AR) objHeaderSubReport;
+					this.HeaderSubReport.Report = (ActiveReport3)objHeaderSubReport;
 				}
 			}
 			else{
 
 				if(objHeaderSubReport==null)
 				{
-					objHeaderSubReport = new BaseHeaderReport3_AR();
+					objHeaderSubReport = cultureInfo.Name == "fr-FR" ? (IHeader)new BaseHeaderReport3() : new BaseHeaderReport3_AR();
 
 					objHeaderSubReport.Title =Title;
 					objHeaderSubReport.ImprimerLogo = ImprimerLogo;
@@ -99,7 +108,7 @@ namespace torrizo.Edition
 					objHeaderSubReport.PeriodeFin = PeriodeFin;
 					objHeaderSubReport.IsPrintDate = IsPrintDate;
 
-					this.HeaderSubReport.Report = (ActiveReport3)(BaseHeaderReport3_AR) objHeaderSubReport;
+					this.HeaderSubReport.Report = (ActiveReport3)objHeaderSubReport;
 				}
 			}
 		}
@@ -110,15 +119,8 @@ namespace torrizo.Edition
 		/// </summary>
 		void RpGdLTier_ReportEnd(object sender, EventArgs e)
 		{
-			if(ImprimerLogo)
-			{
-				((BaseHeaderReport2_AR) objHeaderSubReport).Document.Dispose();
-				((BaseHeaderReport2_AR)objHeaderSubReport).Dispose();
-			}
-			else{
-				((BaseHeaderReport3_AR) objHeaderSubReport).Document.Dispose();
-				((BaseHeaderReport3_AR)objHeaderSubReport).Dispose();
-			}
+			((ActiveReport3)objHeaderSubReport).Document.Dispose();
+			((ActiveReport3)objHeaderSubReport).Dispose();
 			objHeaderSubReport = null;
 		}
 
@@ -238,7 +240,7 @@ namespace torrizo.Edition
 					sql += "SELECT Ecritures.*, pcn.ArName AS CompteName, Clients.ArName as TierName,Jrns.ArName as JrnName, Jrns.Numero ";
 					sql += "FROM (pcn INNER JOIN (Jrns INNER JOIN Ecritures ON Jrns.ID = Ecritures.JrnId) ON pcn.ID = Ecritures.CompteId) INNER JOIN Clients ON Ecritures.TierId = Clients.ID ";
 
-					if(TypeSelection != EnumPrintSelection.All)  
+					if(TypeSelection != EnumPrintSelection.tout)  
 					{
 						if(!this.IsClotureIncluded)
 						{
@@ -273,7 +275,7 @@ namespace torrizo.Edition
 					sql += "SELECT Ecritures.*, pcn.ArName AS CompteName, Frns.ArName  as TierName,Jrns.ArName as JrnName, Jrns.Numero ";
 					sql += "FROM (pcn INNER JOIN (Jrns INNER JOIN Ecritures ON Jrns.ID = Ecritures.JrnId) ON pcn.ID = Ecritures.CompteId) INNER JOIN Frns ON Ecritures.TierId = Frns.ID ";
 
-					if(TypeSelection != EnumPrintSelection.All) 
+					if(TypeSelection != EnumPrintSelection.tout) 
 					{
 						if(!this.IsClotureIncluded)
 						{
@@ -304,7 +306,7 @@ namespace torrizo.Edition
 					sql += "SELECT Ecritures.*, pcn.ArName AS CompteName, Sections.ArName  as TierName,Jrns.ArName as JrnName, Jrns.Numero ";
 					sql += "FROM (pcn INNER JOIN (Jrns INNER JOIN Ecritures ON Jrns.ID = Ecritures.JrnId) ON pcn.ID = Ecritures.CompteId) INNER JOIN Sections ON Ecritures.SectionId = Sections.ID ";
 
-					if(TypeSelection != EnumPrintSelection.All) 
+					if(TypeSelection != EnumPrintSelection.tout) 
 					{
 						if(!this.IsClotureIncluded)
 						{

@@ -1850,7 +1850,7 @@ namespace torrizo.Edition
 			int dDebut = Tools.Utils.GetyyyymmjjValue(PeriodeDebut);
 			int dFin =  Tools.Utils.GetyyyymmjjValue(PeriodeFin);
 
-			if (this.TypeSelection != EnumPrintSelection.ALL)
+			if (this.TypeSelection != EnumPrintSelection.tout)
 			{				
 				// Without closing entries, opening entries are matched on ExerciceOuverture. With
 				// them, they are matched on Exercice, unlike the other three branches.

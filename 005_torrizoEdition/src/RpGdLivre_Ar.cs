@@ -286,7 +286,7 @@ namespace torrizo.Edition
 			int iStartPeriode = Utils.GetyyyymmjjValue(PeriodeDebut);
 			int iEndPeriode = Utils.GetyyyymmjjValue(PeriodeFin);
 
-			if (this.TypeSelection != EnumPrintSelection.No_Selection)
+			if (this.TypeSelection != EnumPrintSelection.tout)
 			{
 				if (this.IsClotureIncluded == false)
 				{

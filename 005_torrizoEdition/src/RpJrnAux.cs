@@ -170,8 +170,8 @@ namespace torrizo.Edition
         {
             // These period strings are computed but are not used in the query. The month filter
             // below applies the period instead.
-            string _PeriodeDebut = Utils.GetyyyymmjjValue(PeriodeDebut);
-            string _PeriodeFin = Utils.GetyyyymmjjValue(PeriodeFin);
+            string _PeriodeDebut = Utils.GetyyyymmjjValue(PeriodeDebut).ToString();
+            string _PeriodeFin = Utils.GetyyyymmjjValue(PeriodeFin).ToString();
             
 
             //----------Styles--------------
@@ -195,7 +195,7 @@ namespace torrizo.Edition
 
              // The IN filter is added only for a partial selection that has at least one item. An
              // empty selection prints every journal.
-             if (this.TypeSelection != torrizo.Tools.EnumPrintSelection.All && this.SelectedItems.Count > 0)
+             if (this.TypeSelection != torrizo.Tools.EnumPrintSelection.tout && this.SelectedItems.Count > 0)
             {
                 int i = 0;
                 SQL += " and Ecritures.JrnId IN (";

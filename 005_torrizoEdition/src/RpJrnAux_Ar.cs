@@ -199,7 +199,7 @@ namespace torrizo.Edition
             SqlQuery += "WHERE (not IsFictive and not IsCloture) ";
             
             //filter scope
-            if (this.TypeSelection != torrizo.Tools.EnumPrintSelection.All && this.SelectedItems.Count > 0)
+            if (this.TypeSelection != torrizo.Tools.EnumPrintSelection.tout && this.SelectedItems.Count > 0)
             {
                 int i = 0;
 

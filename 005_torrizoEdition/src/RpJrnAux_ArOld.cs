@@ -325,7 +325,7 @@ namespace torrizo.Edition
 
             // The IN filter is added only when a subset is requested and at least one journal is
             // chosen. An empty selection prints every journal.
-            if ((this.TypeSelection != EnumPrintSelection.All) && (SelectedItems.Count > 0))
+            if ((this.TypeSelection != EnumPrintSelection.tout) && (SelectedItems.Count > 0))
             {
                 int cnt = 0;
 

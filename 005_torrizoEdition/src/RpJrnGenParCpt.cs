@@ -882,16 +882,16 @@ namespace torrizo.Edition
 			// nothing, which leaves the report with no data, and NoData then cancels it.
 			switch (Compte_1_2_3_7)
 			{
-				case (TypeCompte.CptEgal7Chiffres):
+				case (TypeCompte.SeptChiffres):
 					GetData(7);
 					break;
-				case (TypeCompte.Cpt_1_3_7):
+				case (TypeCompte.TroisChiffres):
 					GetData(3);
 					break;
-				case (TypeCompte.Cpt_1_2_7):
+				case (TypeCompte.DeuxChiffres):
 					GetData(2);
 					break;
-				case (TypeCompte.Cpt_1_7):
+				case (TypeCompte.UnChiffre):
 					GetData(1);
 					break;
 				default:
@@ -927,7 +927,7 @@ namespace torrizo.Edition
 			// exercice are also taken, and they come in under journal type 0.
 			string SqlWhere = " WHERE (Ecritures.DateCustom>=" + lDebutdate + " And Ecritures.DateCustom<= " + lFindate + ") or (Ecritures.IsOuverture = true and Ecritures.Exercice = '" + (TorrizoTools.objDossierDML.objData.Exercice - 1).ToString() + "' ) and not Ecritures.IsFictive ";
 			int i;
-			if (TypeSelection != EnumPrintSelection.All && SelectedItems.Count > 0)
+			if (TypeSelection != EnumPrintSelection.tout && SelectedItems.Count > 0)
 			{
 				i = 0;
 				SqlWhere = SqlWhere + " and Ecritures.JrnId IN (";

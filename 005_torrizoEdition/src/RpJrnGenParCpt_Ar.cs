@@ -942,19 +942,19 @@ namespace torrizo.Edition
 			// data.
 			switch (Compte_1_2_3_7)
 			{
-				case TypeCompte.Le7:
+				case TypeCompte.SeptChiffres:
 					GetData(7);
 					break;
 
-				case TypeCompte.Niveau3:
+				case TypeCompte.TroisChiffres:
 					GetData(3);
 					break;
 
-				case TypeCompte.Niveau2:
+				case TypeCompte.DeuxChiffres:
 					GetData(2);
 					break;
 
-				case TypeCompte.Classe1:
+				case TypeCompte.UnChiffre:
 					GetData(1);
 					break;
 			}
@@ -1003,7 +1003,7 @@ namespace torrizo.Edition
 
 			// The IN list is added only when items were chosen; an empty selection adds no journal
 			// filter.
-			if (TypeSelection == EnumPrintSelection.SelectionItems && SelectedItems.Count > 0)
+			if (TypeSelection == EnumPrintSelection.Selection1 && SelectedItems.Count > 0)
 			{
                 int i = 0;
                 _Where += " and Ecritures.JrnId IN (";

@@ -893,7 +893,7 @@ namespace torrizo.Edition
 				") or (Ecritures.IsOuverture = true and Ecritures.Exercice = '" + (torrizo.Biz.TorrizoTools.objDossierDML.objData.Exercice - 1).ToString() + "' ) and not Ecritures.IsFictive ";
 
 			// With no selection, or an empty one, every journal is kept.
-			if (TypeSelection != EnumPrintSelection.None && SelectedItems.Count > 0)
+			if (TypeSelection != EnumPrintSelection.tout && SelectedItems.Count > 0)
 			{
 				int i = 0;
 				strWhere = strWhere + " and Ecritures.JrnId IN (";

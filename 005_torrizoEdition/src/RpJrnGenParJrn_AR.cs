@@ -972,7 +972,7 @@ namespace torrizo.Edition
 
             // With no selection type or an empty list, every journal is included; the IN list is
             // only built when at least one key exists.
-            if (this.TypeSelection != EnumPrintSelection.Aucun && this.SelectedItems.Count > 0)
+            if (this.TypeSelection != EnumPrintSelection.tout && this.SelectedItems.Count > 0)
             {
                 int k = 0;
 

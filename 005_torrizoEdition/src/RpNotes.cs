@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using torrizo.Tools;
 using torrizo.Cfg;
-using torrizo.Mlt;
 using System.Data.SqlClient;
 using System.Globalization;
 using DataDynamics.ActiveReports;

@@ -1070,7 +1070,7 @@ namespace torrizo.Edition
 					break;
 			}
 
-			if (this.TypeSelection != torrizo.Tools.EnumPrintSelection.None)
+			if (this.TypeSelection != torrizo.Tools.EnumPrintSelection.tout)
 			{
                 // Single quotes in the range bounds are doubled so the text literals stay well
                 // formed. The range is inclusive and compared as text.

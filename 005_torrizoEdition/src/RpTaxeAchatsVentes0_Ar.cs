@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using torrizo.Tools;
 using torrizo.Biz;
-using torrizo.Biz.FrmRptIni;
 using System.Data;
 
 namespace torrizo.Edition
@@ -226,7 +225,7 @@ namespace torrizo.Edition
             {
                 // The party range debut..fin applies only when the selection type is not
                 // BySelection. Otherwise every party in the period is kept.
-                if (TypeSelection != torrizo.Tools.EnumPrintSelection.BySelection)
+                if (TypeSelection != torrizo.Tools.EnumPrintSelection.tout)
                     request_doc += "WHERE ((DateCustom  BetWeen " + ptDebut + " and " + ptfin + ") and (TierId  BetWeen '" + EscapeSqlValue(debut) + "' and '" + EscapeSqlValue(fin) + "') ) ORDER BY TierId";
                 else
                     request_doc += "WHERE (DateCustom  BetWeen " + ptDebut + " and " + ptfin + ") ORDER BY TierId";

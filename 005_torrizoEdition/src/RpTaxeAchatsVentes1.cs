@@ -1007,7 +1007,7 @@ namespace torrizo.Edition
             }
 
 
-            if (TypeSelection != EnumPrintSelection.Tout)
+            if (TypeSelection != EnumPrintSelection.tout)
             {
                 // The period bounds are yyyymmdd integers, so BETWEEN on DateCustom compares them
                 // in calendar order. The TierId bounds are quoted strings and compare as text, so

@@ -245,7 +245,7 @@ namespace torrizo.Edition
             }
 
 
-            if (this.TypeSelection != EnumPrintSelection.Default)
+            if (this.TypeSelection != EnumPrintSelection.tout)
             {
                 // With a non-default selection, headers are limited to parties between debut and
                 // fin, compared as strings. SqlQuote doubles single quotes so a quote in a bound

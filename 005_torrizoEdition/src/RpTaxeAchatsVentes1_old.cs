@@ -297,7 +297,7 @@ namespace torrizo.Edition
                     break;
             }
            
-            if (TypeSelection != EnumPrintSelection.Tous)
+            if (TypeSelection != EnumPrintSelection.tout)
             {
                 // Dates are compared as yyyymmdd integers, so numeric order matches calendar
                 // order. TierId bounds are compared as strings, so "10" sorts before "9".

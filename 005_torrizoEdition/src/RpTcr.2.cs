@@ -13,7 +13,6 @@ using DataDynamics.ActiveReports.Toc;
 
 using torrizo.Biz;
 using torrizo.Tools;
-using torrizo.VarGlobal;
 
 #endregion
 
@@ -185,7 +184,7 @@ namespace torrizo.Edition
         /// </summary>
         private void RpTcr_NoData(object sender, System.EventArgs e)
         {
-            Watermark = (System.Drawing.Image)(global::torrizo.EEC001.Resource.My_Watermark);
+            Watermark = (System.Drawing.Image)(global::torrizo.Edition.Resource.My_Watermark);
         }
         #region Code généré par le Concepteur ActiveReports
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using torrizo.Edition.PerformanceData;
 using System.Data;
 using torrizo.Biz;
 using torrizo.Tools;

@@ -32,7 +32,7 @@ namespace torrizo.Edition
 					objHeaderSubReport.PeriodeDebut=this.PeriodeDebut;
 					objHeaderSubReport.PeriodeFin=this.PeriodeFin;
 					objHeaderSubReport.IsPrintDate=this.IsPrintDate;
-					this.HeaderSubReport.Report = this.objHeaderSubReport;
+					this.HeaderSubReport.Report = (ActiveReport3)this.objHeaderSubReport;
 				}
 			}
 				// ajout des headers dans le cas où le idLogo n'est pas coché
@@ -46,7 +46,7 @@ namespace torrizo.Edition
 					objHeaderSubReport.PeriodeDebut=this.PeriodeDebut;
 					objHeaderSubReport.PeriodeFin=this.PeriodeFin;
 					objHeaderSubReport.IsPrintDate=this.IsPrintDate;
-					this.HeaderSubReport.Report = this.objHeaderSubReport;
+					this.HeaderSubReport.Report = (ActiveReport3)this.objHeaderSubReport;
 				}
 			}
 			// The notes sub-report is attached only when it has data, so an empty notes section is

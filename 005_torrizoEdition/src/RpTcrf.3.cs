@@ -6,7 +6,6 @@ namespace torrizo.Edition
   using DataDynamics.ActiveReports.Document;
   using torrizo.Biz;
   using torrizo.ElbeRel.Properties;
-  using torrizo.Shared;
   using torrizo.Tools;
 
   public partial class RpTcrf : BaseReport

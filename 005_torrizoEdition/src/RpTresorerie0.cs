@@ -195,11 +195,11 @@ namespace torrizo.Edition
 					TypeTier = (int)dtResult.Rows[i]["TypeTier"];
 					if (TypeTier > 0)
 					{
-						if (TypeTier == (int)EnumTypeTier.Client)
+						if (TypeTier == (int)EnumTierSelection.client)
 						{
 							dtResult.Rows[i]["TierType"] = DrarezaString.Client;
 						}
-						else if (TypeTier == (int)EnumTypeTier.Fournisseur)
+						else if (TypeTier == (int)EnumTierSelection.Fournisseur)
 						{
 							dtResult.Rows[i]["TierType"] = DrarezaString.Fournisseur;
 						}

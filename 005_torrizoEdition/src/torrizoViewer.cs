@@ -398,7 +398,7 @@ namespace torrizo.Edition
             // OK the second switch writes nothing.
             switch (saveFormat)
             {
-                case EnumExportFormat.Pdf:
+                case EnumExportFormat.PDF:
                     sfd.DefaultExt = "pdf";
                     sfd.FileName = RptName;
                     sfd.Filter = torrizo.ElbeRel.Properties.DrarezaString.PdfFiles + " (*.pdf)|*.pdf";
@@ -410,7 +410,7 @@ namespace torrizo.Edition
                     sfd.Filter = torrizo.ElbeRel.Properties.DrarezaString.XlsFiles + " (*.xls)|*.xls";
                     break;
 
-                case EnumExportFormat.Rtf:
+                case EnumExportFormat.Word:
                     sfd.DefaultExt = "rtf";
                     sfd.FileName = RptName;
                     sfd.Filter = torrizo.ElbeRel.Properties.DrarezaString.RtfFiles + " (*.rtf)|*.rtf";
@@ -444,7 +444,7 @@ namespace torrizo.Edition
                 {
                     switch(saveFormat)
                     {
-                        case EnumExportFormat.Pdf:
+                        case EnumExportFormat.PDF:
                             export = new PdfExport();
                             (export as PdfExport).NeverEmbedFonts = "";
                             (export as PdfExport).Export(ArvMain.Document, fileName);
@@ -456,7 +456,7 @@ namespace torrizo.Edition
                             (export as XlsExport).Export(ArvMain.Document, fileName);
                             break;
 
-                        case EnumExportFormat.Rtf:
+                        case EnumExportFormat.Word:
                             export = new RtfExport();
                             (export as RtfExport).Export(ArvMain.Document, fileName);
                             break;
@@ -490,7 +490,7 @@ namespace torrizo.Edition
             {
                 // saveFormat and SubTitle must be set before ExportReport, which reads both to
                 // build the dialog.
-                saveFormat = EnumExportFormat.Pdf;
+                saveFormat = EnumExportFormat.PDF;
                 SubTitle = torrizo.ElbeRel.Properties.DrarezaString.FormatPdf;
                 ExportReport();
             }
@@ -509,7 +509,7 @@ namespace torrizo.Edition
             if (VL.S || (!VL.S && RptCtrl == "PrintAndPriview"))
             {
                 SubTitle = torrizo.ElbeRel.Properties.DrarezaString.FormatRtf;
-                saveFormat = EnumExportFormat.Rtf;
+                saveFormat = EnumExportFormat.Word;
                 ExportReport();
             }
         }

@@ -55,7 +55,7 @@ namespace torrizo.Edition
         public bool IsPrintDate = false;
 
         public EnumTierSelection TypeTier = EnumTierSelection.AllTiers;
-        public EnumPrintSelection TypeSelection = EnumPrintSelection.AllTiers;
+        public EnumPrintSelection TypeSelection = EnumPrintSelection.tout;
         public DateTime PeriodeDebut;
         public DateTime PeriodeFin;
         public bool IsCumul = false;
@@ -83,7 +83,7 @@ namespace torrizo.Edition
         /// <summary>
         /// Nettoyage des ressources utilisées.
         /// </summary>
-        protected void Dispose(bool disposing)
+        protected override void Dispose(bool disposing)
         {
             base.Dispose(disposing);
         }

@@ -55,7 +55,7 @@ namespace torrizo.Edition
         /// <summary>
         /// Preview is the default output until EditReport sets a value.
         /// </summary>
-        private EnumOutputSelection _output = EnumOutputSelection.Transmit;
+        private EnumOutputSelection _output = EnumOutputSelection.Preview;
         private bool _isNoData;
         private string _headingText;
 
@@ -546,7 +546,7 @@ namespace torrizo.Edition
             // This fires on both check and uncheck of ArRB and does not test Checked. Switching
             // language therefore runs both radio handlers, and outputLang and the heading come
             // from whichever runs last.
-            outputLang = EnumOutputLanguage.Arabic;
+            outputLang = EnumOutputLanguage.Arabe;
             TitleText();
         }
 
@@ -554,7 +554,7 @@ namespace torrizo.Edition
         {
             // Like the Arabic handler, this does not test FrRB.Checked, so it also runs when FrRB
             // is cleared.
-            outputLang = EnumOutputLanguage.French;
+            outputLang = EnumOutputLanguage.Francais;
             TitleText();
         }
 
@@ -568,7 +568,7 @@ namespace torrizo.Edition
 
             ResourceManager resManager = new ResourceManager("torrizo.ElbeRel.Properties.DrarezaString", typeof(DrarezaString).Assembly);
             CultureInfo CustomCulture = null;
-            if (outputLang == EnumOutputLanguage.Arabic)
+            if (outputLang == EnumOutputLanguage.Arabe)
             {
                 // Arabic output reads the resources under the culture with this identifier. French
                 // uses fr-FR.
@@ -843,7 +843,7 @@ namespace torrizo.Edition
         {
             // This also fires when AllChk is cleared by checking SelectChk, and it does not test
             // Checked.
-            TypeSelection = EnumPrintSelection.AllAccount;
+            TypeSelection = EnumPrintSelection.tout;
             DebutLbl.Enabled = false;
             DebutCmb.Enabled = false;
             FinLbl.Enabled = false;
@@ -853,7 +853,7 @@ namespace torrizo.Edition
         {
             // Named after an account selection, but it handles SelectChk, the start-to-end range
             // choice.
-            TypeSelection = EnumPrintSelection.FromAccountToAccount;
+            TypeSelection = EnumPrintSelection.Selection1;
             DebutLbl.Enabled = true;
             FinLbl.Enabled = true;
             DebutCmb.Enabled = true;
@@ -868,7 +868,7 @@ namespace torrizo.Edition
             {
                 // The report runs before the dialog closes with OK. The caller reads Output and
                 // ArDocument afterwards.
-                EditReport(EnumOutputSelection.Print);
+                EditReport(EnumOutputSelection.Printer);
                 DialogResult = DialogResult.OK;
                 this.Close();
             }
@@ -879,7 +879,7 @@ namespace torrizo.Edition
             bool validate = this.ValidateSelection();
             if (validate)
             {
-                EditReport(EnumOutputSelection.Transmit);
+                EditReport(EnumOutputSelection.Preview);
                 DialogResult = DialogResult.OK;
                 this.Close();
 
@@ -892,7 +892,7 @@ namespace torrizo.Edition
 
             // This rewrites objToPrint to its Arabic variant in place. A second call would find no
             // matching case and keep the variant. The form closes right after each call.
-            if (outputLang == EnumOutputLanguage.Arabic)
+            if (outputLang == EnumOutputLanguage.Arabe)
             {
                 switch (objToPrint)
                 {
@@ -993,10 +993,10 @@ namespace torrizo.Edition
 
             switch (TypeSelection)
             {
-                case EnumPrintSelection.AllAccount:
+                case EnumPrintSelection.tout:
                     result = true;
                     break;
-                case EnumPrintSelection.FromAccountToAccount:
+                case EnumPrintSelection.Selection1:
 
                     // This compares list positions, not ID values. That works only because the
                     // query sorts by ID and the blank row sits at index 0. For example, with rows

@@ -22,8 +22,8 @@ public static class ListFactory
                  case EnumObjectListToPrint.Users:
                     // The user list is gated on the current user's Type matching the SYS right;
                     // any other user type leaves type null and falls through to the null return.
-                    if(torrizo.Biz.TorrizoTools.currentUser.Type==(int)Rights.GetRight.SYS)
-                       type = Type.GetType(typeof(RpUsers).AssemblyQualifiedName);
+                    if(torrizo.Biz.TorrizoTools.currentUser.Type==torrizo.Dal.UsersRecordType.AminIsAdmin)
+                       type = Type.GetType(typeof(RpUsersOnly).AssemblyQualifiedName);
                     break;
                 // Each list has two entries, the plain one and its _AR variant, and each maps to
                 // its own report class; adding a list means adding both cases.

@@ -376,9 +376,9 @@ namespace torrizo.Edition {
 		{
 			string Sql = String.Empty;
 
-			if (this.TypeSelection == torrizo.Tools.EnumPrintSelection.All) {
+			if (this.TypeSelection == torrizo.Tools.EnumPrintSelection.tout) {
 				Sql = "SELECT * From Biens WHERE (ID <> '#')  ORDER BY ID";
-			} else if (TypeSelection == torrizo.Tools.EnumPrintSelection.Interval) {
+			} else if (TypeSelection == torrizo.Tools.EnumPrintSelection.Selection1) {
 				Sql = "SELECT * From Biens WHERE (ID BETWEEN '" + EscapeSql(debut) + "' AND '" + EscapeSql(fin) + "')  ORDER BY ID";
 			} else {
 				Sql = String.Empty;

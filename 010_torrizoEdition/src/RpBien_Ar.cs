@@ -359,11 +359,11 @@ public class RpBien_Ar : BaseReport
 	private void RpPcn_DataInitialize(object sender, EventArgs e)
 	{
 		string text = string.Empty;
-		if (TypeSelection == EnumPrintSelection.Tous)
+		if (TypeSelection == EnumPrintSelection.tout)
 		{
 			text = "SELECT * From Biens WHERE (ID <> '#')  ORDER BY ID";
 		}
-		else if (TypeSelection == EnumPrintSelection.Intervalle)
+		else if (TypeSelection == EnumPrintSelection.Selection1)
 		{
 			// Apostrophes are doubled so a code containing one stays inside the SQL string
 			// literal. A null bound becomes an empty string.

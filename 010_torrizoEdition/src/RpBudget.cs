@@ -114,13 +114,13 @@ namespace torrizo.Edition
             string strQuery = string.Empty;
 
             // With any other selection type the query stays empty and DataSource is not assigned.
-            if (TypeSelection == EnumPrintSelection.Tous)
+            if (TypeSelection == EnumPrintSelection.tout)
             {
                 strQuery = "SELECT budgets.*, Sections.Name as ParentName FROM Sections " +
                            "INNER JOIN budgets ON Sections.ID = budgets.ParentID " +
                            "ORDER BY budgets.ID";
             }
-            else if (TypeSelection == EnumPrintSelection.Selection)
+            else if (TypeSelection == EnumPrintSelection.Selection1)
             {
                 // BETWEEN includes both bounds and compares the IDs as quoted strings.
                 strQuery = "SELECT budgets.*, Sections.Name as ParentName FROM Sections " +

@@ -843,13 +843,13 @@ namespace torrizo.Edition
             string Requete = string.Empty;
             // Only All and Partial produce a query; any other selection leaves Requete empty and
             // no data source is set, which ends in NoData.
-            if (TypeSelection == EnumPrintSelection.All)
+            if (TypeSelection == EnumPrintSelection.tout)
             {
                 // This query is ordered by budget ID only, so rows of one centre or year are not
                 // kept together for grouping.
                 Requete = "SELECT budgets.*, Sections.ArName as ParentName FROM Sections INNER JOIN budgets ON Sections.ID = budgets.ParentID ORDER BY budgets.ID";
             }
-            else if (TypeSelection == EnumPrintSelection.Partial)
+            else if (TypeSelection == EnumPrintSelection.Selection1)
             {
                 // Partial compares ParentId as text between debut and fin and orders by centre,
                 // year and period, matching the Section and Exercice grouping. Quotes in the

@@ -123,7 +123,7 @@ namespace torrizo.Edition
 		{
 			string sSQL = string.Empty;
 
-			if (TypeSelection == EnumPrintSelection.Tous)
+			if (TypeSelection == EnumPrintSelection.tout)
 			{
 				// The '#' row is left out of the full list; ORDER BY ID keeps codes in text order
 				// for both choices.
@@ -131,7 +131,7 @@ namespace torrizo.Edition
 					" ORDER BY ID";
 			}
 			else
-		    if (TypeSelection == EnumPrintSelection.Selection)
+		    if (TypeSelection == EnumPrintSelection.Selection1)
 			{
 				// EscapeSql only doubles single quotes so a code containing ' stays inside the
 				// literal; the range is inclusive at both ends and compared as text, so "10" falls

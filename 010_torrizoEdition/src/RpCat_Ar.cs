@@ -124,9 +124,9 @@ namespace torrizo.Edition
 			string StrSql = string.Empty;
 			// With neither All nor Between the query stays empty and no DataSource is set, which
 			// leads to the NoData handler.
-			if (this.TypeSelection == torrizo.Tools.EnumPrintSelection.All)
+			if (this.TypeSelection == torrizo.Tools.EnumPrintSelection.tout)
 				StrSql = "SELECT * From Biens_Cat WHERE (ID <> '#')  ORDER BY ID";
-			else if (this.TypeSelection == torrizo.Tools.EnumPrintSelection.Between)
+			else if (this.TypeSelection == torrizo.Tools.EnumPrintSelection.Selection1)
 				StrSql = "SELECT * From Biens_Cat"+
 					" WHERE (ID BETWEEN '" + (debut ?? string.Empty).Replace("'", "''") + "' AND '" + (fin ?? string.Empty).Replace("'", "''") + "') " +
 					" ORDER BY ID";

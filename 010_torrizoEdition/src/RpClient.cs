@@ -109,13 +109,13 @@ namespace torrizo.Edition
 		private void RpPcn_DataInitialize(object sender, System.EventArgs e)
 		{
 			string stSQL = string.Empty;
-			if (TypeSelection == EnumPrintSelection.PrintAll)
+			if (TypeSelection == EnumPrintSelection.tout)
 			{
 				// Rows whose ID is '#' are left out of the full list.
 				stSQL = @"SELECT * From Clients WHERE (ID <> '#') " +
 							" ORDER BY ID";
 			}
-			else if (TypeSelection == EnumPrintSelection.PrintBetween)
+			else if (TypeSelection == EnumPrintSelection.Selection1)
 			{
 				// Quotes in the range bounds are doubled so a code containing an apostrophe stays
 				// inside the SQL string literal; a null bound becomes an empty string, so BETWEEN

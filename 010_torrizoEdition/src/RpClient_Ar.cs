@@ -97,12 +97,12 @@ namespace torrizo.Edition
         {
             string str = string.Empty;
 
-            if (TypeSelection == EnumPrintSelection.Tout)
+            if (TypeSelection == EnumPrintSelection.tout)
             {
                 // Every customer except the one whose ID is '#', ordered by code.
                 str = "SELECT * From Clients WHERE (ID <> '#')  ORDER BY ID";
             }
-            else if (TypeSelection == EnumPrintSelection.Intervalle)
+            else if (TypeSelection == EnumPrintSelection.Selection1)
             {
                 // Quotes in the bounds are doubled so a quote inside a code cannot end the SQL
                 // literal, and a null bound becomes an empty string. BETWEEN is inclusive and

@@ -1604,11 +1604,11 @@ namespace torrizo.Edition
         {
             // Only general administrators get the user list; for everyone else subReport1.Report
             // stays null and the detail band prints an empty subreport area.
-            if (torrizo.Biz.TorrizoTools.currentUser.Type == BdUserType.AdmiG)
+            if (torrizo.Biz.TorrizoTools.currentUser.Type == torrizo.Dal.UsersRecordType.AminIsAdmin)
             {
                 // A new subreport instance is made for each run; it has to be attached in
                 // ReportStart, before the detail band is formatted.
-                RpUsers subreport1 = new RpUsers();
+                RpUsersOnly subreport1 = new RpUsersOnly();
                 subReport1.Report = subreport1;
             }
         }

@@ -639,13 +639,13 @@ namespace torrizo.Edition
         private void RpFicheBien_DataInitialize(object sender, EventArgs e)
         {
             string SQLStr = String.Empty;
-            if (TypeSelection == torrizo.Tools.EnumPrintSelection.Tous)
+            if (TypeSelection == torrizo.Tools.EnumPrintSelection.tout)
             {
                 SQLStr = "SELECT * From Biens WHERE (ID <> '#') " +
                                         " ORDER BY ID";
 
             }
-            else if (TypeSelection == torrizo.Tools.EnumPrintSelection.Selection)
+            else if (TypeSelection == torrizo.Tools.EnumPrintSelection.Selection1)
             {
                 // BETWEEN is inclusive at both ends and compares the codes as strings, so debut
                 // "A10" and fin "A2" return nothing, and "A100" falls inside "A1".."A2". Each

@@ -153,13 +153,13 @@ namespace torrizo.Edition
 			string sSql = string.Empty;
 			switch (TypeSelection)
 			{
-				case EnumPrintSelection.All:
+				case EnumPrintSelection.tout:
 					sSql = "SELECT * From Biens " +
 						"WHERE " +
 						"(ID <> '#') " +
 						" ORDER BY ID";
 					break;
-				case EnumPrintSelection.Selection:
+				case EnumPrintSelection.Selection1:
 					sSql = "SELECT * From Biens " +
 						"WHERE " +
 						"(ID BETWEEN '" + SqlQuote(debut) + "' AND '" + SqlQuote(fin) + "') " +

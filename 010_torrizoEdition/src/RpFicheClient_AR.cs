@@ -1343,12 +1343,12 @@ namespace torrizo.Edition
 
              //Création du Data Set
              string sqlSelect = string.Empty;
-             if (TypeSelection == EnumPrintSelection.Tous)
+             if (TypeSelection == EnumPrintSelection.tout)
              {
                  // Rows are ordered by ID, so cards print in code order.
                  sqlSelect = "SELECT * From Clients WHERE (ID <> '#')  ORDER BY ID";
              }
-             else if (TypeSelection == EnumPrintSelection.Plage)
+             else if (TypeSelection == EnumPrintSelection.Selection1)
              {
                  // Single quotes are doubled so that a code containing an apostrophe stays inside
                  // the SQL literal; a null bound becomes an empty string rather than throwing on

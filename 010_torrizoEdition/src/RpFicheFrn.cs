@@ -1284,9 +1284,9 @@ namespace torrizo.Edition
 
       // Any selection other than ALL or RANGE leaves the query empty. In that case the designer
       // data source, with no connection string or SQL, stays in place.
-      if (TypeSelection == EnumPrintSelection.ALL)
+      if (TypeSelection == EnumPrintSelection.tout)
         sQry = "SELECT * From Frns WHERE (ID <> '#')  ORDER BY ID";
-      else if (TypeSelection == EnumPrintSelection.RANGE)
+      else if (TypeSelection == EnumPrintSelection.Selection1)
         sQry = "SELECT * From Frns WHERE (ID BETWEEN '" + (debut ?? string.Empty).Replace("'", "''") + "' AND '" + (fin ?? string.Empty).Replace("'", "''") + "')  ORDER BY ID";
 
       if (!string.IsNullOrEmpty(sQry))

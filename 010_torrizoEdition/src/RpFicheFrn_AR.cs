@@ -1333,11 +1333,11 @@ namespace torrizo.Edition
 
             // Any other selection leaves the query empty and the report keeps the designer data
             // source, which has no SQL.
-            if (TypeSelection == EnumPrintSelection.All)
+            if (TypeSelection == EnumPrintSelection.tout)
             {
                 strQuery = "SELECT * From Frns WHERE (ID <> '#')  ORDER BY ID";
             }
-            else if (TypeSelection == EnumPrintSelection.Range)
+            else if (TypeSelection == EnumPrintSelection.Selection1)
             {
                 // Single quotes in the range bounds are doubled so a code containing an apostrophe
                 // stays inside the SQL literal. BETWEEN compares the codes as strings, so both

@@ -401,9 +401,9 @@ namespace torrizo.Edition
 
 			string SqlString=string.Empty;
 			// Rows whose ID is '#' are always left out of the full list.
-			if (TypeSelection ==EnumPrintSelection.All)
+			if (TypeSelection ==EnumPrintSelection.tout)
 				SqlString = "SELECT * From Frns WHERE (ID <> '#')  ORDER BY ID";
-			else if (TypeSelection == EnumPrintSelection.Interval)
+			else if (TypeSelection == EnumPrintSelection.Selection1)
             {
                 // Quotes in the bounds are doubled before concatenation, so O'Neil becomes
                 // O''Neil. BETWEEN includes both ends and compares IDs as text.

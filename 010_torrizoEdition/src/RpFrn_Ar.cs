@@ -115,12 +115,12 @@ namespace torrizo.Edition
         private void RpPcn_DataInitialize(object sender, EventArgs e)
         {
             string str = string.Empty;
-            if (base.TypeSelection == EnumPrintSelection.All)
+            if (base.TypeSelection == EnumPrintSelection.tout)
             {
                 // Rows whose ID is '#' are left out of the full list.
                 str = "SELECT * From Frns WHERE (ID <> '#')  ORDER BY ID";
             }
-            else if (base.TypeSelection == EnumPrintSelection.Bounded)
+            else if (base.TypeSelection == EnumPrintSelection.Selection1)
             {
                 // BETWEEN is inclusive and compares strings, so "10" sorts before "9".
                 str = "SELECT * From Frns WHERE (ID BETWEEN '" + EscapeSql(debut) + "' AND '" + EscapeSql(fin) + "')  ORDER BY ID";

@@ -104,10 +104,10 @@ namespace torrizo.Edition {
             string sqlwhere = string.Empty;
 
             // Any other selection type leaves the query empty, so no DataSource is assigned.
-            if (TypeSelection == torrizo.Tools.EnumPrintSelection.Tous) {
+            if (TypeSelection == torrizo.Tools.EnumPrintSelection.tout) {
                 // Rows whose ID is '#' are always left out of the full list.
                 sqlwhere = "SELECT * From jrns WHERE (ID <> '#')  ORDER BY ID";
-            } else if (TypeSelection == torrizo.Tools.EnumPrintSelection.Range) {
+            } else if (TypeSelection == torrizo.Tools.EnumPrintSelection.Selection1) {
                 string debutSql = (debut ?? string.Empty).Replace("'", "''");
                 string finSql = (fin ?? string.Empty).Replace("'", "''");
                 // Quotes in the bounds are doubled so a code containing an apostrophe stays inside

@@ -127,11 +127,11 @@ namespace torrizo.Edition
 			//************************************************************************
 			string							strSql = string.Empty;
 			
-			if (TypeSelection == EnumPrintSelection.All)
+			if (TypeSelection == EnumPrintSelection.tout)
 			{
 				strSql = "SELECT * From jrns WHERE (ID <> '#')  ORDER BY ID";
 			}
-			else if (TypeSelection == EnumPrintSelection.Range)
+			else if (TypeSelection == EnumPrintSelection.Selection1)
 			{
 				// Single quotes are doubled so a code containing an apostrophe stays inside the
 				// SQL literal. A null bound becomes an empty string. Both the range and the sort

@@ -106,7 +106,7 @@ namespace torrizo.Edition
 			// DataSource is set and the report gets no rows.
 			switch(TypeSelection)
 			{
-				case EnumPrintSelection.All:
+				case EnumPrintSelection.tout:
 					//--------------------
 					if (TypePcn == 2)
 					{
@@ -119,7 +119,7 @@ namespace torrizo.Edition
 					
 				break;
 
-				case EnumPrintSelection.Code:
+				case EnumPrintSelection.Selection1:
 					//--------------------
 					if (TypePcn == 2)
 					{
@@ -134,7 +134,7 @@ namespace torrizo.Edition
 					
 				break;
 
-				case EnumPrintSelection.Class:
+				case EnumPrintSelection.Selection2:
 					//--------------------
 					if (TypePcn == 2)
 					{
@@ -147,19 +147,19 @@ namespace torrizo.Edition
 					
 				break;
 
-				case EnumPrintSelection.LstCode:
+				case EnumPrintSelection.Selection3:
 					//--------------------
 			       
 
 				break;
 
-				case EnumPrintSelection.LstClass:
+				case EnumPrintSelection.Selection4:
 					//--------------------
 			        
 
 				break;
 
-				case EnumPrintSelection.LstResult:
+				case EnumPrintSelection.Selection5:
 					//--------------------
 			        
 					break;

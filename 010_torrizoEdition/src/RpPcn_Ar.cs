@@ -381,7 +381,7 @@ namespace torrizo.Edition {
             bool resultat;
 
             switch (this.TypeSelection) {
-                case EnumPrintSelection.Tous:
+                case EnumPrintSelection.tout:
 
                     if (this.TypePcn == 2) {
                         strRequeteSQL = "SELECT * From Pcn WHERE (ID <> '#')  ORDER BY ID";
@@ -391,7 +391,7 @@ namespace torrizo.Edition {
 
                     break;
 
-                case EnumPrintSelection.Plages:
+                case EnumPrintSelection.Selection1:
                     if (this.TypePcn == 2) {
                         strRequeteSQL = "SELECT * From Pcn WHERE (ID BETWEEN '" + EscapeSql(this.debut) + "' AND '" + EscapeSql(this.fin) + "')  ORDER BY ID";
                     } else {
@@ -399,7 +399,7 @@ namespace torrizo.Edition {
                     }
                     break;
 
-                case EnumPrintSelection.Interval:
+                case EnumPrintSelection.Selection2:
                     if (this.TypePcn == 2) {
                         strRequeteSQL = "SELECT * From Pcn WHERE (classe BETWEEN '" + EscapeSql(this.debut) + "' AND '" + EscapeSql(this.fin) + "')  ORDER BY ID";
                     } else {
@@ -407,13 +407,13 @@ namespace torrizo.Edition {
                     }
                     break;
 
-                case EnumPrintSelection.Mois:
+                case EnumPrintSelection.Selection3:
                     break;
 
-                case EnumPrintSelection.Pays:
+                case EnumPrintSelection.Selection4:
                     break;
 
-                case (EnumPrintSelection.ModeDeclaration):
+                case (EnumPrintSelection.Selection5):
                     break;
 
                 default:

@@ -136,13 +136,13 @@ namespace torrizo.Edition
         {
             //criteres selection;
             string request = string.Empty;
-            if (TypeSelection == EnumPrintSelection.All)
+            if (TypeSelection == EnumPrintSelection.tout)
             {
 
                 // The All selection excludes the '#' code and sorts by code.
                 request = "SELECT * From Sections WHERE (ID <> '#')  ORDER BY ID";
             }
-            else if (TypeSelection == EnumPrintSelection.Element)
+            else if (TypeSelection == EnumPrintSelection.Selection1)
             {
                 // BETWEEN is inclusive on both ends and compares codes as strings, so debut "A1"
                 // and fin "B2" keep "A1", "AZ" and "B2". Quotes are doubled by EscapeSql.

@@ -134,14 +134,14 @@ namespace torrizo.Edition
 
             // Any other selection type leaves the SQL empty, so no query runs and DataSource stays
             // unset.
-            if (TypeSelection == EnumPrintSelection.Tous)
+            if (TypeSelection == EnumPrintSelection.tout)
             {
                 strSQL = "SELECT * " +
                          "From Sections " +
                          "WHERE (ID <> '#') " +
                          " ORDER BY ID";
             }
-            else if (TypeSelection == EnumPrintSelection.Fourchette)
+            else if (TypeSelection == EnumPrintSelection.Selection1)
             {
                 // BETWEEN includes both ends, and IDs are compared as text, so "10" sorts before
                 // "9".

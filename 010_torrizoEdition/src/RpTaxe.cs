@@ -131,11 +131,11 @@ namespace torrizo.Edition
 
 			// Any selection type other than None or Range leaves the request empty, so no query
 			// runs and the data source is never assigned.
-			if ( this.TypeSelection == torrizo.Tools.EnumPrintSelection.None )
+			if ( this.TypeSelection == torrizo.Tools.EnumPrintSelection.tout )
 			{
 				sqlRequest = "SELECT * From Taxes WHERE (ID <> '#')  ORDER BY ID";
 			}
-			else if ( this.TypeSelection == torrizo.Tools.EnumPrintSelection.Range )
+			else if ( this.TypeSelection == torrizo.Tools.EnumPrintSelection.Selection1 )
 			{
 				// Single quotes in the range bounds are doubled, and a null bound becomes empty,
 				// so each bound stays one SQL string literal. The range is inclusive and follows

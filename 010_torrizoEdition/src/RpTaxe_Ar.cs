@@ -115,11 +115,11 @@ namespace torrizo.Edition
         private void RpTaxe_DataInitialize(object sender, EventArgs e)
         {
             string req = string.Empty;
-            if (TypeSelection == torrizo.Tools.EnumPrintSelection.Tous)
+            if (TypeSelection == torrizo.Tools.EnumPrintSelection.tout)
             {
                 req = "SELECT * From Taxes WHERE (ID <> '#')  ORDER BY ID";
             }
-            else if (TypeSelection == torrizo.Tools.EnumPrintSelection.Intervale)
+            else if (TypeSelection == torrizo.Tools.EnumPrintSelection.Selection1)
             {
                 // Each bound is escaped by doubling its single quotes, so a code such as O'X is
                 // sent as 'O''X'. BETWEEN is inclusive at both ends and compares the codes as

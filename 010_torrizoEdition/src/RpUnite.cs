@@ -400,14 +400,14 @@ namespace torrizo.Edition
         {
             string strSQL = string.Empty;
 
-            if (this.TypeSelection == torrizo.Tools.EnumPrintSelection.Tout)
+            if (this.TypeSelection == torrizo.Tools.EnumPrintSelection.tout)
             {
                 // Every unit except the one whose code is '#' is listed, ordered by code.
                 strSQL = "SELECT * From Unites WHERE (ID <> '#') " +
                 " ORDER BY ID";
             }
 
-            else if (this.TypeSelection == torrizo.Tools.EnumPrintSelection.Intervale)
+            else if (this.TypeSelection == torrizo.Tools.EnumPrintSelection.Selection1)
             {
                 // Single quotes in the bounds are doubled so a code such as O'X stays one literal;
                 // a null bound becomes an empty string. BETWEEN includes both ends, so debut "A"

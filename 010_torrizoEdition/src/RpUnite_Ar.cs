@@ -18,7 +18,7 @@ namespace torrizo.Edition
 	/// <summary>
 	/// Summary description for RpUnite_Ar.
 	/// </summary>
-	public class RpUnite_Ar : torrizo.Tools.BaseReport
+	public class RpUnite_Ar : BaseReport
     {
         /// <summary>
         /// LCID 5121 is the culture passed to every resource lookup in Multilang, independent of
@@ -141,11 +141,11 @@ namespace torrizo.Edition
 
             // Any TypeSelection other than Tous or Intervalle leaves strSql empty, so no query
             // runs and DataSource is left unassigned.
-            if (TypeSelection == EnumPrintSelection.Tous)
+            if (TypeSelection == EnumPrintSelection.tout)
             {
                 strSql = "SELECT * From Unites WHERE (ID <> '#')  ORDER BY ID";
             }
-            else if (TypeSelection == EnumPrintSelection.Intervalle)
+            else if (TypeSelection == EnumPrintSelection.Selection1)
             {
                 // Single quotes in debut and fin are doubled by EchapperSql before being spliced
                 // into the literal, so a code such as A'B stays inside the quotes. BETWEEN is

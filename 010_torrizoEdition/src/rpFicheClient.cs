@@ -1245,11 +1245,11 @@ namespace torrizo.Edition
             this.NotesTxt.DataField = "Notes";
             #region Fetch Data
             string strReq = string.Empty;
-            if (TypeSelection == torrizo.Tools.EnumPrintSelection.Tous)
+            if (TypeSelection == torrizo.Tools.EnumPrintSelection.tout)
             {
               strReq = "SELECT * From Clients WHERE (ID <> '#')  ORDER BY ID";
             }
-            else if (TypeSelection == torrizo.Tools.EnumPrintSelection.Intervalle)
+            else if (TypeSelection == torrizo.Tools.EnumPrintSelection.Selection1)
             {
               strReq = "SELECT * From Clients WHERE (ID BETWEEN '" + EscapeSqlValue(this.debut) + "' AND '" + EscapeSqlValue(this.fin) + "')  ORDER BY ID";
             }

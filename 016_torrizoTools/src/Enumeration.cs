@@ -90,7 +90,8 @@ namespace torrizo.Tools
         SeptChiffres,
         TroisChiffres,
         DeuxChiffres,
-        UnChiffre
+        UnChiffre,
+        NotSpecified
     }
 
     public enum TypeBankCpt
@@ -223,7 +224,8 @@ namespace torrizo.Tools
     public enum EnumOutputLanguage
     {
         Francais,
-        Arabe
+        Arabe,
+        NotDefined
     }
 
     public enum EnumOutputSelection
@@ -309,7 +311,7 @@ namespace torrizo.Tools
 
     public enum EnumTierSelection
     {
-        compte,client,Fournisseur,Section
+        compte,client,Fournisseur,Section,AllTiers
     }
 
     public enum EnumZipUnZip

@@ -678,32 +678,32 @@ namespace torrizo.Edition.Viewer
             // Tool 5001 exports with whatever format was set last.
             switch (saveFormat) 
             {
-                case EnumExportFormat.pdf:
+                case EnumExportFormat.PDF:
                     saveDialog.DefaultExt = "pdf";
                     saveDialog.FileName = RptName;
                     saveDialog.Filter = torrizo.ElbeRel.Properties.DrarezaString.PdfFiles + " (*.pdf)|*.pdf"; 
                     break;
-                case EnumExportFormat.excel:
+                case EnumExportFormat.Excel:
                     saveDialog.DefaultExt = "xls";
                     saveDialog.FileName = RptName;
                     saveDialog.Filter = torrizo.ElbeRel.Properties.DrarezaString.XlsFiles + " (*.xls)|*.xls";
                     break;
-                case EnumExportFormat.rtf:
+                case EnumExportFormat.Word:
                     saveDialog.DefaultExt = "rtf";
                     saveDialog.FileName = RptName;
                     saveDialog.Filter = torrizo.ElbeRel.Properties.DrarezaString.RtfFiles + " (*.rtf)|*.rtf";
                     break; 
-                case EnumExportFormat.html:
+                case EnumExportFormat.Html:
                     saveDialog.DefaultExt = "htm";
                     saveDialog.FileName = RptName;
                     saveDialog.Filter = torrizo.ElbeRel.Properties.DrarezaString.HtmlFiles + " (*.htm;*.html)|*.htm;*.htm";
                     break;
-                case EnumExportFormat.txt:
+                case EnumExportFormat.Text:
                     saveDialog.DefaultExt = "txt";
                     saveDialog.FileName = RptName;
                     saveDialog.Filter = torrizo.ElbeRel.Properties.DrarezaString.TxtFiles + " (*.txt)|*.txt";
                     break;
-                case EnumExportFormat.tif:
+                case EnumExportFormat.Tiff:
                     saveDialog.DefaultExt = "tif";
                     saveDialog.FileName = RptName;
                     saveDialog.Filter = torrizo.ElbeRel.Properties.DrarezaString.TifFiles + " (*.tif)|*.tif";
@@ -717,29 +717,29 @@ namespace torrizo.Edition.Viewer
                 {
                     switch (saveFormat)
                     {
-                        case EnumExportFormat.pdf:
+                        case EnumExportFormat.PDF:
                             this.export = new DataDynamics.ActiveReports.Export.Pdf.PdfExport();
                             ((DataDynamics.ActiveReports.Export.Pdf.PdfExport)export).NeverEmbedFonts = string.Empty;
                             ((DataDynamics.ActiveReports.Export.Pdf.PdfExport)export).Export(this.ArvMain.Document, fileName); 
                             break;
-                        case EnumExportFormat.html:
+                        case EnumExportFormat.Html:
                             this.export = new DataDynamics.ActiveReports.Export.Html.HtmlExport();
                             ((DataDynamics.ActiveReports.Export.Html.HtmlExport)export).Export(this.ArvMain.Document, fileName);
                             break;
-                        case EnumExportFormat.excel:
+                        case EnumExportFormat.Excel:
                             this.export = new DataDynamics.ActiveReports.Export.Xls.XlsExport();
                             ((DataDynamics.ActiveReports.Export.Xls.XlsExport)export).FileFormat = DataDynamics.ActiveReports.Export.Xls.FileFormat.Xls97Plus;
                             ((DataDynamics.ActiveReports.Export.Xls.XlsExport)export).Export(this.ArvMain.Document, fileName);
                             break;
-                        case EnumExportFormat.rtf:
+                        case EnumExportFormat.Word:
                             this.export = new DataDynamics.ActiveReports.Export.Rtf.RtfExport();
                             ((DataDynamics.ActiveReports.Export.Rtf.RtfExport)export).Export(this.ArvMain.Document, fileName);
                             break;
-                        case EnumExportFormat.txt:
+                        case EnumExportFormat.Text:
                             this.export = new DataDynamics.ActiveReports.Export.Text.TextExport();
                             ((DataDynamics.ActiveReports.Export.Text.TextExport)export).Export(this.ArvMain.Document, fileName);
                             break;
-                        case EnumExportFormat.tif:
+                        case EnumExportFormat.Tiff:
                             this.export = new DataDynamics.ActiveReports.Export.Tiff.TiffExport();
                             ((DataDynamics.ActiveReports.Export.Tiff.TiffExport)export).Export(this.ArvMain.Document, fileName);
                             break;
@@ -758,7 +758,7 @@ namespace torrizo.Edition.Viewer
             // enforces the rule by itself whether it is reached by click or by F3.
             if (torrizo.Cfg.VL.S || (!torrizo.Cfg.VL.S && this.RptCtrl == "PrintAndPriview"))
             {
-                saveFormat = EnumExportFormat.pdf;
+                saveFormat = EnumExportFormat.PDF;
                 SubTitle = torrizo.ElbeRel.Properties.DrarezaString.FormatPdf;
                 ExportReport();
             }
@@ -769,7 +769,7 @@ namespace torrizo.Edition.Viewer
             if (torrizo.Cfg.VL.S || (!torrizo.Cfg.VL.S && this.RptCtrl == "PrintAndPriview"))
             {
                 SubTitle = torrizo.ElbeRel.Properties.DrarezaString.FormatXls;
-                saveFormat = EnumExportFormat.excel;
+                saveFormat = EnumExportFormat.Excel;
                 ExportReport();
             }
         }
@@ -779,7 +779,7 @@ namespace torrizo.Edition.Viewer
             if (torrizo.Cfg.VL.S || (!torrizo.Cfg.VL.S && this.RptCtrl == "PrintAndPriview"))
             {
                 SubTitle = torrizo.ElbeRel.Properties.DrarezaString.FormatRtf;
-                saveFormat = EnumExportFormat.rtf;
+                saveFormat = EnumExportFormat.Word;
                 ExportReport();
             }
         }
@@ -789,7 +789,7 @@ namespace torrizo.Edition.Viewer
             if (torrizo.Cfg.VL.S || (!torrizo.Cfg.VL.S && this.RptCtrl == "PrintAndPriview")) 
             {
                 SubTitle = torrizo.ElbeRel.Properties.DrarezaString.FormatHtml;
-                saveFormat = EnumExportFormat.html;
+                saveFormat = EnumExportFormat.Html;
                 ExportReport();
             }
         }
