@@ -566,7 +566,7 @@ namespace Infragistics.Win.UltraWinGrid
                 catch (Exception e) { texts.Add(e.Message); }
             }
             footer.Text = string.Join("   ", texts);
-            Appearance look = band.Summaries[band.Summaries.Count - 1].Appearance;
+            Appearance look = band.Summaries.Last().Appearance;
             footer.BackColor = look.BackColor != Color.Empty ? look.BackColor : SystemColors.Control;
             footer.ForeColor = look.ForeColor != Color.Empty ? look.ForeColor : SystemColors.ControlText;
             footer.Font = look.FontData.ToFont(Font) ?? Font;

@@ -687,7 +687,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public string Key { get; private set; }
         public SummaryType SummaryType { get; private set; }
-        public ICustomSummaryCalculator CustomSummaryCalculator { get; private set; }
+        internal ICustomSummaryCalculator CustomSummaryCalculator { get; private set; }
         public UltraGridColumn SourceColumn { get; private set; }
         public Appearance Appearance { get; private set; }
         public string DisplayFormat { get; set; }
@@ -722,9 +722,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal SummarySettingsCollection(UltraGridBand band) { this.band = band; }
 
-        public int Count { get { return items.Count; } }
-        public SummarySettings this[int index] { get { return items[index]; } }
-        public SummarySettings this[string key] { get { return items.First(s => s.Key == key); } }
+        internal int Count { get { return items.Count; } }
         public bool Exists(string key) { return items.Any(s => s.Key == key); }
 
         public SummarySettings Add(string key, SummaryType summaryType, ICustomSummaryCalculator customSummaryCalculator,

@@ -15,7 +15,7 @@ namespace Infragistics.Win
     public enum GradientStyle { Default, Vertical, Horizontal, VerticalBump, Elliptical, ForwardDiagonal, BackwardDiagonal }
     public enum GradientAlignment { Default, Element, Band }
     public enum HAlign { Default, Left, Center, Right }
-    public enum VAlign { Default, Top, Middle, Bottom }
+    internal enum VAlign { Default, Top, Middle, Bottom }
     public enum Alpha { Default, UseAlphaLevel, Opaque, Transparent }
     public enum TextTrimming { Default, EllipsisCharacter }
     public enum HeaderStyle { Default, WindowsXPCommand, XPThemed, WindowsVista }
