@@ -1,0 +1,286 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.OleDb;
+using System.IO;
+using System.Linq;
+using torrizo.Dal;
+using torrizo.PBiz;
+using torrizo.Tools;
+using Xunit;
+
+namespace torrizo.Tests.PBiz
+{
+    /// <summary>
+    /// The payroll jobs through torrizo.PBiz, each on a fresh copy of the payroll template
+    /// PAI_System.torrizo named as a company file of 2024, with one unit (22 days a month, social
+    /// security rate 9 %), the pay items of a payslip and one employee on a monthly salary of
+    /// 40 000 with a 10 % bonus. The DMLs read the current file and user from DBTools and
+    /// TorrizoTools, so the tests of this collection run one at a time.
+    /// </summary>
+    [Collection("Dossier")]
+    public class PayrollTests : IDisposable
+    {
+        const string Matr = "E001";
+        readonly string template;
+        readonly string dir;
+
+        public PayrollTests()
+        {
+            string output = Path.GetDirectoryName(new Uri(typeof(PayrollTests).Assembly.CodeBase).LocalPath);
+            template = Directory.GetFiles(output, "PAI_System.torrizo", SearchOption.AllDirectories)[0];
+            dir = Path.Combine(Path.GetTempPath(), "pbiz" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            Directory.CreateDirectory(dir);
+            string file = Path.Combine(dir, "PAI_Test_2024.torrizo");
+            File.Copy(template, file);
+            DBTools.currentDossierName = file;
+            DBTools.SystemDossierName = file;
+            DBTools.currentDbPath = dir;
+            DBTools.currentDbName = "PAI_Test_2024.torrizo";
+            TorrizoTools.currentUser = new User { Id = 1, Name = "test" };
+
+            DossierDML dossier = new DossierDML();
+            dossier.objData.Id = 1;
+            dossier.objData.RaisonSociale = "Société test";
+            dossier.objData.Exercice = 2024;
+            dossier.objData.PeriodeDebut = new DateTime(2024, 1, 1);
+            dossier.objData.PeriodeFin = new DateTime(2024, 12, 31);
+            dossier.Insert();
+            TorrizoTools.DossierObjectInit();
+
+            UniteDML unite = new UniteDML();
+            unite.objData.Id = 1;
+            unite.objData.Name = "Siège";
+            unite.objData.RaisonSociale = "Société test";
+            unite.objData.JPM = 22;
+            unite.objData.HPM = 176;
+            unite.objData.HPJ = 8;
+            unite.objData.TauxSS = 9;
+            unite.Insert();
+
+            Rubrique("A0000", "Salaire de base", 1, 0, 1, "V * (BM - AB) / BM");
+            Rubrique("A0010", "Prime de rendement", 1, 1, 1, "A0000 * V / 100");
+            Rubrique("B0000", "Salaire de poste", 0, 0, 0, "V");
+            Rubrique("B0001", "Retenue sécurité sociale", 2, 0, 0, "((B0000 * TAUXSS/100)*((BM-AB)/BM)) * ((100-TRSS)/100)");
+            Rubrique("C0001", "Cotisation patronale", 0, 1, 0, "B0000 * V / 100");
+            Rubrique("E0000", "Salaire imposable", 0, 0, 0, "V - B0001");
+            Rubrique("E0001", "IRG", 2, 0, 0, "V");
+            Rubrique("F0100", "REMB Pret social", 2, 0, 0, "V");
+            Rubrique("G0000", "Total des gains", 1, 0, 0, "V");
+            Rubrique("G0001", "Total des retenues", 2, 0, 0, "V");
+            Rubrique("G0002", "Net à payer", 1, 0, 0, "G0000 - G0001");
+
+            EmployeDML employe = new EmployeDML();
+            employe.objData.Id = Matr;
+            employe.objData.UniteId = 1;
+            employe.objData.Name = "Benali";
+            employe.objData.Prenom = "Ali";
+            employe.objData.Status = 0;
+            employe.objData.TypeSB = (int)EnumTypeSb.SalBase;
+            employe.objData.SalBase = 40000;
+            employe.objData.TauxSS = 9;
+            employe.objData.IsSoumisSS = 1;
+            employe.objData.IsSoumisIRG = 1;
+            employe.objData.IsSoumisCacobatph = 1;
+            employe.objData.DateRecrutement = new DateTime(2020, 9, 1);
+            employe.SetPhotoEmpty();
+            employe.Insert();
+
+            Element("A0000", 0, 0, null);
+            Element("A0010", 0, 10, null);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(dir, true);
+        }
+
+        static void Rubrique(string id, string name, int sens, int nature, int categorie, string formule)
+        {
+            RubriqueDML dml = new RubriqueDML();
+            dml.objData.Id = id;
+            dml.objData.Name = name;
+            dml.objData.Sens = sens;
+            dml.objData.Nature = nature;
+            dml.objData.Categorie = categorie;
+            dml.objData.Formule1 = formule;
+            dml.Insert();
+        }
+
+        static void Element(string rubId, decimal bs, decimal taux, string pretId)
+        {
+            ElementDML dml = new ElementDML();
+            dml.objData.RubId = rubId;
+            dml.objData.Matr = Matr;
+            dml.objData.Id = rubId + Matr;
+            dml.objData.UniteId = 1;
+            dml.objData.Mois = "03";
+            dml.objData.Anne = "2024";
+            dml.objData.Base = bs;
+            dml.objData.Taux = taux;
+            dml.objData.PretId = pretId;
+            dml.Insert();
+        }
+
+        /// <summary>
+        /// The employee's pay items after the month's computation, by item.
+        /// </summary>
+        static Dictionary<string, decimal> ComputeMonth()
+        {
+            new EmployeDML().RefreshManualElements(Matr);
+            List<Element> elements = new List<Element>();
+            new ElementDML().FillElementList(Matr, ref elements);
+            return elements.ToDictionary(e => e.RubId, e => e.Valeur);
+        }
+
+        static decimal Irg(decimal imposable)
+        {
+            return Math.Round(new torrizo.IRG.IRG().CalculIrg(imposable, false), 2);
+        }
+
+        static void Execute(string file, string sql, params object[] values)
+        {
+            GlobalDml dml = new GlobalDml();
+            dml.DataSource = file;
+            DataSqlParameters parameters = new DataSqlParameters();
+            foreach (object value in values)
+                parameters.Add(new OleDbParameter("p" + parameters.Count, value));
+            dml.InsertUpdateDelete(parameters, sql);
+        }
+
+        /// <summary>
+        /// One archived pay item of the employee for a month, as the history holds it.
+        /// </summary>
+        static void History(string file, string anneMois, string rubId, decimal valeur)
+        {
+            Execute(file, "INSERT INTO HistoriqueElements (ID, UniteId, Matr, RubId, Mois, Anne, AnneMois, Valeur) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
+                rubId + Matr, 1, Matr, rubId, anneMois.Substring(4), anneMois.Substring(0, 4), anneMois, valeur);
+        }
+
+        [Fact]
+        public void MonthPay_ComputesSalaryBonusSocialSecurityIrgAndNet()
+        {
+            Dictionary<string, decimal> pay = ComputeMonth();
+
+            Assert.Equal(40000m, pay["A0000"]);
+            Assert.Equal(4000m, pay["A0010"]);
+            Assert.Equal(44000m, pay["B0000"]);
+            Assert.Equal(-3960m, pay["B0001"]);
+            Assert.Equal(40040m, pay["E0000"]);
+            decimal irg = Irg(40040m);
+            Assert.True(irg > 0);
+            Assert.Equal(-irg, pay["E0001"]);
+            Assert.Equal(44000m - 3960m - irg, pay["G0002"]);
+        }
+
+        [Fact]
+        public void FormulaWithASyntaxError_GivesZeroInThePayAndAnErrorInTheTrial()
+        {
+            Calculator calculator = new Calculator();
+            calculator.pvh.Parameters["V"].Value = 10;
+            Assert.Equal(0m, calculator.CalculerFormule("A0000 * (V"));
+            Assert.Equal(10m, calculator.CalculerFormule("Math.Max(V, 2)"));
+            Assert.Equal("X9", calculator.ValiderFormule("A0000 + X9"));
+
+            Assert.ThrowsAny<Exception>(() => new CalculatorTest().CalculerFormule("A0000 * (V"));
+        }
+
+        [Fact]
+        public void Absence_ReducesTheSalaryAndTheSocialSecurity()
+        {
+            AbsenceDML absence = new AbsenceDML();
+            absence.objData.Matr = Matr;
+            absence.objData.AB = 2;
+            absence.Update();
+
+            Dictionary<string, decimal> pay = ComputeMonth();
+
+            // 40 000 for 20 of the 22 days; the social security on the same share of 44 000.
+            Assert.Equal(36363.64m, pay["A0000"], 2);
+            Assert.Equal(-3600m, pay["B0001"]);
+            Assert.Equal(40000m * 20 / 22 + 4000m - 3600m - Irg(40040m), pay["G0002"], 2);
+        }
+
+        [Fact]
+        public void Loan_MonthlyRepaymentIsDeductedFromTheNet()
+        {
+            PretDML pret = new PretDML();
+            pret.objData.Id = pret.GetNextId();
+            pret.objData.Matr = Matr;
+            pret.objData.LibId = 1;
+            pret.objData.Name = "Pret social";
+            pret.objData.DateDebut = new DateTime(2024, 1, 1);
+            pret.objData.DateFin = new DateTime(2024, 12, 31);
+            pret.objData.PretTotal = 12000;
+            pret.Insert();
+            Assert.Equal("000001", pret.objData.Id);
+            Element("F0100", 1000, 0, pret.objData.Id);
+
+            Dictionary<string, decimal> pay = ComputeMonth();
+
+            Assert.Equal(-1000m, pay["F0100"]);
+            Assert.Equal(44000m - 3960m - Irg(40040m) - 1000m, pay["G0002"]);
+            EmployeDML employe = new EmployeDML();
+            employe.FillObject(Matr);
+            Assert.Equal(12000m, employe.objData.Prets.Single().PretTotal);
+            DataTable lines = new DataTable();
+            new ElementDML().GetDataTable(new ElementDML().GetSelectByPretIdQry("000001"), ref lines);
+            Assert.Equal("F0100", lines.Rows[0]["RubId"]);
+        }
+
+        [Fact]
+        public void CnasDeclaration_OfAMonth_FromTheHistory()
+        {
+            string file = DBTools.currentDossierName;
+            new HistoriqueCnasDML().CreateTableau();
+            Execute(file, "SELECT * INTO ElementsCNAS FROM ElementsEntreprise");
+            Execute(file, "ALTER TABLE ElementsCNAS ADD Choix INTEGER NOT NULL DEFAULT 0");
+            ElementSocDML cnas = new ElementSocDML(1);
+            cnas.objData.Id = "1";
+            cnas.objData.Code = "C1";
+            cnas.objData.UniteId = 1;
+            cnas.objData.RubId = "C0001";
+            cnas.objData.Taux = 26;
+            cnas.Insert();
+            History(file, "202403", "B0000", 44000m);
+            History(file, "202403", "G0000", 44000m);
+            History(file, "202404", "B0000", 50000m);
+
+            DataTable declaration = new HistoriqueCnasDML().GetCotisData(1, "03", "2024", new DateTime(2024, 1, 1), new DateTime(2024, 12, 31), true, 1);
+
+            DataRow row = declaration.Rows.Cast<DataRow>().Single();
+            Assert.Equal("C1", row["Code"]);
+            Assert.Equal(44000m, row["Assiette"]);
+            Assert.Equal(11440m, row["Montant"]);
+            Assert.Equal(1, row["Effectif"]);
+        }
+
+        [Fact]
+        public void CacobatphDeclaration_ReadsThePreviousYearFromItsOwnFile()
+        {
+            string file2024 = DBTools.currentDossierName;
+            string file2023 = Path.Combine(dir, "PAI_Test_2023.torrizo");
+            File.Copy(file2024, file2023);
+            Execute(file2024, "SELECT * INTO ElementsCNAS FROM ElementsEntreprise");
+            Execute(file2024, "ALTER TABLE ElementsCNAS ADD Choix INTEGER NOT NULL DEFAULT 0");
+            ElementSocDML cacobatph = new ElementSocDML(2);
+            cacobatph.objData.Id = "1";
+            cacobatph.objData.Code = "K1";
+            cacobatph.objData.UniteId = 1;
+            cacobatph.objData.RubId = "C0001";
+            cacobatph.objData.Taux = 12.5m;
+            cacobatph.Insert();
+            History(file2023, "202311", "B0000", 30000m);
+            History(file2023, "202311", "G0000", 30000m);
+            History(file2024, "202403", "B0000", 44000m);
+
+            DataTable declaration = new HistoriqueCacobatphDML().GetCotisData(1, "11", "2023", new DateTime(2023, 7, 1), new DateTime(2024, 6, 30), true, 2);
+
+            DataRow row = declaration.Rows.Cast<DataRow>().Single();
+            Assert.Equal("K1", row["Code"]);
+            Assert.Equal(30000m, row["Assiette"]);
+            Assert.Equal(3750m, row["Montant"]);
+            Assert.Equal(1, row["Effectif"]);
+        }
+    }
+}
