@@ -317,6 +317,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
             set
             {
+                EndEdit();
                 active = value;
                 MoveTo();
             }
@@ -327,6 +328,7 @@ namespace Infragistics.Win.UltraWinGrid
             get { UltraGridRow row = ActiveRow; return row == null || activeColumn == null ? null : row.Cells[activeColumn]; }
             set
             {
+                EndEdit();
                 active = value == null ? null : value.Row;
                 activeColumn = value == null ? null : value.Column;
                 MoveTo();
@@ -630,7 +632,7 @@ namespace Infragistics.Win.UltraWinGrid
             string error = view.IsCurrentCellInEditMode ? cell.Column.RangeError(e.FormattedValue) : null;
             view.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = error ?? "";
             if (error != null) { e.Cancel = true; return; }
-            if (view.IsCurrentCellInEditMode)
+            if (EditorChanged)
             {
                 validating = true;
                 try { PickInEditor(cell.Column, Convert.ToString(e.FormattedValue)); }
@@ -818,8 +820,18 @@ namespace Infragistics.Win.UltraWinGrid
         bool EndEdit()
         {
             if (!view.IsCurrentCellInEditMode) return true;
-            if (view.IsCurrentCellDirty) return view.EndEdit();
+            if (EditorChanged) return view.EndEdit();
             return view.CancelEdit();
+        }
+
+        /// <summary>Whether the user changed the text in the cell's editor (Mono's view does not always say it is dirty).</summary>
+        bool EditorChanged
+        {
+            get
+            {
+                return view.IsCurrentCellInEditMode && (view.IsCurrentCellDirty
+                    || view.EditingControl != null && view.EditingControl.Text != Convert.ToString(view.CurrentCell.FormattedValue));
+            }
         }
 
         internal override bool CommitRow(UltraGridRow row)
