@@ -494,6 +494,7 @@ namespace Infragistics.Win.UltraWinGrid
             view.SelectionMode = band.Setting(o => o.CellClickAction) == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.CellSelect;
             view.MultiSelect = band.Setting(o => o.SelectTypeRow) != SelectType.None;
             view.ColumnHeadersVisible = band.ColHeadersVisible;
+            view.RowHeadersVisible = band.Setting(o => o.RowSelectors) != DefaultableBoolean.False;
             view.AutoSizeColumnsMode = DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             view.EditMode = band.Setting(o => o.CellClickAction) == CellClickAction.Edit || band.Setting(o => o.CellClickAction) == CellClickAction.EditAndSelectText
                 ? DataGridViewEditMode.EditOnEnter : DataGridViewEditMode.EditOnKeystrokeOrF2;

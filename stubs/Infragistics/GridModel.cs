@@ -208,7 +208,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGridOverride
     {
         internal event EventHandler Changed;
-        DefaultableBoolean allowUpdate, allowDelete, cellMultiLine, wrapHeaderText;
+        DefaultableBoolean allowUpdate, allowDelete, cellMultiLine, wrapHeaderText, rowSelectors;
         AllowAddNew allowAddNew;
         CellClickAction cellClickAction;
         SelectType selectTypeRow;
@@ -225,6 +225,7 @@ namespace Infragistics.Win.UltraWinGrid
         public SelectType SelectTypeRow { get { return selectTypeRow; } set { selectTypeRow = value; OnChanged(); } }
         public HeaderClickAction HeaderClickAction { get { return headerClickAction; } set { headerClickAction = value; OnChanged(); } }
         public DefaultableBoolean CellMultiLine { get { return cellMultiLine; } set { cellMultiLine = value; OnChanged(); } }
+        public DefaultableBoolean RowSelectors { get { return rowSelectors; } set { rowSelectors = value; OnChanged(); } }
         public DefaultableBoolean WrapHeaderText { get { return wrapHeaderText; } set { wrapHeaderText = value; OnChanged(); } }
         public Appearance CellAppearance { get { return cellAppearance; } set { Watch(value, ref cellAppearance); } }
         public Appearance RowAppearance { get { return rowAppearance; } set { Watch(value, ref rowAppearance); } }
@@ -244,7 +245,6 @@ namespace Infragistics.Win.UltraWinGrid
         public UIElementBorderStyle BorderStyleRow { get; set; }
         public int CellPadding { get; set; }
         public int ActiveCellBorderThickness { get; set; }
-        public DefaultableBoolean RowSelectors { get; set; }
         public SelectType SelectTypeCell { get; set; }
         public SelectType SelectTypeCol { get; set; }
         public SummaryDisplayAreas SummaryDisplayArea { get; set; }
