@@ -32,6 +32,22 @@ namespace torrizo.Edition
             Traitement();
         }
 
+        /// <summary>
+        /// Builds the header that ReportEnd releases, as the Arabic fiscal TCR does.
+        /// </summary>
+        private void RpBilPass_ReportStart(object sender, EventArgs e)
+        {
+            if (objHeaderSubReport == null)
+            {
+                objHeaderSubReport = new HeaderFiscReport(IsAdmin);
+                objHeaderSubReport.Title = Title;
+                objHeaderSubReport.ImprimerLogo = ImprimerLogo;
+                objHeaderSubReport.PeriodeDebut = PeriodeDebut;
+                objHeaderSubReport.PeriodeFin = PeriodeFin;
+                objHeaderSubReport.IsPrintDate = IsPrintDate;
+                HeaderSubReport.Report = (HeaderFiscReport)objHeaderSubReport;
+            }
+        }
         private void pageHeader_Format(object sender, EventArgs e)
         {
         }

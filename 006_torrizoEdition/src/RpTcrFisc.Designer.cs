@@ -302,6 +302,7 @@ namespace torrizo.Edition
             this.grFooter.Height = 0.0F;
             this.pageFooter1.Height = 0.0F;
             this.ReportEnd += new System.EventHandler(this.RpBilPass_ReportEnd);
+            this.ReportStart += new System.EventHandler(this.RpBilPass_ReportStart);
             this.grHeader.Format += new System.EventHandler(this.pageHeader_Format);
             this.PrintWidth = 7.5F;
             this.Sections.Add(this.pageHeader1);

@@ -16,6 +16,14 @@ namespace torrizo.Edition
 	{
 		private System.Globalization.CultureInfo cultureInfo = new System.Globalization.CultureInfo(5121);
 
+		public RpTcrFisc_AR(EnumTypeEtatFiscToPrint TypeEtat)
+		{
+			InitializeComponent();
+			Document.Name = "TcrFiscal_" + TorrizoTools.objDossierDML.objData.Name.Replace(" ", "_") + "_" + TorrizoTools.objDossierDML.objData.Exercice.ToString();
+			Multilang();
+			Traitement();
+		}
+
 			
 		/// <summary>
 		/// Nets a debit and credit pair into one printed amount. The larger side gets the
