@@ -210,7 +210,7 @@ namespace torrizo.Edition
             this.grHeader.Name = "grHeader";
             this.groupHeader2.Height = 0.0F;
             this.groupHeader2.Name = "groupHeader2";
-            this.Notes0.Left = 0.0F; this.Notes0.Top = 0.0F; this.Notes0.Width = 0.5F; this.Notes0.Height = 0.19F; this.Notes0.Name = "Notes0";
+            this.Notes0.Left = 3.2F; this.Notes0.Top = 0.0F; this.Notes0.Width = 0.5F; this.Notes0.Height = 0.19F; this.Notes0.Name = "Notes0";
             this.Notes0.Style = "text-align: right; ";
             this.Am0.Left = 3.7F; this.Am0.Top = 0.0F; this.Am0.Width = 1.1F; this.Am0.Height = 0.19F; this.Am0.Name = "Am0";
             this.Am0.Style = "text-align: right; ";
@@ -222,7 +222,7 @@ namespace torrizo.Edition
             this.Net1n0.Style = "text-align: right; ";
             this.Netn0.Left = 9.7F; this.Netn0.Top = 0.0F; this.Netn0.Width = 1.1F; this.Netn0.Height = 0.19F; this.Netn0.Name = "Netn0";
             this.Netn0.Style = "text-align: right; ";
-            this.Tit1.Left = 0.5F; this.Tit1.Top = 0.2F; this.Tit1.Width = 3.2F; this.Tit1.Height = 0.19F; this.Tit1.Name = "Tit1";
+            this.Tit1.Left = 0.0F; this.Tit1.Top = 0.2F; this.Tit1.Width = 3.2F; this.Tit1.Height = 0.19F; this.Tit1.Name = "Tit1";
             this.Am1.Left = 3.7F; this.Am1.Top = 0.2F; this.Am1.Width = 1.1F; this.Am1.Height = 0.19F; this.Am1.Name = "Am1";
             this.Am1.Style = "text-align: right; ";
             this.A01.Left = 4.8F; this.A01.Top = 0.2F; this.A01.Width = 1.1F; this.A01.Height = 0.19F; this.A01.Name = "A01";
@@ -233,7 +233,7 @@ namespace torrizo.Edition
             this.Net1n1.Style = "text-align: right; ";
             this.Netn1.Left = 9.7F; this.Netn1.Top = 0.2F; this.Netn1.Width = 1.1F; this.Netn1.Height = 0.19F; this.Netn1.Name = "Netn1";
             this.Netn1.Style = "text-align: right; ";
-            this.Tit2.Left = 0.5F; this.Tit2.Top = 0.4F; this.Tit2.Width = 3.2F; this.Tit2.Height = 0.19F; this.Tit2.Name = "Tit2";
+            this.Tit2.Left = 0.0F; this.Tit2.Top = 0.4F; this.Tit2.Width = 3.2F; this.Tit2.Height = 0.19F; this.Tit2.Name = "Tit2";
             this.Am2.Left = 3.7F; this.Am2.Top = 0.4F; this.Am2.Width = 1.1F; this.Am2.Height = 0.19F; this.Am2.Name = "Am2";
             this.Am2.Style = "text-align: right; ";
             this.A02.Left = 4.8F; this.A02.Top = 0.4F; this.A02.Width = 1.1F; this.A02.Height = 0.19F; this.A02.Name = "A02";
@@ -244,7 +244,7 @@ namespace torrizo.Edition
             this.Net1n2.Style = "text-align: right; ";
             this.Netn2.Left = 9.7F; this.Netn2.Top = 0.4F; this.Netn2.Width = 1.1F; this.Netn2.Height = 0.19F; this.Netn2.Name = "Netn2";
             this.Netn2.Style = "text-align: right; ";
-            this.Tit3.Left = 0.5F; this.Tit3.Top = 0.6F; this.Tit3.Width = 3.2F; this.Tit3.Height = 0.19F; this.Tit3.Name = "Tit3";
+            this.Tit3.Left = 0.0F; this.Tit3.Top = 0.6F; this.Tit3.Width = 3.2F; this.Tit3.Height = 0.19F; this.Tit3.Name = "Tit3";
             this.Am3.Left = 3.7F; this.Am3.Top = 0.6F; this.Am3.Width = 1.1F; this.Am3.Height = 0.19F; this.Am3.Name = "Am3";
             this.Am3.Style = "text-align: right; ";
             this.Note3.Left = 7.0F; this.Note3.Top = 0.6F; this.Note3.Width = 0.5F; this.Note3.Height = 0.19F; this.Note3.Name = "Note3";
@@ -257,7 +257,7 @@ namespace torrizo.Edition
             this.Net1n3.Style = "text-align: right; ";
             this.Netn3.Left = 9.7F; this.Netn3.Top = 0.6F; this.Netn3.Width = 1.1F; this.Netn3.Height = 0.19F; this.Netn3.Name = "Netn3";
             this.Netn3.Style = "text-align: right; ";
-            this.Tit4.Left = 0.5F; this.Tit4.Top = 0.8F; this.Tit4.Width = 3.2F; this.Tit4.Height = 0.19F; this.Tit4.Name = "Tit4";
+            this.Tit4.Left = 0.0F; this.Tit4.Top = 0.8F; this.Tit4.Width = 3.2F; this.Tit4.Height = 0.19F; this.Tit4.Name = "Tit4";
             this.Am4.Left = 3.7F; this.Am4.Top = 0.8F; this.Am4.Width = 1.1F; this.Am4.Height = 0.19F; this.Am4.Name = "Am4";
             this.Am4.Style = "text-align: right; ";
             this.A04.Left = 4.8F; this.A04.Top = 0.8F; this.A04.Width = 1.1F; this.A04.Height = 0.19F; this.A04.Name = "A04";
@@ -268,7 +268,7 @@ namespace torrizo.Edition
             this.Net1n4.Style = "text-align: right; ";
             this.Netn4.Left = 9.7F; this.Netn4.Top = 0.8F; this.Netn4.Width = 1.1F; this.Netn4.Height = 0.19F; this.Netn4.Name = "Netn4";
             this.Netn4.Style = "text-align: right; ";
-            this.Tit5.Left = 0.5F; this.Tit5.Top = 1.0F; this.Tit5.Width = 3.2F; this.Tit5.Height = 0.19F; this.Tit5.Name = "Tit5";
+            this.Tit5.Left = 0.0F; this.Tit5.Top = 1.0F; this.Tit5.Width = 3.2F; this.Tit5.Height = 0.19F; this.Tit5.Name = "Tit5";
             this.A05.Left = 4.8F; this.A05.Top = 1.0F; this.A05.Width = 1.1F; this.A05.Height = 0.19F; this.A05.Name = "A05";
             this.A05.Style = "text-align: right; ";
             this.Br5.Left = 7.5F; this.Br5.Top = 1.0F; this.Br5.Width = 1.1F; this.Br5.Height = 0.19F; this.Br5.Name = "Br5";
@@ -279,7 +279,7 @@ namespace torrizo.Edition
             this.Netn5.Style = "text-align: right; ";
             this.Am5.Left = 3.7F; this.Am5.Top = 1.0F; this.Am5.Width = 1.1F; this.Am5.Height = 0.19F; this.Am5.Name = "Am5";
             this.Am5.Style = "text-align: right; ";
-            this.Tit6.Left = 0.5F; this.Tit6.Top = 1.2F; this.Tit6.Width = 3.2F; this.Tit6.Height = 0.19F; this.Tit6.Name = "Tit6";
+            this.Tit6.Left = 0.0F; this.Tit6.Top = 1.2F; this.Tit6.Width = 3.2F; this.Tit6.Height = 0.19F; this.Tit6.Name = "Tit6";
             this.Am6.Left = 3.7F; this.Am6.Top = 1.2F; this.Am6.Width = 1.1F; this.Am6.Height = 0.19F; this.Am6.Name = "Am6";
             this.Am6.Style = "text-align: right; ";
             this.A06.Left = 4.8F; this.A06.Top = 1.2F; this.A06.Width = 1.1F; this.A06.Height = 0.19F; this.A06.Name = "A06";
@@ -290,7 +290,7 @@ namespace torrizo.Edition
             this.Net1n6.Style = "text-align: right; ";
             this.Netn6.Left = 9.7F; this.Netn6.Top = 1.2F; this.Netn6.Width = 1.1F; this.Netn6.Height = 0.19F; this.Netn6.Name = "Netn6";
             this.Netn6.Style = "text-align: right; ";
-            this.Tit7.Left = 0.5F; this.Tit7.Top = 1.4F; this.Tit7.Width = 3.2F; this.Tit7.Height = 0.19F; this.Tit7.Name = "Tit7";
+            this.Tit7.Left = 0.0F; this.Tit7.Top = 1.4F; this.Tit7.Width = 3.2F; this.Tit7.Height = 0.19F; this.Tit7.Name = "Tit7";
             this.Am7.Left = 3.7F; this.Am7.Top = 1.4F; this.Am7.Width = 1.1F; this.Am7.Height = 0.19F; this.Am7.Name = "Am7";
             this.Am7.Style = "text-align: right; ";
             this.A07.Left = 4.8F; this.A07.Top = 1.4F; this.A07.Width = 1.1F; this.A07.Height = 0.19F; this.A07.Name = "A07";
@@ -301,7 +301,7 @@ namespace torrizo.Edition
             this.Net1n7.Style = "text-align: right; ";
             this.Netn7.Left = 9.7F; this.Netn7.Top = 1.4F; this.Netn7.Width = 1.1F; this.Netn7.Height = 0.19F; this.Netn7.Name = "Netn7";
             this.Netn7.Style = "text-align: right; ";
-            this.Tit8.Left = 0.5F; this.Tit8.Top = 1.6F; this.Tit8.Width = 3.2F; this.Tit8.Height = 0.19F; this.Tit8.Name = "Tit8";
+            this.Tit8.Left = 0.0F; this.Tit8.Top = 1.6F; this.Tit8.Width = 3.2F; this.Tit8.Height = 0.19F; this.Tit8.Name = "Tit8";
             this.Am8.Left = 3.7F; this.Am8.Top = 1.6F; this.Am8.Width = 1.1F; this.Am8.Height = 0.19F; this.Am8.Name = "Am8";
             this.Am8.Style = "text-align: right; ";
             this.A08.Left = 4.8F; this.A08.Top = 1.6F; this.A08.Width = 1.1F; this.A08.Height = 0.19F; this.A08.Name = "A08";
@@ -312,7 +312,7 @@ namespace torrizo.Edition
             this.Net1n8.Style = "text-align: right; ";
             this.Netn8.Left = 9.7F; this.Netn8.Top = 1.6F; this.Netn8.Width = 1.1F; this.Netn8.Height = 0.19F; this.Netn8.Name = "Netn8";
             this.Netn8.Style = "text-align: right; ";
-            this.Tit9.Left = 0.5F; this.Tit9.Top = 1.8F; this.Tit9.Width = 3.2F; this.Tit9.Height = 0.19F; this.Tit9.Name = "Tit9";
+            this.Tit9.Left = 0.0F; this.Tit9.Top = 1.8F; this.Tit9.Width = 3.2F; this.Tit9.Height = 0.19F; this.Tit9.Name = "Tit9";
             this.Am9.Left = 3.7F; this.Am9.Top = 1.8F; this.Am9.Width = 1.1F; this.Am9.Height = 0.19F; this.Am9.Name = "Am9";
             this.Am9.Style = "text-align: right; ";
             this.A09.Left = 4.8F; this.A09.Top = 1.8F; this.A09.Width = 1.1F; this.A09.Height = 0.19F; this.A09.Name = "A09";
@@ -323,7 +323,7 @@ namespace torrizo.Edition
             this.Net1n9.Style = "text-align: right; ";
             this.Netn9.Left = 9.7F; this.Netn9.Top = 1.8F; this.Netn9.Width = 1.1F; this.Netn9.Height = 0.19F; this.Netn9.Name = "Netn9";
             this.Netn9.Style = "text-align: right; ";
-            this.Tit10.Left = 0.5F; this.Tit10.Top = 2.0F; this.Tit10.Width = 3.2F; this.Tit10.Height = 0.19F; this.Tit10.Name = "Tit10";
+            this.Tit10.Left = 0.0F; this.Tit10.Top = 2.0F; this.Tit10.Width = 3.2F; this.Tit10.Height = 0.19F; this.Tit10.Name = "Tit10";
             this.Am10.Left = 3.7F; this.Am10.Top = 2.0F; this.Am10.Width = 1.1F; this.Am10.Height = 0.19F; this.Am10.Name = "Am10";
             this.Am10.Style = "text-align: right; ";
             this.A10.Left = 4.8F; this.A10.Top = 2.0F; this.A10.Width = 1.1F; this.A10.Height = 0.19F; this.A10.Name = "A10";
@@ -334,7 +334,7 @@ namespace torrizo.Edition
             this.Net1n10.Style = "text-align: right; ";
             this.Netn10.Left = 9.7F; this.Netn10.Top = 2.0F; this.Netn10.Width = 1.1F; this.Netn10.Height = 0.19F; this.Netn10.Name = "Netn10";
             this.Netn10.Style = "text-align: right; ";
-            this.Tit11.Left = 0.5F; this.Tit11.Top = 2.2F; this.Tit11.Width = 3.2F; this.Tit11.Height = 0.19F; this.Tit11.Name = "Tit11";
+            this.Tit11.Left = 0.0F; this.Tit11.Top = 2.2F; this.Tit11.Width = 3.2F; this.Tit11.Height = 0.19F; this.Tit11.Name = "Tit11";
             this.Am11.Left = 3.7F; this.Am11.Top = 2.2F; this.Am11.Width = 1.1F; this.Am11.Height = 0.19F; this.Am11.Name = "Am11";
             this.Am11.Style = "text-align: right; ";
             this.A11.Left = 4.8F; this.A11.Top = 2.2F; this.A11.Width = 1.1F; this.A11.Height = 0.19F; this.A11.Name = "A11";
@@ -345,7 +345,7 @@ namespace torrizo.Edition
             this.Net1n11.Style = "text-align: right; ";
             this.Netn11.Left = 9.7F; this.Netn11.Top = 2.2F; this.Netn11.Width = 1.1F; this.Netn11.Height = 0.19F; this.Netn11.Name = "Netn11";
             this.Netn11.Style = "text-align: right; ";
-            this.Tit12.Left = 0.5F; this.Tit12.Top = 2.4F; this.Tit12.Width = 3.2F; this.Tit12.Height = 0.19F; this.Tit12.Name = "Tit12";
+            this.Tit12.Left = 0.0F; this.Tit12.Top = 2.4F; this.Tit12.Width = 3.2F; this.Tit12.Height = 0.19F; this.Tit12.Name = "Tit12";
             this.Am12.Left = 3.7F; this.Am12.Top = 2.4F; this.Am12.Width = 1.1F; this.Am12.Height = 0.19F; this.Am12.Name = "Am12";
             this.Am12.Style = "text-align: right; ";
             this.A12.Left = 4.8F; this.A12.Top = 2.4F; this.A12.Width = 1.1F; this.A12.Height = 0.19F; this.A12.Name = "A12";
@@ -356,7 +356,7 @@ namespace torrizo.Edition
             this.Net1n12.Style = "text-align: right; ";
             this.Netn12.Left = 9.7F; this.Netn12.Top = 2.4F; this.Netn12.Width = 1.1F; this.Netn12.Height = 0.19F; this.Netn12.Name = "Netn12";
             this.Netn12.Style = "text-align: right; ";
-            this.Tit13.Left = 0.5F; this.Tit13.Top = 2.6F; this.Tit13.Width = 3.2F; this.Tit13.Height = 0.19F; this.Tit13.Name = "Tit13";
+            this.Tit13.Left = 0.0F; this.Tit13.Top = 2.6F; this.Tit13.Width = 3.2F; this.Tit13.Height = 0.19F; this.Tit13.Name = "Tit13";
             this.Am13.Left = 3.7F; this.Am13.Top = 2.6F; this.Am13.Width = 1.1F; this.Am13.Height = 0.19F; this.Am13.Name = "Am13";
             this.Am13.Style = "text-align: right; ";
             this.A13.Left = 4.8F; this.A13.Top = 2.6F; this.A13.Width = 1.1F; this.A13.Height = 0.19F; this.A13.Name = "A13";
@@ -367,7 +367,7 @@ namespace torrizo.Edition
             this.Net1n13.Style = "text-align: right; ";
             this.Netn13.Left = 9.7F; this.Netn13.Top = 2.6F; this.Netn13.Width = 1.1F; this.Netn13.Height = 0.19F; this.Netn13.Name = "Netn13";
             this.Netn13.Style = "text-align: right; ";
-            this.Tit14.Left = 0.5F; this.Tit14.Top = 2.8F; this.Tit14.Width = 3.2F; this.Tit14.Height = 0.19F; this.Tit14.Name = "Tit14";
+            this.Tit14.Left = 0.0F; this.Tit14.Top = 2.8F; this.Tit14.Width = 3.2F; this.Tit14.Height = 0.19F; this.Tit14.Name = "Tit14";
             this.Am14.Left = 3.7F; this.Am14.Top = 2.8F; this.Am14.Width = 1.1F; this.Am14.Height = 0.19F; this.Am14.Name = "Am14";
             this.Am14.Style = "text-align: right; ";
             this.A14.Left = 4.8F; this.A14.Top = 2.8F; this.A14.Width = 1.1F; this.A14.Height = 0.19F; this.A14.Name = "A14";
@@ -378,7 +378,7 @@ namespace torrizo.Edition
             this.Net1n14.Style = "text-align: right; ";
             this.Netn14.Left = 9.7F; this.Netn14.Top = 2.8F; this.Netn14.Width = 1.1F; this.Netn14.Height = 0.19F; this.Netn14.Name = "Netn14";
             this.Netn14.Style = "text-align: right; ";
-            this.Tit15.Left = 0.5F; this.Tit15.Top = 3.0F; this.Tit15.Width = 3.2F; this.Tit15.Height = 0.19F; this.Tit15.Name = "Tit15";
+            this.Tit15.Left = 0.0F; this.Tit15.Top = 3.0F; this.Tit15.Width = 3.2F; this.Tit15.Height = 0.19F; this.Tit15.Name = "Tit15";
             this.Am15.Left = 3.7F; this.Am15.Top = 3.0F; this.Am15.Width = 1.1F; this.Am15.Height = 0.19F; this.Am15.Name = "Am15";
             this.Am15.Style = "text-align: right; ";
             this.A15.Left = 4.8F; this.A15.Top = 3.0F; this.A15.Width = 1.1F; this.A15.Height = 0.19F; this.A15.Name = "A15";
@@ -389,7 +389,7 @@ namespace torrizo.Edition
             this.Net1n15.Style = "text-align: right; ";
             this.Netn15.Left = 9.7F; this.Netn15.Top = 3.0F; this.Netn15.Width = 1.1F; this.Netn15.Height = 0.19F; this.Netn15.Name = "Netn15";
             this.Netn15.Style = "text-align: right; ";
-            this.Tit16.Left = 0.5F; this.Tit16.Top = 3.2F; this.Tit16.Width = 3.2F; this.Tit16.Height = 0.19F; this.Tit16.Name = "Tit16";
+            this.Tit16.Left = 0.0F; this.Tit16.Top = 3.2F; this.Tit16.Width = 3.2F; this.Tit16.Height = 0.19F; this.Tit16.Name = "Tit16";
             this.Am16.Left = 3.7F; this.Am16.Top = 3.2F; this.Am16.Width = 1.1F; this.Am16.Height = 0.19F; this.Am16.Name = "Am16";
             this.Am16.Style = "text-align: right; ";
             this.A16.Left = 4.8F; this.A16.Top = 3.2F; this.A16.Width = 1.1F; this.A16.Height = 0.19F; this.A16.Name = "A16";
@@ -400,7 +400,7 @@ namespace torrizo.Edition
             this.Net1n16.Style = "text-align: right; ";
             this.Netn16.Left = 9.7F; this.Netn16.Top = 3.2F; this.Netn16.Width = 1.1F; this.Netn16.Height = 0.19F; this.Netn16.Name = "Netn16";
             this.Netn16.Style = "text-align: right; ";
-            this.Tit17.Left = 0.5F; this.Tit17.Top = 3.4F; this.Tit17.Width = 3.2F; this.Tit17.Height = 0.19F; this.Tit17.Name = "Tit17";
+            this.Tit17.Left = 0.0F; this.Tit17.Top = 3.4F; this.Tit17.Width = 3.2F; this.Tit17.Height = 0.19F; this.Tit17.Name = "Tit17";
             this.Am17.Left = 3.7F; this.Am17.Top = 3.4F; this.Am17.Width = 1.1F; this.Am17.Height = 0.19F; this.Am17.Name = "Am17";
             this.Am17.Style = "text-align: right; ";
             this.A17.Left = 4.8F; this.A17.Top = 3.4F; this.A17.Width = 1.1F; this.A17.Height = 0.19F; this.A17.Name = "A17";
@@ -411,7 +411,7 @@ namespace torrizo.Edition
             this.Net1n17.Style = "text-align: right; ";
             this.Netn17.Left = 9.7F; this.Netn17.Top = 3.4F; this.Netn17.Width = 1.1F; this.Netn17.Height = 0.19F; this.Netn17.Name = "Netn17";
             this.Netn17.Style = "text-align: right; ";
-            this.Tit18.Left = 0.5F; this.Tit18.Top = 3.6F; this.Tit18.Width = 3.2F; this.Tit18.Height = 0.19F; this.Tit18.Name = "Tit18";
+            this.Tit18.Left = 0.0F; this.Tit18.Top = 3.6F; this.Tit18.Width = 3.2F; this.Tit18.Height = 0.19F; this.Tit18.Name = "Tit18";
             this.Am18.Left = 3.7F; this.Am18.Top = 3.6F; this.Am18.Width = 1.1F; this.Am18.Height = 0.19F; this.Am18.Name = "Am18";
             this.Am18.Style = "text-align: right; ";
             this.A18.Left = 4.8F; this.A18.Top = 3.6F; this.A18.Width = 1.1F; this.A18.Height = 0.19F; this.A18.Name = "A18";
@@ -422,7 +422,7 @@ namespace torrizo.Edition
             this.Net1n18.Style = "text-align: right; ";
             this.Netn18.Left = 9.7F; this.Netn18.Top = 3.6F; this.Netn18.Width = 1.1F; this.Netn18.Height = 0.19F; this.Netn18.Name = "Netn18";
             this.Netn18.Style = "text-align: right; ";
-            this.Tit19.Left = 0.5F; this.Tit19.Top = 3.8F; this.Tit19.Width = 3.2F; this.Tit19.Height = 0.19F; this.Tit19.Name = "Tit19";
+            this.Tit19.Left = 0.0F; this.Tit19.Top = 3.8F; this.Tit19.Width = 3.2F; this.Tit19.Height = 0.19F; this.Tit19.Name = "Tit19";
             this.Am19.Left = 3.7F; this.Am19.Top = 3.8F; this.Am19.Width = 1.1F; this.Am19.Height = 0.19F; this.Am19.Name = "Am19";
             this.Am19.Style = "text-align: right; ";
             this.A19.Left = 4.8F; this.A19.Top = 3.8F; this.A19.Width = 1.1F; this.A19.Height = 0.19F; this.A19.Name = "A19";
@@ -433,7 +433,7 @@ namespace torrizo.Edition
             this.Net1n19.Style = "text-align: right; ";
             this.Netn19.Left = 9.7F; this.Netn19.Top = 3.8F; this.Netn19.Width = 1.1F; this.Netn19.Height = 0.19F; this.Netn19.Name = "Netn19";
             this.Netn19.Style = "text-align: right; ";
-            this.Tit20.Left = 0.5F; this.Tit20.Top = 4.0F; this.Tit20.Width = 3.2F; this.Tit20.Height = 0.19F; this.Tit20.Name = "Tit20";
+            this.Tit20.Left = 0.0F; this.Tit20.Top = 4.0F; this.Tit20.Width = 3.2F; this.Tit20.Height = 0.19F; this.Tit20.Name = "Tit20";
             this.Am20.Left = 3.7F; this.Am20.Top = 4.0F; this.Am20.Width = 1.1F; this.Am20.Height = 0.19F; this.Am20.Name = "Am20";
             this.Am20.Style = "text-align: right; ";
             this.A20.Left = 4.8F; this.A20.Top = 4.0F; this.A20.Width = 1.1F; this.A20.Height = 0.19F; this.A20.Name = "A20";
@@ -444,7 +444,7 @@ namespace torrizo.Edition
             this.Net1n20.Style = "text-align: right; ";
             this.Netn20.Left = 9.7F; this.Netn20.Top = 4.0F; this.Netn20.Width = 1.1F; this.Netn20.Height = 0.19F; this.Netn20.Name = "Netn20";
             this.Netn20.Style = "text-align: right; ";
-            this.Tit21.Left = 0.5F; this.Tit21.Top = 4.2F; this.Tit21.Width = 3.2F; this.Tit21.Height = 0.19F; this.Tit21.Name = "Tit21";
+            this.Tit21.Left = 0.0F; this.Tit21.Top = 4.2F; this.Tit21.Width = 3.2F; this.Tit21.Height = 0.19F; this.Tit21.Name = "Tit21";
             this.Am21.Left = 3.7F; this.Am21.Top = 4.2F; this.Am21.Width = 1.1F; this.Am21.Height = 0.19F; this.Am21.Name = "Am21";
             this.Am21.Style = "text-align: right; ";
             this.A21.Left = 4.8F; this.A21.Top = 4.2F; this.A21.Width = 1.1F; this.A21.Height = 0.19F; this.A21.Name = "A21";
@@ -455,7 +455,7 @@ namespace torrizo.Edition
             this.Net1n21.Style = "text-align: right; ";
             this.Netn21.Left = 9.7F; this.Netn21.Top = 4.2F; this.Netn21.Width = 1.1F; this.Netn21.Height = 0.19F; this.Netn21.Name = "Netn21";
             this.Netn21.Style = "text-align: right; ";
-            this.Tit22.Left = 0.5F; this.Tit22.Top = 4.4F; this.Tit22.Width = 3.2F; this.Tit22.Height = 0.19F; this.Tit22.Name = "Tit22";
+            this.Tit22.Left = 0.0F; this.Tit22.Top = 4.4F; this.Tit22.Width = 3.2F; this.Tit22.Height = 0.19F; this.Tit22.Name = "Tit22";
             this.Am22.Left = 3.7F; this.Am22.Top = 4.4F; this.Am22.Width = 1.1F; this.Am22.Height = 0.19F; this.Am22.Name = "Am22";
             this.Am22.Style = "text-align: right; ";
             this.A22.Left = 4.8F; this.A22.Top = 4.4F; this.A22.Width = 1.1F; this.A22.Height = 0.19F; this.A22.Name = "A22";
@@ -466,7 +466,7 @@ namespace torrizo.Edition
             this.Net1n22.Style = "text-align: right; ";
             this.Netn22.Left = 9.7F; this.Netn22.Top = 4.4F; this.Netn22.Width = 1.1F; this.Netn22.Height = 0.19F; this.Netn22.Name = "Netn22";
             this.Netn22.Style = "text-align: right; ";
-            this.Tit23.Left = 0.5F; this.Tit23.Top = 4.6F; this.Tit23.Width = 3.2F; this.Tit23.Height = 0.19F; this.Tit23.Name = "Tit23";
+            this.Tit23.Left = 0.0F; this.Tit23.Top = 4.6F; this.Tit23.Width = 3.2F; this.Tit23.Height = 0.19F; this.Tit23.Name = "Tit23";
             this.Am23.Left = 3.7F; this.Am23.Top = 4.6F; this.Am23.Width = 1.1F; this.Am23.Height = 0.19F; this.Am23.Name = "Am23";
             this.Am23.Style = "text-align: right; ";
             this.Br23.Left = 7.5F; this.Br23.Top = 4.6F; this.Br23.Width = 1.1F; this.Br23.Height = 0.19F; this.Br23.Name = "Br23";
@@ -475,7 +475,7 @@ namespace torrizo.Edition
             this.Net1n23.Style = "text-align: right; ";
             this.Netn23.Left = 9.7F; this.Netn23.Top = 4.6F; this.Netn23.Width = 1.1F; this.Netn23.Height = 0.19F; this.Netn23.Name = "Netn23";
             this.Netn23.Style = "text-align: right; ";
-            this.Tit24.Left = 0.5F; this.Tit24.Top = 4.8F; this.Tit24.Width = 3.2F; this.Tit24.Height = 0.19F; this.Tit24.Name = "Tit24";
+            this.Tit24.Left = 0.0F; this.Tit24.Top = 4.8F; this.Tit24.Width = 3.2F; this.Tit24.Height = 0.19F; this.Tit24.Name = "Tit24";
             this.Am24.Left = 3.7F; this.Am24.Top = 4.8F; this.Am24.Width = 1.1F; this.Am24.Height = 0.19F; this.Am24.Name = "Am24";
             this.Am24.Style = "text-align: right; ";
             this.Br24.Left = 7.5F; this.Br24.Top = 4.8F; this.Br24.Width = 1.1F; this.Br24.Height = 0.19F; this.Br24.Name = "Br24";
@@ -484,7 +484,7 @@ namespace torrizo.Edition
             this.Net1n24.Style = "text-align: right; ";
             this.Netn24.Left = 9.7F; this.Netn24.Top = 4.8F; this.Netn24.Width = 1.1F; this.Netn24.Height = 0.19F; this.Netn24.Name = "Netn24";
             this.Netn24.Style = "text-align: right; ";
-            this.Tit25.Left = 0.5F; this.Tit25.Top = 5.0F; this.Tit25.Width = 3.2F; this.Tit25.Height = 0.19F; this.Tit25.Name = "Tit25";
+            this.Tit25.Left = 0.0F; this.Tit25.Top = 5.0F; this.Tit25.Width = 3.2F; this.Tit25.Height = 0.19F; this.Tit25.Name = "Tit25";
             this.Am25.Left = 3.7F; this.Am25.Top = 5.0F; this.Am25.Width = 1.1F; this.Am25.Height = 0.19F; this.Am25.Name = "Am25";
             this.Am25.Style = "text-align: right; ";
             this.Br25.Left = 7.5F; this.Br25.Top = 5.0F; this.Br25.Width = 1.1F; this.Br25.Height = 0.19F; this.Br25.Name = "Br25";
@@ -493,7 +493,7 @@ namespace torrizo.Edition
             this.Net1n25.Style = "text-align: right; ";
             this.Netn25.Left = 9.7F; this.Netn25.Top = 5.0F; this.Netn25.Width = 1.1F; this.Netn25.Height = 0.19F; this.Netn25.Name = "Netn25";
             this.Netn25.Style = "text-align: right; ";
-            this.Tit26.Left = 0.5F; this.Tit26.Top = 5.2F; this.Tit26.Width = 3.2F; this.Tit26.Height = 0.19F; this.Tit26.Name = "Tit26";
+            this.Tit26.Left = 0.0F; this.Tit26.Top = 5.2F; this.Tit26.Width = 3.2F; this.Tit26.Height = 0.19F; this.Tit26.Name = "Tit26";
             this.Am26.Left = 3.7F; this.Am26.Top = 5.2F; this.Am26.Width = 1.1F; this.Am26.Height = 0.19F; this.Am26.Name = "Am26";
             this.Am26.Style = "text-align: right; ";
             this.Br26.Left = 7.5F; this.Br26.Top = 5.2F; this.Br26.Width = 1.1F; this.Br26.Height = 0.19F; this.Br26.Name = "Br26";
@@ -502,7 +502,7 @@ namespace torrizo.Edition
             this.Net1n26.Style = "text-align: right; ";
             this.Netn26.Left = 9.7F; this.Netn26.Top = 5.2F; this.Netn26.Width = 1.1F; this.Netn26.Height = 0.19F; this.Netn26.Name = "Netn26";
             this.Netn26.Style = "text-align: right; ";
-            this.Tit27.Left = 0.5F; this.Tit27.Top = 5.4F; this.Tit27.Width = 3.2F; this.Tit27.Height = 0.19F; this.Tit27.Name = "Tit27";
+            this.Tit27.Left = 0.0F; this.Tit27.Top = 5.4F; this.Tit27.Width = 3.2F; this.Tit27.Height = 0.19F; this.Tit27.Name = "Tit27";
             this.Am27.Left = 3.7F; this.Am27.Top = 5.4F; this.Am27.Width = 1.1F; this.Am27.Height = 0.19F; this.Am27.Name = "Am27";
             this.Am27.Style = "text-align: right; ";
             this.Br27.Left = 7.5F; this.Br27.Top = 5.4F; this.Br27.Width = 1.1F; this.Br27.Height = 0.19F; this.Br27.Name = "Br27";
@@ -511,7 +511,7 @@ namespace torrizo.Edition
             this.Net1n27.Style = "text-align: right; ";
             this.Netn27.Left = 9.7F; this.Netn27.Top = 5.4F; this.Netn27.Width = 1.1F; this.Netn27.Height = 0.19F; this.Netn27.Name = "Netn27";
             this.Netn27.Style = "text-align: right; ";
-            this.Tit28.Left = 0.5F; this.Tit28.Top = 5.6F; this.Tit28.Width = 3.2F; this.Tit28.Height = 0.19F; this.Tit28.Name = "Tit28";
+            this.Tit28.Left = 0.0F; this.Tit28.Top = 5.6F; this.Tit28.Width = 3.2F; this.Tit28.Height = 0.19F; this.Tit28.Name = "Tit28";
             this.textBox32.Left = 5.9F; this.textBox32.Top = 5.8F; this.textBox32.Width = 1.1F; this.textBox32.Height = 0.19F; this.textBox32.Name = "textBox32";
             this.textBox32.Style = "text-align: right; ";
             this.textBox37.Left = 5.9F; this.textBox37.Top = 6.0F; this.textBox37.Width = 1.1F; this.textBox37.Height = 0.19F; this.textBox37.Name = "textBox37";
