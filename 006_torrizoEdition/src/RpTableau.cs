@@ -20,7 +20,7 @@ namespace torrizo.Edition
         protected RpTableau(string title, Func<DataTable> rows, bool arabic, string[] headings, params string[] amountFields)
         {
             this.rows = rows;
-            float width = 1.2F, nameWidth = 7.5F - width * amountFields.Length;
+            float nameWidth = Math.Max(2F, 7.5F - 1.2F * amountFields.Length), width = amountFields.Length == 0 ? 0 : (7.5F - nameWidth) / amountFields.Length;
             groupHeader1.Controls.Add(new Label { Name = "Titre", Text = title, Width = 7.5F, Height = 0.25F, RightToLeft = arabic });
             Label total = new Label { Name = "TotalLbl", Text = "Total", Width = nameWidth, Height = 0.2F, RightToLeft = arabic };
             groupHeader1.Controls.Add(new Label { Name = "NameLbl", Text = headings[0], Top = 0.3F, Width = nameWidth, Height = 0.2F, RightToLeft = arabic });
