@@ -121,13 +121,14 @@ namespace torrizo.Edition
                 this.Amo9, this.Net9, this.label19, this.label30, this.label31, this.label14, this.Mont1, this.label26,
                 this.Mont2, this.label28, this.Mont3, this.label27, this.Mont4, this.label29, this.Mont5, this.label32,
                 this.Mont6, this.label33, this.ResGain, this.label34, this.Mont7,
-                this.shape1 };
+                };
             foreach (ARControl field in fields)
                 ((System.ComponentModel.ISupportInitialize)field).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             this.detail.ColumnSpacing = 0F;
             this.detail.Height = 0F;
             this.detail.Name = "detail";
+            this.GpH.Controls.Add(this.shape1);
             this.GpH.Controls.AddRange(fields);
             this.GpH.Height = 7.85F;
             this.GpH.Name = "GpH";

@@ -144,10 +144,11 @@ namespace DataDynamics.ActiveReports
             set { _value = value; base.Text = FormatValue(value); }
         }
 
+        /// <summary>A text set by the code is also the box's value; a blank text leaves it with none.</summary>
         public override string Text
         {
             get { return base.Text; }
-            set { base.Text = value; _value = value; }
+            set { base.Text = value; _value = string.IsNullOrEmpty(value) ? null : value; }
         }
 
         internal string FormatValue(object value)
