@@ -282,5 +282,89 @@ namespace torrizo.Tests.PBiz
             Assert.Equal(3750m, row["Montant"]);
             Assert.Equal(1, row["Effectif"]);
         }
+        [Fact]
+        public void LanguageChoice_IsKeptAsTheOnlyDefault()
+        {
+            LanguageDML language = new LanguageDML();
+            language.objData.Id = 3;
+            language.objData.Name = "Arabe";
+            language.objData.IsDefault = 1;
+            language.objData.InitialId = 3;
+            language.Update();
+            language.objData.Id = 1;
+            language.objData.Name = "Francais";
+            language.objData.InitialId = 1;
+            language.Update();
+            language.objData.Id = 3;
+            language.objData.InitialId = 3;
+            language.Update();
+
+            LanguageDML read = new LanguageDML();
+            read.FillObject();
+            Assert.Equal(3, read.objData.Id);
+            Assert.Equal("Arabe", read.objData.Name);
+            Assert.Equal(1, Convert.ToInt32(read.GetObjectValue("SELECT COUNT(*) FROM Language WHERE IsDefault <> 0")));
+        }
+
+        [Fact]
+        public void Users_AreNumberedInTurnUpdatedAndDeleted()
+        {
+            UserDML user = new UserDML();
+            user.objData.Name = "Admin";
+            user.objData.Pwd = "1234";
+            user.Insert();
+            user.objData.Name = "Saisie";
+            user.Insert();
+            Assert.Equal(2, user.objData.Id);
+            user.objData.Name = "Paie";
+            user.Update();
+            user.objData.Id = 1;
+            user.Delete();
+
+            DataTable users = new DataTable();
+            user.GetDataTable(user.GetSelectAllQry(), ref users);
+            DataRow row = users.Rows.Cast<DataRow>().Single();
+            Assert.Equal(2, row["Id"]);
+            Assert.Equal("Paie", row["Name"]);
+            Assert.Equal("Paie", row["ArName"]);
+        }
+
+        [Fact]
+        public void Bank_IsNumberedAndFoundFromItsUnit()
+        {
+            BanqueDML banque = new BanqueDML();
+            banque.objData.Id = banque.GetNextId();
+            banque.objData.Name = "BNA";
+            banque.objData.AgenceId = "00123";
+            banque.objData.Agence = "Alger centre";
+            banque.Insert();
+            Assert.Equal("2", banque.GetNextId());
+
+            UniteDML unite = new UniteDML();
+            unite.FillObject(1);
+            unite.objData.BanqueId = "1";
+            unite.SetLogoEmpty();
+            unite.Update();
+            unite.FillObject(1);
+            Assert.Equal("BNA", unite.objData.BanqueObject.Name);
+            Assert.Equal("00123", unite.objData.BanqueObject.AgenceId);
+            Assert.Equal("Alger centre", unite.objData.BanqueObject.ArAgence);
+        }
+
+        [Fact]
+        public void EmployeeCard_StatusDatesAndTheUnitsRateAreSaved()
+        {
+            EmployeDML employe = new EmployeDML();
+            employe.UpdateStatus(Matr, 2, new DateTime(2024, 3, 15), new DateTime(2024, 6, 1));
+            employe.UpdateTauxSS(12, 1);
+
+            employe.FillObject(Matr);
+            Assert.Equal(2, employe.objData.Status);
+            Assert.Equal(new DateTime(2024, 3, 15), employe.objData.DateSortie);
+            Assert.Equal(new DateTime(2024, 6, 1), employe.objData.DateReprise);
+            Assert.Equal(12m, employe.objData.TauxSS);
+            Assert.Equal(40000m, employe.objData.SalBase);
+            Assert.Equal(new[] { "A0000", "A0010" }, employe.objData.Elements.Select(e => e.RubId));
+        }
     }
 }
