@@ -29,6 +29,9 @@ namespace torrizo.Tools
         Ouverture_Depense,
         Encaissement_Client,
         Recette_Autre,
+        Special,
+        Regularisation,
+        Reouverture,
     }
 
     public enum TypeSaisie
@@ -113,7 +116,8 @@ namespace torrizo.Tools
         Depense_Autre,
         Depense_Virement,
         Recette_Client,
-        Recette_Autre
+        Recette_Autre,
+        CreanceClientParInstallment
     }
 
     /// <summary>
@@ -306,7 +310,8 @@ namespace torrizo.Tools
         Modification,
         Supression,
         Consultation,
-        Duplication
+        Duplication,
+        None
     }
 
     public enum EnumTierSelection

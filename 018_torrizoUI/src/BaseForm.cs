@@ -66,7 +66,7 @@ namespace torrizo.UI
         /// <summary>
         /// Clean up any resources being used.
         /// </summary>
-        protected new void Dispose(bool disposing)
+        protected override void Dispose(bool disposing)
         {
             if (disposing && components != null) components.Dispose();
             base.Dispose(disposing);

@@ -965,7 +965,7 @@ namespace torrizo.UI
 
                     FrmRtr.ID = this.objDataGrid.CurrentRow.Cells["ID"].Value.ToString();
 
-                    FrmRtr.EditType = torrizo.Tools.TypeOfEdit.Modify;
+                    FrmRtr.EditType = torrizo.Tools.TypeOfEdit.Modification;
                     FrmRtr.ParentUC = this;
                     FrmRtr.ShowDialog(this);
 
@@ -995,7 +995,7 @@ namespace torrizo.UI
                 FrmEditJrn FrmRtr = new FrmEditJrn();
                 torrizo.Tools.DBTools.SetRighToLeft(FrmRtr);
 
-                FrmRtr.EditType = torrizo.Tools.TypeOfEdit.New;
+                FrmRtr.EditType = torrizo.Tools.TypeOfEdit.Creation;
                 FrmRtr.ParentUC = this;
                 FrmRtr.ShowDialog(this);
 

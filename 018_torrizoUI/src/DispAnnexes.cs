@@ -582,7 +582,7 @@ namespace torrizo.UI
                     FrmEditAnnexe frm = new FrmEditAnnexe();
                     DBTools.SetRighToLeft(frm);
                     frm.ID = (int)objDataGrid.CurrentRow.Cells["ID"].Value;
-                    frm.EditType = TypeOfEdit.Update;
+                    frm.EditType = TypeOfEdit.Modification;
                     frm.ParentUC = this;
                     // ShowDialog blocks until the editor closes, and the reload that follows runs
                     // whether or not anything was saved.
@@ -610,7 +610,7 @@ namespace torrizo.UI
                 {
                     FrmEditAnnexe frm = new FrmEditAnnexe();
                     DBTools.SetRighToLeft(frm);
-                    frm.EditType = TypeOfEdit.Add;
+                    frm.EditType = TypeOfEdit.Creation;
                     frm.ParentUC = this;
                     frm.ShowDialog(this);
                     // After an add, the previous index is restored, not the new record, so the new

@@ -10,7 +10,7 @@ using torrizo.Tools;
 
 namespace torrizo.UI
 {
-    public partial class DispAssocies : UserControl, torrizo.Tools.IBase
+    public partial class DispAssocies : UserControl, IBase
     {
         #region Declaration
         private const int WM_KEYDOWN = 0x100;
@@ -578,7 +578,7 @@ namespace torrizo.UI
 
                     frm.ID = (int)objDataGrid.CurrentRow.Cells["ID"].Value;
 
-                    frm.EditType = TypeOfEdit.Modiffication;
+                    frm.EditType = TypeOfEdit.Modification;
                     frm.ParentUC = (UserControl)this;
                     frm.ShowDialog(this);
                     // Captured after the modal dialog closes. The table is reloaded whether or not
@@ -605,7 +605,7 @@ namespace torrizo.UI
                 FrmEditAssocie frm = new FrmEditAssocie();
                 DBTools.SetRighToLeft(frm);
 
-                frm.EditType = TypeOfEdit.Create;
+                frm.EditType = TypeOfEdit.Creation;
                 frm.ParentUC = (UserControl)this;
                 frm.ShowDialog(this);
                 // Restores the previous index after the reload; the newly created record is not

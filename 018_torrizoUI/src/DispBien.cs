@@ -47,7 +47,7 @@ namespace torrizo.UI
             BtnCession.Enabled = false;
             BtnPlan.Enabled = false;
             BtnCreditBail.Visible = false;
-            if (DBTools.currentLang == LanguageTypes.Arabe)
+            if (DBTools.currentLang == LanguageTypes.Arabic)
             {
                 RightLeft(true);                
             }
@@ -684,7 +684,7 @@ namespace torrizo.UI
                     FrmEditBien frmEditBien = new FrmEditBien();
                     DBTools.SetRighToLeft(frmEditBien);
                     frmEditBien.ID = objDataGrid.CurrentRow.Cells["ID"].Value.ToString();
-                    frmEditBien.EditType = TypeOfEdit.Update;
+                    frmEditBien.EditType = TypeOfEdit.Modification;
                     frmEditBien.ParentUC = this;
                     frmEditBien.ShowDialog(this);
 
@@ -709,7 +709,7 @@ namespace torrizo.UI
             {
                 FrmEditBien frmEditBien = new FrmEditBien();
                 DBTools.SetRighToLeft(frmEditBien);
-                frmEditBien.EditType = TypeOfEdit.New;
+                frmEditBien.EditType = TypeOfEdit.Creation;
                 frmEditBien.ParentUC = this;
                 frmEditBien.ShowDialog(this);
                 // The position is read after the dialog closes, so the cursor stays at the same

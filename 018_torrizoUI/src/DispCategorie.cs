@@ -673,7 +673,7 @@ namespace torrizo.UI
                 FrmEditCat frm = new FrmEditCat();
                 frm.ParentUC = this;
                 DBTools.SetRighToLeft(frm);
-                frm.EditType = TypeOfEdit.Save;
+                frm.EditType = TypeOfEdit.Creation;
                 frm.ShowDialog(this);
                 objDataGrid.dt.Clear();
                 objDataGrid.da.Fill(objDataGrid.dt);

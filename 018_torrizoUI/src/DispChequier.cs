@@ -9,7 +9,6 @@ using Infragistics.Shared;
 
 using torrizo.UC;
 using torrizo.Tools;
-using torrizo.Dal.DrarezaAcc;
 using torrizo.Biz;
 using torrizo.ElbeRel.Properties;
 
@@ -996,7 +995,7 @@ namespace torrizo.UI
                     FrmEditChequier ftah = new FrmEditChequier();
                     DBTools.SetRighToLeft(ftah);
                     ftah.ID = objDataGrid.CurrentRow.Cells["ID"].Value.ToString();
-                    ftah.EditType = TypeOfEdit.Modify;
+                    ftah.EditType = TypeOfEdit.Modification;
                     ftah.ShowDialog(this);
                     // The position is saved as a row index, not as a chequebook ID. After the
                     // reload it points to the same index, which holds whatever row now sits there.
@@ -1017,7 +1016,7 @@ namespace torrizo.UI
             {
                 FrmEditChequier ftah = new FrmEditChequier();
                 DBTools.SetRighToLeft(ftah);
-                ftah.EditType = TypeOfEdit.New;
+                ftah.EditType = TypeOfEdit.Creation;
                 ftah.ShowDialog(this);
                 int a = objBindingSource.Position;
                 objDataGrid.dt.Clear();

@@ -9,7 +9,7 @@ using torrizo.UC;
 
 namespace torrizo.UI
 {
-    public partial class DispCommis : UserControl, torrizo.Tools.IBase
+    public partial class DispCommis : UserControl, IBase
     {
        #region Definition
         private const int WM_KEYDOWN = 0x100;
@@ -689,7 +689,7 @@ namespace torrizo.UI
 
                     torrizo.Tools.DBTools.SetRighToLeft(frmEdit);
                     frmEdit.ID = Convert.ToInt32(objDataGrid.CurrentRow.Cells["ID"].Value);
-                    frmEdit.EditType = torrizo.Tools.TypeOfEdit.Edit;
+                    frmEdit.EditType = torrizo.Tools.TypeOfEdit.Modification;
                     frmEdit.ParentUC = this;
 
                     frmEdit.ShowDialog(this);
@@ -720,7 +720,7 @@ namespace torrizo.UI
 
 
                 torrizo.Tools.DBTools.SetRighToLeft(createRow);
-                createRow.EditType = torrizo.Tools.TypeOfEdit.Create;
+                createRow.EditType = torrizo.Tools.TypeOfEdit.Creation;
                 createRow.ParentUC = this;
 
                 createRow.ShowDialog(this);

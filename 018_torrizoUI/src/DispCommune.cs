@@ -780,7 +780,7 @@ namespace torrizo.UI
                     DBTools.SetRighToLeft(frm);
 
                     frm.ID = (int)objDataGrid.CurrentRow.Cells["ID"].Value;
-                    frm.EditType = TypeOfEdit.Edit;
+                    frm.EditType = TypeOfEdit.Modification;
                     frm.ShowDialog(this);
 
                     objDataGrid.dt.Clear();
@@ -814,7 +814,7 @@ namespace torrizo.UI
 
                 DBTools.SetRighToLeft(frm);
 
-                frm.EditType = TypeOfEdit.Add;
+                frm.EditType = TypeOfEdit.Creation;
                 frm.ShowDialog(this);
 
                 objDataGrid.dt.Clear();

@@ -613,7 +613,7 @@ namespace torrizo.UI
           FrmEditComptable objUc = new FrmEditComptable();
           DBTools.SetRighToLeft(objUc);
           objUc.ID = (int) objDataGrid.CurrentRow.Cells["ID"].Value;
-          objUc.EditType = TypeOfEdit.Edit;
+          objUc.EditType = TypeOfEdit.Modification;
           objUc.ParentUC = this;
           objUc.ShowDialog(this);
           // The position is restored by index, not by ID. If rows were added or removed before it,
@@ -635,7 +635,7 @@ namespace torrizo.UI
       {
         FrmEditComptable objUc = new FrmEditComptable();
         DBTools.SetRighToLeft(objUc);
-        objUc.EditType = TypeOfEdit.Create;
+        objUc.EditType = TypeOfEdit.Creation;
         objUc.ParentUC = this;
         objUc.ShowDialog(this);
         // After a create, the earlier index is kept, so the new record is not necessarily the

@@ -329,7 +329,7 @@ namespace torrizo.UI
             // Right-to-left is set before the texts and the journal list are loaded, so every
             // child control picks up the layout direction.
             PanelCenter.RightToLeft = RightToLeft.Inherit;
-            if (DBTools.currentLang == LanguageTypes.Arabe)
+            if (DBTools.currentLang == LanguageTypes.Arabic)
             {
                 RightLeft(true);
             }
@@ -632,7 +632,7 @@ namespace torrizo.UI
 
 
             // Masquer les colonne par rapport à la culture retenue
-            if (DBTools.currentLang == LanguageTypes.Français)
+            if (DBTools.currentLang == LanguageTypes.Frensh)
             {
                 // French and Arabic variants share the same caption below, so exactly one of each
                 // pair is hidden according to the language.
@@ -1158,7 +1158,7 @@ namespace torrizo.UI
                                 int parentId = Convert.ToInt32(objDataGrid.ActiveRow.Cells["ParentId"].Value);
                                 if (the_type == 1)
                                 {
-                                    objBaseDML = new AchatVenteDML(TypeSaisie.Achat);
+                                    objBaseDML = new AchatVenteDML(TypeSaisie.Achats);
                                     ((AchatVenteDML)objBaseDML).TypeEcriture = (TypeEcritureStand)the_type;
                                     ((AchatVenteDML)objBaseDML).objData.Id = parentId;
                                     ((AchatVenteDML)objBaseDML).Delete();
@@ -1167,7 +1167,7 @@ namespace torrizo.UI
                                 }
                                 else if (the_type == 2)
                                 {
-                                    objBaseDML = new AchatVenteDML(TypeSaisie.Vente);
+                                    objBaseDML = new AchatVenteDML(TypeSaisie.Ventes);
                                     ((AchatVenteDML)objBaseDML).TypeEcriture = (TypeEcritureStand)the_type;
                                     ((AchatVenteDML)objBaseDML).objData.Id = parentId;
                                     ((AchatVenteDML)objBaseDML).Delete();
@@ -1220,7 +1220,7 @@ namespace torrizo.UI
 
                     // RefreshData and RefreshSelect are passed as callbacks so the dialog can
                     // reload the grid and reselect the saved piece.
-                    var frmEcriture = new FrmPiece(objPiece, TypeOfEdit.CreateNew, RefreshData, RefreshSelect) { ParentUC = this };
+                    var frmEcriture = new FrmPiece(objPiece, TypeOfEdit.Creation, RefreshData, RefreshSelect) { ParentUC = this };
 
                     // mettre le form en RTL ou non
                     DBTools.SetRighToLeft(frmEcriture);
@@ -1276,76 +1276,76 @@ namespace torrizo.UI
                         (objPiece.TypeEcr == (int)TypeEcritureStand.Regularisation) ||
                         (objPiece.TypeEcr == (int)TypeEcritureStand.Reouverture))
                     {
-                        frm = new FrmPiece(objPiece, TypeOfEdit.Update, RefreshData, RefreshSelect)
+                        frm = new FrmPiece(objPiece, TypeOfEdit.Modification, RefreshData, RefreshSelect)
                         {
                             ParentUC = this
                         };
                     }
-                    else if (objPiece.TypeEcr == (int)TypeEcritureStand.Achat)
+                    else if (objPiece.TypeEcr == (int)TypeEcritureStand.Achats)
                     {
-                        frm = new FrmEditAchatVente(TypeOfEdit.Update, objPiece, RefreshData, RefreshSelect)
+                        frm = new FrmEditAchatVente(TypeOfEdit.Modification, objPiece, RefreshData, RefreshSelect)
                         {
-                            AVAchatsOrVentes = TypeSaisie.Achat,
+                            AVAchatsOrVentes = TypeSaisie.Achats,
                             ParentUC = this
                         };
                     }
-                    else if (objPiece.TypeEcr == (int)TypeEcritureStand.Vente)
+                    else if (objPiece.TypeEcr == (int)TypeEcritureStand.Ventes)
                     {
-                        frm = new FrmEditAchatVente(TypeOfEdit.Update, objPiece, RefreshData, RefreshSelect)
+                        frm = new FrmEditAchatVente(TypeOfEdit.Modification, objPiece, RefreshData, RefreshSelect)
                         {
-                            AVAchatsOrVentes = TypeSaisie.Vente,
+                            AVAchatsOrVentes = TypeSaisie.Ventes,
                             ParentUC = this
                         };
                     }
                     else if (
-                        (objPiece.TypeEcr == (int)TypeEcritureStand.ReglementClt) ||
-                        (objPiece.TypeEcr == (int)TypeEcritureStand.ReglementFrn))
+                        (objPiece.TypeEcr == (int)TypeEcritureStand.Encaissement_Client) ||
+                        (objPiece.TypeEcr == (int)TypeEcritureStand.Reglement_Frn))
                     {
                         frm = new FrmEditTrsFrnClientOuv
                             {
                                 ID = Convert.ToInt32(objDataGrid.ActiveRow.Cells["ParentId"].Value),
-                                EditType = TypeOfEdit.Update,
+                                EditType = TypeOfEdit.Modification,
                                 ParentUC = this
                             };
                     }
-                    else if (objPiece.TypeEcr == (int)TypeEcritureStand.InvestissementOuBien)
+                    else if (objPiece.TypeEcr == (int)TypeEcritureStand.Reglement_Frn)
                     {
-                        frm = new FrmEditTrsFrns(objPiece.JrnId, TypeEcritureStand.InvestissementOuBien,
+                        frm = new FrmEditTrsFrns(objPiece.JrnId, TypeEcritureStand.Reglement_Frn,
                                                  RefreshData)
                         {
                             ID = Convert.ToInt32(objDataGrid.ActiveRow.Cells["ParentId"].Value),
-                            EditType = TypeOfEdit.Update,
+                            EditType = TypeOfEdit.Modification,
                             ParentUC = this
                         };
                     }
-                    else if (objPiece.TypeEcr == (int)TypeEcritureStand.Flux_101_Encaissement_Clients)
+                    else if (objPiece.TypeEcr == (int)TypeEcritureStand.Encaissement_Client)
                     {
-                        frm = new FrmEditTrsClients(objPiece.JrnId, TypeEcritureStand.Flux_101_Encaissement_Clients,
+                        frm = new FrmEditTrsClients(objPiece.JrnId, TypeEcritureStand.Encaissement_Client,
                                                     RefreshData)
                         {
                             ID = Convert.ToInt32(objDataGrid.ActiveRow.Cells["ParentId"].Value),
-                            EditType = TypeOfEdit.Update,
+                            EditType = TypeOfEdit.Modification,
                             ParentUC = this
                         };
                     }
-                    else if (objPiece.TypeEcr == (int)TypeEcritureStand.Flux_103_192A_Autrec)
+                    else if (objPiece.TypeEcr == (int)TypeEcritureStand.Recette_Autre)
                     {
                         frm = new FrmEditTrsAutreRct(objPiece.JrnId, RefreshData);
 
                         DBTools.SetRighToLeft(frm);
 
                         ((FrmEditTrsAutreRct)frm).ID = Convert.ToInt32(objDataGrid.ActiveRow.Cells["ParentId"].Value);
-                        ((FrmEditTrsAutreRct)frm).EditType = TypeOfEdit.Update;
+                        ((FrmEditTrsAutreRct)frm).EditType = TypeOfEdit.Modification;
                         ((FrmEditTrsAutreRct)frm).ParentUC = this;
                     }
-                    else if (objPiece.TypeEcr == (int)TypeEcritureStand.Flux_102_193A_Autrep)
+                    else if (objPiece.TypeEcr == (int)TypeEcritureStand.Depense_Autre)
                     {
                         frm = new FrmEditTrsAutreDps(objPiece.JrnId, RefreshData);
 
                         DBTools.SetRighToLeft(frm);
 
                         ((FrmEditTrsAutreDps)frm).ID = Convert.ToInt32(objDataGrid.ActiveRow.Cells["ParentId"].Value);
-                        ((FrmEditTrsAutreDps)frm).EditType = TypeOfEdit.Update;
+                        ((FrmEditTrsAutreDps)frm).EditType = TypeOfEdit.Modification;
                         ((FrmEditTrsAutreDps)frm).ParentUC = this;
                     }
 
@@ -1400,35 +1400,35 @@ namespace torrizo.UI
                         (objPiece.TypeEcr == (int)TypeEcritureStand.Regularisation) ||
                         (objPiece.TypeEcr == (int)TypeEcritureStand.Reouverture))
                     {
-                        EditType = TypeOfEdit.Duplicate;
-                        frm = new FrmPiece(objPiece, TypeOfEdit.Duplicate, RefreshData, RefreshSelect)
+                        EditType = TypeOfEdit.Duplication;
+                        frm = new FrmPiece(objPiece, TypeOfEdit.Duplication, RefreshData, RefreshSelect)
                         {
                             ParentUC = this
                         };
                     }
-                    else if (objPiece.TypeEcr == (int)TypeEcritureStand.Achat)
+                    else if (objPiece.TypeEcr == (int)TypeEcritureStand.Achats)
                     {
                         objPiece.PieceId = objDataDml.GetNextPiece(objPiece.JrnId);
 
-                        frm = new FrmEditAchatVente(TypeOfEdit.Duplicate, objPiece, RefreshData, RefreshSelect)
+                        frm = new FrmEditAchatVente(TypeOfEdit.Duplication, objPiece, RefreshData, RefreshSelect)
                         {
-                            AVAchatsOrVentes = TypeSaisie.Achat,
+                            AVAchatsOrVentes = TypeSaisie.Achats,
                             ParentUC = this
                         };
                     }
-                    else if (objPiece.TypeEcr == (int)TypeEcritureStand.Vente)
+                    else if (objPiece.TypeEcr == (int)TypeEcritureStand.Ventes)
                     {
                         objPiece.PieceId = objDataDml.GetNextPiece(objPiece.JrnId);
 
-                        frm = new FrmEditAchatVente(TypeOfEdit.Duplicate, objPiece, RefreshData, RefreshSelect)
+                        frm = new FrmEditAchatVente(TypeOfEdit.Duplication, objPiece, RefreshData, RefreshSelect)
                         {
-                            AVAchatsOrVentes = TypeSaisie.Vente,
+                            AVAchatsOrVentes = TypeSaisie.Ventes,
                             ParentUC = this
                         };
                     }
                     else if (
-                        (objPiece.TypeEcr == (int)TypeEcritureStand.ReglementClt) ||
-                        (objPiece.TypeEcr == (int)TypeEcritureStand.ReglementFrn))
+                        (objPiece.TypeEcr == (int)TypeEcritureStand.Encaissement_Client) ||
+                        (objPiece.TypeEcr == (int)TypeEcritureStand.Reglement_Frn))
                     {
                         objPiece.PieceId = objDataDml.GetNextPiece(objPiece.JrnId);
 
@@ -1437,33 +1437,33 @@ namespace torrizo.UI
                                 ID =
                                     Convert.ToInt32(
                                         objDataGrid.Rows[objDataGrid.ActiveRow.Index].Cells["ParentId"].Value),
-                                EditType = TypeOfEdit.Duplicate,
+                                EditType = TypeOfEdit.Duplication,
                                 ParentUC = this
                             };
                     }
-                    else if (objPiece.TypeEcr == (int)TypeEcritureStand.InvestissementOuBien)
+                    else if (objPiece.TypeEcr == (int)TypeEcritureStand.Reglement_Frn)
                     {
-                        frm = new FrmEditTrsFrns(objPiece.JrnId, TypeEcritureStand.InvestissementOuBien,
+                        frm = new FrmEditTrsFrns(objPiece.JrnId, TypeEcritureStand.Reglement_Frn,
                                                  RefreshData)
                         {
                             ID =
                                 Convert.ToInt32(objDataGrid.Rows[objDataGrid.ActiveRow.Index].Cells["ParentId"].Value),
-                            EditType = TypeOfEdit.Duplicate,
+                            EditType = TypeOfEdit.Duplication,
                             ParentUC = this
                         };
                     }
-                    else if (objPiece.TypeEcr == (int)TypeEcritureStand.Flux_101_Encaissement_Clients)
+                    else if (objPiece.TypeEcr == (int)TypeEcritureStand.Encaissement_Client)
                     {
-                        frm = new FrmEditTrsClients(objPiece.JrnId, TypeEcritureStand.Flux_101_Encaissement_Clients,
+                        frm = new FrmEditTrsClients(objPiece.JrnId, TypeEcritureStand.Encaissement_Client,
                                                     RefreshData)
                         {
                             ID =
                                 Convert.ToInt32(objDataGrid.Rows[objDataGrid.ActiveRow.Index].Cells["ParentId"].Value),
-                            EditType = TypeOfEdit.Duplicate,
+                            EditType = TypeOfEdit.Duplication,
                             ParentUC = this
                         };
                     }
-                    else if (objPiece.TypeEcr == (int)TypeEcritureStand.Flux_103_192A_Autrec)
+                    else if (objPiece.TypeEcr == (int)TypeEcritureStand.Recette_Autre)
                     {
                         frm = new FrmEditTrsAutreRct(objPiece.JrnId, RefreshData);
 
@@ -1472,10 +1472,10 @@ namespace torrizo.UI
                         ((FrmEditTrsAutreRct)frm).ID =
                             Convert.ToInt32(
                                 objDataGrid.Rows[objDataGrid.ActiveRow.Index].Cells["ParentId"].Value);
-                        ((FrmEditTrsAutreRct)frm).EditType = TypeOfEdit.Duplicate;
+                        ((FrmEditTrsAutreRct)frm).EditType = TypeOfEdit.Duplication;
                         ((FrmEditTrsAutreRct)frm).ParentUC = this;
                     }
-                    else if (objPiece.TypeEcr == (int)TypeEcritureStand.Flux_102_193A_Autrep)
+                    else if (objPiece.TypeEcr == (int)TypeEcritureStand.Depense_Autre)
                     {
                         frm = new FrmEditTrsAutreDps(objPiece.JrnId, RefreshData);
 
@@ -1483,7 +1483,7 @@ namespace torrizo.UI
 
                         ((FrmEditTrsAutreDps)frm).ID =
                             Convert.ToInt32(objDataGrid.Rows[objDataGrid.ActiveRow.Index].Cells["ParentId"].Value);
-                        ((FrmEditTrsAutreDps)frm).EditType = TypeOfEdit.Duplicate;
+                        ((FrmEditTrsAutreDps)frm).EditType = TypeOfEdit.Duplication;
                         ((FrmEditTrsAutreDps)frm).ParentUC = this;
                     }
 
@@ -1600,7 +1600,7 @@ namespace torrizo.UI
         {
             if (CmbJrn.Text != string.Empty)
             {
-                EditType = TypeOfEdit.CreateNew;
+                EditType = TypeOfEdit.Creation;
                 CreateRow();
             }
             else
@@ -1620,7 +1620,7 @@ namespace torrizo.UI
         {
             if (CmbJrn.Text != string.Empty)
             {
-                EditType = TypeOfEdit.Duplicate;
+                EditType = TypeOfEdit.Duplication;
                 DuplicateRow();
             }
             else
@@ -1639,7 +1639,7 @@ namespace torrizo.UI
         {
             if (CmbJrn.Text != string.Empty)
             {
-                EditType = TypeOfEdit.Update;
+                EditType = TypeOfEdit.Modification;
                 UpdateRow();
             }
         }
@@ -1705,13 +1705,13 @@ namespace torrizo.UI
             {
                 if (Valider())
                 {
-                    EditType = TypeOfEdit.CreateNew;
+                    EditType = TypeOfEdit.Creation;
                     objPiece = new Piece { Date = DateTime.Now, JrnId = CmbJrn.Text };
 
                     //On passe par l'objet Ecriture pour une creation ou autre
-                    var frmEcriture = new FrmEditAchatVente(TypeOfEdit.CreateNew, objPiece, RefreshData, RefreshSelect)
+                    var frmEcriture = new FrmEditAchatVente(TypeOfEdit.Creation, objPiece, RefreshData, RefreshSelect)
                         {
-                            AVAchatsOrVentes = TypeSaisie.Achat,
+                            AVAchatsOrVentes = TypeSaisie.Achats,
                             ParentUC = this
                         };
 
@@ -1719,7 +1719,7 @@ namespace torrizo.UI
                     DBTools.SetRighToLeft(frmEcriture);
 
                     // initialiser la propriété edittype du form des factures
-                    frmEcriture.EditType = TypeOfEdit.CreateNew;
+                    frmEcriture.EditType = TypeOfEdit.Creation;
 
                     frmEcriture.ShowDialog(this);
                 }
@@ -1741,13 +1741,13 @@ namespace torrizo.UI
             {
                 if (Valider())
                 {
-                    EditType = TypeOfEdit.CreateNew;
+                    EditType = TypeOfEdit.Creation;
                     objPiece = new Piece { Date = DateTime.Now, JrnId = CmbJrn.Text };
 
                     //On passe par l'objet Ecriture pour une creation ou autre
-                    var frmEcriture = new FrmEditAchatVente(TypeOfEdit.CreateNew, objPiece, RefreshData, RefreshSelect)
+                    var frmEcriture = new FrmEditAchatVente(TypeOfEdit.Creation, objPiece, RefreshData, RefreshSelect)
                         {
-                            AVAchatsOrVentes = TypeSaisie.Vente,
+                            AVAchatsOrVentes = TypeSaisie.Ventes,
                             ParentUC = this
                         };
 
@@ -1755,7 +1755,7 @@ namespace torrizo.UI
                     DBTools.SetRighToLeft(frmEcriture);
 
                     // initialiser la propriété edittype du form des factures
-                    frmEcriture.EditType = TypeOfEdit.CreateNew;
+                    frmEcriture.EditType = TypeOfEdit.Creation;
 
                     frmEcriture.ShowDialog(this);
                 }
@@ -1775,7 +1775,7 @@ namespace torrizo.UI
         {
             // The journal comes from objPiece. It was last replaced by a journal selection, a
             // creation, an edit or a duplication, so it follows the most recent of these.
-            var frm = new FrmEditTrsClients(objPiece.JrnId, TypeEcritureStand.Flux_101_Encaissement_Clients,
+            var frm = new FrmEditTrsClients(objPiece.JrnId, TypeEcritureStand.Encaissement_Client,
                                             RefreshData)
                 {
                     ParentUC = this
@@ -1785,7 +1785,7 @@ namespace torrizo.UI
             DBTools.SetRighToLeft(frm);
 
             //mode création
-            frm.EditType = TypeOfEdit.CreateNew;
+            frm.EditType = TypeOfEdit.Creation;
 
             //ouverture du form
             frm.ShowDialog(this);
@@ -1799,7 +1799,7 @@ namespace torrizo.UI
         /// <param name="e">les arguments de l'event</param>
         private void BtnNew2_Click(object sender, EventArgs e)
         {
-            var frm = new FrmEditTrsFrns(objPiece.JrnId, TypeEcritureStand.InvestissementOuBien, RefreshData)
+            var frm = new FrmEditTrsFrns(objPiece.JrnId, TypeEcritureStand.Reglement_Frn, RefreshData)
                 {
                     ParentUC = this
                 };
@@ -1808,7 +1808,7 @@ namespace torrizo.UI
             DBTools.SetRighToLeft(frm);
 
             //mode création
-            frm.EditType = TypeOfEdit.CreateNew;
+            frm.EditType = TypeOfEdit.Creation;
 
             //ouverture du form
             frm.ShowDialog(this);
@@ -1828,7 +1828,7 @@ namespace torrizo.UI
             DBTools.SetRighToLeft(frm);
 
             //mode création
-            frm.EditType = TypeOfEdit.CreateNew;
+            frm.EditType = TypeOfEdit.Creation;
 
             //ouverture du form
             frm.ShowDialog(this);
@@ -1848,7 +1848,7 @@ namespace torrizo.UI
             DBTools.SetRighToLeft(frm);
 
             //mode création
-            frm.EditType = TypeOfEdit.CreateNew;
+            frm.EditType = TypeOfEdit.Creation;
 
             //ouverture du form
             frm.ShowDialog(this);
@@ -2195,7 +2195,7 @@ namespace torrizo.UI
 
             if (objPiece.JrnId != string.Empty)
             {
-                if (objPiece.JrnType == (int)JournalTypes.Achat)
+                if (objPiece.JrnType == (int)TypeJrn.Achats)
                 {
                     BtnNew1.Visible = false;
                     BtnNew2.Visible = false;
@@ -2221,7 +2221,7 @@ namespace torrizo.UI
                         BtnNewAchat.Enabled = true;
                     }
                 }
-                else if (objPiece.JrnType == (int)JournalTypes.Vente)
+                else if (objPiece.JrnType == (int)TypeJrn.Ventes)
                 {
                     BtnNew1.Visible = false;
                     BtnNew2.Visible = false;
@@ -2245,7 +2245,7 @@ namespace torrizo.UI
                         BtnNewVente.Enabled = true;
                     }
                 }
-                else if ((objPiece.JrnType == (int)JournalTypes.Banque) || (objPiece.JrnType == (int)JournalTypes.CaisseEnEspeces))
+                else if ((objPiece.JrnType == (int)TypeJrn.Banques) || (objPiece.JrnType == (int)TypeJrn.Caisses))
                 {
                     BtnNewVente.Visible = false;
                     toolStripSeparator1.Visible = false;
@@ -2298,7 +2298,7 @@ namespace torrizo.UI
                 }
 
 
-                if (objPiece.JrnType == (int)JournalTypes.OperationsDiverses)
+                if (objPiece.JrnType == (int)TypeJrn.OD)
                 {
                     CreditLbl.Text = DrarezaString.Credit + "(" + DrarezaString.ComptesDuBilan + ")";
                     DebitLbl.Text = DrarezaString.Debit + "(" + DrarezaString.ComptesDuBilan + ")";
@@ -2351,7 +2351,7 @@ namespace torrizo.UI
                 // only the sales invoice button, Banque and CaisseEnEspeces show the four treasury
                 // buttons and their panel, and any other type keeps just the standard entry
                 // button.
-                if (objPiece.JrnType == (int)JournalTypes.Achat)
+                if (objPiece.JrnType == (int)TypeJrn.Achats)
                 {
                     BtnNew1.Visible = false;
                     BtnNew2.Visible = false;
@@ -2374,7 +2374,7 @@ namespace torrizo.UI
                         BtnNewAchat.Enabled = true;
                     }
                 }
-                else if (objPiece.JrnType == (int)JournalTypes.Vente)
+                else if (objPiece.JrnType == (int)TypeJrn.Ventes)
                 {
                     BtnNew1.Visible = false;
                     BtnNew2.Visible = false;
@@ -2398,7 +2398,7 @@ namespace torrizo.UI
                         BtnNewVente.Enabled = true;
                     }
                 }
-                else if ((objPiece.JrnType == (int)JournalTypes.Banque) || (objPiece.JrnType == (int)JournalTypes.CaisseEnEspeces))
+                else if ((objPiece.JrnType == (int)TypeJrn.Banques) || (objPiece.JrnType == (int)TypeJrn.Caisses))
                 {
                     BtnNewVente.Visible = false;
                     toolStripSeparator1.Visible = false;
@@ -2454,7 +2454,7 @@ namespace torrizo.UI
                 // Opérations diverses journals label the totals as balance-sheet accounts and show
                 // the charges, produits and résultat fields. ChrgPrdVisible must be set before
                 // SetGridData, which applies it.
-                if (objPiece.JrnType == (int)JournalTypes.OperationsDiverses)
+                if (objPiece.JrnType == (int)TypeJrn.OD)
                 {
                     CreditLbl.Text = DrarezaString.Credit + "(" + DrarezaString.ComptesDuBilan + ")";
                     DebitLbl.Text = DrarezaString.Debit + "(" + DrarezaString.ComptesDuBilan + ")";

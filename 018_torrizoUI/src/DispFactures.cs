@@ -586,7 +586,7 @@ namespace torrizo.UI
                     DBTools.SetRighToLeft(frm);
                     frm.ID = (int)this.objDataGrid.CurrentRow.Cells["ID"].Value;
                     frm.Periode = Periode.ToString();
-                    frm.EditType = TypeOfEdit.Update;
+                    frm.EditType = TypeOfEdit.Modification;
                     frm.ParentUC = this;
                     frm.ShowDialog(this);
                     // The position is restored by index, not by invoice. If the reload inserts or
@@ -608,7 +608,7 @@ namespace torrizo.UI
                 frm.Periode = Periode.ToString();
                 // The position is also captured after the dialog closes, so after adding an
                 // invoice the same index, not the new record, is current.
-                frm.EditType = TypeOfEdit.Add;
+                frm.EditType = TypeOfEdit.Creation;
                 frm.ParentUC = this;
                 frm.ShowDialog(this);
                 int current = objBindingSource.Position;

@@ -218,7 +218,7 @@ namespace torrizo.UI
                 ((DataGridView)objDataGrid).Columns["debit"].ReadOnly = true;
                 ((DataGridView)objDataGrid).Columns["debit"].DefaultCellStyle.Format = numericformat;
                 ((DataGridView)objDataGrid).Columns["debit"].SortMode = DataGridViewColumnSortMode.NotSortable;
-                if (DBTools.currentLang == LanguageTypes.French)
+                if (DBTools.currentLang == LanguageTypes.Frensh)
                 {
                     ((DataGridView)objDataGrid).Columns["debit"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                 }
@@ -232,7 +232,7 @@ namespace torrizo.UI
                 ((DataGridView)objDataGrid).Columns["credit"].ReadOnly = true;
                 ((DataGridView)objDataGrid).Columns["credit"].DefaultCellStyle.Format = numericformat;
                 ((DataGridView)objDataGrid).Columns["credit"].SortMode = DataGridViewColumnSortMode.NotSortable;
-                if (DBTools.currentLang == LanguageTypes.French)
+                if (DBTools.currentLang == LanguageTypes.Frensh)
                 {
                     ((DataGridView)objDataGrid).Columns["credit"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                 }
@@ -246,7 +246,7 @@ namespace torrizo.UI
                 ((DataGridView)objDataGrid).Columns["solde"].ReadOnly = true;
                 ((DataGridView)objDataGrid).Columns["solde"].DefaultCellStyle.Format = numericformat;
                 ((DataGridView)objDataGrid).Columns["solde"].SortMode = DataGridViewColumnSortMode.NotSortable;
-                if (DBTools.currentLang == LanguageTypes.French)
+                if (DBTools.currentLang == LanguageTypes.Frensh)
                 {
                     ((DataGridView)objDataGrid).Columns["solde"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                 }
@@ -258,7 +258,7 @@ namespace torrizo.UI
 
                 // Columns outside the shown list, such as IsEditable, stay in the table and can be
                 // read from cells but are not displayed.
-                if (DBTools.currentLang == LanguageTypes.French)
+                if (DBTools.currentLang == LanguageTypes.Frensh)
                 {
                     foreach (DataGridViewColumn column in ((DataGridView)objDataGrid).Columns)
                     {
@@ -567,7 +567,7 @@ namespace torrizo.UI
                     FrmEditJrn objEdit = new FrmEditJrn();
                     DBTools.SetRighToLeft(objEdit);
                     objEdit.ID = ((DataGridView)objDataGrid).CurrentRow.Cells["ID"].Value.ToString();
-                    objEdit.EditType = TypeOfEdit.Update;
+                    objEdit.EditType = TypeOfEdit.Modification;
                     objEdit.ParentUC = this;
                     objEdit.ShowDialog(this);
                     // The position is read after the dialog closes and set again after the refill,
@@ -587,7 +587,7 @@ namespace torrizo.UI
             {
                 FrmEditJrn objEdit = new FrmEditJrn();
                 DBTools.SetRighToLeft(objEdit);
-                objEdit.EditType = TypeOfEdit.Create;
+                objEdit.EditType = TypeOfEdit.Creation;
                 objEdit.ParentUC = this;
                 objEdit.ShowDialog(this);
                 // The previous position is restored, not the position of the newly created row.

@@ -520,7 +520,7 @@ namespace torrizo.UI
                     FrmEditNote FormModif = new FrmEditNote();
                     DBTools.SetRighToLeft(FormModif);
                     FormModif.ID = objDataGrid.CurrentRow.Cells["ID"].Value.ToString();
-                    FormModif.EditType = TypeOfEdit.f6;
+                    FormModif.EditType = TypeOfEdit.Modification;
                     FormModif.ParentUC = this;
                     // ShowDialog blocks until the editor closes, so the refresh runs after the
                     // editor has finished.

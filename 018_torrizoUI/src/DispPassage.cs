@@ -35,7 +35,7 @@ namespace torrizo.UI
         /// <summary>
         /// Type d'edition
         /// </summary>
-        private TypeOfEdit _editType = TypeOfEdit.New;
+        private TypeOfEdit _editType = TypeOfEdit.Creation;
         public TypeOfEdit EditType
         {
             get { return _editType; }
@@ -689,7 +689,7 @@ namespace torrizo.UI
                     DBTools.SetRighToLeft(fEditlign);
                     // Same position-to-row rule as in DeleteRow.
                     fEditlign.ID = (int)objDataGrid.dt.Rows[objBindingSource.Position]["ID"];
-                    fEditlign.EditType = TypeOfEdit.Edit;
+                    fEditlign.EditType = TypeOfEdit.Modification;
                     fEditlign.ParentUC = this;
                     fEditlign.ShowDialog(this);
 
@@ -715,7 +715,7 @@ namespace torrizo.UI
             {
                 FrmEditPassage fEditlign = new FrmEditPassage();
                 DBTools.SetRighToLeft(fEditlign);
-                fEditlign.EditType = TypeOfEdit.New;
+                fEditlign.EditType = TypeOfEdit.Creation;
                 fEditlign.ParentUC = this;
                 fEditlign.ShowDialog(this);
                 int memberPosit = this.objBindingSource.Position;

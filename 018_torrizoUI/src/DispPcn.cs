@@ -301,7 +301,7 @@ namespace torrizo.UI
                 Col0.DisplayIndex = 1;
 
                 string Index = string.Empty;
-                if (DBTools.currentLang == LanguageTypes.French)
+                if (DBTools.currentLang == LanguageTypes.Frensh)
                     Index = "Name";
                 else
                     Index = "ArName";
@@ -401,7 +401,7 @@ namespace torrizo.UI
                 objDataGrid.Columns["IsFrn"].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                 objDataGrid.Columns["IsFrn"].Width = 25;
 
-                if (DBTools.currentLang == LanguageTypes.French)
+                if (DBTools.currentLang == LanguageTypes.Frensh)
                 {
                     foreach (DataGridViewColumn col in objDataGrid.Columns)
                     {
@@ -946,7 +946,7 @@ namespace torrizo.UI
                     FrmEditPcn frm = new FrmEditPcn();
                     DBTools.SetRighToLeft(frm);
                     frm.ID = objDataGrid.CurrentRow.Cells["ID"].Value.ToString();
-                    frm.EditType = TypeOfEdit.Update;
+                    frm.EditType = TypeOfEdit.Modification;
                     frm.ParentUC = this;
                     frm.ShowDialog(this);
                 }
@@ -967,7 +967,7 @@ namespace torrizo.UI
 
                 FrmEditPcn frm = new FrmEditPcn();
                 DBTools.SetRighToLeft(frm);
-                frm.EditType = TypeOfEdit.Create;
+                frm.EditType = TypeOfEdit.Creation;
                 frm.ParentUC = this;
                 frm.ShowDialog(this);
                 int rowPosition = objBindingSource.Position;

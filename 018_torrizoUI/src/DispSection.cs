@@ -680,7 +680,7 @@ namespace torrizo.UI
                     ChildForm.ParentUC = this;
                     DBTools.SetRighToLeft(ChildForm);
                     ChildForm.ID = this.objDataGrid.CurrentRow.Cells["ID"].Value.ToString();
-                    ChildForm.EditType = TypeOfEdit.modifier;
+                    ChildForm.EditType = TypeOfEdit.Modification;
                     ChildForm.ShowDialog(this);
                     objDataGrid.dt.Clear();
                     objDataGrid.da.Fill(objDataGrid.dt);
@@ -703,7 +703,7 @@ namespace torrizo.UI
                 FrmEditSection ChildForm = new FrmEditSection();
                 ChildForm.ParentUC = this;
                 DBTools.SetRighToLeft(ChildForm);
-                ChildForm.EditType = TypeOfEdit.nouveau;
+                ChildForm.EditType = TypeOfEdit.Creation;
                 ChildForm.ShowDialog(this);
                 objDataGrid.dt.Clear();
                 objDataGrid.da.Fill(objDataGrid.dt);

@@ -54,7 +54,7 @@ namespace torrizo.UI
             PanelCenter.RightToLeft = RightToLeft.Inherit;
             PanelLeft.RightToLeft = RightToLeft.Inherit;
             PanelRight.RightToLeft = RightToLeft.Inherit;
-            if (DBTools.currentLang == LanguageTypes.Arabe)
+            if (DBTools.currentLang == LanguageTypes.Arabic)
             {
                 RightLeft(true);
             }
@@ -843,7 +843,7 @@ namespace torrizo.UI
                     // "ID" is read from the hidden cell of the current grid row. The dialog loads
                     // the record from this value as a string.
                     objFrmEditTAP.ID = objDataGrid.CurrentRow.Cells["ID"].Value.ToString();
-                    objFrmEditTAP.EditType = TypeOfEdit.Update;
+                    objFrmEditTAP.EditType = TypeOfEdit.Modification;
                     objFrmEditTAP.ParentUC = this;
                     objFrmEditTAP.ShowDialog(this);
                     // The position is saved after the modal dialog closes. The reload runs even
@@ -872,7 +872,7 @@ namespace torrizo.UI
             {
                 FrmEditTAP objFrmEditTAP = new FrmEditTAP();
                 DBTools.SetRighToLeft(objFrmEditTAP);
-                objFrmEditTAP.EditType = TypeOfEdit.Create;
+                objFrmEditTAP.EditType = TypeOfEdit.Creation;
                 objFrmEditTAP.ParentUC = this;
                 objFrmEditTAP.ShowDialog(this);
                 int lastPosition = objBindingSource.Position;

@@ -26,7 +26,7 @@ namespace torrizo.UI
         private int nameIndex;  
         private int idIndex;
         DataColumn objDataColumn;
-        private EnumTierSelection TypeTier = EnumTierSelection.Clients;
+        private EnumTierSelection TypeTier = EnumTierSelection.client;
         private string TableName = string.Empty;
         TierDML objDataDml;
         CustomDataGridView _objGrid;
@@ -50,12 +50,12 @@ namespace torrizo.UI
             this.TypeTier = typetier;
             this.objDataDml = new TierDML();
 
-            if (TypeTier == EnumTierSelection.Clients)
+            if (TypeTier == EnumTierSelection.client)
             {
                 this.TableName = "Clients";
                 this.objDataDml.TableName = this.TableName;
             }
-            else if (TypeTier == EnumTierSelection.Frns)
+            else if (TypeTier == EnumTierSelection.Fournisseur)
             {
                 this.TableName = "Frns";
                 this.objDataDml.TableName = this.TableName;
@@ -81,7 +81,7 @@ namespace torrizo.UI
             PanelLeft.RightToLeft = RightToLeft.Inherit;
             PanelRight.RightToLeft = RightToLeft.Inherit;
 
-            if (DBTools.currentLang == LanguageTypes.Arabe)
+            if (DBTools.currentLang == LanguageTypes.Arabic)
             {
                 RightLeft(true);
             }
@@ -219,9 +219,9 @@ namespace torrizo.UI
             {
                 switch (TypeTier)
                 {
-                    case EnumTierSelection.Frns:
+                    case EnumTierSelection.Fournisseur:
                         return DrarezaString.Fournisseurs;
-                    case EnumTierSelection.Clients:
+                    case EnumTierSelection.client:
                         return DrarezaString.Clients;
                     default:
                         return string.Empty;
@@ -693,11 +693,11 @@ namespace torrizo.UI
             string Id = objDataGrid.dt.Rows[objBindingSource.Position]["ID"].ToString();
             switch (TypeTier)
             {
-                case EnumTierSelection.Frns:
-                    type = (int)EnumTierSelection.Frns;
+                case EnumTierSelection.Fournisseur:
+                    type = (int)EnumTierSelection.Fournisseur;
                     break;
-                case EnumTierSelection.Clients:
-                    type = (int)EnumTierSelection.Clients;
+                case EnumTierSelection.client:
+                    type = (int)EnumTierSelection.client;
                     break;
             }
 
@@ -742,7 +742,7 @@ namespace torrizo.UI
                     FrmEditTier frmTier = new FrmEditTier(TypeTier);
                     DBTools.SetRighToLeft(frmTier);
                     frmTier.ID = objDataGrid.CurrentRow.Cells["ID"].Value.ToString();
-                    frmTier.EditType = TypeOfEdit.Update;
+                    frmTier.EditType = TypeOfEdit.Modification;
                     frmTier.ParentUC = this;
                     frmTier.ShowDialog(this);
 
@@ -770,7 +770,7 @@ namespace torrizo.UI
                 // the refill it points at the same index, not at the new record.
                 FrmEditTier frmTier = new FrmEditTier(TypeTier);
                 DBTools.SetRighToLeft(frmTier);
-                frmTier.EditType = TypeOfEdit.Create;
+                frmTier.EditType = TypeOfEdit.Creation;
                 frmTier.ParentUC = this;
                 frmTier.ShowDialog(this);
 

@@ -642,7 +642,7 @@ namespace torrizo.UI
                     objEdit.ParentUC = this;
                     torrizo.Tools.DBTools.SetRighToLeft(objEdit);
                     objEdit.ID = objDataGrid.CurrentRow.Cells["ID"].Value.ToString();
-                    objEdit.EditType = torrizo.Tools.TypeOfEdit.Modify;
+                    objEdit.EditType = torrizo.Tools.TypeOfEdit.Modification;
                     // ShowDialog blocks until the dialog closes, so the reload below sees its
                     // changes.
                     objEdit.ShowDialog(this);
@@ -670,7 +670,7 @@ namespace torrizo.UI
 
                 objEdit.ParentUC = this;
                 torrizo.Tools.DBTools.SetRighToLeft(objEdit);
-                objEdit.EditType = torrizo.Tools.TypeOfEdit.Add;
+                objEdit.EditType = torrizo.Tools.TypeOfEdit.Creation;
                 objEdit.ShowDialog(this);
 
                 objDataGrid.dt.Clear();

@@ -11,7 +11,7 @@ using torrizo.UC;
 
 namespace torrizo.UI
 {
-    public class EditUser : UserControl, torrizo.Tools.IBase
+    public class EditUser : UserControl, IBase
     {
         private CustomDataGridView _objGrid;
         private UserDML objDataDml;
@@ -675,7 +675,7 @@ namespace torrizo.UI
                     FrmEditUser pForm = new FrmEditUser();
                     DBTools.SetRighToLeft(pForm);
                     pForm.ID = (int)this.objDataGrid.CurrentRow.Cells["ID"].Value;
-                    pForm.EditType = TypeOfEdit.Update;
+                    pForm.EditType = TypeOfEdit.Modification;
                     pForm.ParentUC = this;
                     pForm.ShowDialog(this);
                     int currentPoistion = objBindingSource.Position;
@@ -697,7 +697,7 @@ namespace torrizo.UI
             {
             FrmEditUser frmUser = new FrmEditUser();
             DBTools.SetRighToLeft(frmUser);
-            frmUser.EditType = TypeOfEdit.Create;
+            frmUser.EditType = TypeOfEdit.Creation;
             frmUser.ParentUC = this;
             frmUser.ShowDialog(this);
             int currentPoistion = objBindingSource.Position;

@@ -33,7 +33,7 @@ namespace torrizo.UI
                     // The same DispTier view serves both customers and suppliers. This constructor
                     // argument is the only thing that tells them apart, and Activator picks the
                     // constructor that takes an EnumTierSelection.
-                    object[] args1 = new object[] { EnumTierSelection.Client };
+                    object[] args1 = new object[] { EnumTierSelection.client };
                     type = System.Type.GetType(typeof(DispTier).AssemblyQualifiedName);
                     return (IBase)System.Activator.CreateInstance(type, args1);
                 case EnumObjectToDisp.Frns:
@@ -131,7 +131,7 @@ namespace torrizo.UI
                         // Right-to-left layout is applied before the form is shown, so the dialog
                         // appears already mirrored rather than switching after it is drawn.
                         DBTools.SetRighToLeft(frm);
-                        ((FrmEditPcn)frm).EditType = TypeOfEdit.Add;
+                        ((FrmEditPcn)frm).EditType = TypeOfEdit.Creation;
                         ((FrmEditPcn)frm).ParentUC = owner;
                         // ShowDialog blocks, so EditType and ParentUC must be set before this call
                         // to take effect while the dialog is open.
@@ -140,63 +140,63 @@ namespace torrizo.UI
                     case EnumObjectToDisp.Jrns:
                         frm = new FrmEditJrn();
                         DBTools.SetRighToLeft(frm);
-                        ((FrmEditJrn)frm).EditType = TypeOfEdit.Add;
+                        ((FrmEditJrn)frm).EditType = TypeOfEdit.Creation;
                         ((FrmEditJrn)frm).ParentUC = owner;
                         frm.ShowDialog();
                         break;
                     case EnumObjectToDisp.Clients:
-                        frm = new FrmEditTier(EnumTierSelection.Client);
+                        frm = new FrmEditTier(EnumTierSelection.client);
                         DBTools.SetRighToLeft(frm);
-                        ((FrmEditTier)frm).EditType = TypeOfEdit.Add;
+                        ((FrmEditTier)frm).EditType = TypeOfEdit.Creation;
                         ((FrmEditTier)frm).ParentUC = owner;
                         frm.ShowDialog();
                         break;
                     case EnumObjectToDisp.Frns:
                         frm = new FrmEditTier(EnumTierSelection.Fournisseur);
                         DBTools.SetRighToLeft(frm);
-                        ((FrmEditTier)frm).EditType = TypeOfEdit.Add;
+                        ((FrmEditTier)frm).EditType = TypeOfEdit.Creation;
                         ((FrmEditTier)frm).ParentUC = owner;
                         frm.ShowDialog();
                         break;
                     case EnumObjectToDisp.Sections:
                         frm = new FrmEditSection();
                         DBTools.SetRighToLeft(frm);
-                        ((FrmEditSection)frm).EditType = TypeOfEdit.Add;
+                        ((FrmEditSection)frm).EditType = TypeOfEdit.Creation;
                         ((FrmEditSection)frm).ParentUC = owner;
                         frm.ShowDialog();
                         break;
                     case EnumObjectToDisp.Communes:
                         frm = new FrmEditCommune();
                         DBTools.SetRighToLeft(frm);
-                        ((FrmEditCommune)frm).EditType = TypeOfEdit.Add;
+                        ((FrmEditCommune)frm).EditType = TypeOfEdit.Creation;
                         ((FrmEditCommune)frm).ParentUC = owner;
                         frm.ShowDialog(); 
                         break;  
                     case EnumObjectToDisp.TAP:
                         frm = new FrmEditTAP();
                         DBTools.SetRighToLeft(frm);
-                        ((FrmEditTAP)frm).EditType = TypeOfEdit.Add;
+                        ((FrmEditTAP)frm).EditType = TypeOfEdit.Creation;
                         ((FrmEditTAP)frm).ParentUC = owner;
                         frm.ShowDialog();
                         break;
                     case EnumObjectToDisp.Unites:
                         frm = new FrmEditUnite();
                         DBTools.SetRighToLeft(frm);
-                        ((FrmEditUnite)frm).EditType = TypeOfEdit.Add;
+                        ((FrmEditUnite)frm).EditType = TypeOfEdit.Creation;
                         ((FrmEditUnite)frm).ParentUC = owner;
                         frm.ShowDialog();
                         break;
                     case EnumObjectToDisp.Biens_Cat:
                         frm = new FrmEditCat();
                         DBTools.SetRighToLeft(frm);
-                        ((FrmEditCat)frm).EditType = TypeOfEdit.Add;
+                        ((FrmEditCat)frm).EditType = TypeOfEdit.Creation;
                         ((FrmEditCat)frm).ParentUC = owner;
                         frm.ShowDialog();
                         break;
                     case EnumObjectToDisp.Biens:
                         frm = new FrmEditBien();
                         DBTools.SetRighToLeft(frm);
-                        ((FrmEditBien)frm).EditType = TypeOfEdit.Add;
+                        ((FrmEditBien)frm).EditType = TypeOfEdit.Creation;
                         ((FrmEditBien)frm).ParentUC = owner;
                         frm.ShowDialog();
                         break;
@@ -230,7 +230,7 @@ namespace torrizo.UI
                             frm = new FrmEditPcn();
                             DBTools.SetRighToLeft(frm);
                             ((FrmEditPcn)frm).ID = ID;
-                            ((FrmEditPcn)frm).EditType = TypeOfEdit.Update;
+                            ((FrmEditPcn)frm).EditType = TypeOfEdit.Modification;
                             ((FrmEditPcn)frm).ParentUC = owner;
                             frm.ShowDialog();
                             break;
@@ -238,15 +238,15 @@ namespace torrizo.UI
                             frm = new FrmEditJrn();
                             DBTools.SetRighToLeft(frm);
                             ((FrmEditJrn)frm).ID = ID;
-                            ((FrmEditJrn)frm).EditType = TypeOfEdit.Update;
+                            ((FrmEditJrn)frm).EditType = TypeOfEdit.Modification;
                             ((FrmEditJrn)frm).ParentUC = owner;
                             frm.ShowDialog();
                             break;
                         case EnumObjectToDisp.Clients:
-                            frm = new FrmEditTier(EnumTierSelection.Client);
+                            frm = new FrmEditTier(EnumTierSelection.client);
                             DBTools.SetRighToLeft(frm);
                             ((FrmEditTier)frm).ID = ID;
-                            ((FrmEditTier)frm).EditType = TypeOfEdit.Update;
+                            ((FrmEditTier)frm).EditType = TypeOfEdit.Modification;
                             ((FrmEditTier)frm).ParentUC = owner;
                             frm.ShowDialog();
                             break;
@@ -254,7 +254,7 @@ namespace torrizo.UI
                             frm = new FrmEditTier(EnumTierSelection.Fournisseur);
                             DBTools.SetRighToLeft(frm);
                             ((FrmEditTier)frm).ID = ID;
-                            ((FrmEditTier)frm).EditType = TypeOfEdit.Update;
+                            ((FrmEditTier)frm).EditType = TypeOfEdit.Modification;
                             ((FrmEditTier)frm).ParentUC = owner;
                             frm.ShowDialog();
                             break;
@@ -262,7 +262,7 @@ namespace torrizo.UI
                             frm = new FrmEditSection();
                             DBTools.SetRighToLeft(frm);
                             ((FrmEditSection)frm).ID = ID;
-                            ((FrmEditSection)frm).EditType = TypeOfEdit.Update;
+                            ((FrmEditSection)frm).EditType = TypeOfEdit.Modification;
                             ((FrmEditSection)frm).ParentUC = owner;
                             frm.ShowDialog();
                             break;
@@ -271,7 +271,7 @@ namespace torrizo.UI
                             frm = new FrmEditUnite();
                             DBTools.SetRighToLeft(frm);
                             ((FrmEditUnite)frm).ID = ID;
-                            ((FrmEditUnite)frm).EditType = TypeOfEdit.Update;
+                            ((FrmEditUnite)frm).EditType = TypeOfEdit.Modification;
                             ((FrmEditUnite)frm).ParentUC = owner;
                             frm.ShowDialog();
                             break;
@@ -279,7 +279,7 @@ namespace torrizo.UI
                             frm = new FrmEditCat();
                             DBTools.SetRighToLeft(frm);
                             ((FrmEditCat)frm).ID = ID;
-                            ((FrmEditCat)frm).EditType = TypeOfEdit.Update;
+                            ((FrmEditCat)frm).EditType = TypeOfEdit.Modification;
                             ((FrmEditCat)frm).ParentUC = owner;
                             frm.ShowDialog();
                             break;
@@ -287,7 +287,7 @@ namespace torrizo.UI
                             frm = new FrmEditBien();
                             DBTools.SetRighToLeft(frm);
                             ((FrmEditBien)frm).ID = ID;
-                            ((FrmEditBien)frm).EditType = TypeOfEdit.Update;
+                            ((FrmEditBien)frm).EditType = TypeOfEdit.Modification;
                             ((FrmEditBien)frm).ParentUC = owner;
                             frm.ShowDialog();
                             break;

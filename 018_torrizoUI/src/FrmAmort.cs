@@ -90,7 +90,7 @@ namespace torrizo.UI
 
             // Arabic switches the whole form to right-to-left. Every other language is
             // left-to-right.
-            if (DBTools.currentLang == LanguageTypes.eArabic)
+            if (DBTools.currentLang == LanguageTypes.Arabic)
             {
                 RightLeft(true);
             }

@@ -6,7 +6,6 @@ using torrizo.Cfg;
 using torrizo.ElbeRel;
 using torrizo.ElbeRel.Properties;
 using torrizo.Biz;
-using torrizo.EEC001;
 using torrizo.Tools;
 using torrizo.UI;
 using System.ComponentModel;

@@ -12,12 +12,11 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using System.Globalization;
 using torrizo.UC;
-using torrizo.UI.BaseActions.AchatVente;
 using torrizo.ElbeRel.Properties;
 
 namespace torrizo.UI
 {
-    public partial class FrmEditAchatVente : BaseForm, IBase
+    public partial class FrmEditAchatVente : BaseForm
     {
 
         #region " Events procedures "
@@ -290,7 +289,7 @@ namespace torrizo.UI
             // accounts of type 1; any other entry type leaves the query empty.
             switch (_avAchatsOrVentes)
             {
-                case TypeSaisie.Achat:
+                case TypeSaisie.Achats:
                     if (CultureInfo.CurrentUICulture.Name == FRENCH)
                     {
                         AVStrSql = "SELECT ID, Name FROM Pcn WHERE (IsFrn = true and Type = 1) ORDER BY ID";
@@ -302,7 +301,7 @@ namespace torrizo.UI
 
                     break;
 
-                case TypeSaisie.Vente:
+                case TypeSaisie.Ventes:
                     if (CultureInfo.CurrentUICulture.Name == FRENCH)
                     {
                         AVStrSql = "SELECT ID, Name FROM Pcn WHERE (IsClient = true and Type = 1) ORDER BY ID";
@@ -358,7 +357,7 @@ namespace torrizo.UI
 
             switch (_avAchatsOrVentes)
             {
-                case TypeSaisie.Achat:
+                case TypeSaisie.Achats:
                     if (CultureInfo.CurrentUICulture.Name == FRENCH)
                     {
                         AVStrSql = "SELECT ID,Name From Frns  ORDER BY ID";
@@ -370,7 +369,7 @@ namespace torrizo.UI
 
                     break;
 
-                case TypeSaisie.Vente:
+                case TypeSaisie.Ventes:
                     if (CultureInfo.CurrentUICulture.Name == FRENCH)
                     {
                         AVStrSql = "SELECT ID,Name From Clients  ORDER BY ID";
@@ -736,7 +735,7 @@ namespace torrizo.UI
                 // Detail lines must be copied into the DML object before Insert or Update, which
                 // persist whatever the detail set holds at that moment.
                 AVFillDetailsList();
-                if (AVEditType == TypeOfEdit.New)
+                if (AVEditType == TypeOfEdit.Creation)
                 {
                     AVobjDataDml.Insert();
                     this.RefreshParent("", _piece.PieceId);
@@ -745,13 +744,13 @@ namespace torrizo.UI
                     this.btnPieceNew.PerformClick();
 
                 }
-                else if (AVEditType == TypeOfEdit.Update)
+                else if (AVEditType == TypeOfEdit.Modification)
                 {
                     AVobjDataDml.Update();
                     this.RefreshParent("", _piece.PieceId);
                     this.btnPieceNew.PerformClick();
                 }
-                else if (AVEditType == TypeOfEdit.Duplicated)
+                else if (AVEditType == TypeOfEdit.Duplication)
                 {
 
                     AVobjDataDml.Insert();

@@ -13,7 +13,7 @@ using torrizo.Biz.Dataset;
 
 
 namespace torrizo.UI {
-    public partial class FrmEditAchatVente : BaseForm, IBase {
+    public partial class FrmEditAchatVente : BaseForm {
 
         #region Events
 
@@ -336,13 +336,13 @@ namespace torrizo.UI {
                         // update callbacks, so the dialog's changes land in the grid through this
                         // form.
                         var fm = new FrmEditVenteDetail(ref _dtVt_Det, _avAchatsOrVentes, AVobjData_DetailsDML.objData, AVRefreshInsert, AVRefreshUpdate, RefreshDetail);
-                        fm.EditType = TypeOfEdit.Update;
+                        fm.EditType = TypeOfEdit.Modification;
                         torrizo.Tools.DBTools.SetRighToLeft(fm);
                         fm.ShowDialog(this);
                     }
                     else {
                         var fm = new FrmEditAchatDetail(ref _dtAt_Det, _avAchatsOrVentes, AVobjData_DetailsDML.objData, AVRefreshInsert, AVRefreshUpdate, RefreshDetail);
-                        fm.EditType = TypeOfEdit.Update;
+                        fm.EditType = TypeOfEdit.Modification;
                         torrizo.Tools.DBTools.SetRighToLeft(fm);
                         fm.ShowDialog(this);
                     }
@@ -357,13 +357,13 @@ namespace torrizo.UI {
             try {
                 if (_avAchatsOrVentes == TypeSaisie.Ventes) {
                     var fm = new FrmEditVenteDetail(ref _dtVt_Det, _avAchatsOrVentes, AVobjData_DetailsDML.objData, AVRefreshInsert, AVRefreshUpdate, RefreshDetail);
-                    fm.EditType = TypeOfEdit.Insert;
+                    fm.EditType = TypeOfEdit.Creation;
                     torrizo.Tools.DBTools.SetRighToLeft(fm);
                     fm.ShowDialog(this);
                 }
                 else {
                     var fm = new FrmEditAchatDetail(ref _dtAt_Det, _avAchatsOrVentes, AVobjData_DetailsDML.objData, AVRefreshInsert, AVRefreshUpdate, RefreshDetail);
-                    fm.EditType = TypeOfEdit.Insert;
+                    fm.EditType = TypeOfEdit.Creation;
                     torrizo.Tools.DBTools.SetRighToLeft(fm);
                     fm.ShowDialog(this);
                 }

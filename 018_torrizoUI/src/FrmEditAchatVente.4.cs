@@ -18,7 +18,7 @@ namespace torrizo.UI
     /// <summary>
     /// Classe de customization de formulaire pour la saisie de factures d'achat/vente
     /// </summary>
-    public partial class FrmEditAchatVente : BaseForm, IBase
+    public partial class FrmEditAchatVente : BaseForm
     {
         /// <summary>
         /// Méthode AVFillObjAchatVenteDetails
@@ -177,7 +177,7 @@ namespace torrizo.UI
             // leaves the query empty.
             switch (_avAchatsOrVentes)
             {
-                case TypeSaisie.EnAchat:
+                case TypeSaisie.Achats:
                     // The French UI shows the Name column. Every other culture shows ArName
                     // aliased to Name, so the search form always receives an ID and a Name column.
                     if (System.Globalization.CultureInfo.CurrentUICulture.Name == FRENCH)
@@ -190,7 +190,7 @@ namespace torrizo.UI
                     }
 
                     break;
-                case TypeSaisie.EnVente:
+                case TypeSaisie.Ventes:
                     if (System.Globalization.CultureInfo.CurrentUICulture.Name == FRENCH)
                     {
                         requet = "SELECT ID,Name From Jrns where Type = " + 6 + " ORDER BY ID";
@@ -240,7 +240,7 @@ namespace torrizo.UI
             {
                 switch (_avAchatsOrVentes)
                 {
-                    case TypeSaisie.EnAchat:
+                    case TypeSaisie.Achats:
                         if (System.Globalization.CultureInfo.CurrentUICulture.Name == FRENCH)
                         {
                             requet = "SELECT ID,Name From Jrns where Type = " + 1 + " ORDER BY ID";
@@ -251,7 +251,7 @@ namespace torrizo.UI
                         }
 
                         break;
-                    case TypeSaisie.EnVente:
+                    case TypeSaisie.Ventes:
                         if (System.Globalization.CultureInfo.CurrentUICulture.Name == FRENCH)
                         {
                             requet = "SELECT ID,Name From Jrns where Type = " + 6 + " ORDER BY ID";
@@ -592,7 +592,7 @@ namespace torrizo.UI
 
             switch (_avAchatsOrVentes)
             {
-                case TypeSaisie.EnAchat:
+                case TypeSaisie.Achats:
                     try
                     {
                         // GetChanges returns null when nothing changed, hence the null check
@@ -608,7 +608,7 @@ namespace torrizo.UI
                     }
 
                     break;
-                case TypeSaisie.EnVente:
+                case TypeSaisie.Ventes:
                     try
                     {
                         if (_dtVt_Det.GetChanges() != null && _dtVt_Det.GetChanges().Rows.Count > 0)
@@ -628,8 +628,8 @@ namespace torrizo.UI
             if (hasChanges)
             {
                 DialogResult result = MessageBox.Show(this,
-                    DBTools.currentLang == LanguageTypes.French ? "Voulez vous vraiment quitter sans sauvegarder?" : "هل تريد حقا أن تترك دون حفظ؟",
-                    DBTools.currentLang == LanguageTypes.French ? "Sauvegarde?" : "حفظ؟",
+                    DBTools.currentLang == LanguageTypes.Frensh ? "Voulez vous vraiment quitter sans sauvegarder?" : "هل تريد حقا أن تترك دون حفظ؟",
+                    DBTools.currentLang == LanguageTypes.Frensh ? "Sauvegarde?" : "حفظ؟",
                     MessageBoxButtons.YesNo);
 
                 if (result == DialogResult.No)

@@ -8,7 +8,7 @@ using torrizo.Cfg;
 
 namespace torrizo.UI
 {
-    public partial class FrmEditAchatVente : BaseForm, IBase
+    public partial class FrmEditAchatVente : BaseForm
     {  
         #region Textbox Combo events
         private void AVCmbJrn_RowSelected(object sender, RowSelectedEventArgs e)
@@ -229,7 +229,7 @@ namespace torrizo.UI
                 _piece.SectionId = string.Empty;
                 
                 AVDroitTimbreCb.CheckState = CheckState.Unchecked;
-                AVEditType = torrizo.Tools.TypeOfEdit.Nouveau;
+                AVEditType = torrizo.Tools.TypeOfEdit.Creation;
 
                // Duplication only applies to an existing voucher, so the option is hidden and
                // cleared for a new one.
@@ -259,7 +259,7 @@ namespace torrizo.UI
             // Unchecking the box does not revert the edit type to Update.
             if (chkDuplicate.CheckState == CheckState.Checked)
             {
-                AVEditType = torrizo.Tools.TypeOfEdit.Duplicate;
+                AVEditType = torrizo.Tools.TypeOfEdit.Duplication;
             }
         }
 
@@ -274,7 +274,7 @@ namespace torrizo.UI
                 {
                     torrizo.Biz.EcritureDML objEcrDml = new torrizo.Biz.EcritureDML();
 
-                    AVEditType = torrizo.Tools.TypeOfEdit.Update;
+                    AVEditType = torrizo.Tools.TypeOfEdit.Modification;
                     chkDuplicate.Visible = true;
                     chkDuplicate.Checked = false;
 

@@ -2,16 +2,11 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using torrizo.Cfg;
 using torrizo.Biz;
-using torrizo.EEC001;
-using torrizo.EEFS01;
-using torrizo.EEF001;
-using torrizo.EEG11;
-using torrizo.EEG50;
 using torrizo.Tools;
 
 namespace torrizo.UI
 {
-	public partial class FrmEditAchatVente : BaseForm, IBase
+	public partial class FrmEditAchatVente : BaseForm
 	{
 	    /// <summary>
 	    /// Callback to the opening form when a journal entry is confirmed, passing the journal id

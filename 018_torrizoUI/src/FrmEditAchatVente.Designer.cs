@@ -12,7 +12,7 @@ using static MTGCComboBox;
 
 namespace torrizo.UI
 {
-	public partial class FrmEditAchatVente : BaseForm, IBase 
+	public partial class FrmEditAchatVente : BaseForm 
 	{
 		#region Web Form Designer Generated Code
        

@@ -17,8 +17,7 @@ using System.Collections.Generic;
 using torrizo.Tools;
 using torrizo.Biz;
 using torrizo.Biz.Dataset;
-using torrizo.EEC001;
-using torrizo.EEF001;
+using DtSetTableAdapters = torrizo.Biz.Dataset.DtSetTableAdapters;
 
 using torrizo.UC;
 using System.Resources;
@@ -28,7 +27,7 @@ using torrizo.ElbeRel.Properties;
 
 namespace torrizo.UI
 {
-    public partial class FrmEditAchatVente : BaseForm, IBase
+    public partial class FrmEditAchatVente : BaseForm
     {
         #region Attributes
         private const int CS_NOCLOSE = 0x200;
@@ -197,7 +196,7 @@ namespace torrizo.UI
             AVEditType = editType_a;
             // The duplicate option is only offered when an existing record is being edited. In
             // every other mode it is unchecked and hidden.
-            if (AVEditType == torrizo.Tools.TypeOfEdit.Update)
+            if (AVEditType == torrizo.Tools.TypeOfEdit.Modification)
             {
                 chkDuplicate.CheckState = CheckState.Unchecked;
                 chkDuplicate.Visible = true;
@@ -307,11 +306,11 @@ namespace torrizo.UI
                 // leaves _typeEcritures unchanged.
                 switch (_avAchatsOrVentes)
                 {
-                    case torrizo.Tools.TypeSaisie.TypeAchat:
+                    case torrizo.Tools.TypeSaisie.Achats:
                         _typeEcritures = TypeEcritureStand.Achats;
                         AVTierLbl.Text = DrarezaString.Fournisseur + "(" + DrarezaString.f11 + ")";
                         break;
-                    case torrizo.Tools.TypeSaisie.TypeVente:
+                    case torrizo.Tools.TypeSaisie.Ventes:
                         _typeEcritures = TypeEcritureStand.Ventes;
                         AVTierLbl.Text = DrarezaString.Client + "(" + DrarezaString.f11 + ")";
                         break;
@@ -405,7 +404,7 @@ namespace torrizo.UI
             {
                 // New and copied records start with no piece selected. Update shows the piece
                 // being edited.
-                if (AVEditType == TypeOfEdit.New || AVEditType == TypeOfEdit.Copier)
+                if (AVEditType == TypeOfEdit.Creation || AVEditType == TypeOfEdit.Duplication)
                 {
                     CmbPiece.Text = "";
                 }
@@ -519,13 +518,13 @@ namespace torrizo.UI
                 // the existing values.
                 switch (AVEditType)
                 {
-                    case TypeOfEdit.New:
+                    case TypeOfEdit.Creation:
                         AVPrepareNewAchatVente();
                         AVPrepareNewAchatVenteDetail();
                         break;
 
-                    case TypeOfEdit.Update:
-                    case TypeOfEdit.Copier:
+                    case TypeOfEdit.Modification:
+                    case TypeOfEdit.Duplication:
                         AVPreparUpdateAchatVente();
                         AVPrepareUpdateAchatVenteDetail();
                         AVSetTotaux();
@@ -546,7 +545,7 @@ namespace torrizo.UI
         {
             switch (_avAchatsOrVentes)
             {
-                case torrizo.Tools.TypeSaisie.TypeAchat:
+                case torrizo.Tools.TypeSaisie.Achats:
                     
                     // The adapter is given the DML's connection, so the reload reads through the
                     // same connection the DML uses.
@@ -554,7 +553,7 @@ namespace torrizo.UI
                     _dtAt = _daAt.GetDataById(_piece.ParentId);
                     AVobjBindingSource.DataSource = _dtAt;
                     break;
-                case torrizo.Tools.TypeSaisie.TypeVente:
+                case torrizo.Tools.TypeSaisie.Ventes:
                     
                     _daVt.Connection = AVobjDataDml.GetConnection();
                     _dtVt = _daVt.GetDataById(_piece.ParentId);
@@ -570,7 +569,7 @@ namespace torrizo.UI
             // GetDataById limits to the record being edited.
             AVobjBindingSource.MoveFirst();
             // Every value other than TypeAchat is read from the sales table.
-            if (_avAchatsOrVentes == TypeSaisie.TypeAchat)
+            if (_avAchatsOrVentes == TypeSaisie.Achats)
             {
                 AVFillAchatVenteObjects(_dtAt);
             }
@@ -635,7 +634,7 @@ namespace torrizo.UI
             get
             {
                 // Any value other than TypeAchat is labelled as a sale.
-                if (_avAchatsOrVentes == TypeSaisie.TypeAchat)
+                if (_avAchatsOrVentes == TypeSaisie.Achats)
                 {
                     return DrarezaString.achat;
                 }
@@ -645,7 +644,7 @@ namespace torrizo.UI
 
         public void AVMultiLang()
         {
-            if (_avAchatsOrVentes == TypeSaisie.TypeAchat)
+            if (_avAchatsOrVentes == TypeSaisie.Achats)
             {
                 Text = DrarezaString.achats;
             }
@@ -680,10 +679,10 @@ namespace torrizo.UI
 
             switch (_avAchatsOrVentes)
             {
-                case torrizo.Tools.TypeSaisie.TypeAchat:
+                case torrizo.Tools.TypeSaisie.Achats:
                     AVTierLbl.Text = DrarezaString.Fournisseur + " (" + DrarezaString.altf4 + ")";
                     break;
-                case torrizo.Tools.TypeSaisie.TypeVente:
+                case torrizo.Tools.TypeSaisie.Ventes:
                     AVTierLbl.Text = DrarezaString.Client + " (" + DrarezaString.altf4 + ")";
                     break;
                 default:

@@ -636,11 +636,11 @@ namespace torrizo.UI
         {
             switch (EditType)
             {
-                case TypeOfEdit.TypeOfAdd:
+                case TypeOfEdit.Creation:
                     PrepareNew();                    
                     break;
 
-                case TypeOfEdit.TypeOfUpdate:
+                case TypeOfEdit.Modification:
                     PreparUpdate();                    
                     break;                
             }
@@ -704,7 +704,7 @@ namespace torrizo.UI
                 // After adding, the object is cleared and rebound so the dialog stays open for the
                 // next partner. After updating, the dialog closes. The calling list is refreshed
                 // in both cases.
-                if (EditType == TypeOfEdit.TypeOfAdd)
+                if (EditType == TypeOfEdit.Creation)
                 {
                     objDataDml.Insert();
                     ClearObject();
@@ -713,7 +713,7 @@ namespace torrizo.UI
                     ParentUC.RefreshData();
                 }
                 else
-                    if (EditType == TypeOfEdit.TypeOfUpdate)
+                    if (EditType == TypeOfEdit.Modification)
                     {
                         objDataDml.Update();
                         ParentUC.RefreshData();                     
@@ -821,7 +821,7 @@ namespace torrizo.UI
             NIFLbl.Text = DrarezaString.Nif + " " + DrarezaString.altf2;
 
             // The save button caption depends on the edit mode and always shows F11.
-            if (EditType == TypeOfEdit.TypeOfUpdate)
+            if (EditType == TypeOfEdit.Modification)
                 OkBtn.Text = DrarezaString.update + " " + DrarezaString.f11;
             else
                 OkBtn.Text = DrarezaString.Creer + " " + DrarezaString.f11;

@@ -374,10 +374,10 @@ namespace torrizo.UI
         {
             switch (EditType)
             {
-                case TypeOfEdit.New:
+                case TypeOfEdit.Creation:
                     PrepareNew();
                     break;
-                case TypeOfEdit.Update:
+                case TypeOfEdit.Modification:
                     PreparUpdate();
                     break;
             }
@@ -432,7 +432,7 @@ namespace torrizo.UI
             bool valid = Valider();
             if (valid == true)
             {
-                if (EditType == TypeOfEdit.New)
+                if (EditType == TypeOfEdit.Creation)
                 {
                     objDataDml.Insert();
                     // The three values are captured before ClearObject resets objData, so the
@@ -447,7 +447,7 @@ namespace torrizo.UI
                     backgroundWorker1.RunWorkerAsync(chequeSet);
 
                 }
-                else if (EditType == TypeOfEdit.Update)
+                else if (EditType == TypeOfEdit.Modification)
                 {
                     objDataDml.Update();
                     Quiter();
@@ -585,7 +585,7 @@ namespace torrizo.UI
             // 6 digits fall to the branches below.
             if (objDataDml.objData.Id.Length > 6 && Convert.ToInt32(objDataDml.objData.Id) > 0)
             {
-                if (EditType == TypeOfEdit.New)
+                if (EditType == TypeOfEdit.Creation)
                 {
                     var ds = new DataSet();
                     bool resultat = objDataDml.GetDataSet(objDataDml.GetSelectByIdQry(objDataDml.objData.Id), ref ds);
@@ -599,7 +599,7 @@ namespace torrizo.UI
                         }
                     }
                 }
-                else if (EditType == TypeOfEdit.Update)
+                else if (EditType == TypeOfEdit.Modification)
                 {
                     // Only a changed code is checked for duplicates; an unchanged code must still
                     // exist in the store, otherwise the edited chequebook has gone.
@@ -695,7 +695,7 @@ namespace torrizo.UI
 
 
             // Button captions name F3, F4 and F5 to match the keys handled in ProcessCmdKey.
-            if (EditType == TypeOfEdit.Update)
+            if (EditType == TypeOfEdit.Modification)
             {
                 OkBtn.Text = DrarezaString.update + " " + DrarezaString.f3;
             }
@@ -728,7 +728,7 @@ namespace torrizo.UI
         /// </summary>
         private void CancelUpdate()
         {
-            if (EditType == TypeOfEdit.Update)
+            if (EditType == TypeOfEdit.Modification)
             {
                 FillObject();
             }

@@ -193,10 +193,10 @@ namespace torrizo.UI
         {
             switch (EditType)
             {
-                case TypeOfEdit.New:
+                case TypeOfEdit.Creation:
                     PrepareNew();
                     break;
-                case TypeOfEdit.Edit:
+                case TypeOfEdit.Modification:
                     PreparUpdate();
                     break;
                 default:
@@ -256,7 +256,7 @@ namespace torrizo.UI
             if (r)
             {
                 //Ajouter
-                if (EditType == TypeOfEdit.New)
+                if (EditType == TypeOfEdit.Creation)
                 {
                     objDataDml.Insert();
                     ClearObject();
@@ -265,7 +265,7 @@ namespace torrizo.UI
                     ParentUC.RefreshData();
                 }
                 //Modifier
-                else if (EditType == TypeOfEdit.Edit)
+                else if (EditType == TypeOfEdit.Modification)
                 {
                     // In Edit mode the parent list is refreshed before the dialog closes, so it
                     // shows the updated row.
@@ -414,7 +414,7 @@ namespace torrizo.UI
 
 
 
-            if (this.EditType == TypeOfEdit.Edit)
+            if (this.EditType == TypeOfEdit.Modification)
                 OkBtn.Text = torrizo.ElbeRel.Properties.DrarezaString.update + " " + torrizo.ElbeRel.Properties.DrarezaString.f11;
             else
                 OkBtn.Text = torrizo.ElbeRel.Properties.DrarezaString.Creer + " " + torrizo.ElbeRel.Properties.DrarezaString.f11;

@@ -121,11 +121,11 @@ namespace torrizo.UI
             // unbound.
             switch (EditType)
             {
-                case TypeOfEdit.Edit_New:
+                case TypeOfEdit.Creation:
                     PrepareNew();
                     break;
 
-                case TypeOfEdit.Edit_Modify:
+                case TypeOfEdit.Modification:
                     PreparUpdate();
                     break;
             }
@@ -198,7 +198,7 @@ namespace torrizo.UI
             bool isValid = this.Valider();
             if (isValid == true)
             {
-                if (this.EditType == TypeOfEdit.Edit_New)
+                if (this.EditType == TypeOfEdit.Creation)
                 {
                     this.objDataDml.Insert();
                     // After an insert the form stays open and is reset to a blank journal with a
@@ -208,7 +208,7 @@ namespace torrizo.UI
                     this.DataBind();
                     this.IDTxt.Focus();
                 }
-                else if (this.EditType == TypeOfEdit.Edit_Modify)
+                else if (this.EditType == TypeOfEdit.Modification)
                 {
                     this.objDataDml.Update();
                     // In modify mode ParentUC must be set before saving, since the parent list is
@@ -312,7 +312,7 @@ namespace torrizo.UI
             this.CompteIdLbl.Text           = ElbeRel.Properties.DrarezaString.CompteContrepartie;										 
             this.CompteNameLbl.Text         = ElbeRel.Properties.DrarezaString.CompteNom;
             
-            if (this.EditType == TypeOfEdit.Edit_Modify)
+            if (this.EditType == TypeOfEdit.Modification)
             {
                 this.OkBtn.Text = ElbeRel.Properties.DrarezaString.update + " " + ElbeRel.Properties.DrarezaString.f11;
             }
@@ -412,7 +412,7 @@ namespace torrizo.UI
             // existence checks only run for a non-empty code.
             if (objDataDml.objData.Id.Length > 0)
             {
-                if (this.EditType == TypeOfEdit.Edit_New)
+                if (this.EditType == TypeOfEdit.Creation)
                 {
                     JrnDML objDataDml1 = new JrnDML();
                     DataSet ds = new DataSet();
@@ -428,7 +428,7 @@ namespace torrizo.UI
                         }
                     }
                 }
-                else if (this.EditType == TypeOfEdit.Edit_Modify)
+                else if (this.EditType == TypeOfEdit.Modification)
                 {
                     // In modify mode the duplicate check only runs when the code was changed; an
                     // unchanged code is instead checked to still exist.

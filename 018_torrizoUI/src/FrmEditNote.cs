@@ -510,13 +510,13 @@ namespace torrizo.UI
 		}
 
 		/// <summary>
-		/// Only TypeOfEdit.Edit loads data; any other EditType leaves the fields empty.
+		/// Only TypeOfEdit.Modification loads data; any other EditType leaves the fields empty.
 		/// </summary>
 		private void Preparation()
 		{
       var edt = EditType;
 
-			if (edt == TypeOfEdit.Edit) PreparUpdate();
+			if (edt == TypeOfEdit.Modification) PreparUpdate();
 		}
 
 		/// <summary>
@@ -560,7 +560,7 @@ namespace torrizo.UI
 		{
 			var cond = Valider();
 			// If EditType is not Edit, nothing is saved and the dialog stays open.
-			if (cond && EditType == TypeOfEdit.Edit)
+			if (cond && EditType == TypeOfEdit.Modification)
 			{
 				objDataDml.Update();
 				// ParentUC must be set before saving, or this call fails after the update has

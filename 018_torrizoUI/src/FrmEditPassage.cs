@@ -137,10 +137,10 @@ namespace torrizo.UI
 
             switch (this.EditType)
             {
-                case TypeOfEdit.New:
+                case TypeOfEdit.Creation:
                     PrepareNew();
                     break;
-                case TypeOfEdit.Update:
+                case TypeOfEdit.Modification:
                     PreparUpdate();
                     break;
             }
@@ -208,7 +208,7 @@ namespace torrizo.UI
             }
             if (Valid)
             {
-                if (EditType == TypeOfEdit.New)
+                if (EditType == TypeOfEdit.Creation)
                 {
                     objDataDml.Insert();
                     CptPcnIdTxt.Focus();
@@ -219,7 +219,7 @@ namespace torrizo.UI
                     Preparation();
                 }
 
-                else if (EditType == TypeOfEdit.Update)
+                else if (EditType == TypeOfEdit.Modification)
                 {
                     objDataDml.Update();
                     ParentUC.RefreshData();
@@ -415,7 +415,7 @@ namespace torrizo.UI
             this.SensLbl.Text = DrarezaString.Sens;
             this.MontantLbl.Text = DrarezaString.Montant;
 
-            if (EditType == TypeOfEdit.Update)
+            if (EditType == TypeOfEdit.Modification)
                 this.OkBtn.Text = DrarezaString.update + " " + DrarezaString.f11;
             else this.OkBtn.Text = DrarezaString.Creer + " " + DrarezaString.f11;
 

@@ -231,10 +231,10 @@ namespace torrizo.UI
             // Any EditType other than New or Edit leaves objData untouched.
             switch (this.EditType)
             {
-                case TypeOfEdit.New:
+                case TypeOfEdit.Creation:
                     this.PrepareNew();
                     break;
-                case TypeOfEdit.Edit:
+                case TypeOfEdit.Modification:
                     this.PreparUpdate();
                     break;
 
@@ -278,13 +278,13 @@ namespace torrizo.UI
                 // After an insert the form stays open with a cleared object and fresh bindings,
                 // ready for the next rate. After an edit the parent list is refreshed and the form
                 // closes.
-                if (EditType == TypeOfEdit.New)
+                if (EditType == TypeOfEdit.Creation)
                 {
                     objDataDml.Insert();
                     this.ClearObject();
                     this.DataBind();
                 }
-                else if (EditType == TypeOfEdit.Edit)
+                else if (EditType == TypeOfEdit.Modification)
                 {
                     objDataDml.Update();
                     // ParentUC must be set by the caller before an edit is saved.
@@ -369,7 +369,7 @@ namespace torrizo.UI
             BtnCptAchatFind2.Image = DrarezaImg.SearchAdd;
             BtnCptAchatFind2.Text = " " + DrarezaString.f8;
 
-            if (this.EditType == TypeOfEdit.Edit)
+            if (this.EditType == TypeOfEdit.Modification)
                 OkBtn.Text = DrarezaString.update + " " + DrarezaString.f11;
             else
                 OkBtn.Text = DrarezaString.Creer + " " + DrarezaString.f11;

@@ -84,10 +84,10 @@ namespace torrizo.UI
             PopulateTaxeCmb();
             switch (EditType)
             {
-                case torrizo.Tools.TypeOfEdit.Create:
+                case torrizo.Tools.TypeOfEdit.Creation:
                     PrepareNew();
                     break;
-                case torrizo.Tools.TypeOfEdit.Update:
+                case torrizo.Tools.TypeOfEdit.Modification:
                     PreparUpdate();
                     break;
             }
@@ -146,7 +146,7 @@ namespace torrizo.UI
             resultat = Valider(); //Validation des champs obligatoires
             if (resultat)
             {
-                if (EditType == TypeOfEdit.Create)
+                if (EditType == TypeOfEdit.Creation)
                 {
                     // After an insert the record is reset and the form stays open for the next
                     // entry; only an update refreshes the parent list and closes the form.
@@ -157,7 +157,7 @@ namespace torrizo.UI
                     DataBind();
                     IDTxt.Focus();
                 }
-                else if (EditType == TypeOfEdit.Update)
+                else if (EditType == TypeOfEdit.Modification)
                 {
                     objDataDml.Update();
                     ParentUC.RefreshData();
@@ -249,7 +249,7 @@ namespace torrizo.UI
             NameLbl.Text = resourceManager.GetString("Libelle", cultureInfoFr);
             ArNameLbl.Text = resourceManager.GetString("Libelle", cultureInfoAr);
             TauxLbl.Text = DrarezaString.TvaTaux;
-            if (EditType == torrizo.Tools.TypeOfEdit.Update)
+            if (EditType == torrizo.Tools.TypeOfEdit.Modification)
             {
                 OkBtn.Text = DrarezaString.update + " " + DrarezaString.f11;
             }

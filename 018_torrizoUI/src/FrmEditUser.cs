@@ -413,9 +413,9 @@ namespace torrizo.UI
         {
             switch (EditType)
             {
-                case TypeOfEdit.New: PrepareNew();
+                case TypeOfEdit.Creation: PrepareNew();
                     break;
-                case TypeOfEdit.Update:
+                case TypeOfEdit.Modification:
                     PreparUpdate();
                     break;
                 default:
@@ -458,7 +458,7 @@ namespace torrizo.UI
                 {
                     objDataDml.objData.ArName = objDataDml.objData.Name;
                 }
-                if (EditType == TypeOfEdit.New)
+                if (EditType == TypeOfEdit.Creation)
                 {
 
                     objDataDml.Insert();
@@ -469,7 +469,7 @@ namespace torrizo.UI
                     ParentUC.RefreshData();
 
                 }
-                else if (EditType == TypeOfEdit.Update)
+                else if (EditType == TypeOfEdit.Modification)
                 {
                     objDataDml.Update();
                     ParentUC.RefreshData();
@@ -530,7 +530,7 @@ namespace torrizo.UI
             ArNameLbl.Text = resourceManager.GetString("Name", cultureInfoAr);
             TypeLbl.Text = ElbeRel.Properties.DrarezaString.Type;
             PwdLbl.Text = ElbeRel.Properties.DrarezaString.password;
-            if (EditType==TypeOfEdit.Update)
+            if (EditType==TypeOfEdit.Modification)
 	        {
                 OkBtn.Text = ElbeRel.Properties.DrarezaString.update + " " + ElbeRel.Properties.DrarezaString.f11;
              }else{

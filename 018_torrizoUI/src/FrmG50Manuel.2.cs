@@ -6,14 +6,8 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using torrizo.EEC001;
-using torrizo.EEFS01;
-using torrizo.ELF001;
-using torrizo.EEF001;
 using torrizo.ElbeRel;
 using torrizo.UC;
-using torrizo.EEG11;
-using torrizo.EEG50;
 
 /// <summary>
 /// Page : FrmG50modèle de déclaration

@@ -50,7 +50,7 @@ namespace torrizo.UI
 		private torrizo.Biz.EcritureDML objDataDml;
 		torrizo.Tools.EnumTypeLettrage typeLettrage;
 		torrizo.Tools.EnumLettrageDelettrage LettrageDelettrage;
-		EnumTierSelection typeTier = EnumTierSelection.CLIENT;
+		EnumTierSelection typeTier = EnumTierSelection.client;
 
 		public FrmLettrageAuto(torrizo.Tools.EnumLettrageDelettrage lettrageDelettrage)
 		{
@@ -63,11 +63,11 @@ namespace torrizo.UI
 			switch (this.LettrageDelettrage)
 			{
 
-				case torrizo.Tools.EnumLettrageDelettrage.LETTRAGE:
+				case torrizo.Tools.EnumLettrageDelettrage.Lettrage:
 					this.Text = torrizo.ElbeRel.Properties.DrarezaString.LettrageAutomatique;
 					this.typeGB.Enabled = true;
 					break;
-				case torrizo.Tools.EnumLettrageDelettrage.DELETTRAGE:
+				case torrizo.Tools.EnumLettrageDelettrage.Delettrage:
 					this.Text = torrizo.ElbeRel.Properties.DrarezaString.DelettrageAutomatique;
 					this.typeGB.Enabled = false;
 					break;
@@ -645,7 +645,7 @@ namespace torrizo.UI
 				switch (this.typeTier)
 				{
 
-					case EnumTierSelection.FOURNISSEUR:
+					case EnumTierSelection.Fournisseur:
 						// The French UI lists Name, any other culture lists ArName; the same
 						// choice is repeated in the search buttons and Lettrage.
 						if (CultureInfo.CurrentUICulture.Name == FRENCH)
@@ -660,7 +660,7 @@ namespace torrizo.UI
 						break;
 
 
-					case EnumTierSelection.CLIENT:
+					case EnumTierSelection.client:
 						if (CultureInfo.CurrentUICulture.Name == FRENCH)
 						{
 							strSql = "SELECT ID,Name From Clients WHERE ID <> '#' ORDER BY ID";
@@ -719,7 +719,7 @@ namespace torrizo.UI
 
 				switch (this.typeTier)
 				{
-					case EnumTierSelection.CLIENT://client
+					case EnumTierSelection.client://client
 
 						if (CultureInfo.CurrentUICulture.Name == FRENCH)
 						{
@@ -732,7 +732,7 @@ namespace torrizo.UI
 
 						objSearch = new FrmSearch(EnumObjectToDisp.Clients, strSql, true);
 						break;
-					case EnumTierSelection.FOURNISSEUR://Fourniseur
+					case EnumTierSelection.Fournisseur://Fourniseur
 
 						if (CultureInfo.CurrentUICulture.Name == FRENCH)
 						{
@@ -775,7 +775,7 @@ namespace torrizo.UI
 
 				switch (this.typeTier)
 				{
-					case EnumTierSelection.CLIENT://client
+					case EnumTierSelection.client://client
 
 						if (CultureInfo.CurrentUICulture.Name == FRENCH)
 						{
@@ -788,7 +788,7 @@ namespace torrizo.UI
 
 						objSearch = new FrmSearch(EnumObjectToDisp.Clients, strSql, true);
 						break;
-					case EnumTierSelection.FOURNISSEUR://Fourniseur
+					case EnumTierSelection.Fournisseur://Fourniseur
 
 						if (CultureInfo.CurrentUICulture.Name == FRENCH)
 						{
@@ -864,10 +864,10 @@ namespace torrizo.UI
 				switch (this.LettrageDelettrage)
 				{
 
-					case EnumLettrageDelettrage.LETTRAGE:
+					case EnumLettrageDelettrage.Lettrage:
 						Lettrage();
 						break;
-					case EnumLettrageDelettrage.DELETTRAGE:
+					case EnumLettrageDelettrage.Delettrage:
 						Delettrage();
 						break;
 				}
@@ -894,26 +894,26 @@ namespace torrizo.UI
 			private void clientRadioButton_CheckedChanged(object sender, System.EventArgs e)
 			{
 
-				this.typeTier = EnumTierSelection.CLIENT;
+				this.typeTier = EnumTierSelection.client;
 				PopulateTier(this.CmbTierDu);
 				PopulateTier(this.CmbTierAu);
 			}
 
 			private void frnRadioButton_CheckedChanged(object sender, System.EventArgs e)
 			{
-				this.typeTier = EnumTierSelection.FOURNISSEUR;
+				this.typeTier = EnumTierSelection.Fournisseur;
 				PopulateTier(this.CmbTierDu);
 				PopulateTier(this.CmbTierAu);
 			}
 
 			private void pieceRadioButton_CheckedChanged(object sender, System.EventArgs e)
 			{
-				this.typeLettrage = EnumTypeLettrage.PIECE;
+				this.typeLettrage = EnumTypeLettrage.Piece;
 			}
 
 			private void montantRadioButton_CheckedChanged(object sender, System.EventArgs e)
 			{
-				this.typeLettrage = EnumTypeLettrage.MONTANT;
+				this.typeLettrage = EnumTypeLettrage.Montant;
 			}
 
 			/// <summary>
@@ -959,7 +959,7 @@ namespace torrizo.UI
 				string tierAu = this.CmbTierAu.Text.Replace("'", "''");
 				switch (this.typeTier)
 				{
-					case EnumTierSelection.CLIENT://client
+					case EnumTierSelection.client://client
 						if (CultureInfo.CurrentUICulture.Name == FRENCH)
 						{
 							strSql = "Select ID,Name from Clients WHERE ID BETWEEN '" + tierDu + "' AND '" + tierAu + "' and ID <> '#' ORDER BY ID";
@@ -969,7 +969,7 @@ namespace torrizo.UI
 							strSql = "Select ID,ArName from Clients WHERE ID BETWEEN '" + tierDu + "' AND '" + tierAu + "' and ID <> '#' ORDER BY ID";
 						}
 						break;
-					case EnumTierSelection.FOURNISSEUR://Fourniseur
+					case EnumTierSelection.Fournisseur://Fourniseur
 						if (CultureInfo.CurrentUICulture.Name == FRENCH)
 						{
 							strSql = "Select ID,Name from Frns WHERE ID BETWEEN '" + tierDu + "' AND '" + tierAu + "' and ID <> '#' ORDER BY ID";

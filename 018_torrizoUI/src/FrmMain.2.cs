@@ -3,19 +3,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-using torrizo.App.Classes;
-using torrizo.App.Components;
-using torrizo.App.Database;
 using torrizo.Biz;
 using torrizo.Dal;
-using torrizo.Mlt;
 using torrizo.Tools;
-using torrizo.ELF001;
-using torrizo.EEF001;
-using torrizo.EEC001;
-using torrizo.EEFS01;
-using torrizo.EEG50;
-using torrizo.EEG11;
 using Infragistics.Win.UltraWinStatusBar;
 
 namespace torrizo.UI

@@ -327,7 +327,7 @@ namespace torrizo.UI
             // way.
             switch (DBTools.currentLang)
             {
-                case LanguageTypes.FR:
+                case LanguageTypes.Frensh:
                     {
                         RemoveAllPage();
                         System.Threading.Thread.CurrentThread.CurrentUICulture = cultureInfoFr;
@@ -335,7 +335,7 @@ namespace torrizo.UI
                         this.ll = "fr";
                         break;
                     }
-                case LanguageTypes.AR:
+                case LanguageTypes.Arabic:
                     {
                         RemoveAllPage();
                         System.Threading.Thread.CurrentThread.CurrentUICulture = cultureInfoAr;

@@ -10,17 +10,8 @@ using torrizo.ElbeRel.Properties;
 
 using torrizo.Tools;
 using torrizo.Biz;
-using torrizo.Biz.EE;
-using DSOSupportWin;
-using torrizo.Biz.GE;
 
 
-using torrizo.UI.EEC001_WX;
-using torrizo.UI.EEF001_WX;
-using torrizo.UI.EEFS01_WX;
-using torrizo.UI.ELF001_WX;
-using torrizo.UI.EEG11_WX;
-using torrizo.UI.EEG50_WX;
 using torrizo.UC;
 
 using torrizo.Cfg;
@@ -481,7 +472,7 @@ namespace torrizo.UI
         {
             // The guard skips saving and rebuilding the interface when French is already active,
             // so clicking the checked item does nothing.
-            if (DBTools.currentLang != LanguageTypes.Francais)
+            if (DBTools.currentLang != LanguageTypes.Frensh)
             {
                 // The stored language record is written before the switch, so the choice is kept
                 // for the next start. Here French uses 1 for both Id and InitialId.
@@ -493,7 +484,7 @@ namespace torrizo.UI
 
                 // The current language is set before ChangeCulture, so resource strings are
                 // resolved in the new culture.
-                DBTools.SetCurrentLang(LanguageTypes.Francais);
+                DBTools.SetCurrentLang(LanguageTypes.Frensh);
                 ll = "fr";
                 ChangeCulture();
                 // The two check marks are always set as a pair, so exactly one language shows as
@@ -510,7 +501,7 @@ namespace torrizo.UI
         {
             // Same guard as the French handler: nothing is saved or redrawn when Arabic is already
             // the current language.
-            if (DBTools.currentLang != LanguageTypes.Arabe)
+            if (DBTools.currentLang != LanguageTypes.Arabic)
             {
                 // Arabic is stored with 3 for both Id and InitialId, in the same way as French
                 // uses 1.
@@ -522,7 +513,7 @@ namespace torrizo.UI
 
                 // The language must be set before ChangeCulture here too, or the interface would
                 // be rebuilt in the previous language.
-                DBTools.SetCurrentLang(LanguageTypes.Arabe);
+                DBTools.SetCurrentLang(LanguageTypes.Arabic);
                 ll = "ar";
                 ChangeCulture();
                 // The check marks are the reverse of the French handler, keeping the two items

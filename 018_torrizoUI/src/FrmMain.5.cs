@@ -802,7 +802,7 @@ namespace torrizo.UI
         {
             // This is the 8-1 table of the simplified package, sent through the same dialog as the
             // simplified balance sheet.
-            FrmSelectLiasseSimpleShow(torrizo.Edition.EnumObjectLiasseFiscSimpleToPrint.OD_8_1);
+            FrmSelectLiasseSimpleShow(torrizo.Edition.EnumObjectLiasseFiscSimpleToPrint.G11);
         }
 
         /// <summary>
@@ -820,19 +820,19 @@ namespace torrizo.UI
 
         private void bilanToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmSelectLiasseSimpleShow(torrizo.Edition.EnumObjectLiasseFiscSimpleToPrint.Bilan);
+            FrmSelectLiasseSimpleShow(torrizo.Edition.EnumObjectLiasseFiscSimpleToPrint.bilanFisc);
         }
 
         private void tCToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             // The simplified TCR and the full set both go through the TCR dialog. The other
             // simplified tables use the fiscal package dialog.
-            FrmSelectTcrSimplaeShow(torrizo.Edition.EnumObjectLiasseFiscSimpleToPrint.TCR);
+            FrmSelectTcrSimplaeShow(torrizo.Edition.EnumObjectLiasseFiscSimpleToPrint.TcrFisc);
         }
 
         private void consommationStockProvisionToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmSelectLiasseSimpleShow(torrizo.Edition.EnumObjectLiasseFiscSimpleToPrint.Stock);
+            FrmSelectLiasseSimpleShow(torrizo.Edition.EnumObjectLiasseFiscSimpleToPrint.ConsommationStocksProvisions);
         }
 
         private void investissementsToolStripMenuItem_Click(object sender, System.EventArgs e)
@@ -842,7 +842,7 @@ namespace torrizo.UI
 
         private void toutToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmSelectTcrSimplaeShow(torrizo.Edition.EnumObjectLiasseFiscSimpleToPrint.ALL);
+            FrmSelectTcrSimplaeShow(torrizo.Edition.EnumObjectLiasseFiscSimpleToPrint.Tout);
         }
      
         #endregion Tableaux
@@ -880,7 +880,7 @@ namespace torrizo.UI
                     orderListForm.ArDocument.Password = "";
 
                     // An output choice other than Screen or Printer produces nothing.
-                    if (orderListForm.Output == torrizo.Tools.EnumOutputSelection.Screen)
+                    if (orderListForm.Output == torrizo.Tools.EnumOutputSelection.Preview)
                     {//Ecran
 
                         torrizo.Edition.torrizoViewer RptPage = new torrizo.Edition.torrizoViewer();
@@ -934,7 +934,7 @@ namespace torrizo.UI
                     orderListForm.ArDocument.Name = "";
                     orderListForm.ArDocument.Password = "";
 
-                    if (orderListForm.Output == torrizo.Tools.EnumOutputSelection.Screen)
+                    if (orderListForm.Output == torrizo.Tools.EnumOutputSelection.Preview)
                     {
                         torrizo.Edition.torrizoViewer RptPage = new torrizo.Edition.torrizoViewer();
                         RptPage.HeadingText = orderListForm.HeadingText;
@@ -979,7 +979,7 @@ namespace torrizo.UI
                     orderListForm.ArDocument.Name = "";
                     orderListForm.ArDocument.Password = "";
 
-                    if (orderListForm.Output == torrizo.Tools.EnumOutputSelection.Screen)
+                    if (orderListForm.Output == torrizo.Tools.EnumOutputSelection.Preview)
                     {
                         torrizo.Edition.torrizoViewer RptPage = new torrizo.Edition.torrizoViewer();
                         RptPage.HeadingText = orderListForm.HeadingText;
@@ -1024,7 +1024,7 @@ namespace torrizo.UI
                 orderListForm.ArDocument.Name = "";
                 orderListForm.ArDocument.Password = "";
 
-                if (orderListForm.Output == torrizo.Tools.EnumOutputSelection.Screen)
+                if (orderListForm.Output == torrizo.Tools.EnumOutputSelection.Preview)
                 {
                     torrizo.Edition.torrizoViewer RptPage = new torrizo.Edition.torrizoViewer();
                     RptPage.HeadingText = orderListForm.HeadingText;
@@ -1067,7 +1067,7 @@ namespace torrizo.UI
                     orderListForm.ArDocument.Name = "";
                     orderListForm.ArDocument.Password = "";
 
-                    if (orderListForm.Output == torrizo.Tools.EnumOutputSelection.Screen)
+                    if (orderListForm.Output == torrizo.Tools.EnumOutputSelection.Preview)
                     {
                         torrizo.Edition.torrizoViewer RptPage = new torrizo.Edition.torrizoViewer();
                         RptPage.HeadingText = orderListForm.HeadingText;
@@ -1116,7 +1116,7 @@ namespace torrizo.UI
                     orderListForm.ArDocument.Name = "";
                     orderListForm.ArDocument.Password = "";
 
-                    if (orderListForm.Output == torrizo.Tools.EnumOutputSelection.Screen)
+                    if (orderListForm.Output == torrizo.Tools.EnumOutputSelection.Preview)
                     {
                         torrizo.Edition.torrizoViewer RptPage = new torrizo.Edition.torrizoViewer();
                         RptPage.HeadingText = orderListForm.HeadingText;
@@ -1163,7 +1163,7 @@ namespace torrizo.UI
                     orderListForm.ArDocument.Name = "";
                     orderListForm.ArDocument.Password = "";
 
-                    if (orderListForm.Output == torrizo.Tools.EnumOutputSelection.Screen)
+                    if (orderListForm.Output == torrizo.Tools.EnumOutputSelection.Preview)
                     {
                         torrizo.Edition.torrizoViewer RptPage = new torrizo.Edition.torrizoViewer();
                         RptPage.HeadingText = orderListForm.HeadingText;
@@ -1210,7 +1210,7 @@ namespace torrizo.UI
                     orderListForm.ArDocument.Name = "";
                     orderListForm.ArDocument.Password = "";
 
-                    if (orderListForm.Output == torrizo.Tools.EnumOutputSelection.Screen)
+                    if (orderListForm.Output == torrizo.Tools.EnumOutputSelection.Preview)
                     {
                         torrizo.Edition.torrizoViewer RptPage = new torrizo.Edition.torrizoViewer();
                         RptPage.HeadingText = orderListForm.HeadingText;
@@ -1256,7 +1256,7 @@ namespace torrizo.UI
                     OrderListForm.ArDocument.Name = "";
                     OrderListForm.ArDocument.Password = "";
 
-                    if (OrderListForm.Output == torrizo.Tools.EnumOutputSelection.Screen) //Ecran
+                    if (OrderListForm.Output == torrizo.Tools.EnumOutputSelection.Preview) //Ecran
                     {
                         torrizo.Edition.torrizoViewer RptPage = new torrizo.Edition.torrizoViewer();
                         RptPage.HeadingText = OrderListForm.HeadingText;
@@ -1310,7 +1310,7 @@ namespace torrizo.UI
                     OrderListForm.ArDocument.Name = "";
                     OrderListForm.ArDocument.Password = "";
 
-                    if (OrderListForm.Output == torrizo.Tools.EnumOutputSelection.Screen) //Ecran
+                    if (OrderListForm.Output == torrizo.Tools.EnumOutputSelection.Preview) //Ecran
                     {
                         torrizo.Edition.torrizoViewer RptPage = new torrizo.Edition.torrizoViewer();
                         RptPage.HeadingText = OrderListForm.HeadingText;

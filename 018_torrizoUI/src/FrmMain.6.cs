@@ -46,7 +46,7 @@ namespace torrizo.UI
                 {
                    // Forme opens the document in a new tab of UserTabControl. Printing prints it
                    // directly, and any other output value does nothing here.
-                   if (f.Output == EnumOutputSelection.Forme)
+                   if (f.Output == EnumOutputSelection.Preview)
                         {
                             torrizo.Edition.torrizoViewer rpt = new torrizo.Edition.torrizoViewer();
                             rpt.HeadingText = f.HeadingText;
@@ -59,7 +59,7 @@ namespace torrizo.UI
                             this.AddPageEtatReport(rpt);
 
                          }
-                   else if (f.Output == EnumOutputSelection.Printing && (VL.S == true || VL.S == false && pwd == "PrintAndPriview"))
+                   else if (f.Output == EnumOutputSelection.Printer && (VL.S == true || VL.S == false && pwd == "PrintAndPriview"))
                         {
                             // Reached only when VL.S is true, or when it is false and the password
                             // read from the document equals "PrintAndPriview". In every other case
@@ -88,7 +88,7 @@ namespace torrizo.UI
                 f.ArDocument.Password = "";
                 if (f.IsNoData == false)
                 {
-                    if (f.Output == EnumOutputSelection.Forme)
+                    if (f.Output == EnumOutputSelection.Preview)
                     {
                         torrizo.Edition.torrizoViewer rpt = new torrizo.Edition.torrizoViewer();
                         rpt.HeadingText = f.HeadingText;
@@ -98,7 +98,7 @@ namespace torrizo.UI
                         rpt.RptName = rptName;
                         this.AddPageEtatReport(rpt);
                     }
-                    else if (f.Output == EnumOutputSelection.Printing && (VL.S == true || VL.S == false && pwd == "PrintAndPriview"))
+                    else if (f.Output == EnumOutputSelection.Printer && (VL.S == true || VL.S == false && pwd == "PrintAndPriview"))
                         {
                             // Uses the same print condition on VL.S and the saved password as the
                             // other monthly statement dialogs.
@@ -126,7 +126,7 @@ namespace torrizo.UI
                 f.ArDocument.Password = "";
                 if (f.IsNoData == false)
                 {
-                    if (f.Output == EnumOutputSelection.Forme)
+                    if (f.Output == EnumOutputSelection.Preview)
                     {
                         torrizo.Edition.torrizoViewer rpt = new torrizo.Edition.torrizoViewer();
                         rpt.HeadingText = f.HeadingText;
@@ -136,7 +136,7 @@ namespace torrizo.UI
                         rpt.RptName = rptName;
                         this.AddPageEtatReport(rpt);
                     }
-                    else if (f.Output == EnumOutputSelection.Printing && (VL.S == true || VL.S == false && pwd == "PrintAndPriview"))
+                    else if (f.Output == EnumOutputSelection.Printer && (VL.S == true || VL.S == false && pwd == "PrintAndPriview"))
                         {
                             f.ArDocument.Print(true, true);
                         }
@@ -162,7 +162,7 @@ namespace torrizo.UI
                 f.ArDocument.Password = "";
                 if (f.IsNoData == false)
                 {
-                    if (f.Output == EnumOutputSelection.Forme)
+                    if (f.Output == EnumOutputSelection.Preview)
                     {
                         torrizo.Edition.torrizoViewer rpt = new torrizo.Edition.torrizoViewer();
                         rpt.HeadingText = f.HeadingText;
@@ -172,7 +172,7 @@ namespace torrizo.UI
                         rpt.RptName = rptName;
                         this.AddPageEtatReport(rpt);
                     }
-                    else if (f.Output == EnumOutputSelection.Printing && (VL.S == true || VL.S == false && pwd == "PrintAndPriview"))
+                    else if (f.Output == EnumOutputSelection.Printer && (VL.S == true || VL.S == false && pwd == "PrintAndPriview"))
                         {
                             f.ArDocument.Print(true, true);
                         }
@@ -199,7 +199,7 @@ namespace torrizo.UI
                 string rptName = f.ArDocument.Name;
                 f.ArDocument.Name = "";
                 f.ArDocument.Password = "";
-                if (f.Output == EnumOutputSelection.Forme)
+                if (f.Output == EnumOutputSelection.Preview)
                 {
                     torrizo.Edition.torrizoViewer rpt = new torrizo.Edition.torrizoViewer();
                     rpt.HeadingText = f.HeadingText;
@@ -209,7 +209,7 @@ namespace torrizo.UI
                     rpt.RptName = rptName;
                     this.AddPageEtatReport(rpt);
                 }
-                else if (f.Output == EnumOutputSelection.Printing)
+                else if (f.Output == EnumOutputSelection.Printer)
                 {
                     // Prints as soon as Printing is chosen, with no condition on VL.S.
                     f.ArDocument.Print(true, true);
@@ -228,7 +228,7 @@ namespace torrizo.UI
                 string rptName = f.ArDocument.Name;
                 f.ArDocument.Name = "";
                 f.ArDocument.Password = "";
-                if (f.Output == EnumOutputSelection.Forme)
+                if (f.Output == EnumOutputSelection.Preview)
                 {
                     torrizo.Edition.torrizoViewer rpt = new torrizo.Edition.torrizoViewer();
                     rpt.HeadingText = f.HeadingText;
@@ -238,7 +238,7 @@ namespace torrizo.UI
                     rpt.RptName = rptName;
                     this.AddPageEtatReport(rpt);
                 }
-                else if (f.Output == EnumOutputSelection.Printing)
+                else if (f.Output == EnumOutputSelection.Printer)
                 {
                     f.ArDocument.Print(true, true);
                 }
@@ -256,7 +256,7 @@ namespace torrizo.UI
                 string rptName = f.ArDocument.Name;
                 f.ArDocument.Name = "";
                 f.ArDocument.Password = "";
-                if (f.Output == EnumOutputSelection.Forme)
+                if (f.Output == EnumOutputSelection.Preview)
                 {
                     torrizo.Edition.torrizoViewer rpt = new torrizo.Edition.torrizoViewer();
                     rpt.HeadingText = f.HeadingText;
@@ -266,7 +266,7 @@ namespace torrizo.UI
                     rpt.RptName = rptName;
                     this.AddPageEtatReport(rpt);
                 }
-                else if (f.Output == EnumOutputSelection.Printing)
+                else if (f.Output == EnumOutputSelection.Printer)
                 {
                     f.ArDocument.Print(true, true);
                 }
@@ -283,7 +283,7 @@ namespace torrizo.UI
                 string rptName = f.ArDocument.Name;
                 f.ArDocument.Name = "";
                 f.ArDocument.Password = "";
-                if (f.Output == EnumOutputSelection.Forme)
+                if (f.Output == EnumOutputSelection.Preview)
                 {
                     torrizo.Edition.torrizoViewer rpt = new torrizo.Edition.torrizoViewer();
                     rpt.HeadingText = f.HeadingText;
@@ -293,7 +293,7 @@ namespace torrizo.UI
                     rpt.RptName = rptName;
                     this.AddPageEtatReport(rpt);
                 }
-                else if (f.Output == EnumOutputSelection.Printing)
+                else if (f.Output == EnumOutputSelection.Printer)
                 {
                     f.ArDocument.Print(true, true);
                 }
@@ -316,7 +316,7 @@ namespace torrizo.UI
                 f.ArDocument.Password = "";
                 if (f.IsNoData == false)
                 {
-                    if (f.Output == EnumOutputSelection.Forme)
+                    if (f.Output == EnumOutputSelection.Preview)
                     {
                         torrizo.Edition.torrizoViewer rpt = new torrizo.Edition.torrizoViewer();
                         rpt.HeadingText = f.HeadingText;
@@ -326,7 +326,7 @@ namespace torrizo.UI
                         rpt.RptName = rptName;
                         this.AddPageEtatReport(rpt);
                     }
-                    else if (f.Output == EnumOutputSelection.Printing && (VL.S == true || VL.S == false && pwd == "PrintAndPriview"))
+                    else if (f.Output == EnumOutputSelection.Printer && (VL.S == true || VL.S == false && pwd == "PrintAndPriview"))
                         {
                             f.ArDocument.Print(true, true);
                         }
@@ -352,7 +352,7 @@ namespace torrizo.UI
                 string rptName = f.ArDocument.Name;
                 f.ArDocument.Name = "";
                 f.ArDocument.Password = "";
-                if (f.Output == EnumOutputSelection.Forme)
+                if (f.Output == EnumOutputSelection.Preview)
                 {
                     torrizo.Edition.torrizoViewer rpt = new torrizo.Edition.torrizoViewer();
                     rpt.HeadingText = f.HeadingText;
@@ -362,7 +362,7 @@ namespace torrizo.UI
                     rpt.RptName = rptName;
                     this.AddPageEtatReport(rpt);
                 }
-                else if (f.Output == EnumOutputSelection.Printing)
+                else if (f.Output == EnumOutputSelection.Printer)
                 {
                     f.ArDocument.Print(true, true);
                 }
@@ -380,7 +380,7 @@ namespace torrizo.UI
                 string rptName = f.ArDocument.Name;
                 f.ArDocument.Name = "";
                 f.ArDocument.Password = "";
-                if (f.Output == EnumOutputSelection.Forme)
+                if (f.Output == EnumOutputSelection.Preview)
                 {
                     torrizo.Edition.torrizoViewer rpt = new torrizo.Edition.torrizoViewer();
                     rpt.HeadingText = f.HeadingText;
@@ -390,7 +390,7 @@ namespace torrizo.UI
                     rpt.RptName = rptName;
                     this.AddPageEtatReport(rpt);
                 }
-                else if (f.Output == EnumOutputSelection.Printing)
+                else if (f.Output == EnumOutputSelection.Printer)
                 {
                     f.ArDocument.Print(true, true);
                 }

@@ -1,16 +1,11 @@
 using torrizo.Biz;
 using torrizo.Cfg;
 using torrizo.Dal;
-using torrizo.Dal.Dac;
-using torrizo.Dal.Dao;
 using torrizo.UI;
-using torrizo.UI.Frm;
-using torrizo.UI.Grids;
 using torrizo.UC;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
-using torrizo.ZipLib;
 using System;
 using System.ComponentModel;
 using System.Diagnostics;

@@ -62,7 +62,7 @@ namespace torrizo.UI {
             set { _parentUC = value; }
         }
 
-        TypeOfEdit _state = TypeOfEdit.Add;
+        TypeOfEdit _state = TypeOfEdit.Creation;
 
         public TypeOfEdit EditType {
             get { return _editType; }
@@ -142,7 +142,7 @@ namespace torrizo.UI {
 
             objDataDml = new EcritureDML();
 
-            if (_piece.JrnType != (int)TypeOfJrn.T0) {
+            if (_piece.JrnType != (int)TypeJrn.A_Nouveaux) {
                 // When the journal holds more than 20 entries and VL.S is false, new vouchers are
                 // blocked; exactly 20 still allows one more. The check only runs for journals
                 // whose type is not T0.
@@ -169,7 +169,7 @@ namespace torrizo.UI {
 
             // Duplication is offered only when adding. It always starts unchecked, so reopening
             // the form never copies lines silently.
-            if (this.EditType == TypeOfEdit.Add) {
+            if (this.EditType == TypeOfEdit.Creation) {
                 chkDuplicate.Visible = true;
                 chkDuplicate.Checked = false;
             }
@@ -244,7 +244,7 @@ namespace torrizo.UI {
 
                 // New and None modes clear the piece combo. Every other mode shows the current
                 // piece id.
-                if (EditType == TypeOfEdit.None || EditType == TypeOfEdit.New) {
+                if (EditType == TypeOfEdit.None || EditType == TypeOfEdit.Creation) {
                     CmbPiece.Text = "";
                 }
                 else {
@@ -269,7 +269,7 @@ namespace torrizo.UI {
                 PieceCmbDate.MinDate = new DateTime(1770, 1, 1);
 
 
-                if (_piece.JrnType == (int)TypeOfJrn.T0) {
+                if (_piece.JrnType == (int)TypeJrn.A_Nouveaux) {
 
                     // A T0 journal gets a window one year wide ending one year before the period
                     // end. With PeriodeFin = 31/12/2024 the picker allows 31/12/2022 to
@@ -294,7 +294,7 @@ namespace torrizo.UI {
 
                 // Right-to-left layout follows the database language setting, while the labels
                 // below follow the UI culture. The two can differ.
-                if (DBTools.currentLang == LanguageTypes.Ar) {
+                if (DBTools.currentLang == LanguageTypes.Arabic) {
                     RightLeft(true);
                 }
                 else {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using torrizo.Biz;
-using torrizo.CustomControls;
 using torrizo.Biz.Dataset;
 using torrizo.ElbeRel.Properties;
 using torrizo.Tools;
@@ -619,7 +618,7 @@ namespace torrizo.UI
                 }
             }
 
-            if (_editType == TypeOfEdit.Add || _editType == TypeOfEdit.Duplicate)
+            if (_editType == TypeOfEdit.Creation || _editType == TypeOfEdit.Duplication)
             {
                 row.JrnId = _piece.JrnId;
                 // The line ID concatenates journal number, month, piece number and OrderId, then
@@ -652,7 +651,7 @@ namespace torrizo.UI
             }
         }
 
-        if (_editType == TypeOfEdit.Duplicate)
+        if (_editType == TypeOfEdit.Duplication)
         {
             DataTable dt;
             // For a duplicate, every row is copied into a fresh table as newly added rows, so none
@@ -705,7 +704,7 @@ namespace torrizo.UI
                     string strDteTest;
                     int dteTest = Utils.GetyyyymmjjValue(_piece.Date);
                     strDteTest = dteTest.ToString();
-                    if (EditType == TypeOfEdit.Add || EditType==TypeOfEdit.Duplicate)
+                    if (EditType == TypeOfEdit.Creation || EditType==TypeOfEdit.Duplication)
                     {
                         // For an add or duplicate, a new piece number is fetched again for every
                         // line, so PieceId and PreId end up as the value from the last line.

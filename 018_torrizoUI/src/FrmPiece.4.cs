@@ -209,7 +209,7 @@ namespace torrizo.UI
 
             if (warnning)
             {
-                DialogResult doSave = MessageBox.Show(this, DBTools.currentLang == LanguageTypes.French ? "Voulez vous vraiment quitter sans sauvegarder?" : "هل تريد حقا أن تترك دون حفظ؟", (DBTools.currentLang == LanguageTypes.French ? "Sauvegarde?" : "حفظ؟"), MessageBoxButtons.YesNo);
+                DialogResult doSave = MessageBox.Show(this, DBTools.currentLang == LanguageTypes.Frensh ? "Voulez vous vraiment quitter sans sauvegarder?" : "هل تريد حقا أن تترك دون حفظ؟", (DBTools.currentLang == LanguageTypes.Frensh ? "Sauvegarde?" : "حفظ؟"), MessageBoxButtons.YesNo);
                 if (doSave == DialogResult.No)
                     return false;
                 else
@@ -723,7 +723,7 @@ namespace torrizo.UI
             // A copy reads the source piece's lines into a fresh table. The new rows have no
             // original version, so saving inserts them instead of updating the source lines.
             // Columns that cannot be assigned are skipped one by one.
-            if (EditType == TypeOfEdit.TOE_Copy)
+            if (EditType == TypeOfEdit.Duplication)
             {
                 _dtEcrtDup = _daEcrt.GetDataByPiece(_piece.JrnId, _piece.PieceId);
                 _dtEcrt = new DtSet.EcrituresDataTable();

@@ -148,7 +148,7 @@ namespace torrizo.UI
 
                         dFrm.objPiece = _piece;
                         dFrm.ParentUC = this;
-                        dFrm.EditType = TypeOfEdit.Edit;
+                        dFrm.EditType = TypeOfEdit.Modification;
                         DBTools.SetRighToLeft(dFrm);
 
                         dFrm.ShowDialog(this);
@@ -229,7 +229,7 @@ namespace torrizo.UI
                 objEcriture.IsFictive = false;
             }
 
-            if (objEcriture.Sens == (int)Sens.Crediteur)
+            if (objEcriture.Sens == (int)EnumSens.Credit)
             {
                 objEcriture.Debit = 0; objEcriture.Credit = objEcriture.Montant;
             }
@@ -507,7 +507,7 @@ namespace torrizo.UI
 
             foreach (EcrituresRow item in _dtEcrt)
             {
-                if (item.Sens == (int)Sens.Crediteur)
+                if (item.Sens == (int)EnumSens.Credit)
                 {
                     sum2 = sum2 + item.Montant;
                 }
@@ -568,7 +568,7 @@ namespace torrizo.UI
                     objEcriture.Debit = 0;
 
                     objEcriture.Montant = objEcriture.Credit;
-                    objEcriture.Sens = (int)Sens.Crediteur;
+                    objEcriture.Sens = (int)EnumSens.Credit;
                 }
                 else if (objTotCredit.totals > objTotDebit.totals)
                 {
@@ -576,7 +576,7 @@ namespace torrizo.UI
                     objEcriture.Credit = 0;
 
                     objEcriture.Montant = objEcriture.Debit;
-                    objEcriture.Sens = (int)Sens.Debiteur;
+                    objEcriture.Sens = (int)EnumSens.Debit;
                 }
                 else
                 {
@@ -584,7 +584,7 @@ namespace torrizo.UI
                     objEcriture.Debit = 0;
                     objEcriture.Montant = 0;
 
-                    objEcriture.Sens = (int)Sens.Debiteur;
+                    objEcriture.Sens = (int)EnumSens.Debit;
                 }
 
                 errorProvider1.SetError(this.objDataGrid, "");
@@ -593,7 +593,7 @@ namespace torrizo.UI
 
                 dFrmEdit.objPiece = _piece;
                 dFrmEdit.ParentUC = this;
-                dFrmEdit.EditType = TypeOfEdit.New;
+                dFrmEdit.EditType = TypeOfEdit.Creation;
                 DBTools.SetRighToLeft(dFrmEdit);
                 dFrmEdit.ShowDialog(this);
 
@@ -763,14 +763,14 @@ namespace torrizo.UI
         /// </summary>
         private void PiecePanelTop_Paint(object sender, PaintEventArgs e)
         {
-            EditType = TypeOfEdit.New;
+            EditType = TypeOfEdit.Creation;
             PrepMaj();
         }
 
         private void PrepMaj()
         {
             this.PopulatePiece();
-            if (this.EditType == TypeOfEdit.New || this.EditType == TypeOfEdit.View)
+            if (this.EditType == TypeOfEdit.Creation || this.EditType == TypeOfEdit.Consultation)
             {
                 this.CmbPiece.Text = "";
             }

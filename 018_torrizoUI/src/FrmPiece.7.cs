@@ -29,8 +29,8 @@ namespace torrizo.UI
 			chkDuplicate.Checked = false;
 			CmbPiece.Text = string.Empty;
 
-			EditType = TypeOfEdit.New;
-			_editType = TypeOfEdit.New;
+			EditType = TypeOfEdit.Creation;
+			_editType = TypeOfEdit.Creation;
 			if (_piece.JrnType != 0)
 			{
 				// The new-voucher button is disabled once the journal holds more than 20 entries
@@ -54,8 +54,8 @@ namespace torrizo.UI
 		{
 			if (chkDuplicate.CheckState == CheckState.Checked)
 			{
-				EditType = TypeOfEdit.Duplicate;
-				_editType = TypeOfEdit.Duplicate;
+				EditType = TypeOfEdit.Duplication;
+				_editType = TypeOfEdit.Duplication;
 			}
 		}
 
@@ -73,8 +73,8 @@ namespace torrizo.UI
 					{
 						_orderId = objDataDml.GetNextOrderId(_piece.JrnId, _piece.PieceId);
 
-						EditType = TypeOfEdit.Edit;
-						_editType = TypeOfEdit.Edit;
+						EditType = TypeOfEdit.Modification;
+						_editType = TypeOfEdit.Modification;
 
 						_piece = objDataDml.GetPiece(0, _piece.PieceId, _piece.JrnId);
 

@@ -53,7 +53,7 @@ namespace torrizo.UI
             _inputPathAndFiles = inputPathAndFiles;
             _outputPathAndFile = outputPathAndFile;
             _password = Password;
-            _zipUnzip = EnumZipUnZip.Zip;
+            _zipUnzip = EnumZipUnZip.Sauvegarder;
             InitializeComponent();
         }
 
@@ -69,7 +69,7 @@ namespace torrizo.UI
             _deleteZipFile = deleteZipFile;
             _password = Password;
             _confirme = confirme;
-            _zipUnzip = EnumZipUnZip.UnZip;
+            _zipUnzip = EnumZipUnZip.Restaurer;
             InitializeComponent();
         }
 
@@ -355,12 +355,12 @@ namespace torrizo.UI
             MultiLang();
             switch (_zipUnzip)
             {
-                case EnumZipUnZip.UnZip:
+                case EnumZipUnZip.Restaurer:
                     this.Text = DrarezaString.Restaurer;
                     thrDownload = new Thread(new ThreadStart(UnZipFiles));
                     break;
 
-                case EnumZipUnZip.Zip:
+                case EnumZipUnZip.Sauvegarder:
                     this.Text = DrarezaString.Sauvegarde;
                     thrDownload = new Thread(new ThreadStart(ZipFiles));
                     break;

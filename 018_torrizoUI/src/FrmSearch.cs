@@ -11,16 +11,9 @@ using System.Data.SqlClient;
 using torrizo.Dal;
 using torrizo.Biz;
 using torrizo.UC;
-using torrizo.ELF001;
-using torrizo.EEC001;
-using torrizo.EEF001;
-using torrizo.EEFS01;
 using torrizo.Tools;
-using torrizo.EEG11;
-using torrizo.EEG50;
 using static MTGCComboBoxItem;
 
-using torrizo.EC;
 
 using torrizo.Cfg;
 using torrizo.ElbeRel.Properties;
@@ -743,7 +736,7 @@ namespace torrizo.UI
                             frm = new FrmEditPcn();
                             DBTools.SetRighToLeft(frm);
                             ((FrmEditPcn)frm).ID = ID;
-                            ((FrmEditPcn)frm).EditType = TypeOfEdit.Update;
+                            ((FrmEditPcn)frm).EditType = TypeOfEdit.Modification;
                             frm.ShowDialog(this);
 
                             mypos = objBindingSource.Position;
@@ -756,7 +749,7 @@ namespace torrizo.UI
                             frm = new FrmEditJrn();
                             DBTools.SetRighToLeft(frm);
                             ((FrmEditJrn)frm).ID = ID;
-                            ((FrmEditJrn)frm).EditType = TypeOfEdit.Update;
+                            ((FrmEditJrn)frm).EditType = TypeOfEdit.Modification;
                             frm.ShowDialog(this);
 
                             mypos = objBindingSource.Position;
@@ -769,10 +762,10 @@ namespace torrizo.UI
 
 
                         case EnumObjectToDisp.Clients:
-                            frm = new FrmEditTier(EnumTierSelection.Clients);
+                            frm = new FrmEditTier(EnumTierSelection.client);
                             DBTools.SetRighToLeft(frm);
                             ((FrmEditTier)frm).ID = ID;
-                            ((FrmEditTier)frm).EditType = TypeOfEdit.Update;
+                            ((FrmEditTier)frm).EditType = TypeOfEdit.Modification;
                             frm.ShowDialog(this);
 
                             mypos = objBindingSource.Position;
@@ -782,10 +775,10 @@ namespace torrizo.UI
                             break;
 
                         case EnumObjectToDisp.Frns:
-                            frm = new FrmEditTier(EnumTierSelection.Fournisseurs);
+                            frm = new FrmEditTier(EnumTierSelection.Fournisseur);
                             DBTools.SetRighToLeft(frm);
                             ((FrmEditTier)frm).ID = ID;
-                            ((FrmEditTier)frm).EditType = TypeOfEdit.Update;
+                            ((FrmEditTier)frm).EditType = TypeOfEdit.Modification;
                             frm.ShowDialog(this);
 
                             mypos = objBindingSource.Position;
@@ -798,7 +791,7 @@ namespace torrizo.UI
                             frm = new FrmEditSection();
                             DBTools.SetRighToLeft(frm);
                             ((FrmEditSection)frm).ID = ID;
-                            ((FrmEditSection)frm).EditType = TypeOfEdit.Update;
+                            ((FrmEditSection)frm).EditType = TypeOfEdit.Modification;
                             frm.ShowDialog(this);
 
                             mypos = objBindingSource.Position;
@@ -811,7 +804,7 @@ namespace torrizo.UI
                             frm = new FrmEditUnite();
                             DBTools.SetRighToLeft(frm);
                             ((FrmEditUnite)frm).ID = ID;
-                            ((FrmEditUnite)frm).EditType = TypeOfEdit.Update;
+                            ((FrmEditUnite)frm).EditType = TypeOfEdit.Modification;
                             frm.ShowDialog(this);
 
                             mypos = objBindingSource.Position;
@@ -824,7 +817,7 @@ namespace torrizo.UI
                             frm = new FrmEditCat();
                             DBTools.SetRighToLeft(frm);
                             ((FrmEditCat)frm).ID = ID;
-                            ((FrmEditCat)frm).EditType = TypeOfEdit.Update;
+                            ((FrmEditCat)frm).EditType = TypeOfEdit.Modification;
                             frm.ShowDialog(this);
 
                             mypos = objBindingSource.Position;
@@ -837,7 +830,7 @@ namespace torrizo.UI
                             frm = new FrmEditBien();
                             DBTools.SetRighToLeft(frm);
                             ((FrmEditBien)frm).ID = ID;
-                            ((FrmEditBien)frm).EditType = TypeOfEdit.Update;
+                            ((FrmEditBien)frm).EditType = TypeOfEdit.Modification;
                             frm.ShowDialog(this);
 
                             mypos = objBindingSource.Position;
@@ -870,7 +863,7 @@ namespace torrizo.UI
                     case EnumObjectToDisp.Pcn:
                         frm = new FrmEditPcn();
                         DBTools.SetRighToLeft(frm);
-                        ((FrmEditPcn)frm).EditType = TypeOfEdit.Add;
+                        ((FrmEditPcn)frm).EditType = TypeOfEdit.Creation;
                         frm.ShowDialog(this);
 
                         mypos = objBindingSource.Position;
@@ -883,7 +876,7 @@ namespace torrizo.UI
                     case EnumObjectToDisp.Jrns:
                         frm = new FrmEditJrn();
                         DBTools.SetRighToLeft(frm);
-                        ((FrmEditJrn)frm).EditType = TypeOfEdit.Add;
+                        ((FrmEditJrn)frm).EditType = TypeOfEdit.Creation;
                         frm.ShowDialog(this);
 
                         mypos = objBindingSource.Position;
@@ -894,9 +887,9 @@ namespace torrizo.UI
 
                  
                     case EnumObjectToDisp.Clients:
-                        frm = new FrmEditTier(EnumTierSelection.Clients);
+                        frm = new FrmEditTier(EnumTierSelection.client);
                         DBTools.SetRighToLeft(frm);
-                        ((FrmEditTier)frm).EditType = TypeOfEdit.Add;
+                        ((FrmEditTier)frm).EditType = TypeOfEdit.Creation;
                         frm.ShowDialog(this);
 
                         mypos = objBindingSource.Position;
@@ -906,9 +899,9 @@ namespace torrizo.UI
                         break;
 
                     case EnumObjectToDisp.Frns:
-                        frm = new FrmEditTier(EnumTierSelection.Fournisseurs);
+                        frm = new FrmEditTier(EnumTierSelection.Fournisseur);
                         DBTools.SetRighToLeft(frm);
-                        ((FrmEditTier)frm).EditType = TypeOfEdit.Add;
+                        ((FrmEditTier)frm).EditType = TypeOfEdit.Creation;
                         frm.ShowDialog(this);
 
                         mypos = objBindingSource.Position;
@@ -920,7 +913,7 @@ namespace torrizo.UI
                     case EnumObjectToDisp.Sections:
                         frm = new FrmEditSection();
                         DBTools.SetRighToLeft(frm);
-                        ((FrmEditSection)frm).EditType = TypeOfEdit.Add;
+                        ((FrmEditSection)frm).EditType = TypeOfEdit.Creation;
                         frm.ShowDialog(this);
 
                         mypos = objBindingSource.Position;
@@ -932,7 +925,7 @@ namespace torrizo.UI
                     case EnumObjectToDisp.Unites:
                         frm = new FrmEditUnite();
                         DBTools.SetRighToLeft(frm);
-                        ((FrmEditUnite)frm).EditType = TypeOfEdit.Add;
+                        ((FrmEditUnite)frm).EditType = TypeOfEdit.Creation;
                         frm.ShowDialog(this);
 
                         mypos = objBindingSource.Position;
@@ -944,7 +937,7 @@ namespace torrizo.UI
                     case EnumObjectToDisp.Biens_Cat:
                         frm = new FrmEditCat();
                         DBTools.SetRighToLeft(frm);
-                        ((FrmEditCat)frm).EditType = TypeOfEdit.Add;
+                        ((FrmEditCat)frm).EditType = TypeOfEdit.Creation;
                         frm.ShowDialog(this);
 
                         mypos = objBindingSource.Position;
@@ -956,7 +949,7 @@ namespace torrizo.UI
                     case EnumObjectToDisp.Biens:
                         frm = new FrmEditBien();
                         DBTools.SetRighToLeft(frm);
-                        ((FrmEditBien)frm).EditType = TypeOfEdit.Add;
+                        ((FrmEditBien)frm).EditType = TypeOfEdit.Creation;
                         frm.ShowDialog(this);
 
                         mypos = objBindingSource.Position;

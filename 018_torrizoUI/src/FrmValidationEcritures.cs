@@ -770,14 +770,14 @@ namespace torrizo.UI
             if (AllChk.Checked == true)
             {
                 objDataGrid.ReadOnly = false;
-                TypeSelection = torrizo.Tools.EnumPrintSelection.ALL;
+                TypeSelection = torrizo.Tools.EnumPrintSelection.tout;
                 CheckUncheckGrid(true);
                 objDataGrid.ReadOnly = true;
             }
             else
             {
                 objDataGrid.ReadOnly = false;
-                TypeSelection = torrizo.Tools.EnumPrintSelection.CHOOSE;
+                TypeSelection = torrizo.Tools.EnumPrintSelection.Selection1;
                 CheckUncheckGrid(false);
                 // In CHOOSE mode the grid is left editable so the user can tick journals one by
                 // one.

@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 
 namespace torrizo.UI {
-    public partial class UcEditAchatVente : BaseUC, IBase {
+    public partial class UcEditAchatVente : BaseUC {
         /// <summary>
         /// Variable nécessaire au concepteur.
         /// </summary>

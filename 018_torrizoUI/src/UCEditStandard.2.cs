@@ -17,7 +17,7 @@ using torrizo.Biz.Dataset.DtSetTableAdapters;
 
 namespace torrizo.UI
 {
-    public partial class UcEditStandard : BaseUC, IBase
+    public partial class UcEditStandard : BaseUC
     {
         #region KeyPreview Event
         /// <summary>
@@ -574,7 +574,7 @@ namespace torrizo.UI
                         row.Debit = row.Montant;
                         row.Credit = 0;
                     }
-                    if (_editType == TypeOfEdit.New || _editType == TypeOfEdit.Copy)
+                    if (_editType == TypeOfEdit.Creation || _editType == TypeOfEdit.Duplication)
                     {
                         row.JrnId = _piece.JrnId;
                         // The row id concatenates journal number, month, piece number and OrderId.
@@ -599,7 +599,7 @@ namespace torrizo.UI
 
             // Rebuilding the table row by row leaves every line in the Added state, so a copied
             // piece is written as new lines rather than as updates to the source.
-            if (_editType == TypeOfEdit.Copy)
+            if (_editType == TypeOfEdit.Duplication)
             {
                 DataTable copiedTable = _dtEcrt.Copy();
                 _dtEcrt = new DtSet.EcrituresDataTable();
@@ -637,7 +637,7 @@ namespace torrizo.UI
                     {
                         Ecriture ecriture = new Ecriture();
                         string dateValue = Utils.GetyyyymmjjValue(_piece.Date).ToString();
-                        if (EditType == TypeOfEdit.New || EditType == TypeOfEdit.Copy)
+                        if (EditType == TypeOfEdit.Creation || EditType == TypeOfEdit.Duplication)
                         {
                             // For new or copied pieces, the next piece number is asked for on
                             // every line, and the header takes the value from the last call.

@@ -19,7 +19,7 @@ using torrizo.UC;
 
 namespace torrizo.UI
 {
-    public partial class UcEditAchatVente : BaseUC, IBase
+    public partial class UcEditAchatVente : BaseUC
     {
         private void SetupGrid()
         {
@@ -159,7 +159,7 @@ namespace torrizo.UI
                                                             new FrmEditVenteDetail.UpdateParentRefresh(AVRefreshUpdate),
                                                             new FrmEditVenteDetail.PieceDetailRefresh(RefreshDetail));
 
-                        frmEditVenteDetail.EditType = TypeOfEdit.Update;
+                        frmEditVenteDetail.EditType = TypeOfEdit.Modification;
                         DBTools.SetRighToLeft(frmEditVenteDetail);
                         frmEditVenteDetail.ShowDialog(this);
                     }
@@ -171,7 +171,7 @@ namespace torrizo.UI
                                                             new FrmEditAchatDetail.UpdateParentRefresh(AVRefreshUpdate),
                                                             new FrmEditAchatDetail.PieceDetailRefresh(RefreshDetail));
 
-                        frmEditAchatDetail.EditType = TypeOfEdit.Update;
+                        frmEditAchatDetail.EditType = TypeOfEdit.Modification;
                         DBTools.SetRighToLeft(frmEditAchatDetail);
                         frmEditAchatDetail.ShowDialog(this);
 
@@ -195,7 +195,7 @@ namespace torrizo.UI
                                                             new FrmEditVenteDetail.InsertParentRefresh(AVRefreshInsert),
                                                             new FrmEditVenteDetail.UpdateParentRefresh(AVRefreshUpdate),
                                                             new FrmEditVenteDetail.PieceDetailRefresh(RefreshDetail));
-                    frmEditVenteDetail.EditType = TypeOfEdit.Insert;
+                    frmEditVenteDetail.EditType = TypeOfEdit.Creation;
                     DBTools.SetRighToLeft(frmEditVenteDetail);
                     frmEditVenteDetail.ShowDialog(this);
                 }
@@ -207,7 +207,7 @@ namespace torrizo.UI
                                                             new FrmEditAchatDetail.UpdateParentRefresh(AVRefreshUpdate),
                                                             new FrmEditAchatDetail.PieceDetailRefresh(RefreshDetail));
 
-                    frmEditAchatDetail.EditType = TypeOfEdit.Insert;
+                    frmEditAchatDetail.EditType = TypeOfEdit.Creation;
                     DBTools.SetRighToLeft(frmEditAchatDetail);
                     frmEditAchatDetail.ShowDialog(this);
 

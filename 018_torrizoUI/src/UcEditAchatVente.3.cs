@@ -10,12 +10,11 @@ using torrizo.Cfg;
 using torrizo.Tools;
 using Infragistics.Win.SupportDialogs.FilterUIProvider;
 using torrizo.Biz.Dataset.DtSetTableAdapters;
-using torrizo.Biz.Dataset.DtSet;
-using torrizo.UI.Classes;
+using static torrizo.Biz.Dataset.DtSet;
 
 namespace torrizo.UI
 {
-    public partial class UcEditAchatVente : BaseUC, IBase
+    public partial class UcEditAchatVente : BaseUC
     {
         #region Declares
 
@@ -196,7 +195,7 @@ namespace torrizo.UI
             // alone do not trigger the unsaved-changes prompt.
             switch (_avAchatsOrVentes)
             {
-                case TypeSaisie.Achat:
+                case TypeSaisie.Achats:
                     try
                     {
                         // DataTable.GetChanges returns null when the table has no pending changes,
@@ -210,7 +209,7 @@ namespace torrizo.UI
                     {
                     }
                     break;
-                case TypeSaisie.Vente:
+                case TypeSaisie.Ventes:
                     try
                     {
                         // Same null-on-no-changes handling as the purchase branch, applied to the
@@ -229,7 +228,7 @@ namespace torrizo.UI
                 DialogResult result;
                 // The prompt text and caption follow DBTools.currentLang: French for Latin, Arabic
                 // otherwise.
-                result = MessageBox.Show(this, (DBTools.currentLang == LanguageTypes.Latin) ? "Voulez vous vraiment quitter sans sauvegarder?" : "هل تريد حقا أن تترك دون حفظ؟", (DBTools.currentLang == LanguageTypes.Latin) ? "Sauvegarde?" : "حفظ؟", MessageBoxButtons.YesNo);
+                result = MessageBox.Show(this, (DBTools.currentLang == LanguageTypes.Frensh) ? "Voulez vous vraiment quitter sans sauvegarder?" : "هل تريد حقا أن تترك دون حفظ؟", (DBTools.currentLang == LanguageTypes.Frensh) ? "Sauvegarde?" : "حفظ؟", MessageBoxButtons.YesNo);
                 // "No" keeps the screen open by cancelling the close, and "Yes" lets it close and
                 // drops the pending detail rows.
                 if (result == DialogResult.No)
@@ -395,7 +394,7 @@ namespace torrizo.UI
             }
             // The chosen section, or "" when cleared, is copied to every detail row of the current
             // type. Each row then carries the header's section.
-            if (_avAchatsOrVentes == TypeSaisie.Achat)
+            if (_avAchatsOrVentes == TypeSaisie.Achats)
                 foreach (Achats_DetailsRow dr in _dtAt_Det)
                     dr.SectionId = AVobjDataDml.objData.SectionId;
             else
@@ -458,7 +457,7 @@ namespace torrizo.UI
             // therefore called explicitly below so the stamp fields are reset in every case.
             AVDroitTimbreCb.CheckState = CheckState.Unchecked;
 
-            AVEditType = TypeOfEdit.New;
+            AVEditType = TypeOfEdit.Creation;
             AVInit();
             CmbSection.Text = string.Empty;
             SetDroitTimbre();

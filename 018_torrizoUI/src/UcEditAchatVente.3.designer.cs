@@ -13,13 +13,14 @@ using torrizo.Cfg;
 using torrizo.Biz;
 using torrizo.Dal;
 using torrizo.Biz.Dataset;
+using DtSetTableAdapters = torrizo.Biz.Dataset.DtSetTableAdapters;
 using System.Globalization;
 using System.Resources;
 using torrizo.ElbeRel.Properties;
 using Infragistics.Win.UltraWinGrid;
 namespace torrizo.UI
 {
-    public partial class UcEditAchatVente : BaseUC, IBase
+    public partial class UcEditAchatVente : BaseUC
     {
         public IBase ParentUC
         {
@@ -106,12 +107,12 @@ namespace torrizo.UI
                 switch (_avAchatsOrVentes)
                 {
                         //Dependemment de lacha ou la vente on changera le compte et/ou le label
-                    case TypeSaisie.SaisieAchats:
-                        _typeEcritures = TypeEcritureStand.Achat;
+                    case TypeSaisie.Achats:
+                        _typeEcritures = TypeEcritureStand.Achats;
                         AVTierLbl.Text = DrarezaString.Fournisseur + "(" + DrarezaString.f11 + ")";
                         break;
-                    case TypeSaisie.SaisieVentes:
-                        _typeEcritures = TypeEcritureStand.Vente;
+                    case TypeSaisie.Ventes:
+                        _typeEcritures = TypeEcritureStand.Ventes;
                         AVTierLbl.Text = DrarezaString.Client + "(" + DrarezaString.f11 + ")";
                         break;
                     default:
@@ -292,13 +293,13 @@ namespace torrizo.UI
                 AVDataBindAchatVente();
                 switch (AVEditType)
                 {
-                    case TypeOfEdit.New:
+                    case TypeOfEdit.Creation:
                         AVPrepareNewAchatVente();
                         AVPrepareNewAchatVenteDetail();
                         break;
 
-                    case TypeOfEdit.Update:
-                    case TypeOfEdit.ConsultAchatVente:
+                    case TypeOfEdit.Modification:
+                    case TypeOfEdit.Consultation:
                         AVPreparUpdateAchatVente();
                         AVPrepareUpdateAchatVenteDetail();
                         AVSetTotaux();
@@ -316,12 +317,12 @@ namespace torrizo.UI
 
             switch (_avAchatsOrVentes)
             {
-                case TypeSaisie.SaisieAchats:
+                case TypeSaisie.Achats:
                     _daAt.Connection = AVobjDataDml.GetConnection();
                     _dtAt = _daAt.GetDataById(_piece.ParentId);
                     AVobjBindingSource.DataSource = _dtAt;
                     break;
-                case TypeSaisie.SaisieVentes:
+                case TypeSaisie.Ventes:
                     _daVt.Connection = AVobjDataDml.GetConnection();
                     _dtVt = _daVt.GetDataById(_piece.ParentId);
                     AVobjBindingSource.DataSource = _dtVt;
@@ -331,7 +332,7 @@ namespace torrizo.UI
             AVClearAchatVenteError();
             AVobjBindingSource.MoveFirst();
 
-            if (_avAchatsOrVentes == TypeSaisie.SaisieAchats)
+            if (_avAchatsOrVentes == TypeSaisie.Achats)
             {
                 AVFillAchatVenteObjects(_dtAt);
             }
@@ -390,7 +391,7 @@ namespace torrizo.UI
         {
             get
             {
-                if (_avAchatsOrVentes == TypeSaisie.SaisieAchats)
+                if (_avAchatsOrVentes == TypeSaisie.Achats)
                 {
                     return DrarezaString.achat;
                 }
@@ -405,7 +406,7 @@ namespace torrizo.UI
 
         public void AVMultiLang()
             {
-                if (_avAchatsOrVentes == TypeSaisie.SaisieAchats)
+                if (_avAchatsOrVentes == TypeSaisie.Achats)
                 {
                     this.Text = DrarezaString.achats;
                 }
@@ -435,10 +436,10 @@ namespace torrizo.UI
                 //Libelle du tier
                 switch (_avAchatsOrVentes)
                 {
-                    case TypeSaisie.SaisieAchats:
+                    case TypeSaisie.Achats:
                         AVTierLbl.Text = DrarezaString.Fournisseur + " (" + DrarezaString.altf4 + ")";
                         break;
-                    case TypeSaisie.SaisieVentes:
+                    case TypeSaisie.Ventes:
                         AVTierLbl.Text = DrarezaString.Client + " (" + DrarezaString.altf4 + ")";
                         break;
                     default:
@@ -670,7 +671,7 @@ namespace torrizo.UI
             PcnDML objDML = new PcnDML();
             switch (_avAchatsOrVentes)
             {
-                case TypeSaisie.SaisieAchats:
+                case TypeSaisie.Achats:
                      if (System.Globalization.CultureInfo.CurrentUICulture.Name == FRENCH)
                      {
                          strSql = "SELECT ID, Name FROM Pcn WHERE (IsFrn = true and Type = 1) ORDER BY ID";
@@ -680,7 +681,7 @@ namespace torrizo.UI
                          strSql = "SELECT ID, ArName FROM Pcn WHERE (IsFrn = true  and Type = 1) ORDER BY ID";
                      }
                     break;
-                case TypeSaisie.SaisieVentes:
+                case TypeSaisie.Ventes:
                     if (System.Globalization.CultureInfo.CurrentUICulture.Name == FRENCH)
                     {
                         strSql = "SELECT ID, Name FROM Pcn WHERE (IsClient = true and Type = 1) ORDER BY ID";
@@ -724,7 +725,7 @@ namespace torrizo.UI
             GlobalDml objDML = new GlobalDml();
             switch (_avAchatsOrVentes)
             {
-                case TypeSaisie.SaisieAchats:
+                case TypeSaisie.Achats:
                     if (System.Globalization.CultureInfo.CurrentUICulture.Name == FRENCH)
                     {
                         strSql = "SELECT ID,Name From Frns  ORDER BY ID";
@@ -734,7 +735,7 @@ namespace torrizo.UI
                         strSql = "SELECT ID,ArName From Frns  ORDER BY ID";
                     }
                     break;
-                case TypeSaisie.SaisieVentes:
+                case TypeSaisie.Ventes:
                     if (System.Globalization.CultureInfo.CurrentUICulture.Name == FRENCH)
                     {
                         strSql = "SELECT ID,Name From Clients  ORDER BY ID";

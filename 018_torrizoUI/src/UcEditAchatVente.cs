@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using torrizo.Cfg;
 using System.Globalization;
-using torrizo.DAO;
 using torrizo.Tools;
 using torrizo.UC;
 using torrizo.ElbeRel.Properties;
@@ -16,7 +15,7 @@ using Infragistics.Win;
 
 namespace torrizo.UI
 {
-    public partial class UcEditAchatVente : BaseUC, IBase
+    public partial class UcEditAchatVente : BaseUC
     {
         #region "Méthodes Achat ou Vente"
 
@@ -296,18 +295,18 @@ namespace torrizo.UI
 
                 AVFillDetailsList();
 
-                if (this.AVEditType == TypeOfEdit.Append)
+                if (this.AVEditType == TypeOfEdit.Creation)
                 {
                     var D = Convert.ToDateTime(AVCmbDate.Value).Date;
                     AVobjDataDml.Insert();
                     this.RefreshParent("", _piece.PieceId);
                 }
-                else if (this.AVEditType == TypeOfEdit.Edit)
+                else if (this.AVEditType == TypeOfEdit.Modification)
                 {
                     AVobjDataDml.Update();
                     this.RefreshParent("", _piece.PieceId);
                 }
-                else if (this.AVEditType == TypeOfEdit.Duplicate)
+                else if (this.AVEditType == TypeOfEdit.Duplication)
                 {
                     AVobjDataDml.Insert();
                     this.RefreshParent("", _piece.PieceId);

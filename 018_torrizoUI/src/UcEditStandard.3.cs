@@ -8,7 +8,6 @@ using System.Resources;
 using torrizo.Tools;
 using torrizo.Biz;
 using torrizo.Cfg;
-using torrizo.Dal.Mag;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
@@ -19,7 +18,7 @@ using torrizo.UC;
 
 namespace torrizo.UI
 {
-    public partial class UcEditStandard : BaseUC, torrizo.UI.IBase
+    public partial class UcEditStandard : BaseUC
     {
         #region Evenements
 
@@ -93,8 +92,8 @@ namespace torrizo.UI
                 {
 
                     DialogResult result = MessageBox.Show(this,
-                        DBTools.currentLang == LanguageTypes.French ? "Voulez vous vraiment quitter sans sauvegarder?" : "هل تريد حقا أن تترك دون حفظ؟",
-                        DBTools.currentLang == LanguageTypes.French ? "Sauvegarde?" : "حفظ؟",
+                        DBTools.currentLang == LanguageTypes.Frensh ? "Voulez vous vraiment quitter sans sauvegarder?" : "هل تريد حقا أن تترك دون حفظ؟",
+                        DBTools.currentLang == LanguageTypes.Frensh ? "Sauvegarde?" : "حفظ؟",
                         MessageBoxButtons.YesNo);
                     // Only "No" keeps the screen open; "Yes" closes and the changes are dropped.
                     // Any exception closes without asking.
@@ -562,7 +561,7 @@ namespace torrizo.UI
             // For a duplicate, rows are copied into a fresh table so they are added as new rows
             // rather than tied to the stored ones; columns that cannot be set, such as read-only
             // ones, are skipped one by one.
-            if (EditType == TypeOfEdit.Duplicate)
+            if (EditType == TypeOfEdit.Duplication)
             {
                 _dtEcrtDup = _daEcrt.GetDataByPiece(_piece.JrnId, _piece.PieceId);
                 _dtEcrt = new torrizo.Biz.Dataset.DtSet.EcrituresDataTable();

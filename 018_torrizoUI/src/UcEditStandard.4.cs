@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinGrid ;
 using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using torrizo.Tools ;
 using torrizo.Biz ;
-using torrizo.Biz.Dataset.DtSet ;
+using static torrizo.Biz.Dataset.DtSet;
 using torrizo.ElbeRel.Properties ;
 using System.Globalization;
 
@@ -17,7 +17,7 @@ using Infragistics.Win;
 
 namespace torrizo.UI
 {
-    public partial class UcEditStandard : BaseUC, IBase
+    public partial class UcEditStandard : BaseUC
     {
 		  #region Events
 
@@ -657,7 +657,7 @@ namespace torrizo.UI
                         FrmEditEcriture _frm = new FrmEditEcriture(ref this._dtEcrt, _objEcriture, PieceRefreshInsert, PieceRefreshUpdate, RefreshDetail);
                         _frm.objPiece = _piece;
 						_frm.ParentUC = this;
-						_frm.EditType = TypeOfEdit.Update;
+						_frm.EditType = TypeOfEdit.Modification;
 						DBTools.SetRighToLeft(_frm);
                         _frm.ShowDialog(this);
                     }

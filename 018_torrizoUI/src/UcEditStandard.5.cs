@@ -9,7 +9,7 @@ using torrizo.Tools;
 
 namespace torrizo.UI
 {
-    public partial class UcEditStandard : torrizo.UI.BaseUC , IBase
+    public partial class UcEditStandard : torrizo.UI.BaseUC
     {
         /// <summary>
         /// Builds a new Ecriture from the active grid row and assigns it to the ref argument, so
@@ -417,7 +417,7 @@ namespace torrizo.UI
                                                         new FrmEditEcriture.PieceUpdateRefresh(PieceRefreshUpdate), new FrmEditEcriture.PieceDetailRefresh(RefreshDetail));
                 frmEdit.objPiece = _piece;
                 frmEdit.ParentUC = this;
-                frmEdit.EditType = TypeOfEdit.Insert;
+                frmEdit.EditType = TypeOfEdit.Creation;
                 DBTools.SetRighToLeft(frmEdit);
                 frmEdit.ShowDialog(this);
             }
@@ -522,25 +522,6 @@ namespace torrizo.UI
                 objRow.SectionId = this.objDataDml.objData.SectionId;
             }
         }
-
-        #region Component Designer generated code
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                if (components != null)
-                {
-                    components.Dispose();
-                }
-            }
-            base.Dispose(disposing);
-        }
-
-        #endregion
 
     }
 

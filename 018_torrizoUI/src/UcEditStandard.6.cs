@@ -2,12 +2,11 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using torrizo.Biz;
 using torrizo.Dal;
-using torrizo.Ecg901.UI.Properties;
 using torrizo.UC;
 
 namespace torrizo.UI
 {
-    public partial class UcEditStandard : BaseUC, IBase
+    public partial class UcEditStandard : BaseUC
     {
         #region //事件/回调字段
         /// <summary>

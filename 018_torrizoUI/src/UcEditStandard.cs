@@ -15,14 +15,13 @@ using torrizo.Cfg;
 using torrizo.ElbeRel.Properties;
 using torrizo.Tools;
 using torrizo.UC;
-using torrizo.UI.Properties;
 using DataRowView = System.Data.DataRowView;
 using Infragistics.Win.UltraWinEditors;
 #endregion
 
 namespace torrizo.UI
 {
-    public partial class UcEditStandard : BaseUC, IBase
+    public partial class UcEditStandard : BaseUC
     {
         #region Propriétes
         public IBase ParentUC
@@ -104,7 +103,6 @@ namespace torrizo.UI
         #endregion
         #region Controls
 
-        private System.ComponentModel.IContainer components;
         private TableLayoutPanel tableLayoutPanel1;
         private UltraPanel ultraPanel4;
         private TableLayoutPanel tableLayoutPanel4;
@@ -199,7 +197,7 @@ namespace torrizo.UI
             objDataDml = new EcritureDML();
             // Opening-balance journals are exempt from the count check, and for them the New
             // button keeps whatever state the designer gave it.
-            if (_piece.JrnType != DrarezaEnumerator.JournalType.LesANouveaux)
+            if (_piece.JrnType != (int)TypeJrn.A_Nouveaux)
             {
                // New vouchers stay possible only while this journal holds 20 or fewer entries or
                // VL.S is true; at a count of 21 the New button is disabled. The count is taken
@@ -300,7 +298,7 @@ namespace torrizo.UI
                 PieceCmbDate.MaxDate = new DateTime(9800, 1, 1);
                 PieceCmbDate.MinDate = new DateTime(1770, 1, 1);
 
-                if (_piece.JrnType == DrarezaEnumerator.JournalType.LesANouveaux)
+                if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
                 {
                     PieceCmbDate.MaxDate = TorrizoTools.objDossierDML.objData.PeriodeFin.AddYears(-1);
                     PieceCmbDate.MinDate = TorrizoTools.objDossierDML.objData.PeriodeFin.AddYears(-2);

@@ -12,7 +12,7 @@ namespace torrizo.UI
     /// and recomputing derived entry data. Each step checks its own marker, so the class is meant
     /// to be run again on files already upgraded.
     /// </summary>
-    public class clsRepareDossier : BaseUI
+    public class clsRepareDossier : BaseDML
     {
         public ResourceManager resourceManager = new ResourceManager("torrizo.ElbeRel.Properties.DrarezaString", typeof(torrizo.ElbeRel.Properties.DrarezaString).Assembly);
 
@@ -1639,7 +1639,7 @@ namespace torrizo.UI
             int id = 0;
             AchatVente_DetailsDML objVDml = new AchatVente_DetailsDML();
             objVDml.DataSource = DataSource;
-            objVDml.AchatsOrVentes = TypeSaisie.VENTES;
+            objVDml.AchatsOrVentes = TypeSaisie.Ventes;
 
             if (blnSuccess)
             {
@@ -1666,7 +1666,7 @@ namespace torrizo.UI
 
             // The same detail object is switched to purchases so GetHT, GetTVA and GetTTC read
             // purchase details for the ids below.
-            objVDml.AchatsOrVentes = TypeSaisie.ACHATS;
+            objVDml.AchatsOrVentes = TypeSaisie.Achats;
             qry = "select * from Achats where TotalHT = 0 or TotalTTC = 0";
             dtLst = new System.Data.DataTable();
             blnSuccess = GetDataTable(qry, ref dtLst);
@@ -1830,7 +1830,7 @@ namespace torrizo.UI
 
                     // FillOrderId runs only after the OrderId column exists, because it fills the
                     // column just added.
-                    AchatVente_DetailsDML ObjAchatD = new AchatVente_DetailsDML(TypeSaisie.ACHATS);
+                    AchatVente_DetailsDML ObjAchatD = new AchatVente_DetailsDML(TypeSaisie.Achats);
                     ObjAchatD.FillOrderId();
                 }
                 catch { }
@@ -1845,7 +1845,7 @@ namespace torrizo.UI
                 {
                     InsertUpdateDelete(qryLst);
 
-                    AchatVente_DetailsDML ObjAchatD = new AchatVente_DetailsDML(TypeSaisie.VENTES);
+                    AchatVente_DetailsDML ObjAchatD = new AchatVente_DetailsDML(TypeSaisie.Ventes);
                     ObjAchatD.FillOrderId();
                 }
                 catch { }
