@@ -169,16 +169,43 @@ namespace torrizo.Tests.FiscalSimple
             Assert.Contains("TOTAL( 1)   -   TOTAL( 2)    | 0.00 | 0.00 | 0.00", text);
         }
 
+        /// <summary>The dialog of the simplified TCR and of the whole package, with the figures typed in.</summary>
+        static Document PreviewWithFigures(EnumObjectLiasseFiscSimpleToPrint what, params decimal[] figures)
+        {
+            using (FrmTcrSimpleSelect form = new FrmTcrSimpleSelect(what))
+            {
+                form.Show();
+                for (int i = 0; i < figures.Length; i++)
+                    ((torrizo.UC.NumericTextBox)form.Controls.Find("MontTxt" + (i + 1), true)[0]).NumericValue = figures[i];
+                ((TextBox)form.Controls.Find("NameTxt", true)[0]).Text = "Benali";
+                ((Button)form.Controls.Find("PreviewBtn", true)[0]).PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                return form.ArDocument;
+            }
+        }
+
+        [Fact]
+        public void SimplifiedTcr_AddsBackTheChargesEntered()
+        {
+            PostYear();
+            string text = Text(PreviewWithFigures(EnumObjectLiasseFiscSimpleToPrint.TcrFisc, 100m, 50m, 0m, 0m, 30m));
+            Assert.Contains("Résultat comptable de l'exercice (a) - (b) = c | 800.00", text);
+            Assert.Contains("Total à déduire (d) | 30.00", text);
+            Assert.Contains("Total à réintégrer ( e ) | 150.00", text);
+            Assert.Contains("RESULTAT FISCAL DE L'EXERCICE (c + e - d) | 920.00", text);
+            Assert.Contains("Benali", text);
+        }
+
         [Fact]
         public void WholePackage_PrintsEveryTableAfterTheOther()
         {
             PostYear();
             AddTruck();
-            DataDynamics.ActiveReports.ActiveReport3 report = EtatFiscSimpleFactory.GetObjectEtatFiscSimpleToPrint(EnumObjectLiasseFiscSimpleToPrint.Tout);
-            string text = Run(report);
+            Document document = PreviewWithFigures(EnumObjectLiasseFiscSimpleToPrint.Tout, 100m);
+            string text = Text(document);
             foreach (string title in new[] { "A RESULTAT FISCAL :", "1 BILAN SIMPLIFIE", "2. RENSEIGNEMENTS RELATIFS", "3 DETAIL DES CONSOMATIONS", "4 FLUCTUATION DES STOCKS", "6 IMMOBILISATIONS ET AMORTISSEMENTS" })
                 Assert.Contains(title, text);
-            Assert.True(report.Document.Pages.Count >= 5);
+            Assert.True(document.Pages.Count >= 5);
         }
 
         [Fact]
