@@ -34,5 +34,17 @@ namespace torrizo.Biz
                 objData.IsDefault = true;
             }
         }
+
+        /// <summary>
+        /// Makes objData's language the default one of the program: its row is marked, the others
+        /// are not.
+        /// </summary>
+        public int Update()
+        {
+            DataSource = DBTools.SystemDossierName;
+            torrizo.Dal.DataSqlParameters parameters = new torrizo.Dal.DataSqlParameters();
+            parameters.Add(new OleDbParameter("Id", objData.Id));
+            return InsertUpdateDelete(parameters, "UPDATE " + TableName + " SET IsDefault = (Id = ?)");
+        }
     }
 }

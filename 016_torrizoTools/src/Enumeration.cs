@@ -41,7 +41,8 @@ namespace torrizo.Tools
         Ventes,
         AvoirAchat,
         AvoirVente,
-        Tresorerie
+        Tresorerie,
+        AchatVente
     }
 
     public enum ActionDossier

@@ -579,7 +579,7 @@ namespace torrizo.UI
                     frm.ID = (int)objDataGrid.CurrentRow.Cells["ID"].Value;
 
                     frm.EditType = TypeOfEdit.Modification;
-                    frm.ParentUC = (UserControl)this;
+                    frm.ParentUC = this;
                     frm.ShowDialog(this);
                     // Captured after the modal dialog closes. The table is reloaded whether or not
                     // anything was saved, and the old index is restored, not the old ID, so a row
@@ -606,7 +606,7 @@ namespace torrizo.UI
                 DBTools.SetRighToLeft(frm);
 
                 frm.EditType = TypeOfEdit.Creation;
-                frm.ParentUC = (UserControl)this;
+                frm.ParentUC = this;
                 frm.ShowDialog(this);
                 // Restores the previous index after the reload; the newly created record is not
                 // made current.

@@ -646,7 +646,7 @@ namespace torrizo.UI
             // tier type and TierId equal to its code. Quotes are doubled so an apostrophe stays
             // inside the literal: a code O'B is sent as 'O''B'.
             qry = "Select * from Ecritures Where " +
-                " (TypeTier = " + (int)TierTypes.Bien + " and " +
+                " (TypeTier = " + (int)TypeTier.Bien + " and " +
                 " TierId = '" + idTier.Replace("'", "''") + "')";
 
             DataTable dtEcritures = new DataTable();

@@ -75,7 +75,7 @@ namespace torrizo.UI
         private void GetData(string strQuery)
         {
             DataSet ds = new DataSet();
-            bool blnres = objDataDml.GetDataSet(strQuery, out ds);
+            bool blnres = objDataDml.GetDataSet(strQuery, ref ds);
             if (blnres)
             {
                 // Every later reload calls Fill on this adapter, so it must run the same query
@@ -650,7 +650,7 @@ namespace torrizo.UI
             // of O'B is sent as SectionId = 'O''B'.
             strQuery = "Select * from Ecritures Where (SectionId = '" + id.Replace("'", "''") + "')";
             DataTable dt = new DataTable();
-            bool blnres = objDataDml.GetDataTable(strQuery, out dt);
+            bool blnres = objDataDml.GetDataTable(strQuery, ref dt);
             if (blnres)//check if no data found
             {
                 blnres = false;

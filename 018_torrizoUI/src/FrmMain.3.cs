@@ -241,7 +241,7 @@ namespace torrizo.UI
         private void OpenDb()
         {
             ActionDossier Action = Factory.Open(this);
-            if (Action == ActionDossier.NewDossier)
+            if (Action == ActionDossier.open)
             {
                 // Opening a different company file closes every page, so no page keeps data from
                 // the previous file. The status bar then shows the new company name and fiscal

@@ -484,7 +484,7 @@ namespace torrizo.UI
 
                 // The current language is set before ChangeCulture, so resource strings are
                 // resolved in the new culture.
-                DBTools.SetCurrentLang(LanguageTypes.Frensh);
+                DBTools.SetCurrentLang((int)LanguageTypes.Frensh);
                 ll = "fr";
                 ChangeCulture();
                 // The two check marks are always set as a pair, so exactly one language shows as
@@ -513,7 +513,7 @@ namespace torrizo.UI
 
                 // The language must be set before ChangeCulture here too, or the interface would
                 // be rebuilt in the previous language.
-                DBTools.SetCurrentLang(LanguageTypes.Arabic);
+                DBTools.SetCurrentLang((int)LanguageTypes.Arabic);
                 ll = "ar";
                 ChangeCulture();
                 // The check marks are the reverse of the French handler, keeping the two items

@@ -382,7 +382,7 @@ namespace torrizo.UI
         {
             // Automatic matching and unmatching share one factory call and differ only in the
             // default selection passed in.
-            Factory.LettrageDelettrage(this, Tools.EnumLettrageDelettrage.EcriturelLettrageDefaultSelection);
+            Factory.LettrageDelettrage(this, Tools.EnumLettrageDelettrage.Lettrage);
         }
 
         /// <summary>
@@ -390,7 +390,7 @@ namespace torrizo.UI
         /// </summary>
         private void delettrageAutomatiqueMenuItem_Click(object sender, System.EventArgs e)
         {
-            Factory.LettrageDelettrage(this, Tools.EnumLettrageDelettrage.EcriturelLetterDelLetterDefaultSelection);
+            Factory.LettrageDelettrage(this, Tools.EnumLettrageDelettrage.Delettrage);
         }
 
         /// <summary>
@@ -535,7 +535,7 @@ namespace torrizo.UI
 
         private void categoriesEditMenuItem_Click(object sender, System.EventArgs e)
         { 
-            FrmSelectOtherShow(torrizo.Edition.EnumObjectListToPrint.Biens_Cat);
+            FrmSelectOtherShow(torrizo.Edition.EnumObjectListToPrint.Categories);
         }
 
         /// <summary>
@@ -543,7 +543,7 @@ namespace torrizo.UI
         /// </summary>
         private void ListeClientsEditMenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmSelectOtherShow(torrizo.Edition.EnumObjectListToPrint.ListeC);
+            FrmSelectOtherShow(torrizo.Edition.EnumObjectListToPrint.ListeClients);
         }
 
         /// <summary>
@@ -551,7 +551,7 @@ namespace torrizo.UI
         /// </summary>
         private void FicheClientsEditMenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmSelectOtherShow(torrizo.Edition.EnumObjectListToPrint.FicheC);
+            FrmSelectOtherShow(torrizo.Edition.EnumObjectListToPrint.FichesClients);
         }
 
         /// <summary>
@@ -559,7 +559,7 @@ namespace torrizo.UI
         /// </summary>
         private void ListeFrnsEditMenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmSelectOtherShow(torrizo.Edition.EnumObjectListToPrint.ListeF);
+            FrmSelectOtherShow(torrizo.Edition.EnumObjectListToPrint.ListeFrns);
         }
 
         /// <summary>
@@ -567,17 +567,17 @@ namespace torrizo.UI
         /// </summary>
         private void FicheFrnsEditMenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmSelectOtherShow(torrizo.Edition.EnumObjectListToPrint.FicheF);
+            FrmSelectOtherShow(torrizo.Edition.EnumObjectListToPrint.FichesFrns);
         }
 
         private void ListeBiensEditMenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmSelectOtherShow(torrizo.Edition.EnumObjectListToPrint.ListeB);
+            FrmSelectOtherShow(torrizo.Edition.EnumObjectListToPrint.ListeBiens);
         }
 
         private void fichesBiensEditMenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmSelectOtherShow(torrizo.Edition.EnumObjectListToPrint.FicheB);
+            FrmSelectOtherShow(torrizo.Edition.EnumObjectListToPrint.FichesBiens);
         }
                 
         /// <summary>
@@ -593,7 +593,7 @@ namespace torrizo.UI
         /// </summary>
         private void GrandLivreMenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmSelectEtatShow(torrizo.Edition.EnumObjectEtatToPrint.GLivre);
+            FrmSelectEtatShow(torrizo.Edition.EnumObjectEtatToPrint.GrandLivre);
         }
 
         #region Etat autres
@@ -604,7 +604,7 @@ namespace torrizo.UI
         private void journauxMenuItem_Click(object sender, System.EventArgs e)
         {
                        
-            FrmSelectAutresEtatShow(torrizo.Edition.EnumObjectEtatToPrint.Journaux);
+            FrmSelectAutresEtatShow(torrizo.Edition.EnumObjectEtatToPrint.JournalAuxiliaire);
         }
 
         /// <summary>
@@ -640,7 +640,7 @@ namespace torrizo.UI
         {
             // The purchase, sales and treasury registers share one dialog and differ only by the
             // value passed in.
-            FrmSelectAutresEtatAVTShow(torrizo.Edition.EnumObjectEtatToPrint.RpA);
+            FrmSelectAutresEtatAVTShow(torrizo.Edition.EnumObjectEtatToPrint.Achats);
         }
 
         /// <summary>
@@ -648,7 +648,7 @@ namespace torrizo.UI
         /// </summary>
         private void rpVentesMenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmSelectAutresEtatAVTShow(torrizo.Edition.EnumObjectEtatToPrint.RpV);
+            FrmSelectAutresEtatAVTShow(torrizo.Edition.EnumObjectEtatToPrint.Ventes);
         }
 
         /// <summary>
@@ -656,7 +656,7 @@ namespace torrizo.UI
         /// </summary>
         private void rpTresorerieMenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmSelectAutresEtatAVTShow(torrizo.Edition.EnumObjectEtatToPrint.RpT);
+            FrmSelectAutresEtatAVTShow(torrizo.Edition.EnumObjectEtatToPrint.Tresorerie);
         }
 
         /// <summary>
@@ -666,7 +666,7 @@ namespace torrizo.UI
         {
             // Purchase and sales tax declarations share one dialog, selected by
             // EnumTypeEtatToPrint rather than by the statement enum.
-            FrmTaxeEtatSelectShow(torrizo.Edition.EnumTypeEtatToPrint.DecTaxeAchat);
+            FrmTaxeEtatSelectShow(torrizo.Edition.EnumTypeEtatToPrint.Frns);
         }
 
         /// <summary>
@@ -674,7 +674,7 @@ namespace torrizo.UI
         /// </summary>
         private void rpDecTaxeVentesMenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmTaxeEtatSelectShow(torrizo.Edition.EnumTypeEtatToPrint.DecTaxeVente);
+            FrmTaxeEtatSelectShow(torrizo.Edition.EnumTypeEtatToPrint.Clients);
         }
         
         #endregion
@@ -686,7 +686,7 @@ namespace torrizo.UI
         /// </summary>
         private void bilanTableauMenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmSelectTableauxShow(torrizo.Edition.EnumObjectEtatToPrint.Bilan);
+            FrmSelectTableauxShow(torrizo.Edition.EnumObjectEtatToPrint.bilan);
         }
 
         /// <summary>
@@ -694,7 +694,7 @@ namespace torrizo.UI
         /// </summary>
         private void TCRTableauMenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmSelectTableauxShow(torrizo.Edition.EnumObjectEtatToPrint.TCR);
+            FrmSelectTableauxShow(torrizo.Edition.EnumObjectEtatToPrint.tcr);
         }
 
         /// <summary>
@@ -702,7 +702,7 @@ namespace torrizo.UI
         /// </summary>
         private void fluxTableauMenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmSelectTableauxShow(torrizo.Edition.EnumObjectEtatToPrint.Flux);
+            FrmSelectTableauxShow(torrizo.Edition.EnumObjectEtatToPrint.flux);
         }
 
         /// <summary>
@@ -710,7 +710,7 @@ namespace torrizo.UI
         /// </summary>
         private void CapitauxPropresTableauMenuItem_Click(object sender, System.EventArgs e)
         {
-            FrmSelectTableauxShow(torrizo.Edition.EnumObjectEtatToPrint.Capitaux_propres);
+            FrmSelectTableauxShow(torrizo.Edition.EnumObjectEtatToPrint.CapitauxPropres);
         }
 
         /// <summary>
