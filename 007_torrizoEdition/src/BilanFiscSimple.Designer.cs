@@ -140,11 +140,9 @@ namespace torrizo.Edition
             Place(this.label12, "label12", 0.1F, 0.05F, 4F, 0.3F);
             this.label12.Style = "ddo-char-set: 1; font-size: 12pt; font-weight: bold; ";
             this.label12.Text = "1 BILAN SIMPLIFIE";
-            SetBorders(this.label12);
             Place(this.label13, "label13", 4.2F, 0.05F, 3.6F, 0.3F);
             this.label13.Style = "ddo-char-set: 178; font-size: 12pt; font-weight: bold; text-align: right; ";
             this.label13.Text = "الميزانية المبسطة";
-            SetBorders(this.label13);
             Place(this.label10, "label10", 0.1F, 0.4F, 0.9F, 0.2F);
             this.label10.Style = "ddo-char-set: 1; font-size: 9pt; ";
             this.label10.Text = "Exercice";
@@ -153,7 +151,6 @@ namespace torrizo.Edition
             Place(this.label5, "label5", 6.6F, 0.4F, 1.2F, 0.2F);
             this.label5.Style = "ddo-char-set: 178; font-size: 9pt; text-align: right; ";
             this.label5.Text = "السنة المالية";
-            SetBorders(this.label5);
             Place(this.ExerciceArTxt, "ExerciceArTxt", 5.8F, 0.4F, 0.8F, 0.2F);
             this.ExerciceArTxt.Style = "ddo-char-set: 1; font-size: 9pt; ";
             Place(this.label1, "label1", 0.1F, 0.6F, 0.9F, 0.2F);
@@ -169,13 +166,11 @@ namespace torrizo.Edition
             Place(this.label3, "label3", 7.3F, 0.6F, 0.5F, 0.2F);
             this.label3.Style = "ddo-char-set: 178; font-size: 9pt; text-align: right; ";
             this.label3.Text = "من";
-            SetBorders(this.label3);
             Place(this.PeriodeDuArTxt, "PeriodeDuArTxt", 6.4F, 0.6F, 0.9F, 0.2F);
             this.PeriodeDuArTxt.Style = "ddo-char-set: 1; font-size: 9pt; ";
             Place(this.label4, "label4", 6F, 0.6F, 0.4F, 0.2F);
             this.label4.Style = "ddo-char-set: 178; font-size: 9pt; text-align: right; ";
             this.label4.Text = "إلى";
-            SetBorders(this.label4);
             Place(this.PeriodeAuArTxt, "PeriodeAuArTxt", 5.1F, 0.6F, 0.9F, 0.2F);
             this.PeriodeAuArTxt.Style = "ddo-char-set: 1; font-size: 9pt; ";
             Place(this.label8, "label8", 0.1F, 0.85F, 1.6F, 0.2F);
