@@ -72,7 +72,9 @@ namespace torrizo
         {
             if (_names != null) return _names;
             string[] plain = new string[_inner.FieldCount];
-            for (int i = 0; i < plain.Length; i++) plain[i] = _inner.GetName(i);
+            // SQLite calls a column of a parenthesized join Name:1 when another table of the join
+            // bears the name too; Jet keeps the column's own name.
+            for (int i = 0; i < plain.Length; i++) plain[i] = System.Text.RegularExpressions.Regex.Replace(_inner.GetName(i), ":[0-9]+$", "");
             string[] names = (string[])plain.Clone();
             try
             {

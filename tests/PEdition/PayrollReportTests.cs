@@ -1,0 +1,152 @@
+using System;
+using System.Data.OleDb;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using torrizo.Dal;
+using torrizo.PBiz;
+using torrizo.PEdition;
+using torrizo.Tools;
+using Xunit;
+
+namespace torrizo.Tests.PEdition
+{
+    /// <summary>
+    /// The payroll reports run through the print dialogs of torrizo.PEdition as the payroll menu
+    /// opens them, on a fresh copy of PAI_System.torrizo with one unit, one employee (E001,
+    /// Benali Ali) and his archived pay of March 2024: base salary 40 000, social security
+    /// -3 600, net 36 400.
+    /// </summary>
+    [Collection("Dossier")]
+    public class PayrollReportTests : IDisposable
+    {
+        readonly string dir;
+        readonly string file;
+
+        public PayrollReportTests()
+        {
+            string output = Path.GetDirectoryName(new Uri(typeof(PayrollReportTests).Assembly.CodeBase).LocalPath);
+            string template = Directory.GetFiles(output, "PAI_System.torrizo", SearchOption.AllDirectories)[0];
+            dir = Path.Combine(Path.GetTempPath(), "pedition" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            Directory.CreateDirectory(dir);
+            file = Path.Combine(dir, "PAI_Test_2024.torrizo");
+            File.Copy(template, file);
+            DBTools.currentDossierName = file;
+            DBTools.SystemDossierName = file;
+            DBTools.currentDbPath = dir;
+            DBTools.currentDbName = "PAI_Test_2024.torrizo";
+            TorrizoTools.currentUser = new User { Id = 1, Name = "test" };
+
+            DossierDML dossier = new DossierDML();
+            dossier.objData.Id = 1;
+            dossier.objData.RaisonSociale = "Société test";
+            dossier.objData.Exercice = 2024;
+            dossier.objData.PeriodeDebut = new DateTime(2024, 1, 1);
+            dossier.objData.PeriodeFin = new DateTime(2024, 12, 31);
+            dossier.Insert();
+            TorrizoTools.DossierObjectInit();
+
+            UniteDML unite = new UniteDML();
+            unite.objData.Id = 1;
+            unite.objData.Name = "Siège";
+            unite.objData.RaisonSociale = "Société test";
+            unite.objData.Ville = "Oran";
+            unite.objData.JPM = 22;
+            unite.objData.TauxSS = 9;
+            unite.Insert();
+
+            Rubrique("A0000", "Salaire de base", 1);
+            Rubrique("B0001", "Retenue sécurité sociale", 2);
+            Rubrique("G0002", "Net à payer", 1);
+
+            FonctionDML fonction = new FonctionDML();
+            fonction.CreateFonctionTable();
+            fonction.objData.Id = 1;
+            fonction.objData.Name = "Comptable";
+            fonction.Insert();
+
+            EmployeDML employe = new EmployeDML();
+            employe.objData.Id = "E001";
+            employe.objData.UniteId = 1;
+            employe.objData.FonctionId = 1;
+            employe.objData.ModePaiement = 0;
+            employe.objData.SituationFamille = 1;
+            employe.objData.Name = "Benali";
+            employe.objData.Prenom = "Ali";
+            employe.objData.TypeSB = (int)EnumTypeSb.SalBase;
+            employe.objData.SalBase = 40000;
+            employe.objData.DateRecrutement = new DateTime(2020, 9, 1);
+            employe.SetPhotoEmpty();
+            employe.Insert();
+            employe.objData.Mois = "03";
+            employe.objData.Anne = "2024";
+            employe.objData.MoisAnne = "032024";
+            HistoriqueEmployeDML historique = new HistoriqueEmployeDML();
+            historique.objData = employe.objData;
+            historique.Insert();
+            Execute("UPDATE HistoriqueEmployes SET AnneMois = ?", "202403");
+            History("A0000", 40000m);
+            History("B0001", -3600m);
+            History("G0002", 36400m);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(dir, true);
+        }
+
+        static void Rubrique(string id, string name, int sens)
+        {
+            RubriqueDML dml = new RubriqueDML();
+            dml.objData.Id = id;
+            dml.objData.Name = name;
+            dml.objData.Sens = sens;
+            dml.objData.Formule1 = "V";
+            dml.Insert();
+        }
+
+        void Execute(string sql, params object[] values)
+        {
+            GlobalDml dml = new GlobalDml();
+            dml.DataSource = file;
+            DataSqlParameters parameters = new DataSqlParameters();
+            foreach (object value in values)
+                parameters.Add(new OleDbParameter("p" + parameters.Count, value));
+            dml.InsertUpdateDelete(parameters, sql);
+        }
+
+        void History(string rubId, decimal valeur)
+        {
+            Execute("INSERT INTO HistoriqueElements (ID, UniteId, Matr, RubId, Mois, Anne, AnneMois, Base, Valeur) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?)",
+                rubId + "E001", 1, "E001", rubId, "03", "2024", "202403", 40000m, valeur);
+        }
+
+        /// <summary>
+        /// Opens the dialog, sets the month, and clicks Preview as a user does; the text of every
+        /// page of the document it hands back to the menu.
+        /// </summary>
+        static string Print(FrmEtatSelect dialog, int mois, bool arabe)
+        {
+            dialog.Show();
+            dialog.MoisCmb.SelectedIndex = mois - 1;
+            dialog.ArRB.Checked = arabe;
+            dialog.PreviewBtn.PerformClick();
+            dialog.Close();
+            Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            if (dialog.IsNoData) return null;
+            return string.Join("\n", dialog.ArDocument.Pages.SelectMany(p => p.TextLines(" | ")));
+        }
+
+        [Fact]
+        public void Payslip_ShowsTheEmployeeHisItemsAndTheNet()
+        {
+            FrmEtatSelect dialog = new FrmEtatSelect(EnumObjectEtatToPrint.Bulletins);
+            string text = Print(dialog, 3, false);
+
+            Assert.Contains("Benali", text);
+            Assert.Contains("Salaire de base", text);
+            Assert.Contains("Net a payer :  | 36,400.00", text);
+            Assert.Equal(EnOutputSelection.Preview, dialog.Output);
+        }
+    }
+}
