@@ -152,6 +152,26 @@ namespace torrizo.Tests.Fiscal
         }
 
         [Fact]
+        public void Table3SumsTheExternalServicesByAccount()
+        {
+            Post(1, "6140000", "5120000", 300m);
+            Post(2, "6240000", "5120000", 100m);
+            string text = Preview(F.EnumObjectEtatFiscToPrint.Tableau3Et4);
+            string[] lines = text.Split('\n');
+            Assert.Contains("300", lines);
+            Assert.Contains("100", lines);
+            Assert.Equal(2, lines.Count(l => l == "400"));
+        }
+
+        [Fact]
+        public void Table5ShowsThePeriodsDepreciation()
+        {
+            Post(1, "6810000", "2815000", 700m);
+            string text = Preview(F.EnumObjectEtatFiscToPrint.Tableau5Et6);
+            Assert.Contains("700.00", text);
+        }
+
+        [Fact]
         public void Tables7And8ListTheProvisionsWithTheirTotals()
         {
             new Tableau07DML().CreateTableau();
