@@ -1,0 +1,282 @@
+extern alias EEC001;
+extern alias ELF001;
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DataDynamics.ActiveReports.Document;
+using torrizo.Biz;
+using torrizo.Dal;
+using torrizo.Tools;
+using Xunit;
+using E = EEC001::torrizo.Edition;
+using L = ELF001::torrizo.Edition;
+
+namespace torrizo.Tests.Edition
+{
+    /// <summary>The accounting program's report jobs on a copy of the accounting template with a few entries.</summary>
+    [Collection("Dossier")]
+    public class ReportTests : IDisposable
+    {
+        readonly string file;
+
+        public ReportTests()
+        {
+            string template = Path.Combine(Path.GetDirectoryName(typeof(ReportTests).Assembly.Location), "Dossiers", "CPT_System.torrizo");
+            file = Path.Combine(Path.GetTempPath(), "CPT_ed" + Guid.NewGuid().ToString("N").Substring(0, 8) + "_2024.torrizo");
+            File.Copy(template, file);
+            DBTools.currentDossierName = file;
+            DBTools.SystemDossierName = file;
+            TorrizoTools.currentUser = new User { Id = 1, Name = "test" };
+            DossierDML dossier = new DossierDML();
+            dossier.FillObject();
+            if (dossier.objData.Id == 0)
+                dossier.Insert();
+            dossier.objData.Name = "Essai";
+            dossier.objData.Exercice = 2024;
+            dossier.objData.PeriodeDebut = new DateTime(2024, 1, 1);
+            dossier.objData.PeriodeFin = new DateTime(2024, 12, 31);
+            dossier.objData.NombreDecimales = 2;
+            dossier.Update();
+            TorrizoTools.DossierObjectInit();
+            Journal("OD", 9, TypeJrn.OD);
+            culture = System.Threading.Thread.CurrentThread.CurrentUICulture;
+            System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("fr-FR");
+        }
+
+        readonly System.Globalization.CultureInfo culture;
+
+        public void Dispose()
+        {
+            System.Threading.Thread.CurrentThread.CurrentUICulture = culture;
+            File.Delete(file);
+        }
+
+        static void Journal(string id, int number, TypeJrn type)
+        {
+            JrnDML jrn = new JrnDML();
+            jrn.objData.Id = id;
+            jrn.objData.Number = number;
+            jrn.objData.Name = "Journal " + id;
+            jrn.objData.Type = (int)type;
+            jrn.Insert();
+        }
+
+        /// <summary>A balanced piece of the general journal, its accounts created and their classes filled as data entry does.</summary>
+        static void Post(int piece, string debit, string credit, decimal montant)
+        {
+            EcritureDML dml = new EcritureDML();
+            foreach (string compte in new[] { debit, credit })
+                if (!dml.IsCompteExit(compte))
+                {
+                    PcnDML pcn = new PcnDML();
+                    pcn.objData.Id = compte;
+                    pcn.objData.Name = "Compte " + compte;
+                    pcn.Insert();
+                }
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = piece, OrderId = 1, Date = new DateTime(2024, 3, 20), CompteId = debit, Sens = 1, Montant = montant, PieceName = "P" + piece, ArPieceName = "P" + piece });
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = piece, OrderId = 2, Date = new DateTime(2024, 3, 20), CompteId = credit, Sens = 0, Montant = montant, PieceName = "P" + piece, ArPieceName = "P" + piece });
+            dml.WriteDetailsData("OD", piece);
+            new GlobalDml().InsertUpdateDelete(new DataSqlParameters(), "UPDATE Ecritures SET Cpt1 = Left(CompteId,1), Cpt2 = Left(CompteId,2), Cpt3 = Left(CompteId,3)");
+        }
+
+        /// <summary>Capital brought in, a sale cashed and a purchase paid: 6,600 on each side.</summary>
+        static void PostYear()
+        {
+            Post(1, "2150000", "1010000", 5000m);
+            Post(2, "5120000", "7000000", 1200m);
+            Post(3, "6010000", "5120000", 400m);
+        }
+
+        static string[] Lines(Document document)
+        {
+            return document.Pages.Cast<Page>().SelectMany(p => p.TextLines(" | ")).ToArray();
+        }
+
+        /// <summary>A statement as the program's selection dialogs make it: from the factory, over the period, then run.</summary>
+        static E.BaseReport Run(E.EnumObjectEtatToPrint etat, E.EnumTypeEtatToPrint type, DateTime debut, DateTime fin)
+        {
+            E.BaseReport report = E.EtatFactory.GetObjectEtatToPrint(etat, type);
+            report.PeriodeDebut = debut;
+            report.PeriodeFin = fin;
+            report.Run();
+            return report;
+        }
+
+        static E.BaseReport RunYear(E.EnumObjectEtatToPrint etat, E.EnumTypeEtatToPrint type)
+        {
+            return Run(etat, type, new DateTime(2024, 1, 1), new DateTime(2024, 12, 31));
+        }
+
+        static void Click(Form form, string button)
+        {
+            ((Button)form.Controls.Find(button, true)[0]).PerformClick();
+        }
+
+        /// <summary>A supplier invoice of the purchase journal: 1,000 before tax, 190 of VAT at 19 %.</summary>
+        static void PurchaseInvoice()
+        {
+            Journal("AC", 2, TypeJrn.Achats);
+            AchatVenteDML dml = new AchatVenteDML(TypeSaisie.Achats);
+            dml.objData.Id = dml.GetNewId();
+            dml.objData.JrnId = "AC";
+            dml.objData.Date = new DateTime(2024, 5, 10);
+            dml.objData.CompteId = "4010000";
+            dml.objData.TierId = "F001";
+            dml.objData.DocumentName = "F1";
+            dml.objData.TotalHT = 1000m;
+            dml.objData.TotalTVA = 190m;
+            dml.objData.TotalTTC = 1190m;
+            dml.AchatVenteDetailsSet.Add(new AchatVente_Details { CompteId = "6010000", MontantHT = 1000m, TauxTVA = 19m, CompteTvaId = "4456600", MontantTVA = 190m, MontantTTC = 1190m });
+            dml.Insert();
+        }
+
+        /// <summary>The VAT declaration dialog of the Impression comptable menu, previewed.</summary>
+        static E.FrmTaxeEtatSelect PreviewVat(bool withRates)
+        {
+            E.FrmTaxeEtatSelect form = new E.FrmTaxeEtatSelect(E.EnumTypeEtatToPrint.Frns);
+            form.Show();
+            if (withRates)
+                ((RadioButton)form.Controls.Find("RbAvecTaxe", true)[0]).Checked = true;
+            Click(form, "PreviewBtn");
+            return form;
+        }
+
+        [Fact]
+        public void TrialBalance_TotalsEachSideAndGivesEachAccountsBalance()
+        {
+            PostYear();
+            E.BaseReport report = RunYear(E.EnumObjectEtatToPrint.Balance, E.EnumTypeEtatToPrint.Comptes);
+            string[] lines = Lines(report.Document);
+            Assert.Contains("5120000 | Compte 5120000 | 0.00 | 0.00 | 1,200.00 | 400.00 | 800.00 | 0.00", lines);
+            Assert.Contains("Total 7 | 0.00 | 0.00 | 0.00 | 1,200.00 | 0.00 | 1,200.00", lines);
+            Assert.Contains("Total général | 0.00 | 0.00 | 6,600.00 | 6,600.00 | 6,200.00 | 6,200.00", lines);
+        }
+
+        [Fact]
+        public void GeneralLedger_RunsTheBalanceOfEachAccountThroughItsEntries()
+        {
+            PostYear();
+            string[] lines = Lines(RunYear(E.EnumObjectEtatToPrint.GrandLivre, E.EnumTypeEtatToPrint.Comptes).Document);
+            Assert.Contains("20/03/2024 | OD | Journal OD | 2 | P2 | 1,200.00 | 1,200.00", lines);
+            Assert.Contains("20/03/2024 | OD | Journal OD | 3 | P3 | 400.00 | 800.00", lines);
+            Assert.Contains(lines, l => l.StartsWith("Total du compte  5120000") && l.EndsWith("| 1,200.00 | 400.00"));
+        }
+
+        [Fact]
+        public void AuxiliaryJournal_ListsTheEntriesAndTotalsTheJournal()
+        {
+            PostYear();
+            string[] lines = Lines(RunYear(E.EnumObjectEtatToPrint.JournalAuxiliaire, E.EnumTypeEtatToPrint.Jrns).Document);
+            Assert.Contains("Journal : OD   Journal OD", lines);
+            Assert.Contains("20/03/2024 | 6010000 | Compte 6010000 | Standard | 400 | 0 | 400 | 0", lines);
+            Assert.Contains("Total du journal | 6600 | 6600 | 0", lines);
+        }
+
+        [Fact]
+        public void CentralisingJournal_TotalsEachJournalOfTheMonth()
+        {
+            PostYear();
+            string[] lines = Lines(RunYear(E.EnumObjectEtatToPrint.Centralisateur, E.EnumTypeEtatToPrint.Jrns).Document);
+            Assert.Contains("Journal  OD  Journal OD | 6,600.00 | 6,600.00", lines);
+            Assert.Contains("Total général | 6,600.00 | 6,600.00", lines);
+        }
+
+        [Fact]
+        public void IncomeStatement_SalesLessPurchasesGiveTheResult()
+        {
+            PostYear();
+            string[] lines = Lines(RunYear(E.EnumObjectEtatToPrint.tcr, E.EnumTypeEtatToPrint.None).Document);
+            Assert.Contains("Tcr 01 | 1200.00 | 0.00", lines);
+            Assert.Contains("Tcr 06 | 400.00 | 0.00", lines);
+            Assert.Contains("Tcr 17 | 800.00 | 0.00", lines);
+        }
+
+        [Fact]
+        public void BalanceSheet_PrintsTheAssetsThenTheLiabilities()
+        {
+            PostYear();
+            E.BaseReport report = RunYear(E.EnumObjectEtatToPrint.bilan, E.EnumTypeEtatToPrint.None);
+            Assert.Equal(E.EnumEtatEditable.NotPrintAndPreview, report.isEditable);
+            string[] lines = Lines(report.Document);
+            Assert.Contains("Bilan actif 06 | 5000.00 | 0.00 | 5000.00 | 0.00", lines);
+            Assert.Contains(lines, l => l.StartsWith("Bilan passif"));
+        }
+
+        [Fact]
+        public void VatDeclaration_ThroughItsDialog_TotalsTheSupplierInvoices()
+        {
+            PurchaseInvoice();
+            using (E.FrmTaxeEtatSelect form = PreviewVat(false))
+            {
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal(EnumOutputSelection.Preview, form.Output);
+                Assert.False(form.IsNoData);
+                string[] lines = Lines(form.ArDocument);
+                Assert.Contains("Déclaration taxes sur achats", lines);
+                Assert.Contains("F001 | 1000.00 | 190.00 | 1190.00", lines);
+                Assert.Contains("Total général | 1000.00 | 190.00 | 1190.00", lines);
+            }
+            using (E.FrmTaxeEtatSelect form = PreviewVat(true))
+                Assert.Contains(Lines(form.ArDocument), l => l.Contains("| 19.00 |"));
+        }
+
+        [Fact]
+        public void JournalList_ThroughTheListDialog()
+        {
+            PostYear();
+            using (L.FrmListSelectOther form = new L.FrmListSelectOther(L.EnumObjectListToPrint.Jrns))
+            {
+                form.Show();
+                Click(form, "PreviewBtn");
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                string[] lines = Lines(form.ArDocument);
+                Assert.Contains("Liste des journaux", lines);
+                Assert.Contains("OD | Journal OD | 9", lines);
+            }
+        }
+
+        [Fact]
+        public void ArabicUserInterface_GivesTheArabicReport()
+        {
+            PurchaseInvoice();
+            System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("ar-DZ");
+            using (E.FrmTaxeEtatSelect form = PreviewVat(false))
+            {
+                Assert.Contains("1190.00 | 190.00 | 1000.00 | Total général", Lines(form.ArDocument));
+                Assert.Equal("NotPrintAndPreview", form.ArDocument.Password);
+            }
+            using (L.FrmListSelectOther form = new L.FrmListSelectOther(L.EnumObjectListToPrint.Jrns))
+            {
+                form.Show();
+                ((RadioButton)form.Controls.Find("ArRB", true)[0]).Checked = true;
+                Click(form, "PreviewBtn");
+                Assert.Contains("Journal type | Description | Code", Lines(form.ArDocument));
+            }
+        }
+
+        [Fact]
+        public void EmptyPeriod_GivesNoData()
+        {
+            PostYear();
+            E.BaseReport report = Run(E.EnumObjectEtatToPrint.Balance, E.EnumTypeEtatToPrint.Comptes, new DateTime(2024, 6, 1), new DateTime(2024, 6, 30));
+            Assert.True(report.IsNoData);
+            Assert.Empty(report.Document.Pages);
+            using (E.FrmTaxeEtatSelect form = PreviewVat(false))
+                Assert.True(form.IsNoData);
+        }
+
+        [Fact]
+        public void NotActivated_TheDialogsPrintButtonDoesNothing()
+        {
+            PurchaseInvoice();
+            using (E.FrmTaxeEtatSelect form = new E.FrmTaxeEtatSelect(E.EnumTypeEtatToPrint.Frns))
+            {
+                form.Show();
+                Click(form, "PrintBtn");
+                Assert.Equal(DialogResult.None, form.DialogResult);
+                Assert.Null(form.ArDocument);
+            }
+        }
+    }
+}
