@@ -120,8 +120,8 @@ namespace torrizo.Tests.Fiscal
             string text = Preview(F.EnumObjectEtatFiscToPrint.bilanFisc);
             Assert.Contains("Bilan actif 07 | 5,000.00 | 0.00 | 5,000.00", text);
             Assert.Contains("Bilan actif 28 | 5,800.00 | 0.00 | 5,800.00", text);
-            Assert.Contains("Bilan passif 06 | 800", text);
-            Assert.Contains("Bilan passif 23 | 5800", text);
+            Assert.Contains("Bilan passif 06 | 800.00", text);
+            Assert.Contains("Bilan passif 23 | 5,800.00", text);
         }
 
         [Fact]
@@ -158,9 +158,9 @@ namespace torrizo.Tests.Fiscal
             Post(2, "6240000", "5120000", 100m);
             string text = Preview(F.EnumObjectEtatFiscToPrint.Tableau3Et4);
             string[] lines = text.Split('\n');
-            Assert.Contains("300", lines);
-            Assert.Contains("100", lines);
-            Assert.Equal(2, lines.Count(l => l == "400"));
+            Assert.Contains("300.00", lines);
+            Assert.Contains("100.00", lines);
+            Assert.Equal(2, lines.Count(l => l == "400.00"));
         }
 
         [Fact]
@@ -203,7 +203,7 @@ namespace torrizo.Tests.Fiscal
             new Tableau09DML().CreateTableau();
             Row("Tableau09", "Id, Name, ArName, Montant", 201, "Charges non deductibles", "", 150m);
             string text = Preview(F.EnumObjectEtatFiscToPrint.Tableau9);
-            Assert.Contains("Charges non deductibles | 150", text);
+            Assert.Contains("Charges non deductibles | 150.00", text);
         }
 
         [Fact]
