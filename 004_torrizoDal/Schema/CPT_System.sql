@@ -719,3 +719,8 @@ CREATE TABLE Version (
     Updater VARCHAR(50) DEFAULT '',
     VersionNumber INTEGER DEFAULT 0,
     PRIMARY KEY (ID));
+
+-- The administrator (Users.Type 0), so that the log-on dialog has a user to open the program
+-- with; his password (at least 4 characters, as the users screen asks) is changed there.
+INSERT INTO Users (Id, Name, ArName, Pwd, Type, DossierId, TypeEcritureStandard, Mask, Updater)
+    VALUES (1, 'Admin', 'Admin', 'admin', 0, 0, 0, '', '');

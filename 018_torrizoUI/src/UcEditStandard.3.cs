@@ -65,8 +65,8 @@ namespace torrizo.UI
             Biz.EcritureDML objEDML = new torrizo.Biz.EcritureDML();
             if (objEDML.GetCount() > System.Convert.ToInt32(VL.ocf.LF_C10))
             {
-                string title = VL.S.Card_IncLicence_MsgTitle;
-                string message = VL.S.Card_IncLicence_MsgCont;
+                string title = torrizo.ElbeRel.Properties.DrarezaString.Licence;
+                string message = torrizo.ElbeRel.Properties.DrarezaString.LogicielNonActive;
             }
             
             return true;

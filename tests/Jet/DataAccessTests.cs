@@ -274,11 +274,11 @@ namespace torrizo.Tests.Jet
             using (DataAccess open = Helper(file))
             {
                 Assert.Equal(ConnectionState.Open, open.Connection.State);
-                Write(file, "INSERT INTO Users (Id, Name, Type) VALUES (1, 'admin', 0)");
+                Write(file, "INSERT INTO Users (Id, Name, Type) VALUES (2, 'admin', 0)");
                 string copy = file + ".copy.torrizo";
                 files.Add(copy);
                 File.Copy(file, copy);
-                Assert.Equal("admin", Table(copy, "SELECT * FROM Users").Rows[0]["Name"]);
+                Assert.Equal("admin", Table(copy, "SELECT * FROM Users WHERE Id = 2").Rows[0]["Name"]);
             }
         }
 

@@ -1,0 +1,15 @@
+using torrizo.Biz;
+
+namespace torrizo.UI
+{
+    /// <summary>
+    /// Edit dialog of a fixed asset (Biens).
+    /// </summary>
+    public class FrmEditBien : FrmEditData
+    {
+        public FrmEditBien()
+            : base(new BienDML())
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using torrizo.Biz;
+
+namespace torrizo.UI
+{
+    /// <summary>
+    /// Edit dialog of an asset category.
+    /// </summary>
+    public class FrmEditCat : FrmEditData
+    {
+        public FrmEditCat()
+            : base(new CategorieDML())
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using torrizo.Biz;
+
+namespace torrizo.UI
+{
+    /// <summary>
+    /// Edit dialog of a unit (UGT).
+    /// </summary>
+    public class FrmEditUnite : FrmEditData
+    {
+        public FrmEditUnite()
+            : base(new UniteDML())
+        {
+        }
+    }
+}

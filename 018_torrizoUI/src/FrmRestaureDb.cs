@@ -1,0 +1,73 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using torrizo.ElbeRel.Properties;
+using torrizo.Tools;
+
+namespace torrizo.UI
+{
+    /// <summary>
+    /// Restore choice: the archive, the folder to extract into (the data folder unless changed),
+    /// its password and whether to ask before replacing a file; FrmSaveProgress extracts.
+    /// </summary>
+    public class FrmRestaureDb : BaseForm
+    {
+        public string zipFileName = string.Empty;
+        public string OutputFolder = string.Empty;
+        public string Pws = string.Empty;
+        public bool Confirmer = true;
+        private TextBox ZipTxt;
+        private TextBox FolderTxt;
+        private TextBox PwsTxt;
+        private CheckBox ConfirmerChk;
+        private Button OkBtn;
+        private Button CancelBtn;
+
+        public FrmRestaureDb()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            TableLayoutPanel table = new TableLayoutPanel { ColumnCount = 2, Dock = DockStyle.Fill, Padding = new Padding(8) };
+            this.ZipTxt = new TextBox { Width = 300, Name = "ZipTxt" };
+            this.FolderTxt = new TextBox { Width = 300, Text = DBTools.GetDbPath(), Name = "FolderTxt" };
+            this.PwsTxt = new TextBox { Width = 300, UseSystemPasswordChar = true, Name = "PwsTxt" };
+            this.ConfirmerChk = new CheckBox { Checked = true, AutoSize = true, Name = "ConfirmerChk" };
+            this.OkBtn = new Button { Text = DrarezaString.Restaurer, Name = "OkBtn" };
+            this.CancelBtn = new Button { Text = DrarezaString.Annuler, DialogResult = DialogResult.Cancel };
+            table.Controls.Add(new Label { Text = DrarezaString.Sauvegarde, AutoSize = true });
+            table.Controls.Add(this.ZipTxt);
+            table.Controls.Add(new Label { Text = DrarezaString.ChoisissezLeRepertoirePourExtractionDesDossiers, AutoSize = true });
+            table.Controls.Add(this.FolderTxt);
+            table.Controls.Add(new Label { Text = DrarezaString.password, AutoSize = true });
+            table.Controls.Add(this.PwsTxt);
+            table.Controls.Add(new Label { Text = DrarezaString.Valider, AutoSize = true });
+            table.Controls.Add(this.ConfirmerChk);
+            table.Controls.Add(this.OkBtn);
+            table.Controls.Add(this.CancelBtn);
+            this.Controls.Add(table);
+            this.CancelButton = this.CancelBtn;
+            this.ClientSize = new System.Drawing.Size(480, 180);
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.Text = DrarezaString.Restaurer;
+            this.OkBtn.Click += new EventHandler(OkBtn_Click);
+        }
+
+        private void OkBtn_Click(object sender, EventArgs e)
+        {
+            if (!File.Exists(ZipTxt.Text.Trim()))
+            {
+                return;
+            }
+            zipFileName = ZipTxt.Text.Trim();
+            OutputFolder = FolderTxt.Text.Trim();
+            Pws = PwsTxt.Text;
+            Confirmer = ConfirmerChk.Checked;
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+    }
+}
