@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using torrizo.To32;
 using torrizo.PBiz;
 using System.Drawing;
 namespace torrizo.PUI {
@@ -20,7 +19,7 @@ namespace torrizo.PUI {
             set { _selectedLanguage = value; }
         }
 
-        internal System.Windows.Forms.InputLanguage InitialInputLanguage = torrizo.To32.Factory.InitialInputLanguage;
+        internal System.Windows.Forms.InputLanguage InitialInputLanguage = torrizo.PUI.Factory.InitialInputLanguage;
         /// <summary>
         /// Captures whichever input layout is active when this form is constructed, because field
         /// initializers run before the constructor body.

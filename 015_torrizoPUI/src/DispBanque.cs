@@ -723,7 +723,7 @@ namespace torrizo.PUI
                     DBTools.SetRighToLeft(frm);
                     frm.ID = objDataGrid.dt.Rows[this.objBindingSource.Position]["ID"].ToString();
 
-					frm.EditType = TypeOfEdit.Edit;					
+					frm.EditType = TypeOfEdit.Modification;					
                     frm.ShowDialog(this);
                     
                     this.objDataGrid.dt.Clear();
@@ -750,7 +750,7 @@ namespace torrizo.PUI
                 FrmEditBanque frm = new FrmEditBanque();
                 frm.ParentUC = this;
                 DBTools.SetRighToLeft(frm);
-				frm.EditType = TypeOfEdit.Add;
+				frm.EditType = TypeOfEdit.Creation;
                 frm.ShowDialog(this);
                 
                 this.objDataGrid.dt.Clear();

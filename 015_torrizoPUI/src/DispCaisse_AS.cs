@@ -641,7 +641,7 @@ namespace torrizo.PUI
                     frm.ParentUC = this;
                     torrizo.Tools.DBTools.SetRighToLeft(frm);
                     frm.ID = ((DataRowView)this.objBindingSource.Current)["ID"].ToString();
-                    frm.EditType = torrizo.Tools.TypeOfEdit.update;
+                    frm.EditType = torrizo.Tools.TypeOfEdit.Modification;
                     frm.ShowDialog(this);
                     // The grid is reloaded whatever the dialog returned, and the previous position
                     // is put back by index. If rows were added or removed in the meantime, that
@@ -666,7 +666,7 @@ namespace torrizo.PUI
                 FrmEditCaisse_AS frm = new FrmEditCaisse_AS();
                 frm.ParentUC = this;
                 torrizo.Tools.DBTools.SetRighToLeft(frm);
-                frm.EditType = torrizo.Tools.TypeOfEdit.create;
+                frm.EditType = torrizo.Tools.TypeOfEdit.Creation;
                 frm.ShowDialog(this);
                 this.objDataGrid.dt.Clear();
                 this.objDataGrid.da.Fill(this.objDataGrid.dt);

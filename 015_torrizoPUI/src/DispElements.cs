@@ -4,8 +4,8 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using torrizo.PBiz;
+using torrizo.PEdition;
 using torrizo.ElbeRel.Properties;
-using torrizo.DAL;
 using torrizo.Tools;
 using torrizo.UC;
 using Infragistics.Win.UltraWinGrid;
@@ -157,7 +157,7 @@ namespace torrizo.PUI
 
             // Arabic switches the whole control to right-to-left. The panels above are set to
             // Inherit so they follow.
-            if (DBTools.currentLang == LanguageTypes.AR)
+            if (DBTools.currentLang == LanguageTypes.Arabic)
             {
                 RightLeft(true);
             }
@@ -245,7 +245,7 @@ namespace torrizo.PUI
         {
             AbsenceLbl.Text = DrarezaString.Absence;
             CpLbl.Text = DrarezaString.CongePaye;
-            if (DBTools.currentLang == LanguageTypes.AR)
+            if (DBTools.currentLang == LanguageTypes.Arabic)
             {
                 AbsExLbl.Text = "الغياب استثنائية";
             }
@@ -393,7 +393,7 @@ namespace torrizo.PUI
                 AbsenceLbl.Text = DrarezaString.Absence + "(" + DrarezaString.Jours + ")";
             }
 
-            if (DBTools.currentLang == LanguageTypes.AR)
+            if (DBTools.currentLang == LanguageTypes.Arabic)
             {
                 AbsExLbl.Text = "الغياب استثنائية";
             }
@@ -539,7 +539,7 @@ namespace torrizo.PUI
                     DBTools.SetRighToLeft(frmElm);
                     frmElm.ID = objDataGrid.ActiveRow.Cells["ID"].Value.ToString();
                     frmElm.Matr = CurrentEmploye;
-                    frmElm.EditType = TypeOfEdit.Update;
+                    frmElm.EditType = TypeOfEdit.Modification;
                     frmElm.ParentUC = this;
                     frmElm.ShowDialog(this);
                     // The position is read after the dialog closes and restored after RefreshData
@@ -561,7 +561,7 @@ namespace torrizo.PUI
             {
                 FrmEditElement frmElm = new FrmEditElement();
                 DBTools.SetRighToLeft(frmElm);
-                frmElm.EditType = TypeOfEdit.Create;
+                frmElm.EditType = TypeOfEdit.Creation;
                 frmElm.ParentUC = this;
                 frmElm.Matr = CurrentEmploye;
                 frmElm.ShowDialog(this);
@@ -627,7 +627,7 @@ namespace torrizo.PUI
                     FrmEditAbsence frmAbs = new FrmEditAbsence();
                     DBTools.SetRighToLeft(frmAbs);
                     frmAbs.Matr = CurrentEmploye;
-                    frmAbs.EditType = TypeOfEdit.Update;
+                    frmAbs.EditType = TypeOfEdit.Modification;
                     frmAbs.ParentUC = this;
                     DialogResult dg = frmAbs.ShowDialog(this);
                     // The counters are reloaded only when the absence dialog returns OK.

@@ -10,6 +10,7 @@ using Infragistics.Win.UltraWinTabControl;
 
 using torrizo.Tools;
 using torrizo.PBiz;
+using torrizo.PEdition;
 using torrizo.UC;
 using torrizo.ElbeRel.Properties;
 
@@ -705,7 +706,7 @@ namespace torrizo.PUI
                     DBTools.SetRighToLeft(frm);
                     frm.ID = this.objDataGrid.ActiveRow.Cells["ID"].Value.ToString();
                     frm.Matr = this.CurrentEmploye;
-                    frm.EditType = TypeOfEdit.Update;
+                    frm.EditType = TypeOfEdit.Modification;
                     frm.ParentUC = this;
                     frm.ShowDialog(this);
 
@@ -729,7 +730,7 @@ namespace torrizo.PUI
             {
                 FrmEditElement frm = new FrmEditElement();
                 DBTools.SetRighToLeft(frm);
-                frm.EditType = TypeOfEdit.New;
+                frm.EditType = TypeOfEdit.Creation;
                 frm.ParentUC = this;
                 frm.Matr = this.CurrentEmploye;
                 frm.ShowDialog(this);
@@ -812,7 +813,7 @@ namespace torrizo.PUI
                 {
                     FrmEditEmploye frm = new FrmEditEmploye(true);
                     DBTools.SetRighToLeft(frm);
-                    frm.EditType = TypeOfEdit.Update;
+                    frm.EditType = TypeOfEdit.Modification;
                     frm.ParentUC = this;
                     frm.ID = this.CurrentEmploye;
                     frm.ShowDialog(this);
@@ -845,7 +846,7 @@ namespace torrizo.PUI
                     FrmEditAbsence frm = new FrmEditAbsence();
                     DBTools.SetRighToLeft(frm);
                     frm.Matr = this.CurrentEmploye;
-                    frm.EditType = TypeOfEdit.Update;
+                    frm.EditType = TypeOfEdit.Modification;
                     frm.ParentUC = this;
                     DialogResult result;
                     result = frm.ShowDialog(this);

@@ -219,6 +219,11 @@ namespace torrizo.PUI
         /// <summary>
         /// Reload and give the grid focus. Errors from loading are ignored.
         /// </summary>
+        public bool Traitement()
+        {
+            return true;
+        }
+
         public void RefreshData()
         {
             try
@@ -423,7 +428,7 @@ namespace torrizo.PUI
                             FrmEditEmploye frmNew = new FrmEditEmploye(RefreshSelect, RefreshData);
                             frmNew.ParentUC = this;
                             frmNew.ID = objDataGrid.ActiveRow.Cells["Id"].Value.ToString();
-                            frmNew.EditType = TypeOfEdit.Update;
+                            frmNew.EditType = TypeOfEdit.Modification;
                             // The unboxing cast requires UniteId to hold an int; any other type
                             // throws, and the catch below then ignores the edit.
                             frmNew.UniteId = (int)objDataGrid.ActiveRow.Cells["UniteId"].Value;
@@ -447,7 +452,7 @@ namespace torrizo.PUI
                 FrmEditEmploye frmNew = new FrmEditEmploye(RefreshSelect, RefreshData);
                 frmNew.ParentUC = this;
                 torrizo.Tools.DBTools.SetRighToLeft(frmNew);
-                frmNew.EditType = TypeOfEdit.Create;
+                frmNew.EditType = TypeOfEdit.Creation;
                 // In this class _uniteId is only set at its declaration, so a new employee always
                 // starts with -1 as its unit.
                 frmNew.UniteId = this._uniteId;
@@ -515,7 +520,7 @@ namespace torrizo.PUI
             string[] Columns;
             // Column keys differ by language: French shows Name/Prenom, any other language the Ar*
             // columns. The headers are renamed from the current resource strings either way.
-            if (torrizo.Tools.DBTools.currentLang == LanguageTypes.French)
+            if (torrizo.Tools.DBTools.currentLang == LanguageTypes.Frensh)
             {
                 Columns = new string[] { "UnitName", "Id", "Name", "Prenom", "FonctionName", "Status" };
                 Utility.ShowOrderedColumns(objDataGrid, Columns);

@@ -802,7 +802,7 @@ namespace torrizo.PUI
 
                     frmEditGrille.ID = ((int)((DataRowView)objBindingSource.Current)["ID"]);
 
-                    frmEditGrille.EditType = TypeOfEdit.EditRow;
+                    frmEditGrille.EditType = TypeOfEdit.Modification;
                     frmEditGrille.ShowDialog(this);
 
                     objDataGrid.dt.Clear();
@@ -829,7 +829,7 @@ namespace torrizo.PUI
                 FrmEditGrille frmEditGrille = new FrmEditGrille();
                 frmEditGrille.ParentUC = this;
                 torrizo.Tools.DBTools.SetRighToLeft(frmEditGrille);
-                frmEditGrille.EditType = TypeOfEdit.NewRow;
+                frmEditGrille.EditType = TypeOfEdit.Creation;
                 frmEditGrille.ShowDialog(this);
                 objDataGrid.dt.Clear();
                 objDataGrid.da.Fill(objDataGrid.dt);

@@ -939,7 +939,7 @@ namespace torrizo.PUI
                     DBTools.SetRighToLeft(frmPret);
                     frmPret.ID = objDataGrid.dt.Rows[objBindingSource.Position]["ID"].ToString();
                     frmPret.Matr = this.CurrentEmploye;
-                    frmPret.EditType = TypeOfEdit.Edit;
+                    frmPret.EditType = TypeOfEdit.Modification;
                     frmPret.ParentUC = this;
                     frmPret.ShowDialog(this);
                     // The position is read after the dialog closes. The refill clears and reloads
@@ -962,7 +962,7 @@ namespace torrizo.PUI
                 {
                     FrmEditPret frmPret = new FrmEditPret();
                     DBTools.SetRighToLeft(frmPret);
-                    frmPret.EditType = TypeOfEdit.Create;
+                    frmPret.EditType = TypeOfEdit.Creation;
                     frmPret.ParentUC = this;
                     frmPret.Matr = this.CurrentEmploye;
                     frmPret.ShowDialog(this);

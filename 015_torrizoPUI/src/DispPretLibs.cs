@@ -640,7 +640,7 @@ namespace torrizo.PUI
                     frmObj.ParentUC = this;
                     DBTools.SetRighToLeft(frmObj);
                     frmObj.ID = (int)((DataRowView)objBindingSource.Current)["ID"];
-                    frmObj.EditType = TypeOfEdit.Update;
+                    frmObj.EditType = TypeOfEdit.Modification;
                     frmObj.ShowDialog(this);
                     // The grid reloads after the dialog closes whatever the user chose. The old
                     // position is reapplied by index, so it lands on whatever row now sits at that
@@ -665,7 +665,7 @@ namespace torrizo.PUI
                 FrmEdiPretLib frmObj = new FrmEdiPretLib();
                 frmObj.ParentUC = this;
                 DBTools.SetRighToLeft(frmObj);
-                frmObj.EditType = TypeOfEdit.Create;
+                frmObj.EditType = TypeOfEdit.Creation;
                 frmObj.ShowDialog(this);
                 objDataGrid.dt.Clear();
                 objDataGrid.da.Fill(objDataGrid.dt);

@@ -694,7 +694,7 @@ namespace torrizo.PUI
                     // throws here, the catch drops it, and no dialog opens. DeleteRow uses
                     // Convert.ToInt32 instead.
                     frmEditFormations.ID = (int)((DataRowView)objBindingSource.Current)["ID"];
-                    frmEditFormations.EditType = torrizo.Tools.TypeOfEdit.Update;
+                    frmEditFormations.EditType = torrizo.Tools.TypeOfEdit.Modification;
 
                     // Blocks until the dialog closes. The table is reloaded whether the dialog
                     // saved or was cancelled.
@@ -720,7 +720,7 @@ namespace torrizo.PUI
                 FrmEditUnite frmEditFormations = new FrmEditUnite();
                 frmEditFormations.ParentUC = this;
                 DBTools.SetRighToLeft(frmEditFormations);
-                frmEditFormations.EditType = torrizo.Tools.TypeOfEdit.New;
+                frmEditFormations.EditType = torrizo.Tools.TypeOfEdit.Creation;
                 frmEditFormations.ShowDialog(this);
                 objDataGrid.dt.Clear();
                 objDataGrid.da.Fill(objDataGrid.dt);

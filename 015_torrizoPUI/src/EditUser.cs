@@ -610,7 +610,7 @@ namespace torrizo.PUI
                     FrmEditUser _FrmEditUser = new FrmEditUser();
                     DBTools.SetRighToLeft(_FrmEditUser);
                     _FrmEditUser.ID = (int)objDataGrid.dt.Rows[objBindingSource.Position]["ID"];
-                    _FrmEditUser.EditType = TypeOfEdit.Update;
+                    _FrmEditUser.EditType = TypeOfEdit.Modification;
                     _FrmEditUser.ParentUC = this;
                     _FrmEditUser.ShowDialog(this);
                     int pos = objBindingSource.Position;
@@ -629,7 +629,7 @@ namespace torrizo.PUI
             {
                 FrmEditUser _FrmEditUser = new FrmEditUser();
                 DBTools.SetRighToLeft(_FrmEditUser);
-                _FrmEditUser.EditType = TypeOfEdit.Add;
+                _FrmEditUser.EditType = TypeOfEdit.Creation;
                 _FrmEditUser.ParentUC = this;
                 _FrmEditUser.ShowDialog(this);
                 int pos = objBindingSource.Position;

@@ -3,34 +3,6 @@ using System;
 using System.Windows.Forms;
 namespace torrizo.PUI
 {
-    #region
-    internal enum EnumObjectToDisp
-    {
-        DossAdd,
-        DossUpdate,
-        DossOpen,
-        Param,
-        UserLogon,
-        Users,
-        Unites,
-        Directions,
-        Departements,
-        Services,
-        Corps,
-        Fonctions,
-        Prets,
-        Employes,
-        Absences,
-        Elements,
-        Banques,
-        Caisses,
-        GrilleDesSalaires,
-        Rubriques,
-        PretLib,
-        DeclarationCNAS_Fichier,
-        DeclarationCACOBATPH_Fichier
-    }
-    #endregion
 
     internal static class Factory
     {
@@ -167,7 +139,7 @@ namespace torrizo.PUI
                         // Right-to-left layout is applied before the dialog is shown, so the form
                         // appears already mirrored.
                         torrizo.Tools.DBTools.SetRighToLeft(frm);
-                        ((FrmEditUnite)frm).EditType = torrizo.Tools.TypeOfEdit.Create;
+                        ((FrmEditUnite)frm).EditType = torrizo.Tools.TypeOfEdit.Creation;
                         ((FrmEditUnite)frm).ParentUC = owner;
                         // ShowDialog blocks until the dialog closes, so EditType and ParentUC must
                         // be set before this call to be seen by the form while it is open.
@@ -180,7 +152,7 @@ namespace torrizo.PUI
                         // Service or Corps.
                         frm = new FrmEdiEmplacement(PBiz.EnumTypeEmplacement.Direction);
                         torrizo.Tools.DBTools.SetRighToLeft(frm);
-                        ((FrmEdiEmplacement)frm).EditType = torrizo.Tools.TypeOfEdit.Create;
+                        ((FrmEdiEmplacement)frm).EditType = torrizo.Tools.TypeOfEdit.Creation;
                         ((FrmEdiEmplacement)frm).ParentUC = owner;
                         frm.ShowDialog();
                         break;
@@ -188,7 +160,7 @@ namespace torrizo.PUI
                     case EnumObjectToDisp.Departements:
                         frm = new FrmEdiEmplacement(PBiz.EnumTypeEmplacement.Departement);
                         torrizo.Tools.DBTools.SetRighToLeft(frm);
-                        ((FrmEdiEmplacement)frm).EditType = torrizo.Tools.TypeOfEdit.Create;
+                        ((FrmEdiEmplacement)frm).EditType = torrizo.Tools.TypeOfEdit.Creation;
                         ((FrmEdiEmplacement)frm).ParentUC = owner;
                         frm.ShowDialog();
                         break;
@@ -196,7 +168,7 @@ namespace torrizo.PUI
                     case EnumObjectToDisp.Services:
                         frm = new FrmEdiEmplacement(PBiz.EnumTypeEmplacement.Service);
                         torrizo.Tools.DBTools.SetRighToLeft(frm);
-                        ((FrmEdiEmplacement)frm).EditType = torrizo.Tools.TypeOfEdit.Create;
+                        ((FrmEdiEmplacement)frm).EditType = torrizo.Tools.TypeOfEdit.Creation;
                         ((FrmEdiEmplacement)frm).ParentUC = owner;
                         frm.ShowDialog();
                         break;
@@ -204,7 +176,7 @@ namespace torrizo.PUI
                     case EnumObjectToDisp.Corps:
                         frm = new FrmEdiEmplacement(PBiz.EnumTypeEmplacement.Corps);
                         torrizo.Tools.DBTools.SetRighToLeft(frm);
-                        ((FrmEdiEmplacement)frm).EditType = torrizo.Tools.TypeOfEdit.Create;
+                        ((FrmEdiEmplacement)frm).EditType = torrizo.Tools.TypeOfEdit.Creation;
                         ((FrmEdiEmplacement)frm).ParentUC = owner;
                         frm.ShowDialog();
                         break;
@@ -212,7 +184,7 @@ namespace torrizo.PUI
                     case EnumObjectToDisp.Fonctions:
                         frm = new FrmEdiFonction();
                         torrizo.Tools.DBTools.SetRighToLeft(frm);
-                        ((FrmEdiFonction)frm).EditType = torrizo.Tools.TypeOfEdit.Create;
+                        ((FrmEdiFonction)frm).EditType = torrizo.Tools.TypeOfEdit.Creation;
                         ((FrmEdiFonction)frm).ParentUC = owner;
                         frm.ShowDialog();
                         break;
@@ -220,7 +192,7 @@ namespace torrizo.PUI
                     case EnumObjectToDisp.Prets:
                         frm = new FrmEditPret();
                         torrizo.Tools.DBTools.SetRighToLeft(frm);
-                        ((FrmEditPret)frm).EditType = torrizo.Tools.TypeOfEdit.Create;
+                        ((FrmEditPret)frm).EditType = torrizo.Tools.TypeOfEdit.Creation;
                         ((FrmEditPret)frm).ParentUC = owner;
                         frm.ShowDialog();
                         break;
@@ -228,7 +200,7 @@ namespace torrizo.PUI
                     case EnumObjectToDisp.Banques:
                         frm = new FrmEditBanque();
                         torrizo.Tools.DBTools.SetRighToLeft(frm);
-                        ((FrmEditBanque)frm).EditType = torrizo.Tools.TypeOfEdit.Create;
+                        ((FrmEditBanque)frm).EditType = torrizo.Tools.TypeOfEdit.Creation;
                         ((FrmEditBanque)frm).ParentUC = owner;
                         frm.ShowDialog();
                         break;
@@ -236,7 +208,7 @@ namespace torrizo.PUI
                     case EnumObjectToDisp.Caisses:
                         frm = new FrmEditCaisse_AS();
                         torrizo.Tools.DBTools.SetRighToLeft(frm);
-                        ((FrmEditCaisse_AS)frm).EditType = torrizo.Tools.TypeOfEdit.Create;
+                        ((FrmEditCaisse_AS)frm).EditType = torrizo.Tools.TypeOfEdit.Creation;
                         ((FrmEditCaisse_AS)frm).ParentUC = owner;
                         frm.ShowDialog();
                         break;
@@ -244,7 +216,7 @@ namespace torrizo.PUI
                     case EnumObjectToDisp.GrilleDesSalaires:
                         frm = new FrmEditGrille();
                         torrizo.Tools.DBTools.SetRighToLeft(frm);
-                        ((FrmEditGrille)frm).EditType = torrizo.Tools.TypeOfEdit.Create;
+                        ((FrmEditGrille)frm).EditType = torrizo.Tools.TypeOfEdit.Creation;
                         ((FrmEditGrille)frm).ParentUC = owner;
                         frm.ShowDialog();
                         break;
@@ -252,7 +224,7 @@ namespace torrizo.PUI
                     case EnumObjectToDisp.Rubriques:
                         frm = new FrmEditRub();
                         torrizo.Tools.DBTools.SetRighToLeft(frm);
-                        ((FrmEditRub)frm).EditType = torrizo.Tools.TypeOfEdit.Create;
+                        ((FrmEditRub)frm).EditType = torrizo.Tools.TypeOfEdit.Creation;
                         ((FrmEditRub)frm).ParentUC = owner;
                         frm.ShowDialog();
                         break;
@@ -262,7 +234,7 @@ namespace torrizo.PUI
                         // the record is found through ID instead.
                         frm = new FrmEditEmploye(null, null);
                         torrizo.Tools.DBTools.SetRighToLeft(frm);
-                        ((FrmEditEmploye)frm).EditType = torrizo.Tools.TypeOfEdit.Create;
+                        ((FrmEditEmploye)frm).EditType = torrizo.Tools.TypeOfEdit.Creation;
                         ((FrmEditEmploye)frm).ParentUC = owner;
                         frm.ShowDialog();
                         break;
@@ -283,7 +255,7 @@ namespace torrizo.PUI
                     case EnumObjectToDisp.PretLib:
                         frm = new FrmEdiPretLib();
                         torrizo.Tools.DBTools.SetRighToLeft(frm);
-                        ((FrmEdiPretLib)frm).EditType = torrizo.Tools.TypeOfEdit.Create;
+                        ((FrmEdiPretLib)frm).EditType = torrizo.Tools.TypeOfEdit.Creation;
                         ((FrmEdiPretLib)frm).ParentUC = owner;
                         frm.ShowDialog();
                         break;
@@ -323,7 +295,7 @@ namespace torrizo.PUI
                             torrizo.Tools.DBTools.SetRighToLeft(frm);
                             ((FrmEdiEmplacement)frm).ID = ID;
                             ((FrmEdiEmplacement)frm).ParentUC = owner;
-                            ((FrmEdiEmplacement)frm).EditType = torrizo.Tools.TypeOfEdit.Update;
+                            ((FrmEdiEmplacement)frm).EditType = torrizo.Tools.TypeOfEdit.Modification;
 
                             frm.ShowDialog();
                             break;
@@ -333,7 +305,7 @@ namespace torrizo.PUI
                             torrizo.Tools.DBTools.SetRighToLeft(frm);
                             ((FrmEdiEmplacement)frm).ID = ID;
                             ((FrmEdiEmplacement)frm).ParentUC = owner;
-                            ((FrmEdiEmplacement)frm).EditType = torrizo.Tools.TypeOfEdit.Update;
+                            ((FrmEdiEmplacement)frm).EditType = torrizo.Tools.TypeOfEdit.Modification;
                             frm.ShowDialog();
                             break;
 
@@ -342,7 +314,7 @@ namespace torrizo.PUI
                             torrizo.Tools.DBTools.SetRighToLeft(frm);
                             ((FrmEdiEmplacement)frm).ID = ID;
                             ((FrmEdiEmplacement)frm).ParentUC = owner;
-                            ((FrmEdiEmplacement)frm).EditType = torrizo.Tools.TypeOfEdit.Update;
+                            ((FrmEdiEmplacement)frm).EditType = torrizo.Tools.TypeOfEdit.Modification;
 
                             frm.ShowDialog();
                             break;
@@ -352,7 +324,7 @@ namespace torrizo.PUI
                             torrizo.Tools.DBTools.SetRighToLeft(frm);
                             ((FrmEdiEmplacement)frm).ID = ID;
                             ((FrmEdiEmplacement)frm).ParentUC = owner;
-                            ((FrmEdiEmplacement)frm).EditType = torrizo.Tools.TypeOfEdit.Update;
+                            ((FrmEdiEmplacement)frm).EditType = torrizo.Tools.TypeOfEdit.Modification;
 
                             frm.ShowDialog();
                             break;
@@ -361,7 +333,7 @@ namespace torrizo.PUI
                             frm = new FrmEdiFonction();
                             torrizo.Tools.DBTools.SetRighToLeft(frm);
                             ((FrmEdiFonction)frm).ID = Convert.ToInt32(ID);
-                            ((FrmEdiFonction)frm).EditType = torrizo.Tools.TypeOfEdit.Update;
+                            ((FrmEdiFonction)frm).EditType = torrizo.Tools.TypeOfEdit.Modification;
                             ((FrmEdiFonction)frm).ParentUC = owner;
                             frm.ShowDialog();
                             break;
@@ -372,7 +344,7 @@ namespace torrizo.PUI
                             // keep the ID as text.
                             torrizo.Tools.DBTools.SetRighToLeft(frm);
                             ((FrmEditPret)frm).ID = ID;
-                            ((FrmEditPret)frm).EditType = torrizo.Tools.TypeOfEdit.Update;
+                            ((FrmEditPret)frm).EditType = torrizo.Tools.TypeOfEdit.Modification;
                             ((FrmEditPret)frm).ParentUC = owner;
                             frm.ShowDialog();
                             break;
@@ -382,7 +354,7 @@ namespace torrizo.PUI
                             torrizo.Tools.DBTools.SetRighToLeft(frm);
                             ((FrmEditBanque)frm).ID = ID;
                             ((FrmEditBanque)frm).ParentUC = owner;
-                            ((FrmEditBanque)frm).EditType = torrizo.Tools.TypeOfEdit.Update;
+                            ((FrmEditBanque)frm).EditType = torrizo.Tools.TypeOfEdit.Modification;
                             frm.ShowDialog();
                             break;
 
@@ -391,7 +363,7 @@ namespace torrizo.PUI
                             torrizo.Tools.DBTools.SetRighToLeft(frm);
                             ((FrmEditGrille)frm).ID = Convert.ToInt32(ID);
                             ((FrmEditGrille)frm).ParentUC = owner;
-                            ((FrmEditGrille)frm).EditType = torrizo.Tools.TypeOfEdit.Update;
+                            ((FrmEditGrille)frm).EditType = torrizo.Tools.TypeOfEdit.Modification;
 
                             frm.ShowDialog();
                             break;
@@ -401,7 +373,7 @@ namespace torrizo.PUI
                             torrizo.Tools.DBTools.SetRighToLeft(frm);
                             ((FrmEditRub)frm).ID = ID;
                             ((FrmEditRub)frm).ParentUC = owner;
-                            ((FrmEditRub)frm).EditType = torrizo.Tools.TypeOfEdit.Update;
+                            ((FrmEditRub)frm).EditType = torrizo.Tools.TypeOfEdit.Modification;
                             frm.ShowDialog();
                             break;
 
@@ -410,7 +382,7 @@ namespace torrizo.PUI
                             torrizo.Tools.DBTools.SetRighToLeft(frm);
                             ((FrmEditCaisse_AS)frm).ID = ID;
                             ((FrmEditCaisse_AS)frm).ParentUC = owner;
-                            ((FrmEditCaisse_AS)frm).EditType = torrizo.Tools.TypeOfEdit.Update;
+                            ((FrmEditCaisse_AS)frm).EditType = torrizo.Tools.TypeOfEdit.Modification;
                             frm.ShowDialog();
                             break;
 
@@ -419,7 +391,7 @@ namespace torrizo.PUI
                             torrizo.Tools.DBTools.SetRighToLeft(frm);
                             ((FrmEditUnite)frm).ID = Convert.ToInt32(ID);
                             ((FrmEditUnite)frm).ParentUC = owner;
-                            ((FrmEditUnite)frm).EditType = torrizo.Tools.TypeOfEdit.Update;
+                            ((FrmEditUnite)frm).EditType = torrizo.Tools.TypeOfEdit.Modification;
                             frm.ShowDialog();
                             break;
 
@@ -428,7 +400,7 @@ namespace torrizo.PUI
                             torrizo.Tools.DBTools.SetRighToLeft(frm);
                             ((FrmEditEmploye)frm).ID = ID;
                             ((FrmEditEmploye)frm).ParentUC = owner;
-                            ((FrmEditEmploye)frm).EditType = torrizo.Tools.TypeOfEdit.Update;
+                            ((FrmEditEmploye)frm).EditType = torrizo.Tools.TypeOfEdit.Modification;
                             frm.ShowDialog();
                             break;
 
@@ -436,7 +408,7 @@ namespace torrizo.PUI
                             frm = new FrmEdiPretLib();
                             torrizo.Tools.DBTools.SetRighToLeft(frm);
                             ((FrmEdiPretLib)frm).ID = Convert.ToInt32(ID);
-                            ((FrmEdiPretLib)frm).EditType = torrizo.Tools.TypeOfEdit.Update;
+                            ((FrmEdiPretLib)frm).EditType = torrizo.Tools.TypeOfEdit.Modification;
                             ((FrmEdiPretLib)frm).ParentUC = owner;
                             frm.ShowDialog();
                             break;
@@ -477,7 +449,7 @@ namespace torrizo.PUI
         {
             FrmEditUnite fudc = new FrmEditUnite();
             torrizo.Tools.DBTools.SetRighToLeft(fudc);
-            fudc.EditType = torrizo.Tools.TypeOfEdit.Create;
+            fudc.EditType = torrizo.Tools.TypeOfEdit.Creation;
             fudc.IsFirstCreate = true;
             fudc.ShowDialog(owner);
         }
@@ -621,7 +593,7 @@ namespace torrizo.PUI
 
         internal static void AnnulerArchivageDeLaPaie(Form owner)
         {
-            FrmAnnulePaieProgress fap = new FrmAnnulePaieProgress();
+            FrmAnnulerPaie fap = new FrmAnnulerPaie();
             torrizo.Tools.DBTools.SetRighToLeft(fap);
             fap.ShowDialog(owner);
         }

@@ -213,9 +213,16 @@ namespace torrizo.PUI
         
         private void PrintBtn_Click(object sender,EventArgs e)
         {
-           
-           
-          
+            if (_moisAnneId == "")
+                return;
+            HistoriqueElementDML objElmDml = new HistoriqueElementDML();
+            HistoriqueEmployeDML objEmpDml = new HistoriqueEmployeDML();
+            foreach (string matr in GetCheckedItem().Keys)
+            {
+                objElmDml.Delete(_uniteId, matr, _moisId, _anneId);
+                objEmpDml.Delete(_uniteId, matr, _moisId, _anneId);
+            }
+            PopulateGrid();
         }
 
 

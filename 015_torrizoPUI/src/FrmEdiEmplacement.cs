@@ -117,10 +117,10 @@ namespace torrizo.PUI
         {
             switch (EditType)
             {
-                case TypeOfEdit.ecCreation:
+                case TypeOfEdit.Creation:
                     PrepareNew();
                     break;
-                case TypeOfEdit.ecUpdating:
+                case TypeOfEdit.Modification:
                     PreparUpdate();
                     break;
             }
@@ -198,17 +198,17 @@ namespace torrizo.PUI
         {
             switch (TypeEmplacement)
             {
-                case EnumTypeEmplacement.ecDir:
+                case EnumTypeEmplacement.Direction:
                     Text = DrarezaString.Direction;
                     break;
-                case EnumTypeEmplacement.ecDep:
+                case EnumTypeEmplacement.Departement:
                     Text = DrarezaString.Departement;
                     break;
-                case EnumTypeEmplacement.ecSer:
+                case EnumTypeEmplacement.Service:
                     Text = DrarezaString.Service;
                     break;
-                case EnumTypeEmplacement.ecCorp:
-                    if (DBTools.currentLang != LanguageTypes.ecAr)
+                case EnumTypeEmplacement.Corps:
+                    if (DBTools.currentLang != LanguageTypes.Arabic)
                     {
                         Text = "Corps";
                     }
@@ -225,7 +225,7 @@ namespace torrizo.PUI
             NameLbl.Text = resourceManager.GetString("Name", cultureInfoFr);
             ArNameLbl.Text = resourceManager.GetString("Name", cultureInfoAr);
             // The OK caption depends on EditType, so EditType must be set before the form loads.
-            if (EditType == TypeOfEdit.ecCreation)
+            if (EditType == TypeOfEdit.Creation)
             {
                 OkBtn.Text = DrarezaString.Creer + " " + DrarezaString.f11;
             }
@@ -273,7 +273,7 @@ namespace torrizo.PUI
             bool IsValid = Valider();
             if (IsValid)
             {
-                if (EditType == TypeOfEdit.ecCreation)
+                if (EditType == TypeOfEdit.Creation)
                 {
                     // The key is taken just before the insert. After the insert, PrepareNew resets
                     // the record and fields for the next entry, and focus goes back to the name.
@@ -283,7 +283,7 @@ namespace torrizo.PUI
                     PrepareNew();
                     NameTxt.Focus();
                 }
-                else if (EditType == TypeOfEdit.ecUpdating)
+                else if (EditType == TypeOfEdit.Modification)
                 {
                     objDataDml.Update();
                     ParentUC.RefreshData();

@@ -338,11 +338,11 @@ namespace torrizo.PUI
             // empty objData.
             switch (EditType)
             {
-                case TypeOfEdit.New:
+                case TypeOfEdit.Creation:
                     PrepareNew();
                     break;
 
-                case TypeOfEdit.Edit:
+                case TypeOfEdit.Modification:
                     PreparUpdate();
                     break;
             }
@@ -439,7 +439,7 @@ namespace torrizo.PUI
 
             ArNameLbl.Text = resourceManager.GetString("Name", cultureInfoAr);
 
-            if (EditType == TypeOfEdit.New)
+            if (EditType == TypeOfEdit.Creation)
             {
                 OkBtn.Text = torrizo.ElbeRel.Properties.DrarezaString.Creer + " " + torrizo.ElbeRel.Properties.DrarezaString.f11;
             }
@@ -480,7 +480,7 @@ namespace torrizo.PUI
             Boolean flgOk = Valider();
             if (flgOk == true)
             {
-                if (EditType == TypeOfEdit.New)
+                if (EditType == TypeOfEdit.Creation)
                 {
                     // The id is fetched again just before the insert, so a row added elsewhere
                     // since the form was prepared does not take the same id.
@@ -495,7 +495,7 @@ namespace torrizo.PUI
                     DataBind();
                     NameTxt.Focus();
                 }
-                else if (EditType == TypeOfEdit.Edit)
+                else if (EditType == TypeOfEdit.Modification)
                 {
                     objDataDml.Update();
                     ParentUC.RefreshData();

@@ -316,7 +316,7 @@ namespace torrizo.PUI {
         }
         private void Preparation() {
             switch (this.EditType) {
-                case TypeOfEdit.Ajout:
+                case TypeOfEdit.Creation:
                     PrepareNew();
                     break;
                 case TypeOfEdit.Modification:
@@ -405,7 +405,7 @@ namespace torrizo.PUI {
             IdLbl.Text = resourceManager.GetString("Code", cultureInfoFr);
             NameLbl.Text = resourceManager.GetString("Name", cultureInfoFr);
             ArNameLbl.Text = resourceManager.GetString("Name", cultureInfoAr);
-            if (this.EditType == TypeOfEdit.Ajout){
+            if (this.EditType == TypeOfEdit.Creation){
                 this.OkBtn.Text = DrarezaString.Creer + " " + DrarezaString.f11;
             }else{
                 this.OkBtn.Text = DrarezaString.update + " " + DrarezaString.f11;
@@ -448,7 +448,7 @@ namespace torrizo.PUI {
         private void InsertUpdate() {
             bool validDatas = Valider();
             if (validDatas) {
-                if (this.EditType == TypeOfEdit.Ajout) {
+                if (this.EditType == TypeOfEdit.Creation) {
                     // The Id is fetched again just before inserting, so the number shown when the
                     // form opened is not necessarily the one saved.
                     objDataDml.objData.Id = objDataDml.GetNextId();

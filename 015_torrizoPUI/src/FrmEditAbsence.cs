@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Data;
 using torrizo.Tools;
-using torrizo.UI;
 using torrizo.PBiz;
 using torrizo.PEdition;
 using Infragistics.Win;
@@ -105,8 +104,8 @@ namespace torrizo.PUI
         {
             switch (this.EditType)
             {
-                case TypeOfEdit.Insert: break;
-                case TypeOfEdit.Update:
+                case TypeOfEdit.Creation: break;
+                case TypeOfEdit.Modification:
                     PreparUpdate();
                     break;
                 default:
@@ -205,7 +204,7 @@ namespace torrizo.PUI
             // them to the hours without conversion.
             AbsExLbl.Text = torrizo.ElbeRel.Properties.DrarezaString.AbsencesExceptionnelles + "(" + torrizo.ElbeRel.Properties.DrarezaString.Jours + ")";
             CongeLbl.Text = torrizo.ElbeRel.Properties.DrarezaString.NombreDeJoursDeConge;
-            if (this.EditType == TypeOfEdit.Insert)
+            if (this.EditType == TypeOfEdit.Creation)
             {
                 OkBtn.Text = torrizo.ElbeRel.Properties.DrarezaString.Creer + " " + torrizo.ElbeRel.Properties.DrarezaString.f11;
             }
@@ -244,13 +243,13 @@ namespace torrizo.PUI
             bool _ctrl = Valider();
             if (_ctrl)
             {
-                if (EditType == TypeOfEdit.Insert)
+                if (EditType == TypeOfEdit.Creation)
                 {
                     // Insert only calls RefreshManualElements; it neither refreshes ParentUC nor
                     // closes the form, so the dialog stays open after this branch.
                     objDataDml.RefreshManualElements(_matr);
                 }
-                else if (EditType == TypeOfEdit.Update)
+                else if (EditType == TypeOfEdit.Modification)
                 {
                     // The store happens before ParentUC.RefreshData so the calling screen reloads
                     // the saved values; the form is closed only after that, and ParentUC must be

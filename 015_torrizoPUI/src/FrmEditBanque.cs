@@ -126,10 +126,10 @@ namespace torrizo.PUI
         {
             switch (this.EditType)
             {
-                case TypeOfEdit.New:
+                case TypeOfEdit.Creation:
                     PrepareNew();
                     break;
-                case TypeOfEdit.Update:
+                case TypeOfEdit.Modification:
                     PreparUpdate();
                     break;
             }
@@ -265,7 +265,7 @@ namespace torrizo.PUI
             AgenceLbl.Text = resourceManager.GetString("Agence", cultureInfoFr);
             ArAgenceLbl.Text = resourceManager.GetString("Agence", cultureInfoAr);
             // The button caption depends on EditType, so MultiLang must run after EditType is set.
-            if (EditType == TypeOfEdit.New)
+            if (EditType == TypeOfEdit.Creation)
             {
                 OkBtn.Text = string.Concat(DrarezaString.Creer, " ", DrarezaString.f11);
             }
@@ -317,7 +317,7 @@ namespace torrizo.PUI
             bool ok = Valider();
             if (ok)
             {
-                if (this.EditType == TypeOfEdit.New)
+                if (this.EditType == TypeOfEdit.Creation)
                 {
                
                     // The id is fetched again just before Insert, so a record created elsewhere
@@ -338,7 +338,7 @@ namespace torrizo.PUI
                     ParentUC.RefreshData();
 
                 }
-                else if (this.EditType == TypeOfEdit.Update)
+                else if (this.EditType == TypeOfEdit.Modification)
                 {
                     // An update closes the dialog, while an insert keeps it open.
                     objDataDml.Update();

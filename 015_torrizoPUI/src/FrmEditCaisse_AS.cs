@@ -77,10 +77,10 @@ namespace torrizo.PUI
         {
             switch (this.EditType)
             {
-                case TypeOfEdit.New:
+                case TypeOfEdit.Creation:
                     PrepareNew();
                     break;
-                case TypeOfEdit.Update:
+                case TypeOfEdit.Modification:
                     PreparUpdate();
                     break;
                 default:
@@ -181,7 +181,7 @@ namespace torrizo.PUI
             this.IdLbl.Text = resourceManager.GetString("Code", cultureInfoFr);
             this.NameLbl.Text = resourceManager.GetString("Name", cultureInfoFr);
             this.ArNameLbl.Text = resourceManager.GetString("Name", cultureInfoAr);
-            if (EditType == TypeOfEdit.New)
+            if (EditType == TypeOfEdit.Creation)
             {
                 // Both button captions name the F11 and F12 keys that ProcessCmdKey handles, and
                 // they replace the captions set in the designer.
@@ -231,7 +231,7 @@ namespace torrizo.PUI
             if (isValide)
             {
 
-                if (this.EditType == TypeOfEdit.New)
+                if (this.EditType == TypeOfEdit.Creation)
                 {
                     // The Id is fetched again just before the insert instead of reusing the one
                     // set in ClearObject when the blank record was prepared.
@@ -245,7 +245,7 @@ namespace torrizo.PUI
                     NameTxt.Focus();
                 }
 
-                else if (this.EditType == TypeOfEdit.Update)
+                else if (this.EditType == TypeOfEdit.Modification)
                 {
                     objDataDml.Update();
                     this.ParentUC.RefreshData();

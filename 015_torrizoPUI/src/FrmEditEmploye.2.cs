@@ -356,7 +356,7 @@ namespace torrizo.PUI
                     byte[] imgBytes = MyStream.ToArray();
                     objDataDml.objData.Photo = imgBytes;
                 }
-                if (this.EditType == TypeOfEdit.Insert)
+                if (this.EditType == TypeOfEdit.Creation)
                 {
                     objDataDml.objData.Status = 0;
                     objDataDml.Insert();
@@ -383,12 +383,12 @@ namespace torrizo.PUI
                         SelectParent(objDataDml.objData.Id);
                     // After an insert the form switches to Update mode on the saved employee. A
                     // second OK then updates this record and does not insert a duplicate.
-                    this.EditType = TypeOfEdit.Update;
+                    this.EditType = TypeOfEdit.Modification;
                     this.PopulateEmploye(0);
                     CmbEmploye.Value = objDataDml.objData.Id;
                     this.SetBtnOkCancelLabel();
                 }
-                else if (this.EditType == TypeOfEdit.Update)
+                else if (this.EditType == TypeOfEdit.Modification)
                 {
                     objDataDml.Update();
                     ParentUC.RefreshData();
@@ -984,7 +984,7 @@ namespace torrizo.PUI
                 {
                     Champ = "SELECT ID,ArName as Name From Directions where (UniteId = " + objDataDml.objData.UniteId + ") ORDER BY ID";
                 }
-                EmplacementDML obDML = new EmplacementDML(EnumTypeEmplacement.Directions);
+                EmplacementDML obDML = new EmplacementDML(EnumTypeEmplacement.Direction);
                 DataTable dt = new DataTable();
                 if (obDML.GetDataTable(Champ, ref dt))
                 {

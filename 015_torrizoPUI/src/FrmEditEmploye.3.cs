@@ -120,7 +120,7 @@ namespace torrizo.PUI
                 ultraTabControl1.SelectedTab = ultraTabControl1.Tabs[0];
                 btnEmployeDelete.Visible = true;
                 _id = e.Row.Cells["Id"].Value.ToString();
-                EditType = TypeOfEdit.Update;
+                EditType = TypeOfEdit.Modification;
                 if (SelectParent != null)
                 {
                     // SelectParent is optional, so it is invoked only when something has
@@ -237,7 +237,7 @@ namespace torrizo.PUI
                         objEntreSortieData.DtTo = null;
                         objEntreSortieData.DtReprisePrevu = null;
                         objEntreSortieData.DtReprise = null;
-                        FrmEditReprise dlg = new FrmEditReprise(ref objEntreSortieData, TypeOfEdit.Add);
+                        FrmEditReprise dlg = new FrmEditReprise(ref objEntreSortieData, TypeOfEdit.Creation);
                         DBTools.SetRighToLeft(dlg);
                         // The status is persisted only when the dialog returns Yes. Any other
                         // result restores both the record and the combo to the old status.
@@ -475,7 +475,7 @@ namespace torrizo.PUI
         private void btnEmployeNew_Click(object sender, EventArgs e)
         {
             btnEmployeDelete.Visible = false;
-            EditType = TypeOfEdit.Add;
+            EditType = TypeOfEdit.Creation;
             // The employee selector is cleared so that the form is not still bound to the
             // previously selected employee when adding.
             CmbEmploye.Value = null;

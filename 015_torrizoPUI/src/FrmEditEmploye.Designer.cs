@@ -256,7 +256,7 @@ namespace torrizo.PUI
         #region
         private void SetBtnOkCancelLabel()
         {
-            if (EditType == TypeOfEdit.Add)
+            if (EditType == TypeOfEdit.Creation)
             {
                 OkBtn.Text = DrarezaString.Creer + " " + DrarezaString.f11;
             }

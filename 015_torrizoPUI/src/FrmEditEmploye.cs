@@ -26,14 +26,7 @@ namespace torrizo.PUI
 {
 	internal partial class FrmEditEmploye : BaseForm
 	{
-        public enum ParentSelect
-        {
-            ListUnLock,
-            ListIn,
-            ListBefor,
-            ListOut,
-			ListSalary
-        };
+        public delegate void ParentSelect(string Id);
         private const int WM_KEYDOWN = 256;
         private ParentSelect SelectParent;
         private EmployeDML objDataDml;
@@ -250,8 +243,7 @@ namespace torrizo.PUI
         }
 
         /// <summary>
-        /// This constructor sets neither SelectParent nor RefreshParent, so SelectParent keeps its
-        /// default first value, ListUnLock.
+        /// This constructor sets neither SelectParent nor RefreshParent, so both stay null.
         /// </summary>
         public FrmEditEmploye(bool isleave)
         {
@@ -519,14 +511,14 @@ namespace torrizo.PUI
             {
                 // For a new record the blank state is prepared before DataBind, so the binding
                 // picks up the cleared object that ClearObject just created.
-                case TypeOfEdit.tEdTNouvelle_Enregistrement:
+                case TypeOfEdit.Creation:
                     PrepareNew();
                     DataBind();
                     CmbDateRecrut.Focus();
                     break;
                 // For an edit, the employee combo is set to the chosen id before DataBind, so the
                 // binding opens on that employee.
-                case TypeOfEdit.tEDTModification_Enregistrement:
+                case TypeOfEdit.Modification:
 
                     //  Establish default data
                     CmbEmploye.Value = _id;

@@ -106,10 +106,10 @@ namespace torrizo.PUI
         {
             switch (EditType)
             {
-                case TypeOfEdit.New:
+                case TypeOfEdit.Creation:
                     PrepareNew();
                     break;
-                case TypeOfEdit.Update:
+                case TypeOfEdit.Modification:
                     PreparUpdate();
                     break;
                 default :
@@ -249,7 +249,7 @@ namespace torrizo.PUI
             SectionLbl.Text = DrarezaString.Section;
             EchelonLbl.Text = DrarezaString.Echelon;
             ValeurLbl.Text = DrarezaString.Salaire;
-            if (EditType == TypeOfEdit.New)
+            if (EditType == TypeOfEdit.Creation)
             {
                 OkBtn.Text = DrarezaString.Creer + " " + DrarezaString.f11;
             }
@@ -305,7 +305,7 @@ namespace torrizo.PUI
             bool valider = Valider();
             if (valider)
             {
-                if (EditType == TypeOfEdit.New)
+                if (EditType == TypeOfEdit.Creation)
                 {
                     // The new Id is taken just before the insert, not when the form opens, so two
                     // dialogs open at once do not both take the same number from an early read.
@@ -319,7 +319,7 @@ namespace torrizo.PUI
                     DataBind();
                 }
 
-                else if (EditType == TypeOfEdit.Update)
+                else if (EditType == TypeOfEdit.Modification)
                 {
                     objDataDml.Update();
                     try

@@ -396,7 +396,7 @@ namespace torrizo.PUI
             // the Arabic culture.
             RemarqueLbl.Text = resourceManager.GetString("Remarque", cultureInfoFr);
             ArRemarqueLbl.Text = resourceManager.GetString("Remarque", cultureInfoAr);
-            if (_editType == TypeOfEdit.EnCreation) {
+            if (_editType == TypeOfEdit.Creation) {
                 OkBtn.Text = DrarezaString.Creer + " " + DrarezaString.f11;
             } else {
                 OkBtn.Text = DrarezaString.update + " " + DrarezaString.f11;
@@ -444,13 +444,13 @@ namespace torrizo.PUI
         private void InsertUpdate() {
             bool isvalid = Valider();
             if (isvalid) {
-                if (_editType == TypeOfEdit.EnCreation) {
+                if (_editType == TypeOfEdit.Creation) {
                     _objDataDml.Insert();
                     // DialogResult is set to Yes before closing so the caller can tell a saved
                     // record from a cancel.
                     DialogResult = DialogResult.Yes;
                     ExitDossier();
-                } else if (_editType == TypeOfEdit.EnModification) {
+                } else if (_editType == TypeOfEdit.Modification) {
                     _objDataDml.Update();
                     DialogResult = DialogResult.Yes;
                     ExitDossier();

@@ -1564,11 +1564,11 @@ namespace torrizo.PUI
 
             switch (EditType)
             {
-                case TypeOfEdit.New:
+                case TypeOfEdit.Creation:
                     PrepareNew();
                     break;
 
-                case TypeOfEdit.Update:
+                case TypeOfEdit.Modification:
                     PreparUpdate();
                     break;
             }
@@ -1798,7 +1798,7 @@ namespace torrizo.PUI
             IdLbl.Text = resourceManager.GetString("Code", cultureInfoFr);
             NameLbl.Text = resourceManager.GetString("Name", cultureInfoFr);
             NameSocLbl.Text = resourceManager.GetString("RaisonSociale", cultureInfoFr);
-            if(DBTools.currentLang == LanguageTypes.Arabe)
+            if(DBTools.currentLang == LanguageTypes.Arabic)
             {
                 PeriodeDuLbl.Text  = ElbeRel.Properties.DrarezaString.PeriodeDu +" (F2 أجرة )";
                 PeriodeAuLbl.Text = ElbeRel.Properties.DrarezaString.PeriodeAu + " (F3 أجرة )";
@@ -1933,7 +1933,7 @@ namespace torrizo.PUI
 
             if (bOk)
             {
-                if (EditType == TypeOfEdit.New)
+                if (EditType == TypeOfEdit.Creation)
                 {
                     // A fresh Id is fetched right before inserting so that it reflects any rows
                     // added since the form was prepared.
@@ -1954,7 +1954,7 @@ namespace torrizo.PUI
                     else
                         ExitDossier();
                 }
-                else if(EditType == TypeOfEdit.Update )
+                else if(EditType == TypeOfEdit.Modification )
                 {
 
                     this.objDataDml.Update();

@@ -332,11 +332,11 @@ namespace torrizo.PUI
         {
             switch (this.EditType)
             {
-                case TypeOfEdit.New:
+                case TypeOfEdit.Creation:
                     PrepareNew();
                     break;
 
-                case TypeOfEdit.Edit:
+                case TypeOfEdit.Modification:
                     PreparUpdate();
                     break;
 
@@ -587,7 +587,7 @@ namespace torrizo.PUI
             bool validation = this.Valider();
             if (validation)
             {
-                if (EditType == TypeOfEdit.New)
+                if (EditType == TypeOfEdit.Creation)
                 {
                     // The Id is fetched again just before the insert, so the code shown by
                     // ClearObject is only a preview. If another record took that number in the
@@ -611,7 +611,7 @@ namespace torrizo.PUI
                         ExitDossier();
                     }
                 }
-                else if (EditType == TypeOfEdit.Edit)
+                else if (EditType == TypeOfEdit.Modification)
                 {
                     // An edit saves once, refreshes the parent and closes. ParentUC must be set
                     // for both the edit path and the non-first-create path.

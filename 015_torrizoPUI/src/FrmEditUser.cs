@@ -68,11 +68,11 @@ namespace torrizo.PUI
         {
             switch (this.EditType)
             {
-                case TypeOfEdit.New:
+                case TypeOfEdit.Creation:
                     PrepareNew();
                     break;
 
-                case TypeOfEdit.Edit:
+                case TypeOfEdit.Modification:
                     PreparUpdate();
                     break;
             }
@@ -117,7 +117,7 @@ namespace torrizo.PUI
                     objDataDml.objData.ArName = objDataDml.objData.Name;
                 }
 
-                if (this.EditType == TypeOfEdit.New)
+                if (this.EditType == TypeOfEdit.Creation)
                 {
                     objDataDml.Insert();
 
@@ -128,7 +128,7 @@ namespace torrizo.PUI
 
                     ParentUC.RefreshData();
                 }
-                else if (EditType == TypeOfEdit.Edit)
+                else if (EditType == TypeOfEdit.Modification)
                 {
                     objDataDml.Update();
                     ParentUC.RefreshData();
@@ -192,7 +192,7 @@ namespace torrizo.PUI
             this.TypeLbl.Text = DrarezaString.Type;
             this.PwdLbl.Text = DrarezaString.password;
 
-            if (EditType == TypeOfEdit.Edit)
+            if (EditType == TypeOfEdit.Modification)
             {
                 this.OkBtn.Text = DrarezaString.update + " " + DrarezaString.f11;
             }

@@ -1,6 +1,5 @@
 #region Using Directives
 
-using torrizo.ElbeRel.Themes;
 using System;
 using System.ComponentModel;
 using System.Threading;
@@ -650,7 +649,7 @@ namespace torrizo.PUI
             }
             // Tabs are cleared and the status bar refreshed only when a dossier was actually
             // opened. Index 0 shows the company name and index 1 the financial year.
-            if (FileAction == ActionDossier.Ouveture)
+            if (FileAction == ActionDossier.open)
             {
                 RemoveAllPage();
 
@@ -721,14 +720,14 @@ namespace torrizo.PUI
 
         #region MultiLang Culture
         /// <summary>
-        /// Only LanguageTypes.Francais and LanguageTypes.Arabe change the culture. Any other value
+        /// Only LanguageTypes.Frensh and LanguageTypes.Arabic change the culture. Any other value
         /// keeps the current culture, but the texts are still reloaded.
         /// </summary>
         private void ChangeCulture()
         {
             switch (DBTools.currentLang)
             {
-                case LanguageTypes.Francais:// 1
+                case LanguageTypes.Frensh:// 1
                     // Open tabs are removed because their captions and content were built in the
                     // previous language.
                     RemoveAllPage();
@@ -736,7 +735,7 @@ namespace torrizo.PUI
                     RightToLeft = RightToLeft.No;
                     ll = "fr";
                     break;
-                case LanguageTypes.Arabe:// 3
+                case LanguageTypes.Arabic:// 3
                     RemoveAllPage();
                     System.Threading.Thread.CurrentThread.CurrentUICulture = cultureInfoAr;
                     // The form and the tab control both switch to right-to-left for Arabic. The
@@ -1148,7 +1147,7 @@ namespace torrizo.PUI
         private void francaisMenuItem_Click(object sender, EventArgs e)
         {
 
-            if (DBTools.currentLang != LanguageTypes.Francais)
+            if (DBTools.currentLang != LanguageTypes.Frensh)
             {
                 TorrizoTools.objLanguageDML.objData.Id = 1;
                 TorrizoTools.objLanguageDML.objData.Name = "Francais";
@@ -1172,7 +1171,7 @@ namespace torrizo.PUI
         /// </summary>
         private void arabeMenuItem_Click(object sender, EventArgs e)
         {
-            if (DBTools.currentLang != LanguageTypes.Arabe)
+            if (DBTools.currentLang != LanguageTypes.Arabic)
             {
                 TorrizoTools.objLanguageDML.objData.Id = 3;
                 TorrizoTools.objLanguageDML.objData.Name = "Arabe";
@@ -1428,7 +1427,7 @@ namespace torrizo.PUI
         #region Impression Action Methods
         private void UnitesListeEditMenuItem_Click(object sender, EventArgs e)
         {
-            FrmListSelectOtherShow(torrizo.PEdition.EnumObjectListToPrint.Unites);
+            FrmListSelectOtherShow(torrizo.PEdition.EnumObjectListToPrint.ListeUnites);
         }
 
         private void UnitesFichesEditMenuItem_Click(object sender, EventArgs e)
@@ -1442,7 +1441,7 @@ namespace torrizo.PUI
 
         private void employesEditMenuItem_Click(object sender, EventArgs e)
         {
-            FrmListSelectShow(torrizo.PEdition.EnumObjectListToPrint.Employes);
+            FrmListSelectShow(torrizo.PEdition.EnumObjectListToPrint.ListeEmployes);
         }
         
         private void directionsEditMenuItem_Click(object sender, EventArgs e)
@@ -1473,7 +1472,7 @@ namespace torrizo.PUI
 
         private void grilleEditMenuItem_Click(object sender, EventArgs e)
         {
-            FrmListSelectShow(torrizo.PEdition.EnumObjectListToPrint.GrilleDesSalaires);
+            FrmListSelectShow(torrizo.PEdition.EnumObjectListToPrint.Grille);
 
         }
 
@@ -1501,7 +1500,7 @@ namespace torrizo.PUI
                     // document itself. The viewer gets the name only through RptName.
                     string rptName = objEdition.ArDocument.Name;
                     objEdition.ArDocument.Name = "";
-                    if (objEdition.Output == EnOutputSelection.Ecran)
+                    if (objEdition.Output == EnOutputSelection.Preview)
                     {
                         torrizo.PEdition.torrizoViewer objVewer = new torrizo.PEdition.torrizoViewer();
                         objVewer.HeadingText = objEdition.HeadingText;
@@ -1510,7 +1509,7 @@ namespace torrizo.PUI
                         objVewer.RptName = rptName;
                         this.AddPageListReport(objVewer);
                     }
-                    else if (objEdition.Output == EnOutputSelection.Direct)
+                    else if (objEdition.Output == EnOutputSelection.Printer)
                     {
                         // ActiveReports Print(true, true) shows both the print dialog and the
                         // progress dialog.
@@ -1539,7 +1538,7 @@ namespace torrizo.PUI
                 {
                     string rptName = objEdition.ArDocument.Name;
                     objEdition.ArDocument.Name = "";
-                    if (objEdition.Output == EnOutputSelection.Ecran)
+                    if (objEdition.Output == EnOutputSelection.Preview)
                     {
                         torrizo.PEdition.torrizoViewer objVewer = new torrizo.PEdition.torrizoViewer();
                         objVewer.UniteId = objEdition._uniteId;
@@ -1549,7 +1548,7 @@ namespace torrizo.PUI
                         objVewer.RptName = rptName;
                         this.AddPageListReport(objVewer);
                     }
-                    else if (objEdition.Output == EnOutputSelection.Direct)
+                    else if (objEdition.Output == EnOutputSelection.Printer)
                     {
                         objEdition.ArDocument.Print(true, true);
                     }
@@ -1576,7 +1575,7 @@ namespace torrizo.PUI
                 {
                     string rptName = objEdition.ArDocument.Name;
                     objEdition.ArDocument.Name = "";
-                    if (objEdition.Output == EnOutputSelection.Ecran)
+                    if (objEdition.Output == EnOutputSelection.Preview)
                     {
                         torrizo.PEdition.torrizoViewer objVewer = new torrizo.PEdition.torrizoViewer();
                         objVewer.UniteId = objEdition._uniteId;
@@ -1586,7 +1585,7 @@ namespace torrizo.PUI
                         objVewer.RptName = rptName;
                         this.AddPageListReport(objVewer);
                     }
-                    else if (objEdition.Output == EnOutputSelection.Direct)
+                    else if (objEdition.Output == EnOutputSelection.Printer)
                     {
                         objEdition.ArDocument.Print(true, true);
                     }
@@ -1613,7 +1612,7 @@ namespace torrizo.PUI
                 {
                     string rptName = objEdition.ArDocument.Name;
                     objEdition.ArDocument.Name = "";
-                    if (objEdition.Output == EnOutputSelection.Ecran)
+                    if (objEdition.Output == EnOutputSelection.Preview)
                     {
                         torrizo.PEdition.torrizoViewer objVewer = new torrizo.PEdition.torrizoViewer();
                         objVewer.UniteId = objEdition._uniteId;
@@ -1623,7 +1622,7 @@ namespace torrizo.PUI
                         objVewer.RptName = rptName;
                         this.AddPageListReport(objVewer);
                     }
-                    else if (objEdition.Output == EnOutputSelection.Direct)
+                    else if (objEdition.Output == EnOutputSelection.Printer)
                     {
                         objEdition.ArDocument.Print(true, true);
                     }
@@ -1647,7 +1646,7 @@ namespace torrizo.PUI
                 {
                     string rptName = objEdition.ArDocument.Name;
                     objEdition.ArDocument.Name = "";
-                    if (objEdition.Output == EnOutputSelection.Ecran)
+                    if (objEdition.Output == EnOutputSelection.Preview)
                     {
                         torrizo.PEdition.torrizoViewer objVewer = new torrizo.PEdition.torrizoViewer();
                         objVewer.UniteId = objEdition._uniteId;
@@ -1657,7 +1656,7 @@ namespace torrizo.PUI
                         objVewer.RptName = rptName;
                         this.AddPageListReport(objVewer);
                     }
-                    else if (objEdition.Output == EnOutputSelection.Direct)
+                    else if (objEdition.Output == EnOutputSelection.Printer)
                     {
                         objEdition.ArDocument.Print(true, true);
                     }
@@ -1671,7 +1670,7 @@ namespace torrizo.PUI
 
         private void FrmEtatCNAS_DAC()
         {
-            torrizo.PEdition.FrmEtatDAC objEdition = new torrizo.PEdition.FrmEtatDAC(torrizo.PEdition.EnumObjectEtatToPrint.EtatDesCotisationsCNAS);
+            torrizo.PEdition.FrmEtatDAC objEdition = new torrizo.PEdition.FrmEtatDAC(torrizo.PEdition.EnumObjectEtatToPrint.CNAS_DAC);
 
             torrizo.Tools.DBTools.SetRighToLeft(objEdition);
             DialogResult result = objEdition.ShowDialog(this);
@@ -1681,7 +1680,7 @@ namespace torrizo.PUI
                 {
                     string rptName = objEdition.ArDocument.Name;
                     objEdition.ArDocument.Name = "";
-                    if (objEdition.Output == EnOutputSelection.Ecran)
+                    if (objEdition.Output == EnOutputSelection.Preview)
                     {
                         torrizo.PEdition.torrizoViewer objVewer = new torrizo.PEdition.torrizoViewer();
                         objVewer.UniteId = objEdition._uniteId;
@@ -1691,7 +1690,7 @@ namespace torrizo.PUI
                         objVewer.RptName = rptName;
                         this.AddPageListReport(objVewer);
                     }
-                    else if (objEdition.Output == EnOutputSelection.Direct)
+                    else if (objEdition.Output == EnOutputSelection.Printer)
                     {
                         objEdition.ArDocument.Print(true, true);
                     }
@@ -1715,7 +1714,7 @@ namespace torrizo.PUI
                 {
                     string rptName = objEdition.ArDocument.Name;
                     objEdition.ArDocument.Name = "";
-                    if (objEdition.Output == EnOutputSelection.Ecran)
+                    if (objEdition.Output == EnOutputSelection.Preview)
                     {
                         torrizo.PEdition.torrizoViewer objVewer = new torrizo.PEdition.torrizoViewer();
                         objVewer.UniteId = objEdition._uniteId;
@@ -1725,7 +1724,7 @@ namespace torrizo.PUI
                         objVewer.RptName = rptName;
                         this.AddPageListReport(objVewer);
                     }
-                    else if (objEdition.Output == EnOutputSelection.Direct)
+                    else if (objEdition.Output == EnOutputSelection.Printer)
                     {
                         objEdition.ArDocument.Print(true, true);
                     }
@@ -1749,7 +1748,7 @@ namespace torrizo.PUI
                 {
                     string rptName = objEdition.ArDocument.Name;
                     objEdition.ArDocument.Name = "";
-                    if (objEdition.Output == EnOutputSelection.Ecran)
+                    if (objEdition.Output == EnOutputSelection.Preview)
                     {
                         torrizo.PEdition.torrizoViewer objVewer = new torrizo.PEdition.torrizoViewer();
                         objVewer.UniteId = objEdition._uniteId;
@@ -1759,7 +1758,7 @@ namespace torrizo.PUI
                         objVewer.RptName = rptName;
                         this.AddPageListReport(objVewer);
                     }
-                    else if (objEdition.Output == EnOutputSelection.Direct)
+                    else if (objEdition.Output == EnOutputSelection.Printer)
                     {
                         objEdition.ArDocument.Print(true, true);
                     }
@@ -1786,7 +1785,7 @@ namespace torrizo.PUI
                 {
                     string rptName = objEdition.ArDocument.Name;
                     objEdition.ArDocument.Name = "";
-                    if (objEdition.Output == EnOutputSelection.Ecran)
+                    if (objEdition.Output == EnOutputSelection.Preview)
                     {
                         torrizo.PEdition.torrizoViewer objVewer = new torrizo.PEdition.torrizoViewer();
                         objVewer.UniteId = objEdition._uniteId;
@@ -1796,7 +1795,7 @@ namespace torrizo.PUI
                         objVewer.RptName = rptName;
                         this.AddPageListReport(objVewer);
                     }
-                    else if (objEdition.Output == EnOutputSelection.Direct)
+                    else if (objEdition.Output == EnOutputSelection.Printer)
                     {
                         objEdition.ArDocument.Print(true, true);
                     }
@@ -1823,7 +1822,7 @@ namespace torrizo.PUI
                 {
                     string rptName = objEdition.ArDocument.Name;
                     objEdition.ArDocument.Name = "";
-                    if (objEdition.Output == EnOutputSelection.Ecran)
+                    if (objEdition.Output == EnOutputSelection.Preview)
                     {
                         torrizo.PEdition.torrizoViewer objVewer = new torrizo.PEdition.torrizoViewer();
                         objVewer.UniteId = objEdition.UniteId;
@@ -1833,7 +1832,7 @@ namespace torrizo.PUI
                         objVewer.RptName = rptName;
                         this.AddPageListReport(objVewer);
                     }
-                    else if (objEdition.Output == EnOutputSelection.Direct)
+                    else if (objEdition.Output == EnOutputSelection.Printer)
                     {
                         objEdition.ArDocument.Print(true, true);
                     }
@@ -1847,12 +1846,12 @@ namespace torrizo.PUI
 
         private void BulletinsMenuItem_Click(object sender, EventArgs e)
         {
-            FrmEtatSelectShow(torrizo.PEdition.EnumObjectEtatToPrint.BulletinPaie);
+            FrmEtatSelectShow(torrizo.PEdition.EnumObjectEtatToPrint.Bulletins);
         }
 
         private void virementsBancairesMenuItem_Click(object sender, EventArgs e)
         {
-            FrmEtatSelectShow(torrizo.PEdition.EnumObjectEtatToPrint.VirementBanque);
+            FrmEtatSelectShow(torrizo.PEdition.EnumObjectEtatToPrint.VirementBancaire);
         }
         private void virementsCCPMenuItem_Click(object sender, EventArgs e)
         {
@@ -1865,15 +1864,15 @@ namespace torrizo.PUI
 
         private void recapeDesSalairesMenuItem_Click(object sender, EventArgs e)
         {
-            FrmEtatSelectShow(torrizo.PEdition.EnumObjectEtatToPrint.Recap);
+            FrmEtatSelectShow(torrizo.PEdition.EnumObjectEtatToPrint.RecapeDesSalaires);
         }
         private void salariesChequeMenuItem_Click(object sender, EventArgs e)
         {
-            FrmEtatSelectShow(torrizo.PEdition.EnumObjectEtatToPrint.SalariesCheque);
+            FrmEtatSelectShow(torrizo.PEdition.EnumObjectEtatToPrint.PaiementParCheque);
         }
         private void salariesEspeceMenuItem_Click(object sender, EventArgs e)
         {
-            FrmEtatSelectShow(torrizo.PEdition.EnumObjectEtatToPrint.SalariesEspece);
+            FrmEtatSelectShow(torrizo.PEdition.EnumObjectEtatToPrint.PaiementParEspece);
         }
         private void etatDesAbsencesMenuItem_Click(object sender, EventArgs e)
         {
@@ -1881,12 +1880,12 @@ namespace torrizo.PUI
         }
         private void declarationsSSMenuItem_Click(object sender, EventArgs e)
         {
-            FrmEtatSelectAnnuelShow(torrizo.PEdition.EnumObjectEtatToPrint.DeclarationCNAS);
+            FrmEtatSelectAnnuelShow(torrizo.PEdition.EnumObjectEtatToPrint.DeclarationAnnuelleSS);
         }
 
         private void declarationsIRGMenuItem_Click(object sender, EventArgs e)
         {
-            FrmEtatSelectAnnuelShow(torrizo.PEdition.EnumObjectEtatToPrint.DeclarationIRG);
+            FrmEtatSelectAnnuelShow(torrizo.PEdition.EnumObjectEtatToPrint.DeclarationAnuelleIRG);
         }
 
         #endregion
@@ -3354,22 +3353,22 @@ namespace torrizo.PUI
 
         private void Jr80colonnesMenuItem_Click(object sender, EventArgs e)
         {
-            FrmEtatSelectShow(torrizo.PEdition.EnumObjectEtatToPrint.JournalPaie80Col);
+            FrmEtatSelectShow(torrizo.PEdition.EnumObjectEtatToPrint.JournalDePaie);
         }
 
         private void Jr132colonnesMenuItem_Click(object sender, EventArgs e)
         {
-            FrmEtatSelectShow(torrizo.PEdition.EnumObjectEtatToPrint.JournalPaie132Col);
+            FrmEtatSelectShow(torrizo.PEdition.EnumObjectEtatToPrint.JournalDePaie132);
         }
 
         private void etatDesIndemnites80MenuItem_Click(object sender, EventArgs e)
         {
-            this.FrmEtatSelectShow(torrizo.PEdition.EnumObjectEtatToPrint.EtatDesIndemnites80Col);       
+            this.FrmEtatSelectShow(torrizo.PEdition.EnumObjectEtatToPrint.EtatDesIndemnites);       
         }
 
         private void etatDesIndemnites132MenuItem_Click(object sender, EventArgs e)
         {
-            this.FrmEtatSelectShow(torrizo.PEdition.EnumObjectEtatToPrint.EtatDesIndemnites132Col);
+            this.FrmEtatSelectShow(torrizo.PEdition.EnumObjectEtatToPrint.EtatDesIndemnites132);
         }
         private void LangueMenu_Click(object sender, EventArgs e)
         {

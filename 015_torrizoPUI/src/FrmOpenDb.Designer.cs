@@ -606,7 +606,7 @@ namespace torrizo.PUI
 
                     DBTools.NumberOfDigit = 2;
 
-                    ActionSelected = ActionDossier.Open;
+                    ActionSelected = ActionDossier.open;
                     FrmOpenProgress frmNew = new FrmOpenProgress();
                     DBTools.SetRighToLeft(frmNew);
                     frmNew.ShowDialog(this);
@@ -617,7 +617,7 @@ namespace torrizo.PUI
        
         private void CreateDossier()
         {
-            ActionSelected = ActionDossier.Create;
+            ActionSelected = ActionDossier.create;
             Factory.Add(this);
 
         }
@@ -678,7 +678,7 @@ namespace torrizo.PUI
                     TorrizoTools.DossierObjectInit();
 
                     Factory.Update(this);
-                    ActionSelected = ActionDossier.Update;
+                    ActionSelected = ActionDossier.update;
                 }
             }
         }
@@ -739,7 +739,7 @@ namespace torrizo.PUI
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            this.ActionSelected = ActionDossier.Cancel;
+            this.ActionSelected = ActionDossier.None;
             ExitDossier();
         }
 

@@ -118,7 +118,7 @@ namespace torrizo.PUI
             objElementEDML.DataSource = dossier;
             objElementEDML.CreateTableau();
 
-            torrizo.PBiz.EmplacementDML objEmplDml = new EmplacementDML(EnumTypeEmplacement.EDITION);
+            torrizo.PBiz.EmplacementDML objEmplDml = new EmplacementDML(EnumTypeEmplacement.Corps);
             objEmplDml.DataSource = dossier;
             objEmplDml.CreateTable();
 

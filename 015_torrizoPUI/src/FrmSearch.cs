@@ -110,7 +110,7 @@ namespace torrizo.PUI
         /// Constructeur par défaut qui fixe le type de l'objet à sélectionner 
         /// </summary>
         /// <param name="objToDisp"></param>
-        public FrmSearch(torrizo.Tools.EnumObjectToDisp objToDisp)
+        public FrmSearch(EnumObjectToDisp objToDisp)
         {
             // GetDataObject runs the query and binds the grid inside the constructor, before Load.
             // MultiLang in Load therefore works on toolbar items that are already bound.
@@ -124,7 +124,7 @@ namespace torrizo.PUI
         /// </summary>
         /// <param name="objToDisp"></param> Type de l'objet à sélectionner
         /// <param name="strQuery"></param> Chaine  d'actualisation de la requête
-        public FrmSearch(torrizo.Tools.EnumObjectToDisp objToDisp, string strQuery)
+        public FrmSearch(EnumObjectToDisp objToDisp, string strQuery)
         {
             InitializeComponent();
           
@@ -137,7 +137,7 @@ namespace torrizo.PUI
         /// FindOnly hides New and Update. Their click handlers check Visible, so F6 and F7 also do
         /// nothing in this mode.
         /// </summary>
-        public FrmSearch(torrizo.Tools.EnumObjectToDisp objToDisp, string strQuery, bool FindOnly)
+        public FrmSearch(EnumObjectToDisp objToDisp, string strQuery, bool FindOnly)
         {
 
 
@@ -704,7 +704,7 @@ namespace torrizo.PUI
                     {
                         objDataDml = new EmplacementDML(EnumTypeEmplacement.Corps);
                         // Titre du Form
-                        if (DBTools.currentLang != LanguageTypes.AR)
+                        if (DBTools.currentLang != LanguageTypes.Arabic)
                             this.Text = "Corps";
                         else
                             this.Text = "Óáß";

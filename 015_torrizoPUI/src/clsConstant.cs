@@ -14,6 +14,14 @@ namespace torrizo.PUI
 	}
 
 	/// <summary>
+	/// Kind of a pay item (Rubriques.Type) that the opening seeds.
+	/// </summary>
+	internal enum EnumTypeRubrique
+	{
+		Commun = 0
+	}
+
+	/// <summary>
 	/// Enumeration
 	/// </summary>
 	public enum EnumObjectToDisp

@@ -1,0 +1,34 @@
+using System.Windows.Forms;
+using torrizo.Cfg;
+using torrizo.ElbeRel.Properties;
+
+namespace torrizo.PUI
+{
+    /// <summary>
+    /// Shows this machine's licence number (VL.GetLc over the network card's address), the number
+    /// that the vendor asks for to give an activation key.
+    /// </summary>
+    internal class FrmGetLisenceNumber : BaseForm
+    {
+        private TextBox NumLicTxt;
+        private Button OkBtn;
+
+        public FrmGetLisenceNumber()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.NumLicTxt = new TextBox { Dock = DockStyle.Top, ReadOnly = true, Text = VL.GetLc(VL.GetMMM()) };
+            this.OkBtn = new Button { Text = DrarezaString.Ok, Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
+            this.Controls.Add(this.NumLicTxt);
+            this.Controls.Add(new Label { Text = DrarezaString.NumeroLicence, Dock = DockStyle.Top });
+            this.Controls.Add(this.OkBtn);
+            this.ClientSize = new System.Drawing.Size(360, 90);
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.Text = DrarezaString.NumeroLicence;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace torrizo.PUI
+{
+    /// <summary>
+    /// Sends the parameter string that CollectData builds. The vendor's receiver is not part of
+    /// this program's machine, so nothing leaves it: the last string is only kept.
+    /// </summary>
+    public class PostData
+    {
+        public string LastParameters = string.Empty;
+
+        public void GetMethod(string parameters)
+        {
+            LastParameters = parameters;
+        }
+    }
+}
