@@ -1298,8 +1298,8 @@ namespace torrizo.UI
                         };
                     }
                     else if (
-                        (objPiece.TypeEcr == (int)TypeEcritureStand.Encaissement_Client) ||
-                        (objPiece.TypeEcr == (int)TypeEcritureStand.Reglement_Frn))
+                        (objPiece.TypeEcr == (int)TypeEcritureStand.Ouverture_recette) ||
+                        (objPiece.TypeEcr == (int)TypeEcritureStand.Ouverture_Depense))
                     {
                         frm = new FrmEditTrsFrnClientOuv
                             {
@@ -1427,8 +1427,8 @@ namespace torrizo.UI
                         };
                     }
                     else if (
-                        (objPiece.TypeEcr == (int)TypeEcritureStand.Encaissement_Client) ||
-                        (objPiece.TypeEcr == (int)TypeEcritureStand.Reglement_Frn))
+                        (objPiece.TypeEcr == (int)TypeEcritureStand.Ouverture_recette) ||
+                        (objPiece.TypeEcr == (int)TypeEcritureStand.Ouverture_Depense))
                     {
                         objPiece.PieceId = objDataDml.GetNextPiece(objPiece.JrnId);
 

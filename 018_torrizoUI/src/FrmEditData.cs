@@ -216,10 +216,7 @@ namespace torrizo.UI
             {
                 return;
             }
-            bool update = EditType == TypeOfEdit.Modification;
-            MethodInfo own = objDataDml.GetType().GetMethod(update ? "Update" : "Insert", Type.EmptyTypes);
-            int result = own != null && own.ReturnType == typeof(int) ? (int)own.Invoke(objDataDml, null) : SaveRow(update);
-            if (result > 0)
+            if (Save(EditType == TypeOfEdit.Modification) > 0)
             {
                 if (ParentUC != null)
                 {
@@ -228,6 +225,15 @@ namespace torrizo.UI
                 DialogResult = DialogResult.OK;
                 Close();
             }
+        }
+
+        /// <summary>
+        /// Saves objData: the DML's own Insert or Update, else SaveRow. The rows written.
+        /// </summary>
+        protected virtual int Save(bool update)
+        {
+            MethodInfo own = objDataDml.GetType().GetMethod(update ? "Update" : "Insert", Type.EmptyTypes);
+            return own != null && own.ReturnType == typeof(int) ? (int)own.Invoke(objDataDml, null) : SaveRow(update);
         }
 
         /// <summary>
