@@ -22,10 +22,9 @@ namespace torrizo.Edition
             this.rows = rows;
             float nameWidth = Math.Max(2F, 7.5F - 1.2F * amountFields.Length), width = amountFields.Length == 0 ? 0 : (7.5F - nameWidth) / amountFields.Length;
             groupHeader1.Controls.Add(new Label { Name = "Titre", Text = title, Width = 7.5F, Height = 0.25F, RightToLeft = arabic });
-            Label total = new Label { Name = "TotalLbl", Text = "Total", Width = nameWidth, Height = 0.2F, RightToLeft = arabic };
             groupHeader1.Controls.Add(new Label { Name = "NameLbl", Text = headings[0], Top = 0.3F, Width = nameWidth, Height = 0.2F, RightToLeft = arabic });
             detail.Controls.Add(new TextBox { Name = "Name", DataField = arabic ? "ArName" : "Name", Width = nameWidth, Height = 0.2F, RightToLeft = arabic });
-            groupFooter1.Controls.Add(total);
+            groupFooter1.Controls.Add(new Label { Name = "TotalLbl", Text = "Total", Width = nameWidth, Height = 0.2F, RightToLeft = arabic });
             for (int i = 0; i < amountFields.Length; i++)
             {
                 float left = nameWidth + width * i;
