@@ -103,9 +103,18 @@ namespace torrizo.Tests.Edition
             return report;
         }
 
-        static E.BaseReport RunYear(E.EnumObjectEtatToPrint etat, E.EnumTypeEtatToPrint type)
+        /// <summary>A statement's selection dialog, as the menu opens it, previewed over the dossier's year.</summary>
+        static string[] Preview(E.FrmEtatSelect form)
         {
-            return Run(etat, type, new DateTime(2024, 1, 1), new DateTime(2024, 12, 31));
+            using (form)
+            {
+                form.Show();
+                Click(form, "PreviewBtn");
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal(EnumOutputSelection.Preview, form.Output);
+                Assert.False(form.IsNoData);
+                return Lines(form.ArDocument);
+            }
         }
 
         static void Click(Form form, string button)
@@ -146,8 +155,7 @@ namespace torrizo.Tests.Edition
         public void TrialBalance_TotalsEachSideAndGivesEachAccountsBalance()
         {
             PostYear();
-            E.BaseReport report = RunYear(E.EnumObjectEtatToPrint.Balance, E.EnumTypeEtatToPrint.Comptes);
-            string[] lines = Lines(report.Document);
+            string[] lines = Preview(new E.FrmEtatSelect(E.EnumObjectEtatToPrint.Balance));
             Assert.Contains("5120000 | Compte 5120000 | 0.00 | 0.00 | 1,200.00 | 400.00 | 800.00 | 0.00", lines);
             Assert.Contains("Total 7 | 0.00 | 0.00 | 0.00 | 1,200.00 | 0.00 | 1,200.00", lines);
             Assert.Contains("Total général | 0.00 | 0.00 | 6,600.00 | 6,600.00 | 6,200.00 | 6,200.00", lines);
@@ -157,7 +165,7 @@ namespace torrizo.Tests.Edition
         public void GeneralLedger_RunsTheBalanceOfEachAccountThroughItsEntries()
         {
             PostYear();
-            string[] lines = Lines(RunYear(E.EnumObjectEtatToPrint.GrandLivre, E.EnumTypeEtatToPrint.Comptes).Document);
+            string[] lines = Preview(new E.FrmEtatSelect(E.EnumObjectEtatToPrint.GrandLivre));
             Assert.Contains("20/03/2024 | OD | Journal OD | 2 | P2 | 1,200.00 | 1,200.00", lines);
             Assert.Contains("20/03/2024 | OD | Journal OD | 3 | P3 | 400.00 | 800.00", lines);
             Assert.Contains(lines, l => l.StartsWith("Total du compte  5120000") && l.EndsWith("| 1,200.00 | 400.00"));
@@ -167,7 +175,7 @@ namespace torrizo.Tests.Edition
         public void AuxiliaryJournal_ListsTheEntriesAndTotalsTheJournal()
         {
             PostYear();
-            string[] lines = Lines(RunYear(E.EnumObjectEtatToPrint.JournalAuxiliaire, E.EnumTypeEtatToPrint.Jrns).Document);
+            string[] lines = Preview(new E.FrmAutresEtatSelect(E.EnumObjectEtatToPrint.JournalAuxiliaire));
             Assert.Contains("Journal : OD   Journal OD", lines);
             Assert.Contains("20/03/2024 | 6010000 | Compte 6010000 | Standard | 400 | 0 | 400 | 0", lines);
             Assert.Contains("Total du journal | 6600 | 6600 | 0", lines);
@@ -177,7 +185,7 @@ namespace torrizo.Tests.Edition
         public void CentralisingJournal_TotalsEachJournalOfTheMonth()
         {
             PostYear();
-            string[] lines = Lines(RunYear(E.EnumObjectEtatToPrint.Centralisateur, E.EnumTypeEtatToPrint.Jrns).Document);
+            string[] lines = Preview(new E.FrmAutresEtatSelect(E.EnumObjectEtatToPrint.Centralisateur));
             Assert.Contains("Journal  OD  Journal OD | 6,600.00 | 6,600.00", lines);
             Assert.Contains("Total général | 6,600.00 | 6,600.00", lines);
         }
@@ -186,7 +194,7 @@ namespace torrizo.Tests.Edition
         public void IncomeStatement_SalesLessPurchasesGiveTheResult()
         {
             PostYear();
-            string[] lines = Lines(RunYear(E.EnumObjectEtatToPrint.tcr, E.EnumTypeEtatToPrint.None).Document);
+            string[] lines = Preview(new E.FrmTableauxSelect(E.EnumObjectEtatToPrint.tcr));
             Assert.Contains("Tcr 01 | 1200.00 | 0.00", lines);
             Assert.Contains("Tcr 06 | 400.00 | 0.00", lines);
             Assert.Contains("Tcr 17 | 800.00 | 0.00", lines);
@@ -196,9 +204,13 @@ namespace torrizo.Tests.Edition
         public void BalanceSheet_PrintsTheAssetsThenTheLiabilities()
         {
             PostYear();
-            E.BaseReport report = RunYear(E.EnumObjectEtatToPrint.bilan, E.EnumTypeEtatToPrint.None);
-            Assert.Equal(E.EnumEtatEditable.NotPrintAndPreview, report.isEditable);
-            string[] lines = Lines(report.Document);
+            using (E.FrmTableauxSelect form = new E.FrmTableauxSelect(E.EnumObjectEtatToPrint.bilan))
+            {
+                form.Show();
+                Click(form, "PreviewBtn");
+                Assert.Equal("NotPrintAndPreview", form.ArDocument.Password);
+            }
+            string[] lines = Preview(new E.FrmTableauxSelect(E.EnumObjectEtatToPrint.bilan));
             Assert.Contains("Bilan actif 06 | 5000.00 | 0.00 | 5000.00 | 0.00", lines);
             Assert.Contains(lines, l => l.StartsWith("Bilan passif"));
         }
@@ -233,6 +245,34 @@ namespace torrizo.Tests.Edition
                 string[] lines = Lines(form.ArDocument);
                 Assert.Contains("Liste des journaux", lines);
                 Assert.Contains("OD | Journal OD | 9", lines);
+            }
+        }
+
+        [Fact]
+        public void ChartOfAccounts_ThroughItsDialog_ListsTheChosenKindOfAccounts()
+        {
+            PostYear();
+            using (L.FrmSelectPcn form = new L.FrmSelectPcn())
+            {
+                form.Show();
+                ((ComboBox)form.Controls.Find("TypeCmb", true)[0]).SelectedIndex = 1;
+                Click(form, "PreviewBtn");
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                string[] lines = Lines(form.ArDocument);
+                Assert.Contains("5120000 | Compte 5120000", lines);
+                Assert.Equal(5, lines.Count(l => System.Text.RegularExpressions.Regex.IsMatch(l, @"^\d{7} \| Compte ")));
+            }
+        }
+
+        [Fact]
+        public void DossierSheet_ThroughItsDialog()
+        {
+            using (L.FrmSelectDossier form = new L.FrmSelectDossier())
+            {
+                form.Show();
+                Click(form, "PreviewBtn");
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Contains("Nom | Essai | Capital social | 0", Lines(form.ArDocument));
             }
         }
 
