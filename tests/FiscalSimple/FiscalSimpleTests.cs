@@ -11,6 +11,12 @@ using Xunit;
 
 namespace torrizo.Tests.FiscalSimple
 {
+    /// <summary>
+    /// The simplified fiscal package (007), the G11 (008) and the G50 (009), run through the dialogs
+    /// and factories that the accounting program's menus open, on a fresh copy of the accounting
+    /// template with a company for 2024; the text of the pages is read back. The reports read the
+    /// current file from DBTools and TorrizoTools, so the tests of this collection run one at a time.
+    /// </summary>
     [Collection("Dossier")]
     public class FiscalSimpleTests : IDisposable
     {
