@@ -92,6 +92,9 @@ namespace torrizo.PEdition
                 case EnumObjectEtatToPrint.DeclarationAnuelleIRG_AR:
                     FormType = Type.GetType(typeof(RpDeclarationIrg_AR).AssemblyQualifiedName);
                     break;
+                case EnumObjectEtatToPrint.DeclarationAnnuelleSS:
+                    FormType = Type.GetType(typeof(RpDeclaration_CNAS_DAS).AssemblyQualifiedName);
+                    break;
                 case EnumObjectEtatToPrint.RecapeDesSalaires:
                     FormType = Type.GetType(typeof(RpRecapeGenerale).AssemblyQualifiedName);
                     break;

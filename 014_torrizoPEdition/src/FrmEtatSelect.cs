@@ -38,9 +38,15 @@ namespace torrizo.PEdition
         internal Button CancelBtn;
 
         internal FrmEtatSelect(EnumObjectEtatToPrint objectToPrint)
+            : this(objectToPrint.ToString())
         {
             objToPrint = objectToPrint;
+        }
+
+        protected FrmEtatSelect(string titre)
+        {
             InitializeComponent();
+            Text = titre;
         }
 
         internal Document ArDocument { get { return _arDocument; } }
@@ -88,8 +94,16 @@ namespace torrizo.PEdition
             this.ClientSize = new System.Drawing.Size(420, 440);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.StartPosition = FormStartPosition.CenterParent;
-            this.Text = objToPrint.ToString();
             this.Load += new EventHandler(FrmEtatSelect_Load);
+        }
+
+        /// <summary>
+        /// Montre ou cache une ligne du dialogue : le contrôle et son libellé.
+        /// </summary>
+        protected void ShowRow(Control control, bool visible)
+        {
+            control.Visible = visible;
+            table.Controls[table.Controls.GetChildIndex(control) - 1].Visible = visible;
         }
 
         protected virtual void FrmEtatSelect_Load(object sender, EventArgs e)
@@ -148,14 +162,17 @@ namespace torrizo.PEdition
         internal void EditReport(EnOutputSelection output)
         {
             BaseReport rpt = GetReport();
+            _output = output;
+            DialogResult = DialogResult.OK;
+            // Un choix sans état (une liste qui n'en a pas) n'imprime rien.
+            _isNoData = rpt == null;
+            if (rpt == null) return;
             SetParams(rpt);
             rpt.Run();
             _arDocument = rpt.Document;
             _isNoData = rpt.IsNoData;
             _headingText = rpt.Title == string.Empty ? Text : rpt.Title;
             _uniteId = rpt.UniteId;
-            _output = output;
-            DialogResult = DialogResult.OK;
         }
     }
 }

@@ -15,7 +15,7 @@ namespace torrizo.Tests.PEdition
     /// The payroll reports run through the print dialogs of torrizo.PEdition as the payroll menu
     /// opens them, on a fresh copy of PAI_System.torrizo with one unit, one employee (E001,
     /// Benali Ali) and his archived pay of March 2024: base salary 40 000, social security
-    /// -3 600, net 36 400.
+    /// -3 600, taxable 36 400, IRG -2 000, net 36 400.
     /// </summary>
     [Collection("Dossier")]
     public class PayrollReportTests : IDisposable
@@ -73,6 +73,7 @@ namespace torrizo.Tests.PEdition
             employe.objData.SituationFamille = 1;
             employe.objData.Name = "Benali";
             employe.objData.Prenom = "Ali";
+            employe.objData.ArName = "بن علي";
             employe.objData.TypeSB = (int)EnumTypeSb.SalBase;
             employe.objData.SalBase = 40000;
             employe.objData.DateRecrutement = new DateTime(2020, 9, 1);
@@ -84,9 +85,11 @@ namespace torrizo.Tests.PEdition
             HistoriqueEmployeDML historique = new HistoriqueEmployeDML();
             historique.objData = employe.objData;
             historique.Insert();
-            Execute("UPDATE HistoriqueEmployes SET AnneMois = ?", "202403");
+            Execute("UPDATE HistoriqueEmployes SET AnneMois = ?, NPM = ?", "202403", 22m);
             History("A0000", 40000m);
             History("B0001", -3600m);
+            History("E0000", 36400m);
+            History("E0001", -2000m);
             History("G0002", 36400m);
         }
 
@@ -147,6 +150,49 @@ namespace torrizo.Tests.PEdition
             Assert.Contains("Salaire de base", text);
             Assert.Contains("Net a payer :  | 36,400.00", text);
             Assert.Equal(EnOutputSelection.Preview, dialog.Output);
+        }
+        [Fact]
+        public void PayslipInArabic_IsTheArabicReport()
+        {
+            FrmEtatSelect dialog = new FrmEtatSelect(EnumObjectEtatToPrint.Bulletins);
+            string text = Print(dialog, 3, true);
+
+            Assert.Contains("بن علي", text);
+            Assert.Contains("36,400.00 | Net a payer :", text);
+        }
+
+        [Fact]
+        public void MonthWithoutPay_GivesNoData()
+        {
+            Assert.Null(Print(new FrmEtatSelect(EnumObjectEtatToPrint.Bulletins), 4, false));
+        }
+
+        [Fact]
+        public void PayrollJournal_ListsTheEmployeeAndTheNet()
+        {
+            string text = Print(new FrmEtatSelect(EnumObjectEtatToPrint.JournalDePaie), 3, false);
+
+            Assert.Contains("E001", text);
+            Assert.Contains("36,400.00", text);
+        }
+
+        [Fact]
+        public void EmployeesList_OfTheUnit()
+        {
+            FrmListSelect dialog = new FrmListSelect(EnumObjectListToPrint.ListeEmployes);
+            string text = Print(dialog, 1, false);
+
+            Assert.Contains("Benali", text);
+            Assert.Equal(1, dialog._uniteId);
+        }
+
+        [Fact]
+        public void IrgDeclaration_OfTheYear()
+        {
+            string text = Print(new FrmEtatSelectAnnuel(EnumObjectEtatToPrint.DeclarationAnuelleIRG), 1, false);
+
+            Assert.Contains("Benali", text);
+            Assert.Contains("36,400.00", text);
         }
     }
 }

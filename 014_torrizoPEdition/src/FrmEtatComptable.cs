@@ -1,0 +1,13 @@
+namespace torrizo.PEdition
+{
+    /// <summary>
+    /// Dialogue de l'état comptable de la paie.
+    /// </summary>
+    internal class FrmEtatComptable : FrmEtatSelect
+    {
+        internal FrmEtatComptable()
+            : base(EnumObjectEtatToPrint.EtatComptable)
+        {
+        }
+    }
+}
