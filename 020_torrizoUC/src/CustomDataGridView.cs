@@ -30,6 +30,41 @@ namespace torrizo.UC
         public event EventHandler EscapeOnFirstRowPressed;
 
         /// <summary>
+        /// The grid's columns, found by name whatever the case of the name, as the screens name
+        /// them ("Id" for a column the table calls "ID").
+        /// </summary>
+        public new ColumnCollection Columns
+        {
+            get { return (ColumnCollection)base.Columns; }
+        }
+
+        protected override DataGridViewColumnCollection CreateColumnsInstance()
+        {
+            return new ColumnCollection(this);
+        }
+
+        public class ColumnCollection : DataGridViewColumnCollection
+        {
+            public ColumnCollection(DataGridView dataGridView)
+                : base(dataGridView)
+            {
+            }
+
+            public new DataGridViewColumn this[string columnName]
+            {
+                get
+                {
+                    foreach (DataGridViewColumn column in this)
+                    {
+                        if (string.Equals(column.Name, columnName, StringComparison.OrdinalIgnoreCase))
+                            return column;
+                    }
+                    return null;
+                }
+            }
+        }
+
+        /// <summary>
         /// Starts the grid once its screen has bound it and set up its columns: the first visible
         /// cell of the first row becomes the current cell.
         /// </summary>
