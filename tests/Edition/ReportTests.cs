@@ -296,6 +296,67 @@ namespace torrizo.Tests.Edition
         }
 
         [Fact]
+        public void CashFlow_TheArabicStatementCarriesTheFrenchFigures()
+        {
+            PostYear();
+            Func<string[], string[]> amounts = lines => lines.SelectMany(l => l.Split('|')).Select(t => t.Trim()).Where(t => System.Text.RegularExpressions.Regex.IsMatch(t, @"^-?[\d,]+\.\d\d$")).OrderBy(t => t).ToArray();
+            string[] french = amounts(Preview(new E.FrmTableauxSelect(E.EnumObjectEtatToPrint.flux)));
+            E.FrmTableauxSelect form = new E.FrmTableauxSelect(E.EnumObjectEtatToPrint.flux);
+            ((RadioButton)form.Controls.Find("ArRB", true)[0]).Checked = true;
+            string[] arabic = Preview(form);
+            Assert.Contains(french, a => a != "0.00");
+            Assert.Equal(french, amounts(arabic));
+        }
+
+        [Fact]
+        public void Email_SendsTheStatementAsPdfToTheConfiguredMailServer()
+        {
+            PostYear();
+            System.Net.Sockets.TcpListener listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.IPv6Any, 0);
+            listener.Server.DualMode = true;
+            listener.Start();
+            TorrizoTools.objDossierDML.objData.PortId = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            System.Threading.Tasks.Task<string> server = System.Threading.Tasks.Task.Run(() => Receive(listener));
+            E.FrmEtatSelect select = new E.FrmEtatSelect(E.EnumObjectEtatToPrint.Balance);
+            select.Show();
+            Click(select, "PreviewBtn");
+            using (E.FrmEnvoiParEmail form = new E.FrmEnvoiParEmail(select.ArDocument))
+            {
+                form.Show();
+                form.Controls.Find("SendToTxt", true)[0].Text = "comptable@exemple.dz";
+                form.Controls.Find("SendFromTxt", true)[0].Text = "essai@exemple.dz";
+                Click(form, "btnOk");
+            }
+            Assert.True(server.Wait(20000));
+            listener.Stop();
+            Assert.Contains("RCPT TO:<comptable@exemple.dz>", server.Result);
+            Assert.Contains("application/pdf", server.Result);
+        }
+
+        /// <summary>One SMTP session of a mail server on this machine: what the client sent.</summary>
+        static string Receive(System.Net.Sockets.TcpListener listener)
+        {
+            System.Text.StringBuilder session = new System.Text.StringBuilder();
+            using (System.Net.Sockets.TcpClient client = listener.AcceptTcpClient())
+            using (StreamReader reader = new StreamReader(client.GetStream()))
+            using (StreamWriter writer = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\r\n" })
+            {
+                writer.WriteLine("220 localhost");
+                bool data = false;
+                for (string line = reader.ReadLine(); line != null; line = reader.ReadLine())
+                {
+                    session.AppendLine(line);
+                    if (data) { if (line == ".") { data = false; writer.WriteLine("250 OK"); } continue; }
+                    string command = line.ToUpperInvariant();
+                    if (command.StartsWith("DATA")) { data = true; writer.WriteLine("354 End with ."); }
+                    else if (command.StartsWith("QUIT")) { writer.WriteLine("221 Bye"); break; }
+                    else writer.WriteLine(command.StartsWith("EHLO") || command.StartsWith("HELO") ? "250 localhost" : "250 OK");
+                }
+            }
+            return session.ToString();
+        }
+
+        [Fact]
         public void EmptyPeriod_GivesNoData()
         {
             PostYear();
