@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using torrizo.PBiz;
 using torrizo.Tools;
+using DataDynamics.ActiveReports;
 
 namespace torrizo.PEdition
 {
@@ -34,5 +35,27 @@ namespace torrizo.PEdition
         public DateTime certifieExactLe = DateTime.Today;
         public decimal Deduction = 0;
         public string TypeDeclaration = string.Empty;
+        public string AgenceCode = string.Empty;
+        public string AgenceInfo1 = string.Empty, AgenceInfo2 = string.Empty, AgenceInfo3 = string.Empty;
+        public string AgenceInfo4 = string.Empty, AgenceInfo5 = string.Empty, AgenceInfo6 = string.Empty;
+        public string Classe = string.Empty;
+        public DateTime dtDebut;
+        public DateTime dtFin;
+
+        /// <summary>
+        /// Place un contrôle dans une section, lié à dataField s'il en a un : la mise en page des
+        /// états dont les sources n'ont pas la partie « designer ».
+        /// </summary>
+        protected T Place<T>(Section section, T control, string name, float left, float top, float width, string dataField = "") where T : ARControl
+        {
+            control.Name = name;
+            control.Left = left;
+            control.Top = top;
+            control.Width = width;
+            control.Height = 0.2F;
+            control.DataField = dataField;
+            section.Controls.Add(control);
+            return control;
+        }
     }
 }

@@ -95,6 +95,12 @@ namespace torrizo.PEdition
                 case EnumObjectEtatToPrint.DeclarationAnnuelleSS:
                     FormType = Type.GetType(typeof(RpDeclaration_CNAS_DAS).AssemblyQualifiedName);
                     break;
+                case EnumObjectEtatToPrint.CNAS_DAC:
+                    FormType = Type.GetType(typeof(RpCNAS_DAC).AssemblyQualifiedName);
+                    break;
+                case EnumObjectEtatToPrint.CNAS_DAC_AR:
+                    FormType = Type.GetType(typeof(RpCNAS_DAC_AR).AssemblyQualifiedName);
+                    break;
                 case EnumObjectEtatToPrint.RecapeDesSalaires:
                     FormType = Type.GetType(typeof(RpRecapeGenerale).AssemblyQualifiedName);
                     break;
@@ -129,7 +135,7 @@ namespace torrizo.PEdition
             // FormType stays null only when DispObject matched no case, which is how an unmapped
             // value becomes a null return instead of an exception.
             if (FormType != null)
-                return (BaseReport)Activator.CreateInstance(FormType);
+                return (BaseReport)Activator.CreateInstance(FormType, true);
             return null;
         }
     }

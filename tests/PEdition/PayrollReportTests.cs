@@ -56,7 +56,13 @@ namespace torrizo.Tests.PEdition
             unite.Insert();
 
             Rubrique("A0000", "Salaire de base", 1);
+            Rubrique("B0000", "Salaire de poste", 0);
             Rubrique("B0001", "Retenue sécurité sociale", 2);
+            Rubrique("C0001", "Cotisation patronale", 0, "B0000 * V / 100");
+            Rubrique("E0000", "Salaire imposable", 0);
+            Rubrique("E0001", "IRG", 2);
+            Rubrique("G0000", "Total des gains", 1);
+            Rubrique("G0001", "Total des retenues", 2);
             Rubrique("G0002", "Net à payer", 1);
 
             FonctionDML fonction = new FonctionDML();
@@ -76,6 +82,8 @@ namespace torrizo.Tests.PEdition
             employe.objData.ArName = "بن علي";
             employe.objData.TypeSB = (int)EnumTypeSb.SalBase;
             employe.objData.SalBase = 40000;
+            employe.objData.IsSoumisSS = 1;
+            employe.objData.IsSoumisIRG = 1;
             employe.objData.DateRecrutement = new DateTime(2020, 9, 1);
             employe.SetPhotoEmpty();
             employe.Insert();
@@ -98,13 +106,13 @@ namespace torrizo.Tests.PEdition
             Directory.Delete(dir, true);
         }
 
-        static void Rubrique(string id, string name, int sens)
+        static void Rubrique(string id, string name, int sens, string formule = "V")
         {
             RubriqueDML dml = new RubriqueDML();
             dml.objData.Id = id;
             dml.objData.Name = name;
             dml.objData.Sens = sens;
-            dml.objData.Formule1 = "V";
+            dml.objData.Formule1 = formule;
             dml.Insert();
         }
 
@@ -128,11 +136,12 @@ namespace torrizo.Tests.PEdition
         /// Opens the dialog, sets the month, and clicks Preview as a user does; the text of every
         /// page of the document it hands back to the menu.
         /// </summary>
-        static string Print(FrmEtatSelect dialog, int mois, bool arabe)
+        static string Print(FrmEtatSelect dialog, int mois, bool arabe, Action choix = null)
         {
             dialog.Show();
             dialog.MoisCmb.SelectedIndex = mois - 1;
             dialog.ArRB.Checked = arabe;
+            if (choix != null) choix();
             dialog.PreviewBtn.PerformClick();
             dialog.Close();
             Assert.Equal(DialogResult.OK, dialog.DialogResult);
@@ -193,6 +202,34 @@ namespace torrizo.Tests.PEdition
 
             Assert.Contains("Benali", text);
             Assert.Contains("36,400.00", text);
+        }
+        [Fact]
+        public void CnasContributions_OfTheMonthLessTheDeduction()
+        {
+            new HistoriqueCnasDML().CreateTableau();
+            Execute("SELECT * INTO ElementsCNAS FROM ElementsEntreprise");
+            Execute("ALTER TABLE ElementsCNAS ADD Choix INTEGER NOT NULL DEFAULT 0");
+            ElementSocDML cnas = new ElementSocDML(1);
+            cnas.objData.Id = "1";
+            cnas.objData.Code = "C1";
+            cnas.objData.UniteId = 1;
+            cnas.objData.RubId = "C0001";
+            cnas.objData.Taux = 26;
+            cnas.Insert();
+            History("B0000", 40000m);
+            History("G0000", 40000m);
+            FrmEtatDAC dialog = new FrmEtatDAC(EnumObjectEtatToPrint.CNAS_DAC);
+
+            string text = Print(dialog, 3, false, delegate
+            {
+                dialog.PeriodeCmb.SelectedItem = "03";
+                dialog.DeductionNum.Value = 400m;
+            });
+
+            Assert.Contains("C1", text);
+            Assert.Contains("10,400.00", text);
+            Assert.Contains("10,000.00", text);
+            Assert.Contains("MARS 2024", text);
         }
     }
 }
