@@ -237,7 +237,7 @@ namespace torrizo.Tools
             {
                 foreach (string d in System.IO.Directory.GetDirectories(myPath))
                 {
-                    char[] separator = { '\\' };
+                    char[] separator = { '\\', System.IO.Path.DirectorySeparatorChar };
                     string[] strArray = d.Split(separator);
                     int count;
                     if (strArray.Length > 1)
