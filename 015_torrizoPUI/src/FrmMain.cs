@@ -397,6 +397,9 @@ namespace torrizo.PUI
 
             // The system file name is rebuilt from the prefix and suffix. The directory is taken
             // from the full path by dropping its last segment.
+            // The language row is read from the system file however it was found (the search of
+            // the program's folders included).
+            TorrizoTools.objLanguageDML.DataSource = DBTools.SystemDossierName;
             DBTools.SystemDbName = DBTools.DossPrefix + "_system." + DBTools.DossSuffix;
             DBTools.SystemDbPath = "";
             // Example: "C:\Data\Paie\x_system.db" splits into 4 parts. Parts 0 to 2 are joined
