@@ -95,6 +95,9 @@ namespace torrizo.PEdition
                 case EnumObjectEtatToPrint.DeclarationAnnuelleSS:
                     FormType = Type.GetType(typeof(RpDeclaration_CNAS_DAS).AssemblyQualifiedName);
                     break;
+                case EnumObjectEtatToPrint.DeclarationAnnuelleSS_AR:
+                    FormType = Type.GetType(typeof(RpDeclaration_CNAS_DAS_AR).AssemblyQualifiedName);
+                    break;
                 case EnumObjectEtatToPrint.CNAS_DAC:
                     FormType = Type.GetType(typeof(RpCNAS_DAC).AssemblyQualifiedName);
                     break;

@@ -83,6 +83,7 @@ namespace torrizo.Tests.PEdition
             employe.objData.TypeSB = (int)EnumTypeSb.SalBase;
             employe.objData.SalBase = 40000;
             employe.objData.IsSoumisSS = 1;
+            employe.objData.CaisseId = "C01";
             employe.objData.IsSoumisIRG = 1;
             employe.objData.DateRecrutement = new DateTime(2020, 9, 1);
             employe.SetPhotoEmpty();
@@ -128,8 +129,8 @@ namespace torrizo.Tests.PEdition
 
         void History(string rubId, decimal valeur)
         {
-            Execute("INSERT INTO HistoriqueElements (ID, UniteId, Matr, RubId, Mois, Anne, AnneMois, Base, Valeur) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?)",
-                rubId + "E001", 1, "E001", rubId, "03", "2024", "202403", 40000m, valeur);
+            Execute("INSERT INTO HistoriqueElements (ID, UniteId, Matr, RubId, Mois, Anne, AnneMois, Base, Valeur, ValeurAbs) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)",
+                rubId + "E001", 1, "E001", rubId, "03", "2024", "202403", 40000m, valeur, valeur);
         }
 
         /// <summary>
@@ -146,6 +147,7 @@ namespace torrizo.Tests.PEdition
             dialog.Close();
             Assert.Equal(DialogResult.OK, dialog.DialogResult);
             if (dialog.IsNoData) return null;
+            File.WriteAllText("/tmp/reppay_" + dialog.Text + (arabe ? "_AR" : "") + ".txt", string.Join("\n", dialog.ArDocument.Pages.SelectMany(p => p.TextLines(" | "))));
             return string.Join("\n", dialog.ArDocument.Pages.SelectMany(p => p.TextLines(" | ")));
         }
 
@@ -183,6 +185,7 @@ namespace torrizo.Tests.PEdition
 
             Assert.Contains("E001", text);
             Assert.Contains("36,400.00", text);
+            Assert.Contains("2,000.00", text);
         }
 
         [Fact]
@@ -202,6 +205,7 @@ namespace torrizo.Tests.PEdition
 
             Assert.Contains("Benali", text);
             Assert.Contains("36,400.00", text);
+            Assert.Contains("2,000.00", text);
         }
         [Fact]
         public void CnasContributions_OfTheMonthLessTheDeduction()
@@ -230,6 +234,23 @@ namespace torrizo.Tests.PEdition
             Assert.Contains("10,400.00", text);
             Assert.Contains("10,000.00", text);
             Assert.Contains("MARS 2024", text);
+        }
+        [Fact]
+        public void YearlySalaryDeclaration_PerFundWithItsSlip()
+        {
+            History("B0000", 40000m);
+            FrmEtatCNAS_DAS dialog = new FrmEtatCNAS_DAS();
+
+            string text = Print(dialog, 1, false, delegate
+            {
+                dialog.SelectionCmb.SelectedItem = EnumEtatObjectSelection.Tout;
+                dialog.TypeDecTxt.Text = "Normale";
+            });
+
+            Assert.Contains("1 | Benali | Ali", text);
+            Assert.Contains("1° Trimestre | 40,000.00", text);
+            Assert.Contains("Type de déclaration | Normale", text);
+            Assert.Contains("Total annuel | 40,000.00", text);
         }
     }
 }
