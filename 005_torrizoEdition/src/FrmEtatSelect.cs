@@ -12,7 +12,7 @@ namespace torrizo.Edition
     /// The selection dialog of the accounting statements (menu Impression comptable and États
     /// financiers): the period, the kind of statement where the factory offers several (accounts,
     /// customers, suppliers, cost centres; journal or account; simple or by month), a range of
-    /// codes, the language and the logo. Preview or Print runs the report that EtatFactory gives
+    /// codes, the journals (all checked at first), the language and the logo. Preview or Print runs the report that EtatFactory gives
     /// (its Arabic twin when Arabic is chosen) and leaves its document in ArDocument, the choice in
     /// Output and IsNoData as the report set it; the document's Password carries the report's
     /// isEditable, which the main window and the viewer read.
@@ -30,25 +30,36 @@ namespace torrizo.Edition
         private readonly CheckBox AllChk = new CheckBox { Name = "AllChk", Location = new Point(12, 100), Size = new Size(120, 20), Checked = true };
         private readonly TextBox DebutTxt = new TextBox { Name = "DebutTxt", Location = new Point(140, 98), Size = new Size(130, 20), Enabled = false };
         private readonly TextBox FinTxt = new TextBox { Name = "FinTxt", Location = new Point(286, 98), Size = new Size(130, 20), Enabled = false };
-        private readonly RadioButton FrRB = new RadioButton { Name = "FrRB", Location = new Point(12, 130), Size = new Size(120, 20), Checked = true };
-        private readonly RadioButton ArRB = new RadioButton { Name = "ArRB", Location = new Point(140, 130), Size = new Size(120, 20) };
-        private readonly CheckBox ImprimerLogoChk = new CheckBox { Name = "ImprimerLogoChk", Location = new Point(270, 130), Size = new Size(160, 20) };
-        private readonly Button PreviewBtn = new Button { Name = "PreviewBtn", Location = new Point(96, 166), Size = new Size(100, 28) };
-        private readonly Button PrintBtn = new Button { Name = "PrintBtn", Location = new Point(202, 166), Size = new Size(100, 28) };
-        private readonly Button CancelBtn = new Button { Name = "CancelBtn", Location = new Point(308, 166), Size = new Size(100, 28), DialogResult = DialogResult.Cancel };
+        private readonly CheckedListBox JrnsLst = new CheckedListBox { Name = "JrnsLst", Location = new Point(12, 128), Size = new Size(404, 64), CheckOnClick = true, DisplayMember = "Name" };
+        private readonly RadioButton FrRB = new RadioButton { Name = "FrRB", Location = new Point(12, 202), Size = new Size(120, 20), Checked = true };
+        private readonly RadioButton ArRB = new RadioButton { Name = "ArRB", Location = new Point(140, 202), Size = new Size(120, 20) };
+        private readonly CheckBox ImprimerLogoChk = new CheckBox { Name = "ImprimerLogoChk", Location = new Point(270, 202), Size = new Size(160, 20) };
+        private readonly Button PreviewBtn = new Button { Name = "PreviewBtn", Location = new Point(96, 238), Size = new Size(100, 28) };
+        private readonly Button PrintBtn = new Button { Name = "PrintBtn", Location = new Point(202, 238), Size = new Size(100, 28) };
+        private readonly Button CancelBtn = new Button { Name = "CancelBtn", Location = new Point(308, 238), Size = new Size(100, 28), DialogResult = DialogResult.Cancel };
 
         public FrmEtatSelect(EnumObjectEtatToPrint objectToPrint)
         {
             objToPrint = objectToPrint;
-            ClientSize = new Size(440, 206);
+            ClientSize = new Size(440, 278);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             StartPosition = FormStartPosition.CenterParent;
             MaximizeBox = MinimizeBox = false;
             CancelButton = CancelBtn;
-            Controls.AddRange(new Control[] { TitreLbl, PeriodeDuLbl, CmbFrom, PeriodeAuLbl, CmbTo, TypeLbl, TypeCmb, AllChk, DebutTxt, FinTxt, FrRB, ArRB, ImprimerLogoChk, PreviewBtn, PrintBtn, CancelBtn });
+            Controls.AddRange(new Control[] { TitreLbl, PeriodeDuLbl, CmbFrom, PeriodeAuLbl, CmbTo, TypeLbl, TypeCmb, AllChk, DebutTxt, FinTxt, JrnsLst, FrRB, ArRB, ImprimerLogoChk, PreviewBtn, PrintBtn, CancelBtn });
             TypeCmb.DataSource = new List<EnumTypeEtatToPrint>(TypesOf(objToPrint));
             TypeLbl.Visible = TypeCmb.Visible = TypeCmb.Items.Count > 1;
             ArRB.Checked = DBTools.currentLang == LanguageTypes.Arabic;
+            // The journal statements and registers list the journals checked here.
+            JrnsLst.Enabled = objToPrint <= EnumObjectEtatToPrint.Tresorerie_AR && objToPrint >= EnumObjectEtatToPrint.JournalAuxiliaire;
+            if (JrnsLst.Enabled)
+            {
+                JrnDML jrns = new JrnDML();
+                System.Data.DataTable table = new System.Data.DataTable();
+                jrns.GetDataTable(jrns.GetSelectAllQry(), ref table);
+                foreach (System.Data.DataRow row in table.Rows)
+                    JrnsLst.Items.Add(new ListObject(row["ID"].ToString(), row["ID"] + " " + row["Name"]), true);
+            }
             CmbFrom.MinDate = CmbTo.MinDate = TorrizoTools.objDossierDML.objData.PeriodeDebut;
             CmbFrom.MaxDate = CmbTo.MaxDate = TorrizoTools.objDossierDML.objData.PeriodeFin;
             CmbFrom.Value = TorrizoTools.objDossierDML.objData.PeriodeDebut;
@@ -122,13 +133,18 @@ namespace torrizo.Edition
 
         private void EditReport(EnumOutputSelection output)
         {
-            // Each object's Arabic member follows its French one in EnumObjectEtatToPrint.
-            EnumObjectEtatToPrint etat = ArRB.Checked ? objToPrint + 1 : objToPrint;
-            BaseReport report = EtatFactory.GetObjectEtatToPrint(etat, (EnumTypeEtatToPrint)TypeCmb.SelectedItem);
+            // Each object's Arabic member follows its French one in EnumObjectEtatToPrint; where the
+            // factory has no Arabic report (treasury, État 104, ERA) the French one is printed.
+            EnumTypeEtatToPrint type = (EnumTypeEtatToPrint)TypeCmb.SelectedItem;
+            BaseReport report = ArRB.Checked ? EtatFactory.GetObjectEtatToPrint(objToPrint + 1, type) : null;
+            if (report == null)
+                report = EtatFactory.GetObjectEtatToPrint(objToPrint, type);
             report.PeriodeDebut = CmbFrom.Value;
             report.PeriodeFin = CmbTo.Value;
             report.isAnnuel = CmbFrom.Value == TorrizoTools.objDossierDML.objData.PeriodeDebut && CmbTo.Value == TorrizoTools.objDossierDML.objData.PeriodeFin;
             report.TypeSelection = AllChk.Checked ? EnumPrintSelection.tout : EnumPrintSelection.Selection1;
+            foreach (ListObject jrn in JrnsLst.CheckedItems)
+                report.SelectedItems[jrn.ID] = jrn.Name;
             report.debut = DebutTxt.Text;
             report.fin = FinTxt.Text;
             report.ImprimerLogo = ImprimerLogoChk.Checked;

@@ -210,10 +210,12 @@ namespace torrizo.Edition{
 						str += "," + "'" + kvp.Key.Replace("'", "''") + "'"; 
 					}
 				}
-				// Closes both the IN list and the parenthesis opened by the date condition.
-				// Without a selection, that parenthesis is closed by nothing but the WHERE clause
-				// itself.
+				// Closes both the IN list and the parenthesis opened by WHERE.
 				str +=")) ";
+			}
+			else
+			{
+				str +=") ";
 			}
 			// Rows must come sorted by JrnId, because grhJrn groups on that field. If one
 			// journal's rows were not next to each other, it would get several headers and split

@@ -25,6 +25,10 @@ public static class ListFactory
                     if(torrizo.Biz.TorrizoTools.currentUser.Type==torrizo.Dal.UsersRecordType.AminIsAdmin)
                        type = Type.GetType(typeof(RpUsersOnly).AssemblyQualifiedName);
                     break;
+                 case EnumObjectListToPrint.Users_AR:
+                    if(torrizo.Biz.TorrizoTools.currentUser.Type==torrizo.Dal.UsersRecordType.AminIsAdmin)
+                       type = Type.GetType(typeof(RpUsers_AR).AssemblyQualifiedName);
+                    break;
                 // Each list has two entries, the plain one and its _AR variant, and each maps to
                 // its own report class; adding a list means adding both cases.
                 case EnumObjectListToPrint.Dossier:

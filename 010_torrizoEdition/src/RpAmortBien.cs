@@ -6,13 +6,13 @@ namespace torrizo.Edition
 {
     /// <summary>
     /// Plan d'amortissement d'un bien, imprimé en sous-état de la fiche du bien (RpFicheBien) :
-    /// une ligne par année de Biens_Amort.
+    /// ses colonnes en tête (un sous-état n'imprime pas d'en-tête de page), puis une ligne par année
+    /// de Biens_Amort.
     /// </summary>
     public class RpAmortBien : BaseReport
     {
-        private PageHeader pageHeader1;
+        private ReportHeader reportHeader1;
         private Detail detail1;
-        private PageFooter pageFooter1;
 
         public RpAmortBien()
             : this(CultureInfo.CurrentUICulture, false)
@@ -26,9 +26,8 @@ namespace torrizo.Edition
 
         private void InitializeComponent(CultureInfo cultureInfo, bool rightToLeft)
         {
-            this.pageHeader1 = new PageHeader();
+            this.reportHeader1 = new ReportHeader();
             this.detail1 = new Detail();
-            this.pageFooter1 = new PageFooter();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             string[] keys = { "Anne", "VOR", "DotAmort", "CumulDot", "Vcn" };
             string[] fields = { "Anne", "VOR", "DotAmort", "CumulDot", "VCN" };
@@ -44,7 +43,7 @@ namespace torrizo.Edition
                 label.Height = 0.2F;
                 label.Style = "font-weight: bold; text-align: center; ";
                 label.Border.BottomStyle = BorderLineStyle.Solid;
-                this.pageHeader1.Controls.Add(label);
+                this.reportHeader1.Controls.Add(label);
                 TextBox box = new TextBox();
                 box.Name = fields[i] + "Txt";
                 box.DataField = fields[i];
@@ -56,17 +55,14 @@ namespace torrizo.Edition
                 box.Style = i == 0 ? "text-align: center; " : "text-align: right; ";
                 this.detail1.Controls.Add(box);
             }
-            this.pageHeader1.Height = 0.25F;
-            this.pageHeader1.Name = "pageHeader1";
+            this.reportHeader1.Height = 0.25F;
+            this.reportHeader1.Name = "reportHeader1";
             this.detail1.Height = 0.2F;
             this.detail1.Name = "detail1";
-            this.pageFooter1.Height = 0F;
-            this.pageFooter1.Name = "pageFooter1";
             this.MasterReport = false;
             this.PrintWidth = 7F;
-            this.Sections.Add(this.pageHeader1);
+            this.Sections.Add(this.reportHeader1);
             this.Sections.Add(this.detail1);
-            this.Sections.Add(this.pageFooter1);
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
         }
     }

@@ -125,19 +125,37 @@ namespace torrizo.Tests.Edition
         /// <summary>A supplier invoice of the purchase journal: 1,000 before tax, 190 of VAT at 19 %.</summary>
         static void PurchaseInvoice()
         {
-            Journal("AC", 2, TypeJrn.Achats);
-            AchatVenteDML dml = new AchatVenteDML(TypeSaisie.Achats);
+            Invoice(TypeSaisie.Achats, "AC", "4010000", "F001", "6010000");
+        }
+
+        /// <summary>An invoice of the purchase or sales journal, 1,000 + 190 of VAT, its accounts and third party on file.</summary>
+        static void Invoice(TypeSaisie saisie, string journal, string compte, string tier, string charge)
+        {
+            Journal(journal, saisie == TypeSaisie.Achats ? 2 : 3, saisie == TypeSaisie.Achats ? TypeJrn.Achats : TypeJrn.Ventes);
+            foreach (string id in new[] { compte, charge, "4456600" })
+            {
+                PcnDML pcn = new PcnDML();
+                pcn.objData.Id = id;
+                pcn.objData.Name = "Compte " + id;
+                pcn.Insert();
+            }
+            DataSqlParameters values = new DataSqlParameters();
+            values.Add(new OleDbParameter("@ID", tier));
+            values.Add(new OleDbParameter("@Name", "Tiers " + tier));
+            new GlobalDml().InsertUpdateDelete(values, "INSERT INTO " + (saisie == TypeSaisie.Achats ? "Frns" : "Clients") + " (ID, Name, Adresse) VALUES (?, ?, 'Alger')");
+            AchatVenteDML dml = new AchatVenteDML(saisie);
             dml.objData.Id = dml.GetNewId();
-            dml.objData.JrnId = "AC";
+            dml.objData.JrnId = journal;
             dml.objData.Date = new DateTime(2024, 5, 10);
-            dml.objData.CompteId = "4010000";
-            dml.objData.TierId = "F001";
+            dml.objData.CompteId = compte;
+            dml.objData.TierId = tier;
             dml.objData.DocumentName = "F1";
             dml.objData.TotalHT = 1000m;
             dml.objData.TotalTVA = 190m;
             dml.objData.TotalTTC = 1190m;
-            dml.AchatVenteDetailsSet.Add(new AchatVente_Details { CompteId = "6010000", MontantHT = 1000m, TauxTVA = 19m, CompteTvaId = "4456600", MontantTVA = 190m, MontantTTC = 1190m });
+            dml.AchatVenteDetailsSet.Add(new AchatVente_Details { CompteId = charge, MontantHT = 1000m, TauxTVA = 19m, CompteTvaId = "4456600", MontantTVA = 190m, MontantTTC = 1190m });
             dml.Insert();
+            new GlobalDml().InsertUpdateDelete(new DataSqlParameters(), "UPDATE Ecritures SET Cpt1 = Left(CompteId,1), Cpt2 = Left(CompteId,2), Cpt3 = Left(CompteId,3)");
         }
 
         /// <summary>The VAT declaration dialog of the Impression comptable menu, previewed.</summary>
@@ -216,6 +234,36 @@ namespace torrizo.Tests.Edition
         }
 
         [Fact]
+        public void PurchaseRegisterByMonth_ThroughItsDialog_ListsTheCheckedJournals()
+        {
+            PurchaseInvoice();
+            E.FrmAutresEtatSelectAVT form = new E.FrmAutresEtatSelectAVT(E.EnumObjectEtatToPrint.Achats);
+            ((ComboBox)form.Controls.Find("TypeCmb", true)[0]).SelectedItem = E.EnumTypeEtatToPrint.AchatsParMois;
+            string[] lines = Preview(form);
+            Assert.Contains(lines, l => l.EndsWith("| F001 | Tiers F001 | 1000.00 | 190.00 | 1190.00"));
+            Assert.Contains("Sous total pour  Mai | 1000.00 | 190.00 | 1190.00", lines);
+        }
+
+        [Fact]
+        public void CustomerLedger_TotalsEachCustomer()
+        {
+            Invoice(TypeSaisie.Ventes, "VT", "4110000", "C001", "7000000");
+            E.FrmEtatSelect form = new E.FrmEtatSelect(E.EnumObjectEtatToPrint.GrandLivre);
+            ((ComboBox)form.Controls.Find("TypeCmb", true)[0]).SelectedItem = E.EnumTypeEtatToPrint.Clients;
+            string[] lines = Preview(form);
+            Assert.Contains("Date | Journal no | Journal nom | Compte no | Référence | Débit | Crédit | Solde", lines);
+            Assert.Contains("Total  C001 | 1,190.00 | 0.00 | 1,190.00", lines);
+        }
+
+        [Fact]
+        public void Etat104_TotalsTheSalesOfEachCustomer()
+        {
+            Invoice(TypeSaisie.Ventes, "VT", "4110000", "C001", "7000000");
+            string[] lines = Preview(new E.FrmEtat104Select(E.EnumObjectEtatToPrint.Etat104));
+            Assert.Contains(lines, l => l.StartsWith("1 | Tiers C001 | Alger") && l.EndsWith("| 1000.00 | 190.00"));
+        }
+
+        [Fact]
         public void VatDeclaration_ThroughItsDialog_TotalsTheSupplierInvoices()
         {
             PurchaseInvoice();
@@ -226,7 +274,7 @@ namespace torrizo.Tests.Edition
                 Assert.False(form.IsNoData);
                 string[] lines = Lines(form.ArDocument);
                 Assert.Contains("Déclaration taxes sur achats", lines);
-                Assert.Contains("F001 | 1000.00 | 190.00 | 1190.00", lines);
+                Assert.Contains(lines, l => l.StartsWith("F001 | Tiers F001 | Alger") && l.EndsWith("| 1000.00 | 190.00 | 1190.00"));
                 Assert.Contains("Total général | 1000.00 | 190.00 | 1190.00", lines);
             }
             using (E.FrmTaxeEtatSelect form = PreviewVat(true))
