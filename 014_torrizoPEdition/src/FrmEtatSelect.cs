@@ -67,7 +67,7 @@ namespace torrizo.PEdition
 
         private void InitializeComponent()
         {
-            this.table = new TableLayoutPanel { ColumnCount = 2, Dock = DockStyle.Fill, Padding = new Padding(8), AutoSize = true };
+            this.table = new TableLayoutPanel { ColumnCount = 2, Dock = DockStyle.Top, Padding = new Padding(8), AutoSize = true };
             this.UniteCmb = AddRow("Unité", new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList });
             this.MoisCmb = AddRow("Mois", new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList });
             this.AnneNum = AddRow("Année", new NumericUpDown { Minimum = 1900, Maximum = 2100 });

@@ -386,7 +386,9 @@ namespace DataDynamics.ActiveReports
                 if (pages.ContainsKey(item)) pages[item].Items.Add(item);
             if (Canceled) return false;
             _y = Math.Max(_y, origin + band.Height);
-            _bodyUsed = true;
+            // A section of no height and nothing to print (a group header kept for its events)
+            // leaves the page unused, so that a break before the next section gives no blank page.
+            if (band.Height > 0 || band.Items.Count > 0) _bodyUsed = true;
             return band.Breaks.Any(b => b > cut && b >= last);
         }
 
