@@ -2095,9 +2095,7 @@ namespace torrizo.PEdition
 				{
 					j++;
                     DataRow dr0 = dtTmp.NewRow();
-					// Column index 1 of HistoriqueElements.* is taken as the unit id. This depends
-					// on the column order of that table and not on a column name.
-					dr0["UniteId"] = drow0[1];
+					dr0["UniteId"] = drow0["UniteId"];
 					dr0["Matr"]= drow0["Matr"];
 					dr0["RubId"] = drow0["RubId"];
 					dr0["RubName"] = drow0["RubName"];

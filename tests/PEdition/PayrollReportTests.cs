@@ -147,7 +147,6 @@ namespace torrizo.Tests.PEdition
             dialog.Close();
             Assert.Equal(DialogResult.OK, dialog.DialogResult);
             if (dialog.IsNoData) return null;
-            File.WriteAllText("/tmp/reppay_" + dialog.Text + (arabe ? "_AR" : "") + ".txt", string.Join("\n", dialog.ArDocument.Pages.SelectMany(p => p.TextLines(" | "))));
             return string.Join("\n", dialog.ArDocument.Pages.SelectMany(p => p.TextLines(" | ")));
         }
 
@@ -157,6 +156,7 @@ namespace torrizo.Tests.PEdition
             FrmEtatSelect dialog = new FrmEtatSelect(EnumObjectEtatToPrint.Bulletins);
             string text = Print(dialog, 3, false);
 
+            Assert.Contains("Ville :  | Oran", text);
             Assert.Contains("Benali", text);
             Assert.Contains("Salaire de base", text);
             Assert.Contains("Net a payer :  | 36,400.00", text);
@@ -251,6 +251,17 @@ namespace torrizo.Tests.PEdition
             Assert.Contains("1° Trimestre | 40,000.00", text);
             Assert.Contains("Type de déclaration | Normale", text);
             Assert.Contains("Total annuel | 40,000.00", text);
+        }
+        [Fact]
+        public void EmployeesList_ARangeOfCodesLeavesOutTheOthers()
+        {
+            FrmListSelect dialog = new FrmListSelect(EnumObjectListToPrint.ListeEmployes);
+
+            Assert.Null(Print(dialog, 1, false, delegate
+            {
+                dialog.DebutTxt.Text = "E002";
+                dialog.FinTxt.Text = "E009";
+            }));
         }
     }
 }
