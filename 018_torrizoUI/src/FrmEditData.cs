@@ -27,6 +27,7 @@ namespace torrizo.UI
         private TableLayoutPanel fieldsPanel;
         private Button OkBtn;
         private Button CancelBtn;
+        private ErrorProvider errorProvider1;
 
         /// <summary>
         /// The fields shown, by name; all the fields of objData when null.
@@ -49,6 +50,7 @@ namespace torrizo.UI
             this.fieldsPanel = new TableLayoutPanel();
             this.OkBtn = new Button();
             this.CancelBtn = new Button();
+            this.errorProvider1 = new ErrorProvider();
             FlowLayoutPanel buttons = new FlowLayoutPanel();
             this.SuspendLayout();
             this.fieldsPanel.ColumnCount = 2;
@@ -185,6 +187,7 @@ namespace torrizo.UI
         /// </summary>
         private bool ReadInputs()
         {
+            errorProvider1.Clear();
             foreach (KeyValuePair<PropertyInfo, Control> input in inputs)
             {
                 Type t = input.Key.PropertyType;
@@ -200,8 +203,8 @@ namespace torrizo.UI
                     }
                     catch (FormatException)
                     {
+                        errorProvider1.SetError(input.Value, DrarezaMessage.ErrorInexistant);
                         input.Value.Focus();
-                        MessageBox.Show(this, (resourceManager.GetString(input.Key.Name) ?? input.Key.Name) + " ?", Text);
                         return false;
                     }
                 }

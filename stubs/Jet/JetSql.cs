@@ -371,6 +371,8 @@ namespace torrizo
             Match m = ColumnDef.Match(def.Trim());
             if (!m.Success) return def;
             string name = m.Groups[1].Value, word = m.Groups[2].Value, size = m.Groups[3].Value.Replace(" ", ""), rest = m.Groups[4].Value;
+            // Jet's WITH COMPRESSION (WITH COMP) only says how Jet stores the text.
+            rest = Regex.Replace(rest, @"\s*\bWITH\s+COMP(RESSION)?\b", "", IC);
             string type;
             switch (word.ToUpperInvariant())
             {
