@@ -15,7 +15,7 @@ namespace torrizo.Tests.PEdition
     /// The payroll reports run through the print dialogs of torrizo.PEdition as the payroll menu
     /// opens them, on a fresh copy of PAI_System.torrizo with one unit, one employee (E001,
     /// Benali Ali) and his archived pay of March 2024: base salary 40 000, social security
-    /// -3 600, taxable 36 400, IRG -2 000, net 36 400.
+    /// -3 600, an allowance of 1 500, taxable 37 900, IRG -2 000, net 35 900.
     /// </summary>
     [Collection("Dossier")]
     public class PayrollReportTests : IDisposable
@@ -56,6 +56,7 @@ namespace torrizo.Tests.PEdition
             unite.Insert();
 
             Rubrique("A0000", "Salaire de base", 1);
+            Rubrique("A0100", "Indemnité de transport", 1, "V", 8);
             Rubrique("B0000", "Salaire de poste", 0);
             Rubrique("B0001", "Retenue sécurité sociale", 2);
             Rubrique("C0001", "Cotisation patronale", 0, "B0000 * V / 100");
@@ -66,7 +67,8 @@ namespace torrizo.Tests.PEdition
             Rubrique("G0002", "Net à payer", 1);
 
             FonctionDML fonction = new FonctionDML();
-            fonction.CreateFonctionTable();
+            fonction.CreateTable();
+            new EmplacementDML(EnumTypeEmplacement.Corps).CreateTable();
             fonction.objData.Id = 1;
             fonction.objData.Name = "Comptable";
             fonction.Insert();
@@ -96,10 +98,11 @@ namespace torrizo.Tests.PEdition
             historique.Insert();
             Execute("UPDATE HistoriqueEmployes SET AnneMois = ?, NPM = ?", "202403", 22m);
             History("A0000", 40000m);
+            History("A0100", 1500m);
             History("B0001", -3600m);
-            History("E0000", 36400m);
+            History("E0000", 37900m);
             History("E0001", -2000m);
-            History("G0002", 36400m);
+            History("G0002", 35900m);
         }
 
         public void Dispose()
@@ -107,13 +110,14 @@ namespace torrizo.Tests.PEdition
             Directory.Delete(dir, true);
         }
 
-        static void Rubrique(string id, string name, int sens, string formule = "V")
+        static void Rubrique(string id, string name, int sens, string formule = "V", int type = 0)
         {
             RubriqueDML dml = new RubriqueDML();
             dml.objData.Id = id;
             dml.objData.Name = name;
             dml.objData.Sens = sens;
             dml.objData.Formule1 = formule;
+            dml.objData.Type = type;
             dml.Insert();
         }
 
@@ -159,7 +163,7 @@ namespace torrizo.Tests.PEdition
             Assert.Contains("Ville :  | Oran", text);
             Assert.Contains("Benali", text);
             Assert.Contains("Salaire de base", text);
-            Assert.Contains("Net a payer :  | 36,400.00", text);
+            Assert.Contains("Net a payer :  | 35,900.00", text);
             Assert.Equal(EnOutputSelection.Preview, dialog.Output);
         }
         [Fact]
@@ -169,7 +173,7 @@ namespace torrizo.Tests.PEdition
             string text = Print(dialog, 3, true);
 
             Assert.Contains("بن علي", text);
-            Assert.Contains("36,400.00 | Net a payer :", text);
+            Assert.Contains("35,900.00 | Net a payer :", text);
         }
 
         [Fact]
@@ -184,7 +188,7 @@ namespace torrizo.Tests.PEdition
             string text = Print(new FrmEtatSelect(EnumObjectEtatToPrint.JournalDePaie), 3, false);
 
             Assert.Contains("E001", text);
-            Assert.Contains("36,400.00", text);
+            Assert.Contains("35,900.00", text);
             Assert.Contains("2,000.00", text);
         }
 
@@ -204,7 +208,7 @@ namespace torrizo.Tests.PEdition
             string text = Print(new FrmEtatSelectAnnuel(EnumObjectEtatToPrint.DeclarationAnuelleIRG), 1, false);
 
             Assert.Contains("Benali", text);
-            Assert.Contains("36,400.00", text);
+            Assert.Contains("37,900.00", text);
             Assert.Contains("2,000.00", text);
         }
         [Fact]
@@ -262,6 +266,48 @@ namespace torrizo.Tests.PEdition
                 dialog.DebutTxt.Text = "E002";
                 dialog.FinTxt.Text = "E009";
             }));
+        }
+        [Theory]
+        [InlineData(EnumObjectEtatToPrint.JournalDePaie132, "E001 | Benali Ali | M | 22.00J | 0.00J | 40000.00 | 1500.00 | 3600.00 | 37900.00 | 2000.00 | 35900.00")]
+        [InlineData(EnumObjectEtatToPrint.EtatDesIndemnites, "E001 | Benali Ali | Comptable | 1,500.00")]
+        [InlineData(EnumObjectEtatToPrint.EtatDesIndemnites132, "E001 | Benali Ali | 1500.00 | 1500.00")]
+        [InlineData(EnumObjectEtatToPrint.VirementBancaire, "E001 | Benali | Ali | 35,900.00")]
+        [InlineData(EnumObjectEtatToPrint.EtatComptable, "41,500.00 | 41,500.00")]
+        [InlineData(EnumObjectEtatToPrint.RecapeDesSalaires, "G0002 | Net à payer | 35,900.00")]
+        public void MonthStatement_ShowsThePayOfTheMonth(EnumObjectEtatToPrint etat, string ligne)
+        {
+            Assert.Contains(ligne, Print(new FrmEtatSelect(etat), 3, false));
+        }
+
+        [Theory]
+        [InlineData(EnumObjectEtatToPrint.VirementCCP, 1)]
+        [InlineData(EnumObjectEtatToPrint.PaiementParCheque, 2)]
+        [InlineData(EnumObjectEtatToPrint.PaiementParEspece, 3)]
+        public void PaymentStatement_ListsTheEmployeesPaidThatWay(EnumObjectEtatToPrint etat, int modePaiement)
+        {
+            Execute("UPDATE HistoriqueEmployes SET ModePaiement = ?", modePaiement);
+
+            Assert.Contains("Benali", Print(new FrmEtatSelect(etat), 3, false));
+            Assert.Null(Print(new FrmEtatSelect(EnumObjectEtatToPrint.VirementBancaire), 3, false));
+        }
+
+        [Theory]
+        [InlineData(EnumObjectListToPrint.ListeUnites, "1 | Siège")]
+        [InlineData(EnumObjectListToPrint.Rubriques, "A0100 | Indemnité de transport")]
+        public void CommonList_ShowsItsRows(EnumObjectListToPrint liste, string ligne)
+        {
+            Assert.Contains(ligne, Print(new FrmListSelectOther(liste), 1, false));
+        }
+
+        [Fact]
+        public void WorkCertificate_UnderTheUnitsHeader()
+        {
+            FrmEtatAttestation dialog = new FrmEtatAttestation(EnumObjectEtatToPrint.AttestationDeTravail);
+            string text = Print(dialog, 1, false);
+
+            Assert.Contains("Certificat de travail", text);
+            Assert.Contains("Ville | Oran", text);
+            Assert.Equal(1, dialog.UniteId);
         }
     }
 }
