@@ -23,10 +23,7 @@ namespace torrizo.PEdition
         protected override void FrmEtatSelect_Load(object sender, EventArgs e)
         {
             base.FrmEtatSelect_Load(sender, e);
-            ShowRow(MoisCmb, false);
-            ShowRow(AnneNum, false);
-            ShowRow(SelectionCmb, false);
-            ShowRow(FonctionChk, false);
+            HidePeriodAndSelection();
         }
 
         protected override BaseReport GetReport()

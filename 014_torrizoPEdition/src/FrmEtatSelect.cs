@@ -106,6 +106,17 @@ namespace torrizo.PEdition
             table.Controls[table.Controls.GetChildIndex(control) - 1].Visible = visible;
         }
 
+        /// <summary>
+        /// Cache la période et le choix des employés, pour les dialogues qui ne les demandent pas.
+        /// </summary>
+        protected void HidePeriodAndSelection()
+        {
+            ShowRow(MoisCmb, false);
+            ShowRow(AnneNum, false);
+            ShowRow(SelectionCmb, false);
+            ShowRow(FonctionChk, false);
+        }
+
         protected virtual void FrmEtatSelect_Load(object sender, EventArgs e)
         {
             UniteCmb.DisplayMember = "Name";
