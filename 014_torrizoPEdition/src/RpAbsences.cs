@@ -54,7 +54,7 @@ namespace torrizo.PEdition
             // Required for Windows Form Designer support
             //
             InitializeComponent();
-            Title = resourceManager.GetString("EtatDesPaiementsEnEspece", cultureInfo);
+            Title = resourceManager.GetString("EtatDesAbsences", cultureInfo);
 
             // Handlers
             this.DataInitialize += new System.EventHandler(this.Report_DataInitialize);

@@ -704,7 +704,7 @@ namespace torrizo.PEdition
         {
             InitializeComponent();
 
-            this.Title = this.resourceManager.GetString("EtatDesPaiementsEnEspece", cultureInfo);
+            this.Title = this.resourceManager.GetString("EtatDesAbsences", cultureInfo);
             // The query and data table are built in DataInitialize, when the report starts
             // running, not in the constructor.
             this.DataInitialize += new EventHandler(this.Report_DataInitialize);

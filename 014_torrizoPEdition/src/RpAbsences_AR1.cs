@@ -54,7 +54,7 @@ public RpAbsences_AR1()
         {
             // Required for designer support
             InitializeComponent();
-            Title = resourceManager.GetString("EtatDesPaiementsEnEspece",cultureInfo);
+            Title = resourceManager.GetString("EtatDesAbsences",cultureInfo);
             DataInitialize += new EventHandler(Report_DataInitialize);
             NoData += new EventHandler(Report_NoData);
             Multilang();

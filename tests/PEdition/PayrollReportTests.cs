@@ -309,5 +309,17 @@ namespace torrizo.Tests.PEdition
             Assert.Contains("Ville | Oran", text);
             Assert.Equal(1, dialog.UniteId);
         }
+        [Fact]
+        public void AbsencesStatement_ListsTheEmployeesAbsentThatMonth()
+        {
+            Assert.Null(Print(new FrmEtatSelect(EnumObjectEtatToPrint.EtatDesAbsences), 3, false));
+            Execute("UPDATE HistoriqueEmployes SET AB = ?", 2m);
+
+            string text = Print(new FrmEtatSelect(EnumObjectEtatToPrint.EtatDesAbsences), 3, false);
+
+            Assert.Contains("État des absences", text);
+            Assert.Contains("Benali Ali", text);
+            Assert.Contains("2.00", text);
+        }
     }
 }
