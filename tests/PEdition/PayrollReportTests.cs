@@ -294,8 +294,11 @@ namespace torrizo.Tests.PEdition
         [Theory]
         [InlineData(EnumObjectListToPrint.ListeUnites, "1 | Siège")]
         [InlineData(EnumObjectListToPrint.Rubriques, "A0100 | Indemnité de transport")]
+        [InlineData(EnumObjectListToPrint.Caisses, "C01 | CNAS Oran")]
         public void CommonList_ShowsItsRows(EnumObjectListToPrint liste, string ligne)
         {
+            Execute("INSERT INTO Caisses (ID, Name) VALUES (?, ?)", "C01", "CNAS Oran");
+
             Assert.Contains(ligne, Print(new FrmListSelectOther(liste), 1, false));
         }
 
@@ -320,6 +323,18 @@ namespace torrizo.Tests.PEdition
             Assert.Contains("État des absences", text);
             Assert.Contains("Benali Ali", text);
             Assert.Contains("2.00", text);
+        }
+        [Theory]
+        [InlineData(EnumObjectListToPrint.Directions, "D1 | Direction générale")]
+        [InlineData(EnumObjectListToPrint.Banques, "B1 | BNA | Oran centre")]
+        [InlineData(EnumObjectListToPrint.Grille, "3 | 25,000.00")]
+        public void UnitList_ShowsItsRows(EnumObjectListToPrint liste, string ligne)
+        {
+            Execute("INSERT INTO Directions (ID, UniteId, Name) VALUES (?, ?, ?)", "D1", 1, "Direction générale");
+            Execute("INSERT INTO Banques (ID, UniteId, Name, Agence) VALUES (?, ?, ?, ?)", "B1", 1, "BNA", "Oran centre");
+            Execute("INSERT INTO Grille (ID, UniteId, Echelon, Valeur) VALUES (?, ?, ?, ?)", 1, 1, 3, 25000m);
+
+            Assert.Contains(ligne, Print(new FrmListSelect(liste), 1, false));
         }
     }
 }
