@@ -181,10 +181,9 @@ namespace torrizo.PEdition
                     DataRow dr = tbl.NewRow();
 
                     // The unit is read by position, column 1 of HistoriqueElements.*, not by name.
-                    // The query also selects HistoriqueElements.UniteId again at the end, which
-                    // gives a duplicate column name. Reordering the columns of HistoriqueElements
-                    // changes the value that goes into the group header.
-                    dr["UniteId"] = objDr[1];
+                    // The query also selects HistoriqueElements.UniteId again at the end, so Jet
+                    // names the column with its table.
+                    dr["UniteId"] = objDr["HistoriqueElements.UniteId"];
                     dr["Matr"] = objDr["Matr"];
                     dr["RubId"] = objDr["RubId"];
                     dr["RubName"] = objDr["RubName"];

@@ -273,10 +273,9 @@ namespace torrizo.PEdition
 				{
 					k=k+1;
 					dRow=objDt1.NewRow();
-                    // This takes the column by position, not by name. It relies on
-                    // HistoriqueElements.* putting the unit id second. Adding or reordering
-                    // columns in that table changes which value drives the unit grouping.
-                    dRow["UniteId"] = myrow[1];
+                    // The query selects HistoriqueElements.UniteId twice, so Jet names the column
+                    // with its table.
+                    dRow["UniteId"] = myrow["HistoriqueElements.UniteId"];
 					dRow["Matr"]=myrow["Matr"];
 					dRow["RubId"]=myrow["RubId"];
 					dRow["RubName"]=myrow["RubName"];

@@ -178,9 +178,9 @@ namespace torrizo.PEdition
                     {
                         i++;
                         DataRow newdr = HistElemt.NewRow();
-                        // This copies the second column of the query result by position, so it
-                        // depends on the column order of HistoriqueElements.
-                        newdr["UniteId"] = dr[1];
+                        // The query selects HistoriqueElements.UniteId twice, so Jet names the
+                        // column with its table.
+                        newdr["UniteId"] = dr["HistoriqueElements.UniteId"];
                         newdr["Matr"] = dr["Matr"];
                         newdr["RubId"] = dr["RubId"];
                         newdr["RubName"] = dr["RubName"];

@@ -210,6 +210,7 @@ namespace torrizo.Tests.PEdition
             Assert.Contains("Benali", text);
             Assert.Contains("37,900.00", text);
             Assert.Contains("2,000.00", text);
+            Assert.Contains("بن علي", Print(new FrmEtatSelectAnnuel(EnumObjectEtatToPrint.DeclarationAnuelleIRG), 1, true));
         }
         [Fact]
         public void CnasContributions_OfTheMonthLessTheDeduction()
@@ -335,6 +336,18 @@ namespace torrizo.Tests.PEdition
             Execute("INSERT INTO Grille (ID, UniteId, Echelon, Valeur) VALUES (?, ?, ?, ?)", 1, 1, 3, 25000m);
 
             Assert.Contains(ligne, Print(new FrmListSelect(liste), 1, false));
+        }
+        [Theory]
+        [InlineData(false, "Ville :  | Oran")]
+        [InlineData(true, "Oran | Ville :")]
+        public void PayslipWithLogo_UnderItsUnit(bool arabe, string ligne)
+        {
+            FrmEtatSelect dialog = new FrmEtatSelect(EnumObjectEtatToPrint.Bulletins);
+
+            string text = Print(dialog, 3, arabe, delegate { dialog.LogoChk.Checked = true; });
+
+            Assert.Contains(ligne, text);
+            Assert.Contains("E001", text);
         }
     }
 }
