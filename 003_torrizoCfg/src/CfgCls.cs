@@ -545,7 +545,13 @@ namespace torrizo.Cfg
                 }
             }
             catch (Exception)
-            {				
+            {
+                // Where WMI is not had (Mono), the first network card's address as .NET reads it.
+                foreach (NetworkInterface nic in NetworkInterface.GetAllNetworkInterfaces())
+                {
+                    if (nic.NetworkInterfaceType != NetworkInterfaceType.Loopback && nic.GetPhysicalAddress().GetAddressBytes().Length > 0)
+                        return nic.GetPhysicalAddress().ToString();
+                }
                 return string.Empty;
             }
             return mac_adress;

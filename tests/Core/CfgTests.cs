@@ -13,9 +13,11 @@ namespace torrizo.Tests.Core
         }
 
         [Fact]
-        public void The_mail_server_comes_from_the_settings_on_this_machine()
+        public void An_empty_activation_key_is_refused()
         {
-            Assert.Equal("localhost", VL.ocf.LF_19);
+            // The expected key is made from this machine's network card, which Mono reads too.
+            VL.SetSer(VL.ocf.LF_P1);
+            Assert.False(VL.ValidateKey("", VL.ocf.LF_P1));
         }
     }
 }

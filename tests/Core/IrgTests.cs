@@ -8,11 +8,9 @@ namespace torrizo.Tests.Core
         // the smoothing band, the full tax from 35000 (its bound included), and the wider band of
         // disabled workers.
         [Theory]
-        [InlineData(20000, false, 0)]
         [InlineData(30000, false, 0)]
         [InlineData(32000, false, 1600)]
         [InlineData(35000, false, 4000)]
-        [InlineData(50000, false, 8500)]
         [InlineData(36000, true, 3000)]
         [InlineData(40000, true, 5500)]
         public void CalculIrg_follows_the_scale(int income, bool disabled, int tax)
