@@ -115,11 +115,14 @@ namespace torrizo.Edition
 			this.ExerciceTxt.Text = TorrizoTools.objDossierDML.objData.Exercice.ToString();
 			int iPeriodeDebut = Utils.GetyyyymmjjValue(TorrizoTools.objDossierDML.objData.PeriodeDebut);
 			int iPeriodeFin = Utils.GetyyyymmjjValue(TorrizoTools.objDossierDML.objData.PeriodeFin);
-			string lsCritere = "((DateCustom  BetWeen " + iPeriodeDebut + " and " + iPeriodeFin +
-				" or (IsOuverture = true and Exercice = '" + (TorrizoTools.objDossierDML.objData.Exercice - 1).ToString() + "')) and IsCloture = false )";
-			DataTable dt = new DataTable();
-			if (!new GlobalDml().GetDataTable("SELECT * FROM Ecritures where " + lsCritere, ref dt))
+			OleDbDataAdapter da = new GlobalDml().GetDataAdapter("SELECT * FROM Ecritures where ((DateCustom  BetWeen ? and ? or (IsOuverture = true and Exercice = ?)) and IsCloture = false )");
+			if (da == null)
 				return;
+			da.SelectCommand.Parameters.Add(new OleDbParameter("Debut", iPeriodeDebut));
+			da.SelectCommand.Parameters.Add(new OleDbParameter("Fin", iPeriodeFin));
+			da.SelectCommand.Parameters.Add(new OleDbParameter("Exercice", (TorrizoTools.objDossierDML.objData.Exercice - 1).ToString()));
+			DataTable dt = new DataTable();
+			da.Fill(dt);
 
 			decimal[] total = new decimal[3];
 			for (int i = 0; i < Filtres.Length; i++)
