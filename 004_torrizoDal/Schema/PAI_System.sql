@@ -516,3 +516,8 @@ CREATE TABLE Language (
     DisplayName VARCHAR(255) DEFAULT '',
     IsDefault YESNO DEFAULT NO,
     PRIMARY KEY (Id));
+
+-- The administrator (Type 0) whom the log-on offers at the first start, password admin (as the
+-- accounting template's): the program cannot be entered without a user, and only an
+-- administrator may add the others.
+INSERT INTO Users (Id, Name, ArName, Pwd, Type, DossierId, Updater) VALUES (1, 'Admin', 'Admin', 'admin', 0, 0, 'Admin');

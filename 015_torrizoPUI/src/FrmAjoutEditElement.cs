@@ -21,11 +21,11 @@ namespace torrizo.PUI
         public FrmAjoutEditElement()
         {
             this.table = new TableLayoutPanel { ColumnCount = 2, Dock = DockStyle.Fill, Padding = new Padding(8) };
-            this.UniteCmb = Row(DrarezaString.Unite, new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 220 });
-            this.RubCmb = Row(DrarezaString.Rubriques, new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 220 });
-            this.BaseNum = Row(DrarezaString.Base, new NumericUpDown { Maximum = 999999999, DecimalPlaces = 2, Width = 120 });
-            this.TauxNum = Row(DrarezaString.Taux, new NumericUpDown { Maximum = 999999999, DecimalPlaces = 2, Width = 120 });
-            this.OkBtn = new Button { Text = DrarezaString.Ok };
+            this.UniteCmb = Row(DrarezaString.Unite, new ComboBox { Name = "UniteCmb", DropDownStyle = ComboBoxStyle.DropDownList, Width = 220 });
+            this.RubCmb = Row(DrarezaString.Rubriques, new ComboBox { Name = "RubCmb", DropDownStyle = ComboBoxStyle.DropDownList, Width = 220 });
+            this.BaseNum = Row(DrarezaString.Base, new NumericUpDown { Name = "BaseNum", Maximum = 999999999, DecimalPlaces = 2, Width = 120 });
+            this.TauxNum = Row(DrarezaString.Taux, new NumericUpDown { Name = "TauxNum", Maximum = 999999999, DecimalPlaces = 2, Width = 120 });
+            this.OkBtn = new Button { Name = "OkBtn", Text = DrarezaString.Ok };
             Button cancelBtn = new Button { Text = DrarezaString.Annuler, DialogResult = DialogResult.Cancel };
             table.Controls.Add(this.OkBtn);
             table.Controls.Add(cancelBtn);

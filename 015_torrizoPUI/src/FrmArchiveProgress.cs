@@ -95,7 +95,7 @@ namespace torrizo.PUI
                 dml.InsertUpdateDelete(prms, qrys[i]);
             }
             HistoriquePeriodeDML periode = new HistoriquePeriodeDML();
-            periode.objData.Id = anneMois;
+            periode.objData.Id = sMois + anne;
             periode.objData.UniteId = uniteId;
             periode.objData.Mois = mois;
             periode.objData.Anne = anne.ToString();

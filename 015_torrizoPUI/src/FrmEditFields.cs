@@ -34,7 +34,7 @@ namespace torrizo.PUI
         protected FrmEditFields()
         {
             this.table = new TableLayoutPanel { ColumnCount = 2, Dock = DockStyle.Fill, Padding = new Padding(8), AutoScroll = true };
-            this.OkBtn = new Button { Text = DrarezaString.Ok };
+            this.OkBtn = new Button { Name = "OkBtn", Text = DrarezaString.Ok };
             this.CancelBtn = new Button { Text = DrarezaString.Annuler, DialogResult = DialogResult.Cancel };
             FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true };
             buttons.Controls.Add(this.OkBtn);

@@ -310,6 +310,7 @@ namespace torrizo.Tests.PBiz
         public void Users_AreNumberedInTurnUpdatedAndDeleted()
         {
             UserDML user = new UserDML();
+            user.InsertUpdateDelete(user.GetDeleteAllQry());
             user.objData.Name = "Admin";
             user.objData.Pwd = "1234";
             user.Insert();
