@@ -521,3 +521,7 @@ CREATE TABLE Language (
 -- accounting template's): the program cannot be entered without a user, and only an
 -- administrator may add the others.
 INSERT INTO Users (Id, Name, ArName, Pwd, Type, DossierId, Updater) VALUES (1, 'Admin', 'Admin', 'admin', 0, 0, 'Admin');
+
+-- French, the language of the first start (FrmMain's Langue > Francais writes this same row): with no
+-- default language the screens take neither the French nor the Arabic layout.
+INSERT INTO Language (Id, Name, DisplayName, IsDefault) VALUES (1, 'Francais', 'Francais', True);

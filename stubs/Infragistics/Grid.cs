@@ -132,7 +132,9 @@ namespace Infragistics.Win.UltraWinGrid
             FindList();
             layout.Bands[0].Columns.SetFields(dataSource == null ? new PropertyDescriptorCollection(null) : ListBindingHelper.GetListItemProperties(dataSource));
             OnBound();
-            if (InitializeLayout != null) InitializeLayout(this, new InitializeLayoutEventArgs(layout));
+            // A grid whose data source is taken away has no band to lay out (DispEmploye's layout
+            // names its query's columns).
+            if (InitializeLayout != null && dataSource != null) InitializeLayout(this, new InitializeLayoutEventArgs(layout));
             OnLayoutChanged();
         }
 
