@@ -28,7 +28,8 @@ namespace torrizo.PUI
             this.UniteCmb = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 160 };
             this.MoisNum = new NumericUpDown { Minimum = 1, Maximum = 12, Value = DateTime.Today.Month, Width = 50 };
             this.AnneNum = new NumericUpDown { Minimum = 2000, Maximum = 2100, Value = DateTime.Today.Year, Width = 70 };
-            Button okBtn = new Button { Text = DrarezaString.Ok, DialogResult = DialogResult.OK };
+            Button okBtn = new Button { Text = DrarezaString.Ok };
+            okBtn.Click += delegate { Executer(); };
             choix.Controls.AddRange(new Control[] { UniteCmb, MoisNum, AnneNum, okBtn });
             this.Controls.Add(choix);
             this.ClientSize = new System.Drawing.Size(380, 110);
@@ -46,14 +47,14 @@ namespace torrizo.PUI
         }
 
         /// <summary>
-        /// The archive runs once the month is chosen (OK), not when the dialog shows.
+        /// The archive runs once the unit and month are chosen (OK), not when the dialog shows.
         /// </summary>
+        protected override bool StartsWhenShown { get { return false; } }
+
         protected override void Traitement()
         {
-            this.Visible = false;
-            if (this.ShowDialog() != DialogResult.OK || UniteCmb.SelectedValue == null)
-                return;
-            Archiver(Convert.ToInt32(UniteCmb.SelectedValue), (int)MoisNum.Value, (int)AnneNum.Value);
+            if (UniteCmb.SelectedValue != null)
+                Archiver(Convert.ToInt32(UniteCmb.SelectedValue), (int)MoisNum.Value, (int)AnneNum.Value);
         }
 
         private static string Columns(GlobalDml dml, string table, string other)

@@ -79,6 +79,17 @@ namespace torrizo.PUI
         private void FrmCalculeProgress_Shown(object sender, EventArgs e)
         {
             Application.DoEvents();
+            if (StartsWhenShown)
+                Executer();
+        }
+
+        /// <summary>
+        /// Whether the work starts as soon as the dialog shows, or waits for a choice in it.
+        /// </summary>
+        protected virtual bool StartsWhenShown { get { return true; } }
+
+        protected void Executer()
+        {
             try { Traitement(); }
             catch (Exception ex) { MessageBox.Show(ex.Message); }
             this.Close();
