@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.OleDb;
 using System.Drawing;
@@ -53,16 +54,36 @@ namespace torrizo.PUI
             ultraTabControl1.Tabs[2].TabPage.Controls.Add(objDataGrid);
             ctrlDispElements.Dock = DockStyle.Fill;
             ultraTabControl1.Tabs[3].TabPage.Controls.Add(ctrlDispElements);
+            // Each label is followed by its field (XLbl: XTxt, CmbX, …) and the field's search
+            // button (BtnXFind); the fields left over come after them.
+            List<Control> placed = new List<Control>();
             int page = 0;
             foreach (FieldInfo f in fields)
             {
-                Control c = f.GetValue(this) as Control;
                 if (f.Name == "FrgrbAdresse") page = 1;
-                if (c == null || c is ScrollableControl || c is GroupBox || c is UltraTabControl || c == objDataGrid || c is UserControl || c is ToolStrip || c == OkBtn || c == CancelBtn || c == PictPhoto)
+                Label label = f.GetValue(this) as Label;
+                if (label == null) continue;
+                string key = f.Name.Replace("Lbl", "").Replace("lbl", "");
+                if (pages[page].Controls.Count > 0) pages[page].SetFlowBreak(pages[page].Controls[pages[page].Controls.Count - 1], true);
+                label.Width = 150;
+                pages[page].Controls.Add(label);
+                foreach (FieldInfo g in fields)
+                {
+                    Control c = g.GetValue(this) as Control;
+                    bool field = (g.Name.StartsWith(key, StringComparison.OrdinalIgnoreCase) && g.Name.EndsWith("Txt")) || (g.Name.StartsWith("Cmb") && ("Cmb" + key).StartsWith(g.Name, StringComparison.OrdinalIgnoreCase));
+                    if (c == null || placed.Contains(c) || !(field || g.Name == "Btn" + key + "Find")) continue;
+                    c.Width = c is Button ? 60 : 200;
+                    pages[page].Controls.Add(c);
+                    placed.Add(c);
+                }
+            }
+            foreach (FieldInfo f in fields)
+            {
+                Control c = f.GetValue(this) as Control;
+                if (c == null || c is Label || placed.Contains(c) || c is ScrollableControl || c is GroupBox || c is UltraTabControl || c == objDataGrid || c is ToolStrip || c == OkBtn || c == CancelBtn || c == PictPhoto)
                     continue;
-                c.Width = c is Label ? 150 : 200;
-                if (c is Label) pages[page].SetFlowBreak(pages[page].Controls.Count > 0 ? pages[page].Controls[pages[page].Controls.Count - 1] : c, true);
-                pages[page].Controls.Add(c);
+                c.Width = 200;
+                pages[1].Controls.Add(c);
             }
             panelBottom.Dock = DockStyle.Bottom;
             panelBottom.Height = 36;
