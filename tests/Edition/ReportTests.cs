@@ -405,6 +405,24 @@ namespace torrizo.Tests.Edition
         }
 
         [Fact]
+        public void NotActivated_TheViewerExportsOnlyTheStatementsNotMarkedPreviewOnly()
+        {
+            foreach (string mark in new[] { "PrintAndPriview", "NotPrintAndPreview" })
+                using (Form host = new Form())
+                {
+                    E.torrizoViewer viewer = new E.torrizoViewer { RptCtrl = mark };
+                    host.Controls.Add(viewer);
+                    host.Show();
+                    ToolStrip tools = (ToolStrip)viewer.Controls.Find("toolStrip1", true)[0];
+                    ToolStripItem print = tools.Items["BtnPrint"], pdf = tools.Items["BtnPdf"];
+                    for (DateTime end = DateTime.Now.AddSeconds(2.5); DateTime.Now < end && !print.Enabled; System.Threading.Thread.Sleep(50))
+                        Application.DoEvents();
+                    Assert.Equal(mark == "PrintAndPriview", print.Enabled);
+                    Assert.Equal(mark == "PrintAndPriview", pdf.Enabled);
+                }
+        }
+
+        [Fact]
         public void EmptyPeriod_GivesNoData()
         {
             PostYear();
