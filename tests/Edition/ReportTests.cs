@@ -357,23 +357,25 @@ namespace torrizo.Tests.Edition
         }
 
         [Fact]
-        public void Email_SendsTheStatementAsPdfToTheConfiguredMailServer()
+        public void Email_SendsAListAsPdfToTheConfiguredMailServer()
         {
-            PostYear();
-            System.Net.Sockets.TcpListener listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.IPv6Any, 0);
-            listener.Server.DualMode = true;
+            // Not activated, the viewer mails only the reports that may be printed, as the lists.
+            System.Net.Sockets.TcpListener listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
             listener.Start();
             TorrizoTools.objDossierDML.objData.PortId = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
             System.Threading.Tasks.Task<string> server = System.Threading.Tasks.Task.Run(() => Receive(listener));
-            E.FrmEtatSelect select = new E.FrmEtatSelect(E.EnumObjectEtatToPrint.Balance);
-            select.Show();
-            Click(select, "PreviewBtn");
-            using (E.FrmEnvoiParEmail form = new E.FrmEnvoiParEmail(select.ArDocument))
+            using (L.FrmListSelectOther select = new L.FrmListSelectOther(L.EnumObjectListToPrint.Jrns))
             {
-                form.Show();
-                form.Controls.Find("SendToTxt", true)[0].Text = "comptable@exemple.dz";
-                form.Controls.Find("SendFromTxt", true)[0].Text = "essai@exemple.dz";
-                Click(form, "btnOk");
+                select.Show();
+                Click(select, "PreviewBtn");
+                Assert.NotEqual("NotPrintAndPreview", select.ArDocument.Password);
+                using (E.FrmEnvoiParEmail form = new E.FrmEnvoiParEmail(select.ArDocument))
+                {
+                    form.Show();
+                    form.Controls.Find("SendToTxt", true)[0].Text = "comptable@exemple.dz";
+                    form.Controls.Find("SendFromTxt", true)[0].Text = "essai@exemple.dz";
+                    Click(form, "btnOk");
+                }
             }
             Assert.True(server.Wait(20000));
             listener.Stop();
