@@ -32,6 +32,7 @@ namespace torrizo.UC
         [DefaultValue(18)]
         public int NumericPrecision { get; set; } = 18;
 
+        // The scales are long: the forms give them both uint ((uint)(2u)) and int values.
         [DefaultValue(2L)]
         public long NumericScaleOnFocus
         {
