@@ -83,7 +83,11 @@ namespace torrizo
                 {
                     string table = schema.Rows[i]["BaseTableName"] as string;
                     Predicate<string> same = n => string.Equals(n, plain[i], StringComparison.OrdinalIgnoreCase);
-                    if (!string.IsNullOrEmpty(table) && Array.FindIndex(plain, same) != Array.FindLastIndex(plain, same))
+                    // A column given a name by an alias (Rubriques.Name AS Name beside Elements.*)
+                    // keeps that name, as in Jet.
+                    bool aliased = _command != null && System.Text.RegularExpressions.Regex.IsMatch(_command.CommandText,
+                        @"\b" + table + @"\]?\.\[?\w+\]?\s+AS\s+\[?" + plain[i] + @"\b", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                    if (!string.IsNullOrEmpty(table) && !aliased && Array.FindIndex(plain, same) != Array.FindLastIndex(plain, same))
                         names[i] = table + "." + plain[i];
                 }
             }
