@@ -6,16 +6,165 @@ using System.Drawing;
 using System.Linq;
 using System.Resources;
 using System.Text;
+using MTGCComponent;
 using System.Windows.Forms;
 
+using System.Data.SqlClient;
 using System.Data;
 
 using AR = DataDynamics.ActiveReports;
+using EntCom = torrizo.Tools.EntCommun;
+using Cfg = torrizo.Tools.Config;
 
 namespace torrizo.PEdition
 {
-    public partial class RpDeclarationIrg_AR : BaseReport
+    public partial class RpDeclarationIrg_AR : torrizo.UC.BaseReport
     {
+        #region Déclaration
+        public Hashtable MesParams = null;
+
+        /// <summary>
+        /// Each row holds five column positions. LigneTotal reads only the last row.
+        /// </summary>
+        int[,] titre = new int[,] { {95,29,104,18,91} 
+                                    ,{96,11,154,143,153} 
+                                    ,{98,10,149,138,148}
+                                    ,{100,13,151,140,150} 
+                                    ,{92,15,139,137,120}
+                                    ,{114,25,142,144,119}
+                                    ,{210,17,102,105,123}
+                                    ,{209,32,108,101,122}
+                                    ,{206,31,116,110,127}
+                                    ,{205,27,111,100,126} 
+                                    ,{200,37,109,136,121}
+                                    ,{84,21,126,115,124 }
+                                    ,{369,98,99,147,125 }
+                                    ,{333,155,157,146,156}
+                                    ,{336,158,152,132,133}
+                                    ,{327,129,130,131,128}
+                                };
+        #endregion
+
+        public RpDeclarationIrg_AR()
+            : base()
+        {
+            InitializeComponent();
+        }
+
+        protected override bool InitParams()
+        {
+            int PaieId = -1;
+            int UniteId = -1;
+            if (this.MesParams != null)
+            {
+                if (this.MesParams != null && this.MesParams.Count > 0)
+                {
+                    // A missing key gives -1. A present value that is not an integer makes
+                    // int.Parse throw.
+                    PaieId = (this.MesParams["PaieId"] != null ? int.Parse(this.MesParams["PaieId"].ToString()) : -1);
+                    UniteId = (this.MesParams["UniteId"] != null ? int.Parse(this.MesParams["UniteId"].ToString()) : -1);
+                }
+
+                // Only PaieId decides whether the report loads. UniteId can stay -1 and is still
+                // passed to the query as a filter.
+                if (PaieId != -1)
+                {                    
+                    this.Params.Clear();
+                    // The new table holds exactly the two keys that Load reads.
+                    this.Params = new Hashtable();
+                    this.Params.Add("PaieId", PaieId);
+                    this.Params.Add("UniteId", UniteId);
+                    // The data must be loaded before returning true, so the caller gets a filled
+                    // DataSource.
+                    this.Load();
+
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        protected override void Load()
+        {
+            // Both filters go through Convert.ToInt32, so only integer text reaches the SQL.
+            // Sorting by UniteId first keeps each unit's rows together, which the GHUnite group on
+            // UniteId relies on.
+            string sql = "SELECT * , dbo.V_EnteteEtat[TypePaie], dbo.V_EnteteEtat[MoisEtat], dbo.V_EnteteEtat[SemaineEtat] from V_DeclarationIrgCalcul_AR"
+               + " Where PaieId = " + Convert.ToInt32(this.Params["PaieId"]).ToString()
+               + " AND UniteId = " + Convert.ToInt32(this.Params["UniteId"]).ToString()
+               + " ORDER BY UniteId, trim(Matricule)";
+
+            SqlConnection cn = new SqlConnection(EntCom.ConnectStringEnASCII);
+            DataTable dtbl = EntCom.ChargeDT(sql, cn);
+
+            cn.Close();
+
+
+            this.DataSource = dtbl;
+        }
+
+        /// <summary>
+        /// Masque les sections d'unité et le pied de page selon l'état principal.
+        /// </summary>
+        protected void ChangerEntete()
+        {
+            // For any other MainId, the unit sections and the page footer keep their designed
+            // layout.
+            switch (this.MainId)
+            {
+                case "RPHISTSAL":
+                    // A zero height removes the unit header and footer from the printed page
+                    // without removing the grouping.
+                    GHUnite.Height = 0;
+                    GFUnite.Height = 0;
+                    this.pageFooter1.Visible = false;
+
+                    break;
+                case "RPFICHESAL":
+                    GHUnite.Height = 0;
+                    GFUnite.Height = 0;
+                    this.pageFooter1.Visible = false;
+                    break;
+            }
+
+
+
+        }
+
+        #region lignes totales
+
+        protected double[] LigneTotal(int index)
+        {
+            // The result has one slot per entry in a titre row, so five totals.
+            double[] totaux = new double[titre.GetLength(1)];
+           
+            for (int j = 0; j < titre.GetLength(1); j++)
+            {
+
+                    // Entries in titre are treated as 1-based column positions, hence the minus
+                    // one. With the last row {327,129,130,131,128}, j = 0 reads column 326 of row
+                    // index. Null values become 0 through NZ.
+                    totaux[j] = EntCom.NZ(this.DataSource.Rows[index][titre[titre.GetLength(0) - 1, j] - 1], 0, true);
+            }
+            return totaux;
+        }
+        #endregion
+
+        private void pageFooter1_Format(object sender, EventArgs e)
+        {
+        }
+
+        #region Identification
+
+        protected void GHUnite_Format(object sender, EventArgs e)
+        {
+          
+            // This runs each time a unit header is formatted, so ChangerEntete must give the same
+            // result on every call.
+            ChangerEntete();
+        }
+        #endregion
+
         #region Mise en page
 
         private static readonly Color GrisCellule = Color.FromArgb(128, 128, 128);
