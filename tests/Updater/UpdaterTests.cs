@@ -163,8 +163,7 @@ namespace torrizo.Tests.Updater
                 Form[] forms;
                 try
                 {
-                    // Other tests may open forms on their threads meanwhile.
-                    forms = Application.OpenForms.Cast<Form>().Where(f => !f.InvokeRequired).ToArray();
+                    forms = Application.OpenForms.Cast<Form>().ToArray();
                 }
                 catch (InvalidOperationException)
                 {
@@ -177,11 +176,13 @@ namespace torrizo.Tests.Updater
                     {
                         said.Add((string)text.GetValue(form));
                         Button[] buttons = form.Controls.OfType<Button>().ToArray();
-                        (buttons.FirstOrDefault(b => b.Text == button) ?? buttons[0]).PerformClick();
+                        // A box shown from another thread is answered on that thread.
+                        Button answer = buttons.FirstOrDefault(b => b.Text == button) ?? buttons[0];
+                        if (form.InvokeRequired) form.BeginInvoke((MethodInvoker)answer.PerformClick); else answer.PerformClick();
                     }
                     else if (DateTime.Now > end)
                     {
-                        form.Close();
+                        if (form.InvokeRequired) form.BeginInvoke((MethodInvoker)form.Close); else form.Close();
                     }
                 }
             };
