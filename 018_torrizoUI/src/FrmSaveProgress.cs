@@ -97,8 +97,6 @@ namespace torrizo.UI
                     {
                         rank += 1;
 
-                        Directory.GetFiles(@"c:\sytaro");
-
                         ZipProgessCallback zipProgessCallback = new ZipProgessCallback(ZipProgress);
                         // Progress is shown before the file is written, so the bar reaches 100% as
                         // the last file starts. Example: rank 3 of 4 shows 75%.
@@ -142,10 +140,9 @@ namespace torrizo.UI
 
             try
             {
-                // Only the extracting stream gets the password; the counting pass reads entry
-                // headers and never decrypts data.
+                // Both streams get the password: the counting pass reads encrypted entries too.
                 if (_password != null && _password != string.Empty)
-                    zipStream.Password = _password;
+                    zipStream.Password = zipStreamTot.Password = _password;
 
                 long totalFiles = 0;
                 long currentByteRead = 0;
