@@ -430,6 +430,7 @@ namespace torrizo.UI
             
             if (bResult)
             { 
+                this.objDataGrid.da = objDataDml.GetDataAdapter(strQuery);
                 this.objDataGrid.dt = dt;
                 if (System.Globalization.CultureInfo.CurrentUICulture.Name == "fr-FR")
                 {

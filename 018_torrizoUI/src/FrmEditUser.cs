@@ -500,7 +500,8 @@ namespace torrizo.UI
         void ClearObject()
         {
             objDataDml = new UserDML();
-            objDataDml.objData.DossierId = TorrizoTools.objDossierDML.objData.Id;
+            if (TorrizoTools.objDossierDML != null)
+                objDataDml.objData.DossierId = TorrizoTools.objDossierDML.objData.Id;
         }
         void FillObject()
         {
