@@ -159,9 +159,11 @@ namespace torrizo.UI
         private void CessionOff()
         {
             // The current user is cleared before UserLogin runs, so the previous session's user is
-            // not left as current while the login step runs.
+            // not left as current while the login step runs; the new user's rights then apply as
+            // at the start.
             torrizo.Biz.TorrizoTools.currentUser = null;
             UserLogin();
+            EnableDisable(torrizo.Tools.DBTools.currentDossierName != string.Empty);
         }
 
         /// <summary>
