@@ -60,6 +60,7 @@ namespace torrizo.UI
 			// Requis pour la prise en charge du Concepteur Windows Forms
 			//
 			InitializeComponent();
+			Traitement();
 		}	
 		public string FileName 
 		{
