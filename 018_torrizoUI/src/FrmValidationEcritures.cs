@@ -1018,7 +1018,9 @@ namespace torrizo.UI
             {
                 // Clearing the columns first removes the previous Selection column, so it is not
                 // inserted twice when the dates change. Refreshing the grid therefore also drops
-                // the user's ticks.
+                // the user's ticks. The grid is unbound first: a bound grid's columns cannot be
+                // cleared.
+                objDataGrid.DataSource = null;
                 objDataGrid.Columns.Clear();
                 objDataGrid.DataSource = allJrn;
                 objDataGrid.AllowUserToAddRows = false;
