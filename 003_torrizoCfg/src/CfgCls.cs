@@ -575,6 +575,8 @@ namespace torrizo.Cfg
         internal static bool ValidateKey(string str, string AAP)
         {
             bool boKey = false;
+            // The expected key is made from this machine before it is compared, as GetSS does.
+            SetSer(AAP);
             if (string.Compare(AAP, Config.StandardDisplayName) == 0)
             {
                 if (string.Compare(Config.StandardSpareThree, str) == 0)

@@ -724,3 +724,12 @@ CREATE TABLE Version (
 -- with; his password (at least 4 characters, as the users screen asks) is changed there.
 INSERT INTO Users (Id, Name, ArName, Pwd, Type, DossierId, TypeEcritureStandard, Mask, Updater)
     VALUES (1, 'Admin', 'Admin', 'admin', 0, 0, 0, '', '');
+
+-- The one licence row that the licence poll (FrmMain) and the activation read, with no key: the
+-- program stays not activated until the vendor's key for this machine is typed.
+INSERT INTO License (Id, Name, ArName, Email, NumLic, Cle, LastUpdated, Updater) VALUES (1, '', '', '', '', '', Now(), '');
+
+-- The languages that FrmMain's Langue menu marks by their Id (1 French, 3 Arabic), French the
+-- default, as in the payroll template.
+INSERT INTO Language (Id, Name, DisplayName, IsDefault) VALUES (1, 'Francais', 'Francais', True);
+INSERT INTO Language (Id, Name, DisplayName, IsDefault) VALUES (3, 'Arabe', 'Arabe', False);
