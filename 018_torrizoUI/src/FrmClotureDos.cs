@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using torrizo.Biz;
@@ -9,8 +11,9 @@ namespace torrizo.UI
 {
     /// <summary>
     /// Year-end closing: the current company file is carried into the next year's file (the year
-    /// in the file name replaced), whose Dossier row moves to the new year; the closed file keeps
-    /// its year and is marked closed on that day.
+    /// in the file name replaced), whose Dossier row moves to the new year and whose entries are
+    /// the closed year's balances as opening entries; the closed file keeps its year and is marked
+    /// closed on that day.
     /// </summary>
     public class FrmClotureDos : BaseForm
     {
@@ -51,7 +54,8 @@ namespace torrizo.UI
 
         /// <summary>
         /// Copies the current file to the next year's name, moves the copy's Dossier row to that
-        /// year and marks the current one closed. Returns the new file.
+        /// year, writes there the closed year's balances as opening entries and marks the current
+        /// one closed. Returns the new file.
         /// </summary>
         internal static string Cloturer()
         {
@@ -60,6 +64,11 @@ namespace torrizo.UI
             closed.FillObject();
             int year = closed.objData.Exercice;
             string next = NextYearFile(current, year);
+            // Each account's (and third party's) balance at the year's end: the year's own opening
+            // entries and movements, without the fictive and closing entries.
+            DataTable soldes = new DataTable();
+            new GlobalDml().GetDataTable("SELECT CompteId, TypeTier, TierId, SUM(Debit) - SUM(Credit) AS Solde FROM Ecritures " +
+                "WHERE IsFictive = false AND IsCloture = false AND CompteId <> '#' GROUP BY CompteId, TypeTier, TierId ORDER BY CompteId", ref soldes);
             File.Copy(current, next);
             closed.objData.IsClosed = true;
             closed.objData.DateCloture = DateTime.Today;
@@ -70,11 +79,12 @@ namespace torrizo.UI
                 DossierDML opened = new DossierDML();
                 opened.FillObject();
                 opened.objData.Exercice = year + 1;
+                // The start's setter puts the end twelve months on.
                 opened.objData.PeriodeDebut = opened.objData.PeriodeDebut.AddYears(1);
-                opened.objData.PeriodeFin = opened.objData.PeriodeFin.AddYears(1);
                 opened.objData.IsClosed = false;
                 opened.objData.DateCloture = null;
                 opened.Update();
+                Ouvrir(soldes, year, opened.objData.PeriodeDebut.AddDays(-1));
             }
             finally
             {
@@ -82,6 +92,54 @@ namespace torrizo.UI
             }
             DBTools.GetDbList();
             return next;
+        }
+
+        /// <summary>
+        /// In the open (new) file, replaces the closed year's entries and documents by one opening
+        /// piece dated the eve of the new year, on the opening journal: a line per balance. The
+        /// readers take them as the previous year's opening (IsOuverture, Exercice the closed
+        /// year); those of the result accounts (classes 6 and 7) are fictive, as EcritureDML and
+        /// clsRepareDossier mark them.
+        /// </summary>
+        static void Ouvrir(DataTable soldes, int year, DateTime date)
+        {
+            List<string> sqls = new List<string>();
+            foreach (string table in new[] { "Ecritures", "Achats", "Achats_Details", "Ventes", "Ventes_Details", "Tresorerie", "Tresorerie_Details" })
+                sqls.Add("DELETE * FROM " + table);
+            new GlobalDml().InsertUpdateDelete(sqls);
+            // The opening journal is of type 0, the first of the journals screen's types
+            // (UnboundObjectDML.GetTypeJrnSet), as FrmPiece and clsRepareDossier read it.
+            JrnDML jrn = new JrnDML();
+            object jrnId = jrn.GetObjectValue("SELECT ID FROM Jrns WHERE Type = 0 ORDER BY Numero");
+            if (jrnId == null || jrnId == DBNull.Value)
+            {
+                jrn.objData.Id = "AN";
+                jrn.objData.Number = jrn.GetNextNumber();
+                jrn.objData.Name = DrarezaString.Anouveaux;
+                jrn.objData.Type = 0;
+                jrn.Insert();
+                jrnId = jrn.objData.Id;
+            }
+            EcritureDML ecritures = new EcritureDML();
+            int piece = ecritures.GetNextPiece(jrnId.ToString());
+            sqls.Clear();
+            foreach (DataRow row in soldes.Rows)
+            {
+                decimal solde = Convert.ToDecimal(row["Solde"]);
+                if (solde == 0) continue;
+                ecritures.objData = new Ecriture
+                {
+                    JrnId = jrnId.ToString(), PieceId = piece, OrderId = sqls.Count + 1, Date = date, DocumentDate = date,
+                    Exercice = year.ToString(), IsOuverture = true, CompteId = row["CompteId"].ToString(),
+                    TypeTier = Convert.ToInt32(row["TypeTier"]), TierId = row["TierId"].ToString(),
+                    Sens = solde > 0 ? 1 : 0, Montant = Math.Abs(solde), PieceName = DrarezaString.Anouveaux,
+                    TypeName = "Standard"
+                };
+                sqls.Add(ecritures.GetInsertQry());
+            }
+            // The account's classes, as clsRepareDossier fills them (the cash-flow reads them).
+            sqls.Add("UPDATE Ecritures SET Cpt1 = Left(CompteId,1), Cpt2 = Left(CompteId,2), Cpt3 = Left(CompteId,3)");
+            ecritures.InsertUpdateDelete(sqls);
         }
 
         private void OkBtn_Click(object sender, EventArgs e)

@@ -1,0 +1,173 @@
+extern alias EEC001;
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DataDynamics.ActiveReports.Document;
+using torrizo.Biz;
+using torrizo.Cfg;
+using torrizo.Tools;
+using torrizo.UI;
+using Xunit;
+using E = EEC001::torrizo.Edition;
+
+namespace torrizo.Tests.UI
+{
+    /// <summary>
+    /// The accounting program's file and tools jobs (licence status, language, validation,
+    /// year-end closing) on a copy of the accounting template, its system file a second copy, with
+    /// a company file of 2024.
+    /// </summary>
+    [Collection("Dossier")]
+    public class DossierJobsTests : IDisposable
+    {
+        readonly string dir;
+        readonly string file;
+        readonly LanguageTypes language = DBTools.currentLang;
+        readonly System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentUICulture;
+
+        public DossierJobsTests()
+        {
+            string output = Path.GetDirectoryName(new Uri(typeof(DossierJobsTests).Assembly.CodeBase).LocalPath);
+            string template = Directory.GetFiles(output, "CPT_System.torrizo", SearchOption.AllDirectories)[0];
+            dir = Path.Combine(Path.GetTempPath(), "dj" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            Directory.CreateDirectory(dir);
+            file = Path.Combine(dir, "CPT_test_2024.torrizo");
+            File.Copy(template, file);
+            File.Copy(template, Path.Combine(dir, "CPT_System.torrizo"));
+            DBTools.currentDossierName = file;
+            DBTools.SystemDossierName = Path.Combine(dir, "CPT_System.torrizo");
+            DBTools.DossPrefix = "CPT";
+            TorrizoTools.currentUser = new User { Id = 1, Name = "Admin" };
+            DossierDML dossier = new DossierDML();
+            dossier.objData.Id = 1;
+            dossier.objData.RaisonSociale = "Société test";
+            dossier.objData.Exercice = 2024;
+            dossier.objData.PeriodeDebut = new DateTime(2024, 1, 1);
+            dossier.objData.NombreDecimales = 2;
+            dossier.Insert();
+            TorrizoTools.DossierObjectInit();
+            JrnDML jrn = new JrnDML();
+            jrn.objData.Id = "OD";
+            jrn.objData.Number = 9;
+            jrn.objData.Name = "Opérations diverses";
+            jrn.objData.Type = 5;
+            jrn.Insert();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
+            DBTools.currentLang = language;
+            System.Threading.Thread.CurrentThread.CurrentUICulture = culture;
+            Directory.Delete(dir, true);
+        }
+
+        /// <summary>A balanced piece of the general journal, as data entry writes it.</summary>
+        static void Post(int piece, string debit, string credit, decimal montant)
+        {
+            EcritureDML dml = new EcritureDML();
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = piece, OrderId = 1, Date = new DateTime(2024, 3, 20), CompteId = debit, Sens = 1, Montant = montant, PieceName = "P" + piece, ArPieceName = "P" + piece });
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = piece, OrderId = 2, Date = new DateTime(2024, 3, 20), CompteId = credit, Sens = 0, Montant = montant, PieceName = "P" + piece, ArPieceName = "P" + piece });
+            dml.WriteDetailsData("OD", piece);
+        }
+
+        static DataTable Table(string sql)
+        {
+            DataTable dt = new DataTable();
+            new GlobalDml().GetDataTable(sql, ref dt);
+            return dt;
+        }
+
+        [Fact]
+        public void Licence_TemplatesRow_ReadsNotActivatedAndNoKeyButTheMachinesIsTaken()
+        {
+            // The poll of the main window: the licence row, then the status of the panel.
+            LicenceDML licence = new LicenceDML();
+            licence.FillObject();
+            VL.objLic.ActivationKey = licence.objData.Cle;
+            Assert.Equal(1, licence.objData.Id);
+            Assert.Equal("Logiciel non activé", VL.GetSS("fr", VL.ocf.LF_C1));
+
+            // The activation, whether or not a poll made the expected key before.
+            VL.Config.StandardSpareThree = string.Empty;
+            Assert.False(VL.ValidateKey("", VL.ocf.LF_C1));
+            Assert.False(VL.ValidateKey("0123456789ABCDEF012345678", VL.ocf.LF_C1));
+        }
+
+        [Fact]
+        public void Language_TemplatesFrenchShowsTheNamesAndTheArabicChoiceIsReadAtTheNextStart()
+        {
+            // The start of the main window.
+            System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("fr-FR");
+            TorrizoTools.MultiLangObjectInit();
+            DBTools.SetCurrentLang(TorrizoTools.objLanguageDML.objData.Id);
+            Assert.Equal(LanguageTypes.Frensh, DBTools.currentLang);
+            IBase list = Factory.GetObjectInstance(EnumObjectToDisp.Pcn);
+            Form main = new Form();
+            main.Controls.Add(list.VisualComponent());
+            main.Show();
+            Assert.True(list.objGrid.Columns["Name"].Visible);
+            Assert.False(list.objGrid.Columns["ArName"].Visible);
+
+            // Langue > Arabe, as its menu item writes it.
+            LanguageDML arabic = new LanguageDML();
+            arabic.objData.Id = 3;
+            arabic.Update();
+            LanguageDML next = new LanguageDML();
+            next.FillObject();
+            Assert.Equal(3, next.objData.Id);
+        }
+
+        [Fact]
+        public void Validation_OfTheJournalsOfThePeriod_ValidatesTheirEntriesAndItsCancellationUndoesIt()
+        {
+            Post(1, "5120000", "1010000", 5000m);
+            foreach (bool valider in new[] { true, false })
+            {
+                FrmValidationEcritures validation = new FrmValidationEcritures { ValidEcriture = valider };
+                validation.Show();
+                Assert.Equal("OD", validation.Controls.Find("objDataGrid", true).Cast<DataGridView>().Single().Rows[0].Cells["ID"].Value);
+                validation.Controls.Find("BtnOk", true).Cast<Button>().Single().PerformClick();
+
+                Assert.All(Table("SELECT IsValid FROM Ecritures").Rows.Cast<DataRow>(), r => Assert.Equal(valider, Convert.ToBoolean(r[0])));
+            }
+        }
+
+        [Fact]
+        public void YearEndClosing_NextYearsFileOpensWithTheBalancesThatItsBalanceSheetShowsForTheClosedYear()
+        {
+            Post(1, "2150000", "1010000", 5000m);
+            Post(2, "5120000", "7000000", 1200m);
+            Post(3, "6010000", "5120000", 400m);
+
+            string next = FrmClotureDos.Cloturer();
+            DBTools.currentDossierName = next;
+            TorrizoTools.DossierObjectInit();
+
+            Assert.Equal(new DateTime(2025, 1, 1), TorrizoTools.objDossierDML.objData.PeriodeDebut);
+            Assert.Equal(new DateTime(2025, 12, 31), TorrizoTools.objDossierDML.objData.PeriodeFin);
+            DataTable opening = Table("SELECT CompteId, Sens, Montant, Date, Exercice, IsOuverture, ExerciceOuverture, IsFictive FROM Ecritures ORDER BY CompteId");
+            Assert.Equal(new[] { "1010000", "2150000", "5120000", "6010000", "7000000" }, opening.Rows.Cast<DataRow>().Select(r => (string)r["CompteId"]));
+            Assert.Equal(800m, Convert.ToDecimal(opening.Rows[2]["Montant"]));
+            Assert.All(opening.Rows.Cast<DataRow>(), r =>
+            {
+                Assert.Equal(new DateTime(2024, 12, 31), r["Date"]);
+                Assert.Equal("2024", r["Exercice"]);
+                Assert.True(Convert.ToBoolean(r["IsOuverture"]));
+                Assert.Equal(1, Convert.ToInt32(r["ExerciceOuverture"]));
+                Assert.Equal(((string)r["CompteId"])[0] > '5', Convert.ToBoolean(r["IsFictive"]));
+            });
+
+            // The new year's balance sheet, as its menu previews it: the closed year's column.
+            using (E.FrmTableauxSelect form = new E.FrmTableauxSelect(E.EnumObjectEtatToPrint.bilan))
+            {
+                form.Show();
+                form.Controls.Find("PreviewBtn", true).Cast<Button>().Single().PerformClick();
+                string[] lines = form.ArDocument.Pages.Cast<Page>().SelectMany(p => p.TextLines(" | ")).ToArray();
+                Assert.Contains("Bilan actif 06 | 5000 | 0 | 5000 | 5000", lines);
+            }
+        }
+    }
+}
