@@ -776,11 +776,18 @@ namespace torrizo.Cfg
                                    AccessControlType.Allow));
             }
             string user = Environment.UserDomainName + @"\" + Environment.UserName;
-            rs.AddAccessRule(new RegistryAccessRule(user,
+            try
+            {
+                rs.AddAccessRule(new RegistryAccessRule(user,
                                    RegistryRights.FullControl,
                                    InheritanceFlags.None,
                                    PropagationFlags.None,
-                                   AccessControlType.Allow));            
+                                   AccessControlType.Allow));
+            }
+            catch (IdentityNotMappedException)
+            {
+                // Mono maps no account of the machine by name: the key keeps the other rules.
+            }
             return rs;
         }
         internal static License DeserializeLic(string AAP)

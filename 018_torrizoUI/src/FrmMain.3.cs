@@ -31,6 +31,10 @@ namespace torrizo.UI
             toolBar.Visible = false;
             DBTools.DossPrefix = "CPT";
 
+            // The shared folder that Solution réseau keeps is looked in first.
+            string shared = VL.GetRegSys(VL.ocf.LF_C1);
+            if (DBTools.SystemDossierName == string.Empty && shared != string.Empty && System.IO.Directory.Exists(shared))
+                DBTools.GetSystemDbPath(shared);
             if (DBTools.SystemDossierName == string.Empty)
             {
                 DBTools.GetSystemDbPath();

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using torrizo.Biz;
+using torrizo.Cfg;
 using torrizo.ElbeRel.Properties;
 using torrizo.Tools;
 
@@ -76,7 +77,12 @@ namespace torrizo.UI
 
         private void FillList()
         {
-            DBTools.GetDbList();
+            // The shared folder of Solution réseau first, as the new-file dialog creates there.
+            string shared = VL.GetRegSys(VL.ocf.LF_C1);
+            if (shared != string.Empty && Directory.Exists(shared))
+                DBTools.GetDbList(shared);
+            else
+                DBTools.GetDbList();
             DossList.Items.Clear();
             foreach (string file in DBTools.dbList)
             {

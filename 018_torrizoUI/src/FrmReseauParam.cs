@@ -8,7 +8,8 @@ namespace torrizo.UI
 {
     /// <summary>
     /// Data sharing on the network: the shared folder that holds the system file and the company
-    /// files. Its system file is kept where the start looks first (VL.SetRegSys) and used at once.
+    /// files. It is kept where the start, the open and the new-file dialogs look first
+    /// (VL.SetRegSys), and its system file is used at once.
     /// </summary>
     public class FrmReseauParam : BaseForm
     {
@@ -44,7 +45,14 @@ namespace torrizo.UI
         {
             string folder = FolderTxt.Text.Trim();
             string systemFile = DBTools.SystemDossierName;
-            DBTools.GetSystemDbPath(folder);
+            try
+            {
+                DBTools.GetSystemDbPath(folder);
+            }
+            catch
+            {
+                DBTools.SystemDossierName = string.Empty;
+            }
             if (DBTools.SystemDossierName == string.Empty)
             {
                 DBTools.SystemDossierName = systemFile;
@@ -53,7 +61,7 @@ namespace torrizo.UI
             }
             try
             {
-                VL.SetRegSys(DBTools.SystemDossierName, VL.ocf.LF_C1);
+                VL.SetRegSys(folder, VL.ocf.LF_C1);
             }
             catch (Exception ex)
             {
