@@ -587,7 +587,7 @@ namespace torrizo.PUI
         /// </summary>
         private void AddPageListReport(torrizo.PEdition.torrizoViewer objVewer)
         {
-            foreach (Infragistics.Win.UltraWinTabControl.UltraTab tab in UserTabControl1.Tabs)
+            foreach (Infragistics.Win.UltraWinTabControl.UltraTab tab in new System.Collections.Generic.List<Infragistics.Win.UltraWinTabControl.UltraTab>(UserTabControl1.Tabs))
             {
                 if (tab.Text == objVewer.HeadingText)
                 {
@@ -612,7 +612,7 @@ namespace torrizo.PUI
         /// </summary>
         private void AddPageEtatReport(torrizo.PEdition.torrizoViewer objVewer)
         {
-            foreach (Infragistics.Win.UltraWinTabControl.UltraTab tab in UserTabControl1.Tabs)
+            foreach (Infragistics.Win.UltraWinTabControl.UltraTab tab in new System.Collections.Generic.List<Infragistics.Win.UltraWinTabControl.UltraTab>(UserTabControl1.Tabs))
             {
                 if (tab.Text == objVewer.HeadingText)
                 {

@@ -187,7 +187,7 @@ namespace torrizo.UI
         {
             // Same-heading report tabs are replaced, not reused, so a report always shows its
             // latest result.
-            foreach (Infragistics.Win.UltraWinTabControl.UltraTab tab in UserTabControl.Tabs)
+            foreach (Infragistics.Win.UltraWinTabControl.UltraTab tab in new List<Infragistics.Win.UltraWinTabControl.UltraTab>(UserTabControl.Tabs))
             {
                 if (tab.Text == objVewer.HeadingText)
                 {
@@ -213,7 +213,7 @@ namespace torrizo.UI
         /// </summary>
         private void AddPageEtatReport(torrizo.Edition.torrizoViewer objVewer)
         {
-            foreach (Infragistics.Win.UltraWinTabControl.UltraTab tab in UserTabControl.Tabs)
+            foreach (Infragistics.Win.UltraWinTabControl.UltraTab tab in new List<Infragistics.Win.UltraWinTabControl.UltraTab>(UserTabControl.Tabs))
             {
                 if (tab.Text == objVewer.HeadingText)
                 {

@@ -182,7 +182,13 @@ namespace Infragistics.Win.UltraWinTabControl
             if (wanted.SequenceEqual(Strip.TabPages.Cast<TabPage>())) return;
             showing = true;
             foreach (TabPage page in Strip.TabPages.Cast<TabPage>().Where(p => !wanted.Contains(p)).ToList())
+            {
+                // The focus leaves a page before it goes, as the real control does: the TabControl
+                // would otherwise be entered while it still counts the removed page.
+                ContainerControl container = Strip.GetContainerControl() as ContainerControl;
+                if (page.ContainsFocus || (container != null && page.Contains(container.ActiveControl))) Strip.Select();
                 Strip.TabPages.Remove(page);
+            }
             for (int i = 0; i < wanted.Count; i++)
                 if (i >= Strip.TabPages.Count || Strip.TabPages[i] != wanted[i]) Strip.TabPages.Insert(i, wanted[i]);
             if (Strip.SelectedIndex >= Strip.TabCount) Strip.SelectedIndex = Strip.TabCount - 1;
