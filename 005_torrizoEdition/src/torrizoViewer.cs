@@ -93,7 +93,11 @@ namespace torrizo.Edition
         }
         void timer1_Tick(object sender, EventArgs e)
         {
-            if (!backgroundWorker1.IsBusy)
+            // Stops the timer first, on the UI thread, so ticks cannot pile up while a pass runs.
+            // RunWorkerCompleted decides whether it starts again. A viewer whose tab was removed
+            // is on no form any more: its timer ends with it.
+            timer1.Stop();
+            if (!backgroundWorker1.IsBusy && FindForm() != null)
             {
                 backgroundWorker1.RunWorkerAsync(this);
             }
@@ -105,9 +109,6 @@ namespace torrizo.Edition
         /// </summary>
         void backgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            // Stops the timer first so ticks cannot pile up while this pass runs.
-            // RunWorkerCompleted decides whether it starts again.
-            timer1.Stop();
             { try { this.Invoke(myDelegate); } catch { try { backgroundWorker1.CancelAsync(); } catch { } } }
         }
         void SetEnabledMethode()
