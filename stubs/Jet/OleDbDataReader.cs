@@ -86,7 +86,7 @@ namespace torrizo
                     // A column given a name by an alias (Rubriques.Name AS Name beside Elements.*)
                     // keeps that name, as in Jet.
                     bool aliased = _command != null && System.Text.RegularExpressions.Regex.IsMatch(_command.CommandText,
-                        @"\b" + table + @"\]?\.\[?\w+\]?\s+AS\s+\[?" + plain[i] + @"\b", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                        @"\b" + System.Text.RegularExpressions.Regex.Escape(table ?? "") + @"\]?\.\[?\w+\]?\s+AS\s+\[?" + System.Text.RegularExpressions.Regex.Escape(plain[i]) + @"\b", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                     if (!string.IsNullOrEmpty(table) && !aliased && Array.FindIndex(plain, same) != Array.FindLastIndex(plain, same))
                         names[i] = table + "." + plain[i];
                 }
