@@ -240,7 +240,10 @@ namespace DataDynamics.ActiveReports
 
             StartPage();
             PrintSection(Find<ReportHeader>());
-            int count = _rows == null ? 1 : _rows.Count;
+            // A report with no record that NoData did not cancel prints its headers and footers once,
+            // without a detail, as the engine does.
+            bool noData = _rows != null && _rows.Count == 0;
+            int count = _rows == null || noData ? 1 : _rows.Count;
             Detail detail = Find<Detail>();
             for (int i = 0; i < count && !Canceled; i++)
             {
@@ -250,8 +253,9 @@ namespace DataDynamics.ActiveReports
                     _report.Fields.Row = _rows[i - 1];
                     CloseGroups(level);
                 }
-                _report.Fields.Row = _rows == null ? null : _rows[i];
+                _report.Fields.Row = _rows == null || noData ? null : _rows[i];
                 for (int g = level; g < _headers.Count && !Canceled; g++) OpenGroup(g);
+                if (noData) continue;
                 foreach (TextBox box in _totals)
                     if (box.SummaryType != SummaryType.PageCount) box.Accumulate(_report.Fields.ValueOf);
                 PrintSection(detail);
