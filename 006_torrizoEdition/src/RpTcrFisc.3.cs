@@ -26,11 +26,17 @@ namespace torrizo.Edition
             objHeaderSubReport = null;
         }
         /// <summary>
-        /// Left empty: no labels are translated for this report.
+        /// The column headings, and each line's title TitN from the TCR's key TcrNN (as RpTcr).
         /// </summary>
         private void Multilang()
         {
-
+            Name.Text = resourceManager.GetString("Rubriques", cultureInfo);
+            ValueNLbl.Text = resourceManager.GetString("Exercice_N", cultureInfo);
+            ValueN1Lbl.Text = resourceManager.GetString("Exercice_N_1", cultureInfo);
+            label2.Text = label4.Text = resourceManager.GetString("Debit", cultureInfo);
+            label3.Text = label5.Text = resourceManager.GetString("Credit", cultureInfo);
+            for (int i = 1; i <= 33; i++)
+                ((DataDynamics.ActiveReports.TextBox)grHeader.Controls["Tit" + i]).Text = resourceManager.GetString("Tcr" + i.ToString("00"), cultureInfo);
         }
         private void Traitement()
         {

@@ -119,6 +119,7 @@ namespace torrizo.Edition
 		private DataDynamics.ActiveReports.TextBox N1C5;
 		private DataDynamics.ActiveReports.PageHeader pageHeader1;
 		private DataDynamics.ActiveReports.PageFooter pageFooter1;
+		private DataDynamics.ActiveReports.TextBox Tit26;
 		private DataDynamics.ActiveReports.TextBox Tit27;
 		private DataDynamics.ActiveReports.TextBox N1D27;
 		private DataDynamics.ActiveReports.TextBox N1C27;

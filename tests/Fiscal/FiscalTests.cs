@@ -14,7 +14,7 @@ using F = EEF001::torrizo.Edition;
 namespace torrizo.Tests.Fiscal
 {
     [Collection("Dossier")]
-    public class FiscalTests : IDisposable
+    public partial class FiscalTests : IDisposable
     {
         readonly string file;
         readonly LanguageTypes language = DBTools.currentLang;

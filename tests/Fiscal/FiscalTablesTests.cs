@@ -1,0 +1,61 @@
+extern alias EEC001;
+extern alias EEF001;
+using System;
+using System.IO;
+using System.Linq;
+using DataDynamics.ActiveReports.Document;
+using Xunit;
+using E = EEC001::torrizo.Edition;
+using F = EEF001::torrizo.Edition;
+
+namespace torrizo.Tests.Fiscal
+{
+    /// <summary>The tables of the Liasse fiscale that compute their figures, on a year of entries over classes 1 to 7.</summary>
+    public partial class FiscalTests
+    {
+        /// <summary>Capital paid in, an asset bought, raw materials bought and 60 000 of them left in stock, a sale with its TAP, the asset's depreciation.</summary>
+        static void PostClasses()
+        {
+            Post(1, "5120000", "1010000", 1000000m);
+            Post(2, "2150000", "5120000", 500000m);
+            Post(3, "6010000", "4010000", 300000m);
+            Post(4, "3100000", "6030000", 60000m);
+            Post(5, "4110000", "7000000", 600000m);
+            Post(6, "6420000", "4470000", 12000m);
+            Post(7, "6810000", "2815000", 50000m);
+        }
+
+        /// <summary>The page item on the row of the line that starts with title, whose text is amount.</summary>
+        static PageItem Amount(Document document, string title, string amount)
+        {
+            foreach (Page page in document.Pages)
+            {
+                PageItem line = page.Items.FirstOrDefault(i => i.Text == title);
+                if (line != null)
+                    return page.Items.Single(i => i.Top == line.Top && i.Text == amount);
+            }
+            throw new InvalidOperationException(title);
+        }
+
+        [Fact]
+        public void FiscalTcrNetsEachLineOnItsSideWithTheResultOfTheTcr()
+        {
+            PostClasses();
+            E.BaseReport tcr = E.EtatFactory.GetObjectEtatToPrint(E.EnumObjectEtatToPrint.tcr, E.EnumTypeEtatToPrint.None);
+            tcr.PeriodeDebut = new DateTime(2024, 1, 1);
+            tcr.PeriodeFin = new DateTime(2024, 12, 31);
+            tcr.Run();
+            string result = tcr.Document.Pages.Cast<Page>().SelectMany(p => p.TextLines(" | ")).Single(l => l.StartsWith("Tcr 30 | ")).Split('|')[1].Trim();
+            using (F.FrmTablFiscSelect form = Select(F.EnumObjectEtatFiscToPrint.tcrFisc))
+            {
+                Document document = form.ArDocument;
+                PageItem credit = document.Pages[0].Items.First(i => i.Text == "Crédit");
+                PageItem debit = document.Pages[0].Items.First(i => i.Text == "Débit");
+                // 600 000 of sales less 240 000 of materials used, 12 000 of TAP and 50 000 of depreciation: a profit.
+                Assert.Equal(298000m, decimal.Parse(result, System.Globalization.CultureInfo.InvariantCulture));
+                Assert.Equal(credit.Left, Amount(document, "Tcr 30", "298,000.00").Left);
+                Assert.Equal(debit.Left, Amount(document, "Tcr 25", "302,000.00").Left);
+            }
+        }
+    }
+}
