@@ -136,6 +136,7 @@ namespace torrizo.Edition
             report.ImprimerLogo = ImprimerLogoChk.Checked;
             report.IsAuto1 = Auto1Chk.Checked;
             report.IsAuto2 = Auto2Chk.Checked;
+            report.IsPermanent = !TorrizoTools.objDossierDML.objData.IsInvIntermitent;
             report.Title = HeadingText;
             report.OutputLanguage = ArRB.Checked ? EnumOutputLanguage.Arabe : EnumOutputLanguage.Francais;
             report.Run();

@@ -11,7 +11,7 @@ namespace torrizo.Edition
     /// </summary>
     public class RpTableau : BaseReport
     {
-        private readonly Func<DataTable> rows;
+        protected Func<DataTable> rows;
         private readonly GroupHeader groupHeader1 = new GroupHeader { Name = "groupHeader1" };
         private readonly Detail detail = new Detail { Name = "detail" };
         private readonly GroupFooter groupFooter1 = new GroupFooter { Name = "groupFooter1" };
@@ -51,6 +51,31 @@ namespace torrizo.Edition
         private void RpTableau_NoData(object sender, EventArgs e)
         {
             IsNoData = true;
+        }
+
+        /// <summary>
+        /// One row a group of accounts, from the period's entries as RpTab1 and RpTab5 read them
+        /// (005's RpTcr.GetData): its name, then the amounts that amounts makes of the group's
+        /// opening debit less credit, and its debits and credits of the period.
+        /// </summary>
+        protected DataTable Balances(string[] names, string[] arNames, string[] filters, string[] fields, Func<decimal, decimal, decimal, decimal[]> amounts)
+        {
+            DataTable entries = new RpTcr(EnumTypeEtatToPrint.None) { PeriodeDebut = PeriodeDebut, PeriodeFin = PeriodeFin }.GetData();
+            DataTable dt = new DataTable();
+            dt.Columns.Add("Name");
+            dt.Columns.Add("ArName");
+            foreach (string field in fields)
+                dt.Columns.Add(field, typeof(decimal));
+            for (int i = 0; i < filters.Length; i++)
+            {
+                dbex = 0; crex = 0; dbouv = 0; crouv = 0;
+                CalcSold(entries.Select(filters[i]));
+                DataRow row = dt.Rows.Add(names[i], arNames[i]);
+                decimal[] values = amounts(dbouv - crouv, dbex, crex);
+                for (int j = 0; j < fields.Length; j++)
+                    row[fields[j]] = values[j];
+            }
+            return dt;
         }
 
         /// <summary>The rows of a Tableau table in the order of their ids, as its DML selects them.</summary>
@@ -153,15 +178,23 @@ namespace torrizo.Edition
     }
 
     /// <summary>
-    /// Tables 2 and 6: the sources hold neither their rows' table nor their computation, so they
-    /// print their title and headings over no rows, and report no data.
+    /// Table 2: the fluctuation of the stored production, over the production stocks of table 1
+    /// (33, 34, 35): each one's balance at the start and at the end of the period, and their
+    /// difference.
     /// </summary>
     public class RpTab2 : RpTableau
     {
         public RpTab2() : this(false) { }
 
         protected RpTab2(bool arabic)
-            : base(torrizo.ElbeRel.Properties.DrarezaString.Tableau + " 2", () => new DataTable(), arabic, new[] { "Rubriques" }) { }
+            : base("2 / Fluctuation de la production stockée", null, arabic,
+                new[] { "Rubrique", "Solde de debut d'exercice (1)", "Solde de fin d'exercice (2)", "Fluctuation (2) - (1)" },
+                "SoldDeb", "SoldFin", "Fluctuation")
+        {
+            string[] names = { "En cours de production de biens", "En cours de production de services", "Stocks de produits " };
+            rows = () => Balances(names, names, new[] { "Cpt2 = '33'", "Cpt2 = '34'", "Cpt2 = '35'" }, new[] { "SoldDeb", "SoldFin", "Fluctuation" },
+                (ouverture, debit, credit) => new[] { ouverture, ouverture + debit - credit, debit - credit });
+        }
     }
 
     public class RpTab2_AR : RpTab2
@@ -169,12 +202,25 @@ namespace torrizo.Edition
         public RpTab2_AR() : base(true) { }
     }
 
+    /// <summary>
+    /// Table 6: the losses of value on the fixed assets of table 5's rows (29 beside its 28): for
+    /// each, the losses at the start of the period, those of the period, those written back, and
+    /// the losses at its end.
+    /// </summary>
     public class RpTab6 : RpTableau
     {
         public RpTab6() : this(false) { }
 
         protected RpTab6(bool arabic)
-            : base(torrizo.ElbeRel.Properties.DrarezaString.Tableau + " 6", () => new DataTable(), arabic, new[] { "Rubriques" }) { }
+            : base("6 / Tableau des pertes de valeur", null, arabic,
+                new[] { "Rubriques", "Pertes de valeur cumulées au début de l'exercice", "Dotations de l'exercice", "Reprises de l'exercice", "Pertes de valeur cumulées à la fin de l'exercice" },
+                "PerteDeb", "DotEx", "RepEx", "PerteFin")
+        {
+            rows = () => Balances(new[] { "Ecart d'acquisition (goodwill)", "Immobilisations incorporelles", "Immobilisations corporelles", "Participations", "Autres actifs financiers non courants" },
+                new[] { "المنتوج", "التثبيتات  المعنوية", "التثبيتات  العينية", "المساهما ت", "الأصول  المالية  الأخرى  غير الجارية" },
+                new[] { "Cpt4 = '2907'", "Cpt3 = '290' and Cpt4 <> '2907'", "Cpt3 = '291'", "Cpt3 = '296'", "Cpt3 = '297'" }, new[] { "PerteDeb", "DotEx", "RepEx", "PerteFin" },
+                (ouverture, debit, credit) => new[] { -ouverture, credit, debit, credit - debit - ouverture });
+        }
     }
 
     public class RpTab6_AR : RpTab6

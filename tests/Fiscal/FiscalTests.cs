@@ -142,13 +142,18 @@ namespace torrizo.Tests.Fiscal
         }
 
         [Fact]
-        public void Table1ShowsThePeriodsStockMovements()
+        public void Table1ShowsTheStockAccountsAndTable2TheStoredProduction()
         {
             PostYear();
+            Post(5, "3300000", "7200000", 20m);
             string text = Preview(F.EnumObjectEtatFiscToPrint.Tableau1Et2);
             Assert.Contains("1 / Tableau des mouvements des stocks", text);
-            Assert.Contains("Matières premières et fournitures | 0.00 | 400.00 | 0.00 | 400.00", text);
-            Assert.Contains("TOTAL | 0.00 | 400.00 | 0.00 | 400.00", text);
+            // The dossier keeps a permanent inventory: the stock accounts, not the purchases.
+            Assert.Contains("Stocks de marchandises | 0.00 | 250.00 | 0.00 | 250.00", text);
+            Assert.Contains("Matières premières et fournitures | 0.00 | 0.00 | 0.00 | 0.00", text);
+            Assert.Contains("TOTAL | 0.00 | 270.00 | 0.00 | 270.00", text);
+            Assert.Contains("2 / Fluctuation de la production stockée", text);
+            Assert.Contains("En cours de production de biens | 0.00 | 20.00 | 20.00", text);
         }
 
         [Fact]
@@ -164,11 +169,14 @@ namespace torrizo.Tests.Fiscal
         }
 
         [Fact]
-        public void Table5ShowsThePeriodsDepreciation()
+        public void Table5ShowsThePeriodsDepreciationAndTable6TheLossesOfValue()
         {
             Post(1, "6810000", "2815000", 700m);
+            Post(2, "6910000", "2910000", 90m);
+            Post(3, "2910000", "7810000", 30m);
             string text = Preview(F.EnumObjectEtatFiscToPrint.Tableau5Et6);
             Assert.Contains("700.00", text);
+            Assert.Contains("Immobilisations corporelles | 0.00 | 90.00 | 30.00 | 60.00", text);
         }
 
         [Fact]
