@@ -110,7 +110,91 @@ namespace torrizo.Edition
             this.Sections.Add(this.grHeader);
             this.Sections.Add(this.detail);
             this.Sections.Add(this.grFooter);
+            this.Name.Text = "Rubriques";
+            this.ValueNLbl.Text = "Montant";
+            Lay(this.grHeader, false);
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+        }
+
+        /// <summary>
+        /// The tables' rows, one under the other: each part's heading, then each amount (its
+        /// field) beside the name of the account that the report sums into it (its filter).
+        /// </summary>
+        internal static readonly string[,] Rows =
+        {
+            { "", "3 / Charges de personnel, impôts, taxes et versements assimilés, autres services" },
+            { "", "Autres services" },
+            { "Fld01", "Charges locatives et charges de copropriété (614)" },
+            { "Fld02", "Etudes et recherches (617)" },
+            { "Fld03", "Documentation et divers (618)" },
+            { "Fld04", "Transports de biens et transport collectif du personnel (624)" },
+            { "Fld05", "Frais postaux et de télécommunications (626)" },
+            { "Fld06", "Services bancaires et assimilés (627)" },
+            { "Fld07", "Cotisations et divers (628)" },
+            { "Fld08", "Total des autres services" },
+            { "", "Charges de personnel" },
+            { "Fld09", "Rémunérations du personnel (631)" },
+            { "Fld10", "Rémunération de l'exploitant individuel (634)" },
+            { "Fld11", "Cotisations aux organismes sociaux (635)" },
+            { "Fld12", "Charges sociales de l'exploitant individuel (636)" },
+            { "Fld13", "Autres charges sociales (637)" },
+            { "Fld14", "Autres charges de personnel (638)" },
+            { "Fld15", "Total des charges de personnel" },
+            { "", "Impôts, taxes et versements assimilés" },
+            { "Fld16", "Impôts, taxes et versements assimilés sur rémunérations (641)" },
+            { "Fld17", "Impôts et taxes non récupérables sur chiffre d'affaires (642)" },
+            { "Fld18", "Autres impôts et taxes (645)" },
+            { "Fld19", "Total des impôts, taxes et versements assimilés" },
+            { "Fld20", "Total général" },
+            { "", "4 / Autres charges et produits opérationnels" },
+            { "", "Autres charges opérationnelles" },
+            { "Fld21", "Redevances pour concessions, brevets, licences, logiciels et valeurs similaires (651)" },
+            { "Fld22", "Moins-values sur sorties d'actifs immobilisés non financiers (652)" },
+            { "Fld23", "Jetons de présence (653)" },
+            { "Fld24", "Pertes sur créances irrécouvrables (654)" },
+            { "Fld25", "Quote-part de résultat sur opérations faites en commun (655)" },
+            { "Fld26", "Amendes et pénalités, subventions accordées, dons et libéralités (656)" },
+            { "Fld27", "Charges exceptionnelles de gestion courante (657)" },
+            { "Fld28", "Autres charges de gestion courante (658)" },
+            { "Fld29", "Total des autres charges opérationnelles" },
+            { "", "Autres produits opérationnels" },
+            { "Fld30", "Redevances pour concessions, brevets, licences, logiciels et valeurs similaires (751)" },
+            { "Fld31", "Plus-values sur sorties d'actifs immobilisés non financiers (752)" },
+            { "Fld32", "Jetons de présence et rémunérations d'administrateurs ou de gérant (753)" },
+            { "Fld33", "Quotes-parts de subventions d'investissement virées au résultat de l'exercice (754)" },
+            { "Fld34", "Quote-part de résultat sur opérations faites en commun (755)" },
+            { "Fld35", "Rentrées sur créances amorties (756)" },
+            { "Fld36", "Produits exceptionnels sur opérations de gestion (757)" },
+            { "Fld37", "Autres produits de gestion courante (758)" },
+            { "Fld38", "Total des autres produits opérationnels" },
+        };
+
+        /// <summary>The headings and the rows' names in the section, the amounts beside them (on their left in Arabic).</summary>
+        internal static void Lay(DataDynamics.ActiveReports.Section section, bool arabic)
+        {
+            float name = arabic ? 2.0F : 0F, amount = arabic ? 0F : 5.5F;
+            // The boxes that no row takes stand empty on the headings' line.
+            foreach (DataDynamics.ActiveReports.ARControl control in section.Controls)
+                control.Top = 0F;
+            section.Controls["Name"].Left = name;
+            section.Controls["Name"].Width = 5.5F;
+            section.Controls["ValueNLbl"].Left = amount;
+            section.Controls["ValueNLbl"].Width = 2.0F;
+            for (int i = 0; i < Rows.GetLength(0); i++)
+            {
+                float top = 0.25F + 0.16F * i;
+                if (Rows[i, 0].Length > 0)
+                {
+                    DataDynamics.ActiveReports.ARControl field = section.Controls[Rows[i, 0]];
+                    field.Left = amount;
+                    field.Top = top;
+                    field.Width = 2.0F;
+                    field.Height = 0.16F;
+                    ((DataDynamics.ActiveReports.TextBox)field).Style = "font-size: 8pt; text-align: right; ";
+                }
+                section.Controls.Add(new DataDynamics.ActiveReports.TextBox { Name = "Rubrique" + i, Text = Rows[i, 1], Left = name, Top = top, Width = 5.5F, Height = 0.16F, Style = "font-size: 8pt; ", RightToLeft = arabic });
+            }
+            section.Height = 0.45F + 0.16F * Rows.GetLength(0);
         }
     }
 }

@@ -108,6 +108,9 @@ namespace torrizo.Edition
             this.Sections.Add(this.grHeader);
             this.Sections.Add(this.detail);
             this.Sections.Add(this.grFooter);
+            this.Name.Text = "Rubriques";
+            this.ValueNLbl.Text = "Montant";
+            RpTab3.Lay(this.grHeader, true);
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
         }
     }

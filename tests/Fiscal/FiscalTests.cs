@@ -161,11 +161,13 @@ namespace torrizo.Tests.Fiscal
         {
             Post(1, "6140000", "5120000", 300m);
             Post(2, "6240000", "5120000", 100m);
-            string text = Preview(F.EnumObjectEtatFiscToPrint.Tableau3Et4);
-            string[] lines = text.Split('\n');
-            Assert.Contains("300.00", lines);
-            Assert.Contains("100.00", lines);
-            Assert.Equal(2, lines.Count(l => l == "400.00"));
+            string[] lines = Preview(F.EnumObjectEtatFiscToPrint.Tableau3Et4).Split('\n');
+            Assert.Contains("Rubriques | Montant", lines);
+            Assert.Contains("Charges locatives et charges de copropriété (614) | 300.00", lines);
+            Assert.Contains("Transports de biens et transport collectif du personnel (624) | 100.00", lines);
+            Assert.Contains("Total des autres services | 400.00", lines);
+            Assert.Contains("Total général | 400.00", lines);
+            Assert.Contains("4 / Autres charges et produits opérationnels", lines);
         }
 
         [Fact]
