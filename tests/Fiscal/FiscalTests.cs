@@ -182,7 +182,7 @@ namespace torrizo.Tests.Fiscal
         }
 
         [Fact]
-        public void Tables7And8ListTheProvisionsWithTheirTotals()
+        public void Tables7And8PrintTheDisposalsFormAndListTheProvisionsWithTheirTotals()
         {
             new Tableau07DML().CreateTableau();
             new Tableau08DML().CreateTableau();
@@ -190,6 +190,8 @@ namespace torrizo.Tests.Fiscal
             Sql("UPDATE Tableau08 SET ProvDebEx = ?, DotEx = ?, RepEx = ?, ProvFinEx = ? WHERE Id = ?", 100m, 40m, 10m, 130m, 1);
             Sql("UPDATE Tableau08 SET ProvDebEx = ?, DotEx = ?, RepEx = ?, ProvFinEx = ? WHERE Id = ?", 50m, 0m, 50m, 0m, 2);
             string text = Preview(F.EnumObjectEtatFiscToPrint.Tableau7Et8);
+            // Table 7 not computed (the automatic box left unticked) and no disposal kept: its form to be filled.
+            Assert.Contains("7 / Tableau des immobilisations cédées(plus ou moins value) au cours de l'exercice \nNature des immobilisation cédées | Date acquisition", text);
             Assert.Contains("| 100.00 | 40.00 | 10.00 | 130.00", text);
             Assert.Contains("Total | 150.00 | 40.00 | 60.00 | 130.00", text);
         }
