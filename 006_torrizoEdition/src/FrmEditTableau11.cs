@@ -87,7 +87,7 @@ namespace torrizo.Edition
         /// returns true, so the base class never sees it; other keys fall through to the default
         /// processing.
         /// </summary>
-        protected bool ProcessCmdKey(ref Message msg, Keys keyData)
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             bool bRet = false;
             switch (keyData)

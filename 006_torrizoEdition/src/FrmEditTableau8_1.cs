@@ -72,7 +72,7 @@ namespace torrizo.Edition
             DataBind();
             Preparation();
         }
-        protected bool ProcessCmdKey(ref Message msg, Keys keyData)
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             Boolean h = false;
             

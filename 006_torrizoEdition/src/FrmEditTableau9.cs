@@ -431,7 +431,7 @@ namespace torrizo.Edition
 
         //events Handlers
 
-        protected bool ProcessCmdKey(ref Message msg, Keys keyData)
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             bool result = false;
 

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using torrizo.Biz;
@@ -13,8 +15,10 @@ namespace torrizo.Edition
     /// logo and, for tables 7 and 12/13, whether the table is computed from the entries. Preview
     /// or Print runs the report that the factory gives (its Arabic twin when Arabic is chosen) and
     /// leaves its document in ArDocument, the choice in Output, IsNoData as the report set it.
+    /// The tables whose rows are typed list them here, to be typed in their input forms (Nouveau,
+    /// Modifier) before they are printed.
     /// </summary>
-    public class FrmTablFiscSelect : Form
+    public class FrmTablFiscSelect : Form, IBase
     {
         private readonly EnumObjectEtatFiscToPrint objToPrint;
         private readonly Label TitreLbl = new Label { Location = new Point(12, 9), Size = new Size(420, 20), Font = new Font(SystemFonts.DefaultFont, FontStyle.Bold) };
@@ -31,6 +35,12 @@ namespace torrizo.Edition
         private readonly Button PrintBtn = new Button { Location = new Point(202, 156), Size = new Size(100, 28) };
         private readonly Button CancelBtn = new Button { Location = new Point(308, 156), Size = new Size(100, 28), DialogResult = DialogResult.Cancel };
         private readonly ErrorProvider errorProvider1 = new ErrorProvider();
+        private readonly ComboBox TableCmb = new ComboBox { Name = "TableCmb", Location = new Point(12, 150), Size = new Size(200, 21), DropDownStyle = ComboBoxStyle.DropDownList };
+        private readonly Button NouveauBtn = new Button { Name = "NouveauBtn", Location = new Point(222, 148), Size = new Size(100, 26) };
+        private readonly Button ModifierBtn = new Button { Name = "ModifierBtn", Location = new Point(328, 148), Size = new Size(100, 26) };
+        private readonly DataGridView RowsGrid = new DataGridView { Name = "RowsGrid", Location = new Point(12, 180), Size = new Size(416, 160), ReadOnly = true, AllowUserToAddRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false };
+        /// <summary>Each typed table: its title, its rows' query, its next number, its input form over a row.</summary>
+        private readonly List<Tuple<string, Func<string>, Func<int>, Func<int, TypeOfEdit, Form>>> saisies = new List<Tuple<string, Func<string>, Func<int>, Func<int, TypeOfEdit, Form>>>();
 
         public FrmTablFiscSelect(EnumObjectEtatFiscToPrint objectToPrint)
         {
@@ -52,8 +62,61 @@ namespace torrizo.Edition
             CmbTo.Value = TorrizoTools.objDossierDML.objData.PeriodeFin;
             PreviewBtn.Click += new EventHandler(PreviewBtn_Click);
             PrintBtn.Click += new EventHandler(PrintBtn_Click);
+            NouveauBtn.Click += delegate { Edit(saisies[TableCmb.SelectedIndex].Item3(), TypeOfEdit.Creation); };
+            ModifierBtn.Click += delegate { if (RowsGrid.CurrentRow != null) Edit(Convert.ToInt32(RowsGrid.CurrentRow.Cells["Id"].Value), TypeOfEdit.Modification); };
+            RowsGrid.CellDoubleClick += delegate(object sender, DataGridViewCellEventArgs e) { if (e.RowIndex >= 0) ModifierBtn.PerformClick(); };
+            TableCmb.SelectedIndexChanged += delegate { RefreshData(); };
             MultiLang();
         }
+
+        /// <summary>
+        /// A table whose rows its input form writes: listed in the dialog, which grows to show them
+        /// above its buttons, with the choice of the table where there are two.
+        /// </summary>
+        protected void Saisie(string title, Func<string> query, Func<int> next, Func<int, TypeOfEdit, Form> edit)
+        {
+            if (saisies.Count == 0)
+            {
+                ClientSize = new Size(440, 388);
+                foreach (Button button in new[] { PreviewBtn, PrintBtn, CancelBtn })
+                    button.Top = 348;
+                Controls.AddRange(new Control[] { TableCmb, NouveauBtn, ModifierBtn, RowsGrid });
+            }
+            saisies.Add(Tuple.Create(title, query, next, edit));
+            TableCmb.Items.Add(title);
+            TableCmb.Visible = saisies.Count > 1;
+            TableCmb.SelectedIndex = 0;
+        }
+
+        /// <summary>The chosen table's input form over a row (a new one, numbered next), then its rows again.</summary>
+        private void Edit(int id, TypeOfEdit editType)
+        {
+            using (Form form = saisies[TableCmb.SelectedIndex].Item4(id, editType))
+            {
+                DBTools.SetRighToLeft(form);
+                form.ShowDialog(this);
+            }
+            RefreshData();
+        }
+
+        public void RefreshData()
+        {
+            DataTable rows = new DataTable();
+            new GlobalDml().GetDataTable(saisies[TableCmb.SelectedIndex].Item2(), ref rows);
+            RowsGrid.DataSource = rows;
+        }
+
+        public bool Traitement() { return true; }
+
+        public UserControl VisualComponent() { return null; }
+
+        public void setfocus() { RowsGrid.Select(); }
+
+        public void RightLeft(bool rl) { RightToLeft = rl ? RightToLeft.Yes : RightToLeft.No; }
+
+        public torrizo.UC.CustomDataGridView objGrid { get; set; }
+
+        public Crownwood.Magic.Controls.TabControl UserTabControl { get; set; }
 
         public EnumOutputSelection Output { get; set; }
 
@@ -77,7 +140,7 @@ namespace torrizo.Edition
             }
         }
 
-        private void MultiLang()
+        public void MultiLang()
         {
             Text = DrarezaString.Selection;
             TitreLbl.Text = HeadingText;
@@ -91,6 +154,8 @@ namespace torrizo.Edition
             PreviewBtn.Text = DrarezaString.Apercu + " " + DrarezaString.f10;
             PrintBtn.Text = DrarezaString.Imprimer + " " + DrarezaString.f11;
             CancelBtn.Text = DrarezaString.Annuler + " " + DrarezaString.f12;
+            NouveauBtn.Text = DrarezaString.Nouveau;
+            ModifierBtn.Text = DrarezaString.update;
         }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
@@ -154,21 +219,39 @@ namespace torrizo.Edition
 
     public class FrmTablFisc8_1et8_2Select : FrmTablFiscSelect
     {
-        public FrmTablFisc8_1et8_2Select(EnumObjectEtatFiscToPrint objectToPrint) : base(objectToPrint) { }
+        public FrmTablFisc8_1et8_2Select(EnumObjectEtatFiscToPrint objectToPrint) : base(objectToPrint)
+        {
+            Tableau08_1DML dml = new Tableau08_1DML();
+            Saisie(DrarezaString.Tableau8_1, dml.GetSelectAllQry, dml.GetNextNumber, (id, type) => new FrmEditTableau8_1 { ParentUC = this, ID = id, EditType = type });
+        }
     }
 
     public class FrmTablFisc9Select : FrmTablFiscSelect
     {
-        public FrmTablFisc9Select(EnumObjectEtatFiscToPrint objectToPrint) : base(objectToPrint) { }
+        public FrmTablFisc9Select(EnumObjectEtatFiscToPrint objectToPrint) : base(objectToPrint)
+        {
+            Tableau09DML dml = new Tableau09DML();
+            Saisie(DrarezaString.Tableau9, dml.GetSelectAllQry, dml.GetNextNumber, (id, type) => new FrmEditTableau9 { ParentUC = this, ID = id, EditType = type });
+        }
     }
 
     public class FrmTablFisc10et11Select : FrmTablFiscSelect
     {
-        public FrmTablFisc10et11Select(EnumObjectEtatFiscToPrint objectToPrint) : base(objectToPrint) { }
+        public FrmTablFisc10et11Select(EnumObjectEtatFiscToPrint objectToPrint) : base(objectToPrint)
+        {
+            Tableau11DML dml = new Tableau11DML();
+            Saisie(DrarezaString.Tableau11, dml.GetSelectAllQry, dml.GetNextNumber, (id, type) => new FrmEditTableau11 { ParentUC = this, ID = id, EditType = type });
+        }
     }
 
     public class FrmTablFisc12et13Select : FrmTablFiscSelect
     {
-        public FrmTablFisc12et13Select(EnumObjectEtatFiscToPrint objectToPrint) : base(objectToPrint) { }
+        public FrmTablFisc12et13Select(EnumObjectEtatFiscToPrint objectToPrint) : base(objectToPrint)
+        {
+            Tableau12DML dml12 = new Tableau12DML();
+            Tableau13DML dml13 = new Tableau13DML();
+            Saisie(DrarezaString.Tableau12, dml12.GetSelectAllQry, dml12.GetNextNumber, (id, type) => new FrmEditTableau12 { ParentUC = this, ID = id, EditType = type });
+            Saisie(DrarezaString.Tableau13, dml13.GetSelectAllQry, dml13.GetNextNumber, (id, type) => new FrmEditTableau13 { ParentUC = this, ID = id, EditType = type });
+        }
     }
 }

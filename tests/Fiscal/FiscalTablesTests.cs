@@ -3,7 +3,9 @@ extern alias EEF001;
 using System;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using DataDynamics.ActiveReports.Document;
+using torrizo.Biz;
 using Xunit;
 using E = EEC001::torrizo.Edition;
 using F = EEF001::torrizo.Edition;
@@ -55,6 +57,47 @@ namespace torrizo.Tests.Fiscal
                 Assert.Equal(298000m, decimal.Parse(result, System.Globalization.CultureInfo.InvariantCulture));
                 Assert.Equal(credit.Left, Amount(document, "Tcr 30", "298,000.00").Left);
                 Assert.Equal(debit.Left, Amount(document, "Tcr 25", "302,000.00").Left);
+            }
+        }
+    
+
+        /// <summary>Types the fields of the input form that the next click opens as a modal dialog, then clicks its OK and closes it.</summary>
+        static void Type<T>(params string[] fieldsAndValues) where T : Form
+        {
+            EventHandler idle = null;
+            idle = delegate
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null)
+                    return;
+                Application.Idle -= idle;
+                for (int i = 0; i < fieldsAndValues.Length; i += 2)
+                    form.Controls.Find(fieldsAndValues[i], true).Single().Text = fieldsAndValues[i + 1];
+                ((Button)form.Controls.Find("OkBtn", true).Single()).PerformClick();
+                // A new row saved, the form stays for the next one.
+                form.Close();
+            };
+            Application.Idle += idle;
+        }
+
+        /// <summary>A row typed in the dialog's table (its index where it lists two) through Nouveau and the table's input form.</summary>
+        static void TypeRow<T>(F.FrmTablFiscSelect form, int table, params string[] fieldsAndValues) where T : Form
+        {
+            if (!form.Visible)
+                form.Show();
+            ((ComboBox)form.Controls.Find("TableCmb", false).Single()).SelectedIndex = table;
+            Type<T>(fieldsAndValues);
+            ((Button)form.Controls.Find("NouveauBtn", false).Single()).PerformClick();
+        }
+
+        /// <summary>The page text of the report that the dialog's Preview (F10) runs.</summary>
+        static string Preview(F.FrmTablFiscSelect form)
+        {
+            using (form)
+            {
+                form.Controls.OfType<Button>().First().PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                return string.Join("\n", form.ArDocument.Pages.Cast<Page>().SelectMany(p => p.TextLines(" | ")));
             }
         }
     }

@@ -197,46 +197,52 @@ namespace torrizo.Tests.Fiscal
         }
 
         [Fact]
-        public void Tables8_1And8_2ListTheLossesOfValue()
+        public void Tables8_1And8_2ListTheLossesOfValueTyped()
         {
             new Tableau08_1DML().CreateTableau();
             new Tableau08_2DML().CreateTableau();
-            Row("Tableau08_1", "Id, Name, ArName, Creance, Perte, Net", 1, "Client A", "", 900m, 300m, 600m);
             Row("Tableau08_2", "Id, Name, ArName, ValDebEx, Perte, Net", 1, "Titres B", "", 500m, 200m, 300m);
-            string text = Preview(F.EnumObjectEtatFiscToPrint.Tableau8_1Et8_2);
-            Assert.Contains("Client A", text);
+            F.FrmTablFiscSelect form = new F.FrmTablFisc8_1et8_2Select(F.EnumObjectEtatFiscToPrint.Tableau8_1Et8_2);
+            TypeRow<F.FrmEditTableau8_1>(form, 0, "NameTxt", "Client A", "CreanceTxt", "900", "PerteTxt", "300");
+            string text = Preview(form);
+            Assert.Contains("Client A | 900.00 | 300.00\nTOTAL | 900.00 | 300.00", text);
             Assert.Contains("Titres B | 500.00 | 200.00 | 300.00", text);
         }
 
         [Fact]
-        public void Table9AddsTheReintegrationsToTheResult()
+        public void Table9AddsTheReintegrationsTypedToTheResult()
         {
             PostYear();
             new Tableau09DML().CreateTableau();
-            Row("Tableau09", "Id, Name, ArName, Montant", 201, "Charges non deductibles", "", 150m);
-            string text = Preview(F.EnumObjectEtatFiscToPrint.Tableau9);
+            F.FrmTablFiscSelect form = new F.FrmTablFisc9Select(F.EnumObjectEtatFiscToPrint.Tableau9);
+            TypeRow<F.FrmEditTableau9>(form, 0, "IdTxt", "201", "NameTxt", "Charges non deductibles", "PerteTxt", "150");
+            string text = Preview(form);
             Assert.Contains("Charges non deductibles | 150.00", text);
         }
 
         [Fact]
-        public void Tables10And11ListTheSubsidiaries()
+        public void Tables10And11ListTheSubsidiariesTyped()
         {
             new Tableau10DML().CreateTableau();
             new Tableau11DML().CreateTableau();
-            Row("Tableau11", "Id, Type, Name, ArName, Val1, Val2, Val3, Val4, Val5, Val6, Val7", 1, 0, "Filiale X", "", 1000m, 800m, 60m, 120m, 0m, 30m, 480m);
-            string text = Preview(F.EnumObjectEtatFiscToPrint.Tableau10Et11);
+            F.FrmTablFiscSelect form = new F.FrmTablFisc10et11Select(F.EnumObjectEtatFiscToPrint.Tableau10Et11);
+            TypeRow<F.FrmEditTableau11>(form, 0, "NameTxt", "Filiale X", "Val1Txt", "1000", "Val2Txt", "800", "Val3Txt", "60", "Val4Txt", "120", "Val6Txt", "30", "Val7Txt", "480");
+            string text = Preview(form);
             Assert.Contains("Filiale et entités associées | Capital propre", text);
             Assert.Contains("Filiale X | 1000.00 | 800.00 | 60.00 | 120.00 | 0.00 | 30.00 | 480.00", text);
         }
 
         [Fact]
-        public void Tables12And13ListTheTapByPlaceOfPayment()
+        public void Tables12And13ListTheFeesAndTheTapTypedByPlaceOfPayment()
         {
             new Tableau12DML().CreateTableau();
             new Tableau13DML().CreateTableau();
-            Row("Tableau13", "Id, Type, Name, ArName, CaImpos, CaExo, TAP", 1, 0, "Alger", "", 10000m, 2000m, 200m);
-            Row("Tableau13", "Id, Type, Name, ArName, CaImpos, CaExo, TAP", 2, 0, "Oran", "", 5000m, 0m, 100m);
-            string text = Preview(F.EnumObjectEtatFiscToPrint.Tableau12Et13);
+            F.FrmTablFiscSelect form = new F.FrmTablFisc12et13Select(F.EnumObjectEtatFiscToPrint.Tableau12Et13);
+            TypeRow<F.FrmEditTableau12>(form, 0, "NameTxt", "Cabinet Y", "NifTxt", "123", "MontantTxt", "5000", "AdresseTxt", "Alger");
+            TypeRow<F.FrmEditTableau13>(form, 1, "NameTxt", "Alger", "CaImposTxt", "10000", "CaExoTxt", "2000", "TAPTxt", "200");
+            TypeRow<F.FrmEditTableau13>(form, 1, "NameTxt", "Oran", "CaImposTxt", "5000", "TAPTxt", "100");
+            string text = Preview(form);
+            Assert.Contains("5,000.00 | Alger | 123 | Cabinet Y", text);
             Assert.Contains("Alger | 10000.00 | 2000.00 | 200.00", text);
             Assert.Contains("Total | 15000.00 | 2000.00 | 300.00", text);
         }
