@@ -149,7 +149,7 @@ namespace torrizo.Edition
             FrRB.Text = DrarezaString.Francais;
             ArRB.Text = DrarezaString.Arabe;
             ImprimerLogoChk.Text = DrarezaString.ImprimerLogo;
-            Auto1Chk.Text = DrarezaString.Automatique + (Auto2Chk.Visible ? " (12)" : string.Empty);
+            Auto1Chk.Text = DrarezaString.Automatique + (objToPrint == EnumObjectEtatFiscToPrint.Tableau12Et13 ? " (12)" : string.Empty);
             Auto2Chk.Text = DrarezaString.Automatique + " (13)";
             PreviewBtn.Text = DrarezaString.Apercu + " " + DrarezaString.f10;
             PrintBtn.Text = DrarezaString.Imprimer + " " + DrarezaString.f11;

@@ -183,6 +183,8 @@ namespace torrizo.Edition
 			
 			rptTab1.IsAuto = IsAuto1;
 			rptTab2.IsAuto = IsAuto2;
+			rptTab2.PeriodeDebut = PeriodeDebut;
+			rptTab2.PeriodeFin = PeriodeFin;
 
 			sbTab1.Report = (ActiveReport3)rptTab1;
 			SbTab2.Report = (ActiveReport3)rptTab2;

@@ -205,6 +205,8 @@ namespace torrizo.Edition
             objRpTab12.IsAuto = IsAuto1;
 
             objRpTab13.IsAuto = IsAuto2;
+            objRpTab13.PeriodeDebut = PeriodeDebut;
+            objRpTab13.PeriodeFin = PeriodeFin;
 
             sbTab1.Report = objRpTab12;
             SbTab2.Report = objRpTab13;

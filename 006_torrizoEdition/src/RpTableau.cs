@@ -155,11 +155,11 @@ namespace torrizo.Edition
     }
 
     /// <summary>Table 13: the TAP by place of payment, from Tableau13, under the headings of its
-    /// input form.</summary>
+    /// input form; computed from the period's sales where IsAuto.</summary>
     public class RpTab13 : RpTableau
     {
-        /// <summary>Set by the tables 12 and 13 report as for table 12; this table is printed from
-        /// its rows either way.</summary>
+        /// <summary>Set by the tables 12 and 13 report as for table 12: the table computed from the
+        /// entries rather than read from its rows.</summary>
         public bool IsAuto;
 
         public RpTab13() : this(false) { }
@@ -169,7 +169,45 @@ namespace torrizo.Edition
                 arabic
                     ? new[] { "مكان  دفع الضريبة", "الخاضع للضريبة لكل بلدية", "الخاضع للضريبة موعفي", "الضريبة المدفوعة" }
                     : new[] { "Lieu de paiement de la TAP", "Chiffre d'affaires imposable par commune", "Chiffre d'affaires exonéré", "TAP acquittée" },
-                "CaImpos", "CaExo", "TAP") { }
+                "CaImpos", "CaExo", "TAP")
+        {
+            Func<DataTable> typed = rows;
+            rows = () => IsAuto ? Sales() : typed();
+        }
+
+        /// <summary>
+        /// The period's sales (70, credit less debit) by the commune that their lines name (the
+        /// dossier's town where they name none), exempt or not, with the TAP the lines carry.
+        /// </summary>
+        private DataTable Sales()
+        {
+            DataTable entries = new RpTcr(EnumTypeEtatToPrint.None) { PeriodeDebut = PeriodeDebut, PeriodeFin = PeriodeFin }.GetData();
+            torrizo.Biz.CommuneDML communeDml = new torrizo.Biz.CommuneDML();
+            DataTable communes = new DataTable();
+            communeDml.GetDataTable(communeDml.GetSelectAllQry(), ref communes);
+            DataTable dt = new DataTable();
+            dt.Columns.Add("Name");
+            dt.Columns.Add("ArName");
+            foreach (string field in new[] { "CaImpos", "CaExo", "TAP" })
+                dt.Columns.Add(field, typeof(decimal)).DefaultValue = 0m;
+            System.Collections.Generic.Dictionary<int, DataRow> byCommune = new System.Collections.Generic.Dictionary<int, DataRow>();
+            foreach (DataRow entry in entries.Select("Cpt2 = '70' and IsOuverture = false"))
+            {
+                int communeId = Convert.ToInt32(entry["CommuneId"]);
+                DataRow row;
+                if (!byCommune.TryGetValue(communeId, out row))
+                {
+                    DataRow[] commune = communes.Select("Id = " + communeId);
+                    string ville = torrizo.Biz.TorrizoTools.objDossierDML.objData.Ville;
+                    row = byCommune[communeId] = dt.Rows.Add(commune.Length > 0 ? commune[0]["Name"] : ville, commune.Length > 0 ? commune[0]["ArName"] : ville);
+                }
+                decimal sign = Convert.ToInt32(entry["Sens"]) == 0 ? 1 : -1;
+                string ca = (bool)entry["IsExonere"] ? "CaExo" : "CaImpos";
+                row[ca] = (decimal)row[ca] + sign * (decimal)entry["Montant"];
+                row["TAP"] = (decimal)row["TAP"] + sign * (decimal)entry["MontantTap"];
+            }
+            return dt;
+        }
     }
 
     public class RpTab13_AR : RpTab13

@@ -61,6 +61,28 @@ namespace torrizo.Tests.Fiscal
         }
     
 
+        [Fact]
+        public void Table13ComputedTotalsTheSalesAndTheirTapByCommune()
+        {
+            new CommuneDML().CreateTableau();
+            Row("Communes", "Id, WilayaId, Name, ArName", 1601, 16, "Alger Centre", "الجزائر الوسطى");
+            EcritureDML dml = new EcritureDML();
+            // A sale of 600 000 in Alger Centre with its TAP of 12 000, and an exempt sale of 50 000 there.
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 1, Date = new DateTime(2024, 5, 2), CompteId = "4110000", Sens = 1, Montant = 650000m });
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 2, Date = new DateTime(2024, 5, 2), CompteId = "7000000", Sens = 0, Montant = 600000m, CommuneId = 1601, MontantTap = 12000m });
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 3, Date = new DateTime(2024, 5, 2), CompteId = "7000000", Sens = 0, Montant = 50000m, CommuneId = 1601, IsExonere = true });
+            dml.WriteDetailsData("OD", 1);
+            Sql("UPDATE Ecritures SET Cpt1 = Left(CompteId,1), Cpt2 = Left(CompteId,2), Cpt3 = Left(CompteId,3)");
+            using (F.FrmTablFiscSelect form = new F.FrmTablFisc12et13Select(F.EnumObjectEtatFiscToPrint.Tableau12Et13))
+            {
+                form.Show();
+                foreach (CheckBox automatic in form.Controls.OfType<CheckBox>().Where(c => c.Text.StartsWith("Automatique")))
+                    automatic.Checked = true;
+                string text = Preview(form);
+                Assert.Contains("Alger Centre | 600000.00 | 50000.00 | 12000.00", text);
+            }
+        }
+
         /// <summary>Types the fields of the input form that the next click opens as a modal dialog, then clicks its OK and closes it.</summary>
         static void Type<T>(params string[] fieldsAndValues) where T : Form
         {
