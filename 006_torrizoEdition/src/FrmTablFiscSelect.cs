@@ -16,7 +16,7 @@ namespace torrizo.Edition
     /// or Print runs the report that the factory gives (its Arabic twin when Arabic is chosen) and
     /// leaves its document in ArDocument, the choice in Output, IsNoData as the report set it.
     /// The tables whose rows are typed list them here, to be typed in their input forms (Nouveau,
-    /// Modifier) before they are printed.
+    /// Modifier) before they are printed; table 8.1 has its own list.
     /// </summary>
     public class FrmTablFiscSelect : Form, IBase
     {
@@ -219,10 +219,18 @@ namespace torrizo.Edition
 
     public class FrmTablFisc8_1et8_2Select : FrmTablFiscSelect
     {
+        /// <summary>Table 8.1's rows are typed in its own list, FrmTableau08_1, which this button opens.</summary>
+        private readonly Button SaisieBtn = new Button { Name = "SaisieBtn", Location = new Point(12, 120), Size = new Size(200, 26) };
+
         public FrmTablFisc8_1et8_2Select(EnumObjectEtatFiscToPrint objectToPrint) : base(objectToPrint)
         {
-            Tableau08_1DML dml = new Tableau08_1DML();
-            Saisie(DrarezaString.Tableau8_1, dml.GetSelectAllQry, dml.GetNextNumber, (id, type) => new FrmEditTableau8_1 { ParentUC = this, ID = id, EditType = type });
+            SaisieBtn.Text = DrarezaString.Tableau8_1;
+            SaisieBtn.Click += delegate
+            {
+                using (FrmTableau08_1 list = new FrmTableau08_1())
+                    list.ShowDialog(this);
+            };
+            Controls.Add(SaisieBtn);
         }
     }
 

@@ -83,8 +83,8 @@ namespace torrizo.Tests.Fiscal
             }
         }
 
-        /// <summary>Types the fields of the input form that the next click opens as a modal dialog, then clicks its OK and closes it.</summary>
-        static void Type<T>(params string[] fieldsAndValues) where T : Form
+        /// <summary>Acts on the form of type T that the next click opens as a modal dialog, once it shows.</summary>
+        static void WhenShown<T>(Action<T> act) where T : Form
         {
             EventHandler idle = null;
             idle = delegate
@@ -93,13 +93,22 @@ namespace torrizo.Tests.Fiscal
                 if (form == null)
                     return;
                 Application.Idle -= idle;
+                act(form);
+            };
+            Application.Idle += idle;
+        }
+
+        /// <summary>Types the fields of the input form that the next click opens, then clicks its OK and closes it.</summary>
+        static void Type<T>(params string[] fieldsAndValues) where T : Form
+        {
+            WhenShown<T>(form =>
+            {
                 for (int i = 0; i < fieldsAndValues.Length; i += 2)
                     form.Controls.Find(fieldsAndValues[i], true).Single().Text = fieldsAndValues[i + 1];
                 ((Button)form.Controls.Find("OkBtn", true).Single()).PerformClick();
                 // A new row saved, the form stays for the next one.
                 form.Close();
-            };
-            Application.Idle += idle;
+            });
         }
 
         /// <summary>A row typed in the dialog's table (its index where it lists two) through Nouveau and the table's input form.</summary>

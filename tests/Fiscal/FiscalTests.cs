@@ -203,7 +203,15 @@ namespace torrizo.Tests.Fiscal
             new Tableau08_2DML().CreateTableau();
             Row("Tableau08_2", "Id, Name, ArName, ValDebEx, Perte, Net", 1, "Titres B", "", 500m, 200m, 300m);
             F.FrmTablFiscSelect form = new F.FrmTablFisc8_1et8_2Select(F.EnumObjectEtatFiscToPrint.Tableau8_1Et8_2);
-            TypeRow<F.FrmEditTableau8_1>(form, 0, "NameTxt", "Client A", "CreanceTxt", "900", "PerteTxt", "300");
+            form.Show();
+            // Its list (FrmTableau08_1), then Nouveau (F6) there: the row in its input form.
+            WhenShown<F.FrmTableau08_1>(list =>
+            {
+                Type<F.FrmEditTableau8_1>("NameTxt", "Client A", "CreanceTxt", "900", "PerteTxt", "300");
+                ((ToolStrip)list.Controls.Find("bindingNavigator", true).Single()).Items["BtnNew"].PerformClick();
+                list.Close();
+            });
+            ((Button)form.Controls.Find("SaisieBtn", false).Single()).PerformClick();
             string text = Preview(form);
             Assert.Contains("Client A | 900.00 | 300.00\nTOTAL | 900.00 | 300.00", text);
             Assert.Contains("Titres B | 500.00 | 200.00 | 300.00", text);
