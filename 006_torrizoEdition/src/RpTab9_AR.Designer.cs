@@ -14,7 +14,7 @@ namespace torrizo.Edition
             this.groupFooter2 = new DataDynamics.ActiveReports.GroupFooter { Name = "groupFooter2" };
             this.grFooter = new DataDynamics.ActiveReports.GroupFooter { Name = "grFooter" };
             this.HeaderSubReport = new DataDynamics.ActiveReports.SubReport { Name = "HeaderSubReport", Left = 0F, Top = 0.0F, Width = 7.5F, Height = 0.25F };
-            this.Titre = new DataDynamics.ActiveReports.TextBox { Name = "Titre", Left = 0F, Top = 0.0F, Width = 3.0F, Height = 0.2F };
+            this.Titre = new DataDynamics.ActiveReports.TextBox { Name = "Titre", Left = 0F, Top = 0.0F, Width = 4.1F, Height = 0.2F, Text = "9 / Détermination du résultat fiscal" };
             this.label1 = new DataDynamics.ActiveReports.Label { Name = "label1", Left = 3.0F, Top = 0.0F, Width = 1.1F, Height = 0.2F };
             this.textBox1 = new DataDynamics.ActiveReports.TextBox { Name = "textBox1", Left = 0.0F, Top = 0.25F, Width = 1.1F, Height = 0.2F, OutputFormat = "#,##0.00" };
             this.Tot2 = new DataDynamics.ActiveReports.TextBox { Name = "Tot2", Left = 0.0F, Top = 0.45F, Width = 1.1F, Height = 0.2F, OutputFormat = "#,##0.00" };

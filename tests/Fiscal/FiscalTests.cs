@@ -225,6 +225,7 @@ namespace torrizo.Tests.Fiscal
             F.FrmTablFiscSelect form = new F.FrmTablFisc9Select(F.EnumObjectEtatFiscToPrint.Tableau9);
             TypeRow<F.FrmEditTableau9>(form, 0, "IdTxt", "201", "NameTxt", "Charges non deductibles", "PerteTxt", "150");
             string text = Preview(form);
+            Assert.Contains("9 / Détermination du résultat fiscal", text);
             Assert.Contains("Charges non deductibles | 150.00", text);
         }
 
