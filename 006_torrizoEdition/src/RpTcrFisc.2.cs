@@ -72,7 +72,7 @@ namespace torrizo.Edition
         /// with the lines it adds up (products and charges together, so that their net is the
         /// line's: a profit on the credit side, a loss on the debit side).
         /// </summary>
-        private static readonly object[] Lines =
+        internal static readonly object[] Lines =
         {
             null, "Cpt2 = '70'", "Cpt2 = '72'", "Cpt2 = '73'", "Cpt2 = '74'", new[] { 1, 2, 3, 4 },
             "Cpt2 = '60'", "Cpt2 = '61' or Cpt2 = '62'", new[] { 6, 7 }, new[] { 5, 8 },
@@ -84,7 +84,7 @@ namespace torrizo.Edition
             "Cpt2 = '77'", "Cpt2 = '67'", new[] { 27, 28 }, new[] { 26, 29 }
         };
 
-        private static string Filter(int line)
+        internal static string Filter(int line)
         {
             int[] parts = Lines[line] as int[];
             return parts == null ? (string)Lines[line] : "(" + string.Join(") or (", Array.ConvertAll(parts, Filter)) + ")";

@@ -104,6 +104,24 @@ namespace torrizo.Edition
 				// ActiveReport3 is what the control's Report property accepts.
 				this.HeaderSubReport.Report = (ActiveReport3)this.objHeaderSubReport;
 			}
+
+			// The lines of the French fiscal TCR (RpTcrFisc.Lines), netted the same way.
+			DataTable dt = new RpTcr(EnumTypeEtatToPrint.None) { PeriodeDebut = PeriodeDebut, PeriodeFin = PeriodeFin }.GetData();
+			for (int i = 1; i < RpTcrFisc.Lines.Length; i++)
+			{
+				dbex = 0; crex = 0; dbouv = 0; crouv = 0;
+				CalcSold(dt.Select(RpTcrFisc.Filter(i)));
+				DataDynamics.ActiveReports.TextBox nd = (DataDynamics.ActiveReports.TextBox)grHeader.Controls["ND" + i], nc = (DataDynamics.ActiveReports.TextBox)grHeader.Controls["NC" + i];
+				DataDynamics.ActiveReports.TextBox n1d = (DataDynamics.ActiveReports.TextBox)grHeader.Controls["N1D" + i], n1c = (DataDynamics.ActiveReports.TextBox)grHeader.Controls["N1C" + i];
+				SetField(ref nd, ref nc, ref n1d, ref n1c);
+				DataDynamics.ActiveReports.TextBox title = grHeader.Controls["Tit" + i] as DataDynamics.ActiveReports.TextBox;
+				if (title != null)
+					title.Text = resourceManager.GetString("Tcr" + i.ToString("00"), cultureInfo);
+			}
+			objRp77 = new RpTcrNSbFisc_AR { ObjDt = getDt(dt.Select(RpTcrFisc.Filter(27)), true) };
+			SubRptTcr1.Report = objRp77;
+			objRp67 = new RpTcrNSbFisc_AR { ObjDt = getDt(dt.Select(RpTcrFisc.Filter(28)), false) };
+			SubRptTcr2.Report = objRp67;
 		}
 
 		

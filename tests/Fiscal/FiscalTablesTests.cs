@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports.Document;
 using torrizo.Biz;
+using torrizo.Tools;
 using Xunit;
 using E = EEC001::torrizo.Edition;
 using F = EEF001::torrizo.Edition;
@@ -58,6 +59,8 @@ namespace torrizo.Tests.Fiscal
                 Assert.Equal(credit.Left, Amount(document, "Tcr 30", "298,000.00").Left);
                 Assert.Equal(debit.Left, Amount(document, "Tcr 25", "302,000.00").Left);
             }
+            DBTools.currentLang = LanguageTypes.Arabic;
+            Assert.Contains("298000.00 | Tcr 30", Preview(F.EnumObjectEtatFiscToPrint.tcrFisc));
         }
     
 
