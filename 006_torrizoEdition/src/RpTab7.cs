@@ -59,9 +59,6 @@ namespace torrizo.Edition
 
             DataTable dt = new DataTable();
             objDML.GetDataTable(objDML.GetSelectAllQry(), ref dt);
-            // As the automatic table, seven lines at least, so that the table prints to be filled.
-            for (int i = dt.Rows.Count; i < 7; i++)
-                dt.Rows.Add(dt.NewRow());
 
             return dt;
         }
