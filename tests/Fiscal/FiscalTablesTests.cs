@@ -1,7 +1,6 @@
 extern alias EEC001;
 extern alias EEF001;
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports.Document;
@@ -62,7 +61,6 @@ namespace torrizo.Tests.Fiscal
             DBTools.currentLang = LanguageTypes.Arabic;
             Assert.Contains("298000.00 | Tcr 30", Preview(F.EnumObjectEtatFiscToPrint.tcrFisc));
         }
-    
 
         [Fact]
         public void Table13ComputedTotalsTheSalesAndTheirTapByCommune()
@@ -79,8 +77,8 @@ namespace torrizo.Tests.Fiscal
             using (F.FrmTablFiscSelect form = new F.FrmTablFisc12et13Select(F.EnumObjectEtatFiscToPrint.Tableau12Et13))
             {
                 form.Show();
-                foreach (CheckBox automatic in form.Controls.OfType<CheckBox>().Where(c => c.Text.StartsWith("Automatique")))
-                    automatic.Checked = true;
+                ((CheckBox)form.Controls.Find("Auto1Chk", false).Single()).Checked = true;
+                ((CheckBox)form.Controls.Find("Auto2Chk", false).Single()).Checked = true;
                 string text = Preview(form);
                 Assert.Contains("Alger Centre | 600000.00 | 50000.00 | 12000.00", text);
             }
@@ -129,7 +127,7 @@ namespace torrizo.Tests.Fiscal
         {
             using (form)
             {
-                form.Controls.OfType<Button>().First().PerformClick();
+                ((Button)form.Controls.Find("PreviewBtn", false).Single()).PerformClick();
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 return string.Join("\n", form.ArDocument.Pages.Cast<Page>().SelectMany(p => p.TextLines(" | ")));
             }
