@@ -525,3 +525,19 @@ INSERT INTO Users (Id, Name, ArName, Pwd, Type, DossierId, Updater) VALUES (1, '
 -- French, the language of the first start (FrmMain's Langue > Francais writes this same row): with no
 -- default language the screens take neither the French nor the Arabic layout.
 INSERT INTO Language (Id, Name, DisplayName, IsDefault) VALUES (1, 'Francais', 'Francais', True);
+
+-- The pay items that the pay engine (PBiz BaseDML.RefreshManualElements) names by code, with the
+-- formulas its rules imply, so that a new file computes a month with no item typed by hand: the
+-- base salary A0000 (TorrizoTools.SBRubId, V the salary, less the days or hours of absence AB out
+-- of the month's BM), the social-security base B0000 (V the gains subject to it), the contribution
+-- B0001 and the taxable salary E0000 (the formulas FrmOpenProgress gives them), the IRG E0001 (V the
+-- scale's tax on E0000, in FrmOpenProgress's formula), the totals of gains G0000 and deductions
+-- G0001 (V the totals) and the net G0002. Sens: 1 gain, 2 deduction, 0 a base.
+INSERT INTO Rubriques (Id, Name, ArName, Sens, Categorie, Type, Formule1) VALUES ('A0000', 'Salaire de base', 'Salaire de base', 1, 1, 10, 'V * (BM - AB) / BM');
+INSERT INTO Rubriques (Id, Name, ArName, Sens, Categorie, Formule1) VALUES ('B0000', 'Salaire de poste', 'Salaire de poste', 0, 0, 'V');
+INSERT INTO Rubriques (Id, Name, ArName, Sens, Categorie, Formule1) VALUES ('B0001', 'Retenue sécurité sociale', 'Retenue sécurité sociale', 2, 0, '((B0000 * TAUXSS/100)*((BM-AB)/BM)) * ((100-TRSS)/100)');
+INSERT INTO Rubriques (Id, Name, ArName, Sens, Categorie, Formule1) VALUES ('E0000', 'Salaire imposable', 'Salaire imposable', 0, 0, 'V - B0001');
+INSERT INTO Rubriques (Id, Name, ArName, Sens, Categorie, Formule1) VALUES ('E0001', 'IRG', 'IRG', 2, 0, '(V*((BM-AB)/BM)) * ((100 - TRIRG)/100)');
+INSERT INTO Rubriques (Id, Name, ArName, Sens, Categorie, Formule1) VALUES ('G0000', 'Total des gains', 'Total des gains', 1, 0, 'V');
+INSERT INTO Rubriques (Id, Name, ArName, Sens, Categorie, Formule1) VALUES ('G0001', 'Total des retenues', 'Total des retenues', 2, 0, 'V');
+INSERT INTO Rubriques (Id, Name, ArName, Sens, Categorie, Formule1) VALUES ('G0002', 'Net à payer', 'Net à payer', 1, 0, 'G0000 - G0001');

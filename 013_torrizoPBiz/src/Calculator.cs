@@ -164,9 +164,8 @@ namespace torrizo.PBiz
             }
             catch
             {
-                // A formula that does not parse also returns an empty string, the same result as a
-                // valid formula.
-                return "";
+                // A formula that does not parse is returned whole, as what is wrong in it.
+                return formule;
             }
         }
     }

@@ -31,6 +31,11 @@ namespace torrizo.PUI
         protected abstract void FillObject();
         protected abstract void Save();
 
+        /// <summary>
+        /// Whether the record typed may be saved; the form stays open when it may not.
+        /// </summary>
+        protected virtual bool Valider() { return true; }
+
         protected FrmEditFields()
         {
             this.table = new TableLayoutPanel { ColumnCount = 2, Dock = DockStyle.Fill, Padding = new Padding(8), AutoScroll = true };
@@ -81,6 +86,8 @@ namespace torrizo.PUI
         private void OkBtn_Click(object sender, EventArgs e)
         {
             this.Validate();
+            if (!Valider())
+                return;
             Save();
             if (ParentUC != null)
                 ParentUC.RefreshData();

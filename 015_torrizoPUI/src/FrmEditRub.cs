@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using torrizo.PBiz;
 using torrizo.Tools;
 using torrizo.ElbeRel.Properties;
@@ -26,6 +27,24 @@ namespace torrizo.PUI
         protected override void FillObject()
         {
             objDataDml.FillObject(ID, ref objDataDml.objData);
+        }
+
+        /// <summary>
+        /// A formula that does not parse, or names an unknown variable, is refused with what is wrong.
+        /// </summary>
+        protected override bool Valider()
+        {
+            Calculator calculator = new Calculator();
+            foreach (string formule in new string[] { objDataDml.objData.Formule1, objDataDml.objData.Formule2 })
+            {
+                string erreur = string.IsNullOrEmpty(formule) ? string.Empty : calculator.ValiderFormule(formule);
+                if (erreur != string.Empty)
+                {
+                    MessageBox.Show(this, DrarezaString.FormuleDeCalcule + " : " + DrarezaMessage.ContenuInvalide + " (" + erreur + ")", this.Text);
+                    return false;
+                }
+            }
+            return true;
         }
 
         protected override void Save()

@@ -58,6 +58,7 @@ namespace torrizo.Tests.PBiz
             unite.objData.TauxSS = 9;
             unite.Insert();
 
+            new GlobalDml().InsertUpdateDelete("DELETE FROM Rubriques"); // the template's pay items give way to this payslip's
             Rubrique("A0000", "Salaire de base", 1, 0, 1, "V * (BM - AB) / BM");
             Rubrique("A0010", "Prime de rendement", 1, 1, 1, "A0000 * V / 100");
             Rubrique("B0000", "Salaire de poste", 0, 0, 0, "V");

@@ -55,6 +55,7 @@ namespace torrizo.Tests.PEdition
             unite.objData.TauxSS = 9;
             unite.Insert();
 
+            new GlobalDml().InsertUpdateDelete("DELETE FROM Rubriques"); // the template's pay items give way to this payslip's
             Rubrique("A0000", "Salaire de base", 1);
             Rubrique("A0100", "Indemnité de transport", 1, "V", 8);
             Rubrique("B0000", "Salaire de poste", 0);

@@ -54,6 +54,7 @@ namespace torrizo.Tests.PUI
             unite.objData.HPJ = 8;
             unite.objData.TauxSS = 9;
             unite.Insert();
+            new GlobalDml().InsertUpdateDelete("DELETE FROM Rubriques"); // the template's pay items give way to this payslip's
             foreach (string[] r in new[] {
                 new[] { "A0000", "Salaire de base", "1", "1", "V * (BM - AB) / BM" }, new[] { "A0010", "Prime de rendement", "1", "1", "A0000 * V / 100" },
                 new[] { "B0000", "Salaire de poste", "0", "0", "V" }, new[] { "B0001", "Retenue sécurité sociale", "2", "0", "B0000 * TAUXSS / 100" },
