@@ -329,14 +329,15 @@ namespace torrizo.PUI
 
         private void InsertUpdate()
         {
-            // TypeSB values below 3 use a rate, so any grid and base salary left over from an
-            // earlier choice are cleared. At 3 and above the grid drives the salary and the rate
-            // is reset instead. This must run before Valider1, which checks Taux only for TypeSB
-            // below 2 and GrilleId only for TypeSB 3.
+            // TypeSB values below 3 use a rate or the monthly amount typed (SB), so any grid left
+            // over from an earlier choice is cleared and the base salary is that amount for
+            // TypeSB 2 (SetBmAndSbValue reads it), none for a rate. At 3 and above the grid drives
+            // the salary and the rate is reset instead. This must run before Valider1, which
+            // checks Taux only for TypeSB below 2 and GrilleId only for TypeSB 3.
             if (objDataDml.objData.TypeSB < 3)
             {
                 objDataDml.objData.GrilleId = 0;
-                objDataDml.objData.SalBase = 0;
+                objDataDml.objData.SalBase = objDataDml.objData.TypeSB == (int)EnumTypeSb.SalBase ? objDataDml.objData.SB : 0;
             }
             else
             {

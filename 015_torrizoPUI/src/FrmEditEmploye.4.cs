@@ -191,6 +191,20 @@ namespace torrizo.PUI
         private void BtnSerFind_Click(object sender, EventArgs e) { FindEmplacement(CmbSer, EnumObjectToDisp.Services, "Services"); }
         private void BtnCorpFind_Click(object sender, EventArgs e) { FindEmplacement(CmbCorp, EnumObjectToDisp.Corps, "Corps"); }
 
+        /// <summary>
+        /// The unit, and the dates, chosen on the card are the employee's; the locations listed
+        /// are then the unit's.
+        /// </summary>
+        private void CmbUnite_SelectedValueChanged(object sender, EventArgs e)
+        {
+            objDataDml.objData.UniteId = CmbUnite.Value == null ? 0 : Convert.ToInt32(CmbUnite.Value);
+            PopulateCombo();
+        }
+
+        private void CmbDateRecrut_ValueChanged(object sender, EventArgs e) { objDataDml.objData.DateRecrutement = (DateTime?)CmbDateRecrut.Value; }
+        private void CmbDateNaiss_ValueChanged(object sender, EventArgs e) { objDataDml.objData.DateNaissance = (DateTime?)CmbDateNaiss.Value; }
+        private void CmbDateSortie_ValueChanged(object sender, EventArgs e) { objDataDml.objData.DateSortie = (DateTime?)CmbDateSortie.Value; }
+
         private void ClearError()
         {
             errorProvider1.Clear();

@@ -12,6 +12,7 @@ namespace torrizo.PUI
 
         private void DataBind()
         {
+            IdTxt.DataBindings.Clear();
             NameTxt.DataBindings.Clear();
             ArNameTxt.DataBindings.Clear();
             ArPrenomTxt.DataBindings.Clear();
@@ -50,6 +51,7 @@ namespace torrizo.PUI
             IsEtrangerChk.DataBindings.Clear();
             EmailTxt.DataBindings.Clear();
 
+            IdTxt.DataBindings.Add("Text", objDataDml.objData, "Id", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, string.Empty);
             ArNameTxt.DataBindings.Add("Text", objDataDml.objData, "ArName", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, string.Empty);
             ArPrenomTxt.DataBindings.Add("Text", objDataDml.objData, "ArPrenom", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, string.Empty);
             PrenomTxt.DataBindings.Add("Text", objDataDml.objData, "Prenom", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, string.Empty);
