@@ -47,8 +47,11 @@ namespace torrizo.PBiz
             p.Add(new OleDbParameter("NbrEnfantAL", objData.NbrEnfantAL));
             p.Add(new OleDbParameter("IsSoumisCacobatph", objData.IsSoumisCacobatph));
             p.Add(new OleDbParameter("IsPresume", objData.IsPresume));
+            p.Add(new OleDbParameter("AB", objData.AB));
+            p.Add(new OleDbParameter("CP", objData.CP));
+            p.Add(new OleDbParameter("EX", objData.EX));
             p.Add(new OleDbParameter("ID", objData.Id));
-            return InsertUpdateDelete(p, "UPDATE " + TableName + " SET TauxSS = ?, AE = ?, NPM = ?, IEP = ?, NbrEnfant = ?, NbrEnfantAL = ?, IsSoumisCacobatph = ?, IsPresume = ? WHERE (ID = ?)");
+            return InsertUpdateDelete(p, "UPDATE " + TableName + " SET TauxSS = ?, AE = ?, NPM = ?, IEP = ?, NbrEnfant = ?, NbrEnfantAL = ?, IsSoumisCacobatph = ?, IsPresume = ?, AB = ?, CP = ?, EX = ? WHERE (ID = ?)");
         }
 
         /// <summary>
