@@ -7,7 +7,7 @@ namespace torrizo.PUI
 {
     /// <summary>
     /// Edit form of one pay element of an employee: the pay item and its base, rate and
-    /// reduction. Its Id is the pay item's code followed by the employee's number, as the payroll
+    /// reduction, and the loan (PretId) whose monthly repayment it is. Its Id is the pay item's code followed by the employee's number, as the payroll
     /// engine builds it.
     /// </summary>
     internal class FrmEditElement : FrmEditFields
@@ -23,7 +23,7 @@ namespace torrizo.PUI
 
         protected override string[] Fields
         {
-            get { return new string[] { "RubId", "Base", "Taux", "TauxReduction" }; }
+            get { return new string[] { "RubId", "Base", "Taux", "TauxReduction", "PretId" }; }
         }
 
         protected override void FillObject()
@@ -36,6 +36,7 @@ namespace torrizo.PUI
         protected override void Save()
         {
             objDataDml.objData.Matr = Matr;
+            objDataDml.objData.InitialId = ID;
             objDataDml.objData.Id = objDataDml.objData.RubId + Matr;
             if (EditType == TypeOfEdit.Creation)
                 objDataDml.Insert();

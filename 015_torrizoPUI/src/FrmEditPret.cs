@@ -6,7 +6,8 @@ using torrizo.ElbeRel.Properties;
 namespace torrizo.PUI
 {
     /// <summary>
-    /// Edit form of an employee's loan: its type, amount, monthly repayment and dates.
+    /// Edit form of an employee's loan: its type, amount and dates, as PretDML keeps them; the
+    /// monthly repayment is the loan's pay element (FrmEditElement, with the loan's PretId).
     /// </summary>
     internal class FrmEditPret : FrmEditFields
     {
@@ -21,7 +22,7 @@ namespace torrizo.PUI
 
         protected override string[] Fields
         {
-            get { return new string[] { "LibId", "Name", "ArName", "PretTotal", "RembMois", "DateDebut", "DateFin" }; }
+            get { return new string[] { "LibId", "Name", "ArName", "PretTotal", "DateDebut", "DateFin" }; }
         }
 
         protected override void FillObject()
