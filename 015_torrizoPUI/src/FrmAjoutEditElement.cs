@@ -72,6 +72,7 @@ namespace torrizo.PUI
             dml.objData.RubId = rubId;
             dml.objData.Matr = matr;
             dml.objData.Id = rubId + matr;
+            dml.objData.InitialId = dml.objData.Id;
             dml.objData.UniteId = Convert.ToInt32(UniteCmb.SelectedValue);
             dml.objData.Base = BaseNum.Value;
             dml.objData.Taux = TauxNum.Value;

@@ -1,0 +1,228 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using torrizo.PBiz;
+using torrizo.PUI;
+using torrizo.Tools;
+using Xunit;
+
+namespace torrizo.Tests.PUI
+{
+    /// <summary>
+    /// The payroll program's employees, absences, loans and batches through their screens, on a
+    /// copy of the payroll template named as a company file of 2024 with its Dossier row, one unit
+    /// (22 days a month, social security rate 9 %), a function and a bank, the program not activated.
+    /// </summary>
+    [Collection("Dossier")]
+    public class PayrollJobsTests : IDisposable
+    {
+        readonly string dir;
+
+        public PayrollJobsTests()
+        {
+            string output = Path.GetDirectoryName(new Uri(typeof(PayrollJobsTests).Assembly.CodeBase).LocalPath);
+            string template = Directory.GetFiles(output, "PAI_System.torrizo", SearchOption.AllDirectories)[0];
+            dir = Path.Combine(Path.GetTempPath(), "pjob" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            Directory.CreateDirectory(dir);
+            DBTools.currentDossierName = Path.Combine(dir, "PAI_test_2024.torrizo");
+            File.Copy(template, DBTools.currentDossierName);
+            DBTools.SystemDossierName = DBTools.currentDossierName;
+            DBTools.DossPrefix = "PAI";
+            TorrizoTools.currentUser = new User { Id = 1, Name = "Admin" };
+            DossierDML dossier = new DossierDML();
+            dossier.objData.Id = 1;
+            dossier.objData.Exercice = 2024;
+            dossier.objData.PeriodeDebut = new DateTime(2024, 1, 1);
+            dossier.objData.PeriodeFin = new DateTime(2024, 12, 31);
+            dossier.Insert();
+            TorrizoTools.DossierObjectInit();
+            Exec("INSERT INTO Unites (Id, Name, JPM, HPM, HPJ, TauxSS) VALUES (1, 'Siège', 22, 176, 8, 9)");
+            new FonctionDML().CreateTable();
+            new SortieDML().CreateTable();
+            new EntreSortieDML().CreateTable();
+            Exec("INSERT INTO Fonctions (Id, Name) VALUES (1, 'Comptable')");
+            Exec("INSERT INTO Banques (ID, Name) VALUES ('BNA', 'Banque nationale')");
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(dir, true);
+        }
+
+        static void Exec(string sql)
+        {
+            new GlobalDml().InsertUpdateDelete(sql);
+        }
+
+        static DataTable Rows(string sql)
+        {
+            DataTable dt = new DataTable();
+            new GlobalDml().GetDataTable(sql, ref dt);
+            return dt;
+        }
+
+        static T Field<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>An item picked from a list as a user does: its value, then the commit of the choice.</summary>
+        static void Pick(Control form, string name, object value)
+        {
+            UltraComboEditor combo = Field<UltraComboEditor>(form, name);
+            combo.Value = value;
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(combo, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>An employee of the unit on a monthly salary of 40 000, his base salary element made.</summary>
+        static void Employe(string matr)
+        {
+            EmployeDML employe = new EmployeDML();
+            employe.objData.Id = matr;
+            employe.objData.UniteId = 1;
+            employe.objData.Name = "Benali";
+            employe.objData.Prenom = "Ali";
+            employe.objData.Status = 0;
+            employe.objData.TypeSB = (int)EnumTypeSb.SalBase;
+            employe.objData.SalBase = 40000;
+            employe.objData.TauxSS = 9;
+            employe.objData.IsSoumisSS = 1;
+            employe.objData.IsSoumisIRG = 1;
+            employe.objData.DateRecrutement = new DateTime(2020, 9, 1);
+            employe.SetPhotoEmpty();
+            employe.Insert();
+            Exec("INSERT INTO Elements (Id, RubId, Matr, UniteId) VALUES ('A0000" + matr + "', 'A0000', '" + matr + "', 1)");
+        }
+
+        /// <summary>The month computed as Traitement de la paie › Calcul does, each pay item's value.</summary>
+        static Dictionary<string, decimal> Calculer()
+        {
+            FrmCalculeProgress calcul = new FrmCalculeProgress();
+            calcul.Calculer(calcul.GetEmployes(0));
+            return Rows("SELECT RubId, Valeur FROM Elements WHERE Matr = 'E001'").Rows.Cast<DataRow>().ToDictionary(r => (string)r["RubId"], r => Convert.ToDecimal(r["Valeur"]));
+        }
+
+        /// <summary>Runs the code while answering each message box it shows with its first button; the boxes' texts.</summary>
+        static List<string> Answering(Action code)
+        {
+            List<string> said = new List<string>();
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    System.Reflection.FieldInfo text = box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                    if (text != null && box.Visible && !said.Contains((string)text.GetValue(box)))
+                    {
+                        said.Add((string)text.GetValue(box));
+                        box.Controls.OfType<Button>().First().PerformClick();
+                    }
+                }
+            };
+            timer.Start();
+            try { code(); }
+            finally { timer.Dispose(); }
+            return said;
+        }
+
+        [Fact]
+        public void NewFile_TheTemplatesPayItemsComputeTheMonth()
+        {
+            Employe("E001");
+
+            Dictionary<string, decimal> pay = Calculer();
+
+            Assert.Equal(40000m, pay["A0000"]);
+            Assert.Equal(40000m, pay["B0000"]);
+            Assert.Equal(-3600m, pay["B0001"]);
+            Assert.Equal(36400m, pay["E0000"]);
+            Assert.True(pay["E0001"] < 0);
+            Assert.Equal(40000m, pay["G0000"]);
+            Assert.Equal(36400m + pay["E0001"], pay["G0002"]);
+        }
+
+        [Fact]
+        public void PayItem_AFormulaThatDoesNotParse_IsRefused()
+        {
+            using (FrmEditRub create = new FrmEditRub { EditType = TypeOfEdit.Creation })
+            {
+                create.Show();
+                Field<TextBox>(create, "IdTxt").Text = "P0100";
+                Field<TextBox>(create, "Formule1Txt").Text = "A0000 * (10 +";
+                List<string> said = Answering(() => Field<Button>(create, "OkBtn").PerformClick());
+                Assert.Contains("A0000 * (10 +", said.Single());
+                Assert.True(create.Visible);
+            }
+            Assert.Empty(Rows("SELECT * FROM Rubriques WHERE Id = 'P0100'").Rows);
+        }
+
+        [Fact]
+        public void Absences_TheDaysTypedAreKept_AndThePayCountsThem()
+        {
+            Employe("E001");
+            using (FrmEditAbsence absences = new FrmEditAbsence { Matr = "E001", EditType = TypeOfEdit.Modification, ParentUC = Factory.GetObjectInstance(EnumObjectToDisp.Absences) })
+            {
+                absences.Show();
+                Field<torrizo.UC.NumericTextBox>(absences, "AbsencesTxt").Text = "2";
+                Field<Button>(absences, "OkBtn").PerformClick();
+            }
+            Assert.Equal(2m, Convert.ToDecimal(Rows("SELECT AB FROM Employes WHERE Id = 'E001'").Rows[0][0]));
+            Assert.Equal(36363.64m, Math.Round(Calculer()["A0000"], 2));
+        }
+
+        [Fact]
+        public void PayElementsByBatch_AModificationReplacesTheAmount()
+        {
+            Employe("E001");
+            Exec("INSERT INTO Rubriques (Id, Name, Sens, Categorie, Formule1) VALUES ('A0020', 'Prime de panier', 1, 1, 'V')");
+            foreach (int amount in new[] { 5000, 4000 })
+            {
+                FrmAjoutEditElement batch = new FrmAjoutEditElement();
+                batch.Show();
+                Field<ComboBox>(batch, "UniteCmb").SelectedValue = 1;
+                Field<ComboBox>(batch, "RubCmb").SelectedValue = "A0020";
+                Field<NumericUpDown>(batch, "BaseNum").Value = amount;
+                Field<Button>(batch, "OkBtn").PerformClick();
+            }
+            Assert.Equal(4000m, Convert.ToDecimal(Rows("SELECT Base FROM Elements WHERE Id = 'A0020E001'").Rows.Cast<DataRow>().Single()[0]));
+        }
+
+        [Fact]
+        public void EmployeeCard_SavesTheUnitDatesBankAndMonthlySalaryTyped()
+        {
+            IBase list = Factory.GetObjectInstance(EnumObjectToDisp.Employes);
+            using (FrmEditEmploye card = new FrmEditEmploye(null, null) { ParentUC = list, EditType = TypeOfEdit.Creation })
+            {
+                card.Show();
+                Field<MaskedTextBox>(card, "IdTxt").Text = "E010";
+                Pick(card, "CmbUnite", 1);
+                Field<TextBox>(card, "NameTxt").Text = "Benali";
+                Field<TextBox>(card, "PrenomTxt").Text = "Ali";
+                Field<UltraDateTimeEditor>(card, "CmbDateRecrut").Value = new DateTime(2020, 9, 1);
+                Field<UltraDateTimeEditor>(card, "CmbDateNaiss").Value = new DateTime(1990, 5, 4);
+                Pick(card, "CmbFonction", 1);
+                Pick(card, "CmbGroupeSocial", 0);
+                Pick(card, "CmbTypeEmploi", 0);
+                Pick(card, "CmbModePaiement", 0);
+                Pick(card, "CmbBanque", "BNA");
+                Field<TextBox>(card, "BankCompteTxt").Text = "0012345";
+                Pick(card, "CmbTypeSB", (int)EnumTypeSb.SalBase);
+                Field<torrizo.UC.NumericTextBox>(card, "SalBaseTxt").Text = "40000";
+                Field<torrizo.UC.NumericTextBox>(card, "BaseMensuelTxt").Text = "22";
+                Pick(card, "CmbSex", 0);
+                Pick(card, "CmbSF", 1);
+                Field<Button>(card, "OkBtn").PerformClick();
+            }
+            DataRow row = Rows("SELECT * FROM Employes WHERE Id = 'E010'").Rows.Cast<DataRow>().Single();
+            Assert.Equal(1, Convert.ToInt32(row["UniteId"]));
+            Assert.Equal(new DateTime(2020, 9, 1), Convert.ToDateTime(row["DateRecrutement"]));
+            Assert.Equal(new DateTime(1990, 5, 4), Convert.ToDateTime(row["DateNaissance"]));
+            Assert.Equal("BNA", row["BanqueId"]);
+            Assert.Equal(40000m, Convert.ToDecimal(row["SB"]));
+        }
+    }
+}
