@@ -89,6 +89,10 @@ namespace torrizo.PUI
                     t = Type.GetType(typeof(DispPret).AssemblyQualifiedName);
                     return (IBase)Activator.CreateInstance(t);
 
+                case EnumObjectToDisp.ElementsEntreprise:
+                    t = Type.GetType(typeof(DispElementsEntreprise).AssemblyQualifiedName);
+                    return (IBase)Activator.CreateInstance(t);
+
                 case EnumObjectToDisp.PretLib:
                     t = Type.GetType(typeof(DispPretLibs).AssemblyQualifiedName);
                     return (IBase)Activator.CreateInstance(t);

@@ -127,6 +127,8 @@ namespace torrizo.PUI
         private System.Windows.Forms.ToolStripMenuItem miseAJourAbsMenuItem;
         private System.Windows.Forms.ToolStripMenuItem initialisationAbsMenuItem;
         private System.Windows.Forms.ToolStripMenuItem archivageDeLaPaieMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem calculeDePaieMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ElementsDePaieentrepriseMenuItem;
        
         private System.Windows.Forms.ToolStripMenuItem unitesMenuItem;
         private System.Windows.Forms.ToolStripMenuItem UnitesListeEditMenuItem;
@@ -867,6 +869,8 @@ namespace torrizo.PUI
             etatDesIndemnitesMenuItem.Text = DrarezaString.EtatDesIndemnites;
             annulerCalculArchivageDeLaPaieMenuItem.Text = DrarezaString.SupprimerPaiesArchivées;
             archivageDeLaPaieMenuItem.Text = DrarezaString.CalculEtArchivageDeLaPaie;
+            calculeDePaieMenuItem.Text = DrarezaString.CalculeDeLaPaie;
+            ElementsDePaieentrepriseMenuItem.Text = DrarezaString.ElementsDePaie + "(" + DrarezaString.Entreprise + ")";
 
             fonctionsMenuItem.Text = DrarezaString.Fonction;
             fonctionsMenuItem.Image = DrarezaImg.EditTable;
@@ -2077,6 +2081,8 @@ namespace torrizo.PUI
             this.deleteElementParLotMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator11 = new System.Windows.Forms.ToolStripSeparator();
             this.archivageDeLaPaieMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.calculeDePaieMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ElementsDePaieentrepriseMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.annulerCalculArchivageDeLaPaieMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ImpressionListesMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.UniteEditMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -2359,7 +2365,9 @@ namespace torrizo.PUI
             this.pointageMenuItem,
             this.pretsMenuItem,
             this.elementsDePaieMenuItem,
+            this.ElementsDePaieentrepriseMenuItem,
             this.toolStripSeparator11,
+            this.calculeDePaieMenuItem,
             this.archivageDeLaPaieMenuItem,
             this.annulerCalculArchivageDeLaPaieMenuItem});
             this.FichiersMenu.Name = "FichiersMenu";
@@ -2446,6 +2454,10 @@ namespace torrizo.PUI
             this.archivageDeLaPaieMenuItem.Name = "archivageDeLaPaieMenuItem";
             resources.ApplyResources(this.archivageDeLaPaieMenuItem, "archivageDeLaPaieMenuItem");
             this.archivageDeLaPaieMenuItem.Click += new System.EventHandler(this.archivageDeLaPaieMenuItem_Click);
+            this.calculeDePaieMenuItem.Name = "calculeDePaieMenuItem";
+            this.calculeDePaieMenuItem.Click += new System.EventHandler(this.calculeDePaieMenuItem_Click);
+            this.ElementsDePaieentrepriseMenuItem.Name = "ElementsDePaieentrepriseMenuItem";
+            this.ElementsDePaieentrepriseMenuItem.Click += new System.EventHandler(this.ElementsDePaieentrepriseMenuItem_Click);
             // 
             // annulerCalculArchivageDeLaPaieMenuItem
             // 

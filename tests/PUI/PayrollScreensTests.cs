@@ -136,7 +136,7 @@ namespace torrizo.Tests.PUI
 
             Assert.Equal(torrizo.ElbeRel.Properties.DrarezaString.Directions, screen.HeadingText);
             Assert.Equal("Direction générale", screen.objGrid.Rows[0].Cells["Name"].Value);
-            Assert.Null(Factory.GetObjectInstance(EnumObjectToDisp.ElementsEntreprise));
+            Assert.Null(Factory.GetObjectInstance(EnumObjectToDisp.ElementsCacobatph));
         }
 
         [Fact]
