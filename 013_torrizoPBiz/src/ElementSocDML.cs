@@ -599,7 +599,7 @@ namespace torrizo.PBiz
             }
             else
             {
-                str2 = (str2 + "SELECT Employes.Id as Matr, Employes.UniteId, Employes.Name & ' ' & Employes.Prenom AS NomPrenom, FORMAT(Employes.DateNaissance,'dd/MM/yyyy') as DateNais, Employes.NumSS, EntreSortie.SortieId,FORMAT(EntreSortie.DtEntreSortie,'dd/MM/yyyy') as DateSortie  ,  EntreSortie.ArRemarque as Obs, '' AS ES ") + " FROM Employes INNER JOIN EntreSortie ON Employes.ID = EntreSortie.Matr ";
+                str2 = (str2 + "SELECT Employes.Id as Matr, Employes.UniteId, Employes.Name & ' ' & Employes.Prenom AS NomPrenom, FORMAT(Employes.DateNaissance,'dd/MM/yyyy') as DateNais, Employes.NumSS, EntreSortie.SortieId as Status,FORMAT(EntreSortie.DtEntreSortie,'dd/MM/yyyy') as DateSortie  ,  EntreSortie.ArRemarque as Obs, '' AS ES ") + " FROM Employes INNER JOIN EntreSortie ON Employes.ID = EntreSortie.Matr ";
             }
             if (this.IsNumeric(mois))
             {

@@ -104,6 +104,18 @@ namespace torrizo.PEdition
                 case EnumObjectEtatToPrint.CNAS_DAC_AR:
                     FormType = Type.GetType(typeof(RpCNAS_DAC_AR).AssemblyQualifiedName);
                     break;
+                case EnumObjectEtatToPrint.CNAS_Mvt_Pers:
+                    FormType = Type.GetType(typeof(RpCNAS_Mvt_Pers).AssemblyQualifiedName);
+                    break;
+                case EnumObjectEtatToPrint.CNAS_Mvt_Pers_AR:
+                    FormType = Type.GetType(typeof(RpCNAS_Mvt_Pers_AR).AssemblyQualifiedName);
+                    break;
+                case EnumObjectEtatToPrint.CACOBATPH_DAC:
+                    FormType = Type.GetType(typeof(RpCACOBATPH_DAC).AssemblyQualifiedName);
+                    break;
+                case EnumObjectEtatToPrint.CACOBATPH_DAC_AR:
+                    FormType = Type.GetType(typeof(RpCACOBATPH_DAC_AR).AssemblyQualifiedName);
+                    break;
                 case EnumObjectEtatToPrint.RecapeDesSalaires:
                     FormType = Type.GetType(typeof(RpRecapeGenerale).AssemblyQualifiedName);
                     break;

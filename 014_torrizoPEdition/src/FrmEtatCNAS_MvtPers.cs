@@ -1,8 +1,7 @@
 namespace torrizo.PEdition
 {
     /// <summary>
-    /// Dialogue de l'état des mouvements du personnel (CNAS). Les sources n'ont pas d'état pour
-    /// ce choix : EtatFactory n'en donne aucun et le dialogue rend « pas de données ».
+    /// Dialogue de l'état des mouvements du personnel (CNAS) d'un mois : RpCNAS_Mvt_Pers.
     /// </summary>
     internal class FrmEtatCNAS_MvtPers : FrmEtatSelect
     {

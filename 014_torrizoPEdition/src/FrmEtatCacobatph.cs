@@ -1,9 +1,7 @@
 namespace torrizo.PEdition
 {
     /// <summary>
-    /// Dialogue de la déclaration des cotisations CACOBATPH : celui de la DAC. Les sources n'ont
-    /// pas d'état pour ce choix : EtatFactory n'en donne aucun et le dialogue rend « pas de
-    /// données ».
+    /// Dialogue de la déclaration des cotisations CACOBATPH : celui de la DAC, pour RpCACOBATPH_DAC.
     /// </summary>
     internal class FrmEtatCacobatph : FrmEtatDAC
     {

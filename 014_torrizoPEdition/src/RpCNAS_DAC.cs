@@ -76,8 +76,7 @@ namespace torrizo.PEdition
 		private void RpBordDec_CNAS_DAS_DataInitialize(object sender, System.EventArgs e)
 		{
 			this.Document.Name = "CNAS_DAC";
-			torrizo.PBiz.HistoriqueCnasDML objCNASDml = new torrizo.PBiz.HistoriqueCnasDML();
-			System.Data.DataTable objTable = objCNASDml.GetCotisData(this.UniteId,this.mois,this.anne,this.dtDebut,this.dtFin,true,1);
+			System.Data.DataTable objTable = GetCotisData();
 			int j = 0;
 			decimal dTotal = 0;
 			for(int i=0;i<objTable.Rows.Count;i++)
@@ -111,6 +110,15 @@ namespace torrizo.PEdition
 			// after the subtraction above.
 			this.MontantLettreTxt.Value = objUniteDml.ConvertToLettre((decimal)this.MontantVerseTxt.Value,1);
 			this.DataSource = objTable;
+		}
+
+		/// <summary>
+		/// The declaration's lines: the CNAS contributions (choice 1) of the period; RpCACOBATPH_DAC
+		/// gives the CACOBATPH ones.
+		/// </summary>
+		protected virtual System.Data.DataTable GetCotisData()
+		{
+			return new torrizo.PBiz.HistoriqueCnasDML().GetCotisData(this.UniteId,this.mois,this.anne,this.dtDebut,this.dtFin,true,1);
 		}
 
 		/// <summary>

@@ -112,11 +112,19 @@ namespace torrizo.PEdition
             CertifieLeTxt.Text = certifieExactLe.ToString("dd/MM/yyyy");
         }
 
+		/// <summary>
+		/// The declaration's lines: the CNAS contributions (choice 1) of the period;
+		/// RpCACOBATPH_DAC_AR gives the CACOBATPH ones.
+		/// </summary>
+		protected virtual DataTable GetCotisData()
+		{
+			return new HistoriqueCnasDML().GetCotisData(UniteId, mois, anne, dtDebut, dtFin, false, 1);
+		}
+
 		private void RpBordDec_CNAS_DAS_DataInitialize(object sender, System.EventArgs e)
 		{
 			this.Document.Name = "CNAS_DAC";
-            HistoriqueCnasDML objCnasDml = new HistoriqueCnasDML(); 
-            DataTable dtCnas = objCnasDml.GetCotisData(UniteId, mois, anne, dtDebut, dtFin,false, 1);
+            DataTable dtCnas = GetCotisData();
             int index = 0;
 			decimal totalMt = 0;
 			for(int i=0;i<dtCnas.Rows.Count;i++)
