@@ -13,7 +13,8 @@ namespace torrizo.PUI
     /// <summary>
     /// The annual salaries declaration file (DAS) of a unit for CNAS: one line per employee
     /// subject to social security who was paid in the year, with the number, names, hiring and
-    /// leaving dates and the gains of each quarter as archived, separated by semicolons.
+    /// leaving dates and the social-security base (B0000, as archived) of each quarter, as the
+    /// printed DAS (RpDeclaration_CNAS_DAS) sums it, separated by semicolons.
     /// </summary>
     internal class FrmCNAS_DAS_Select : FrmAjoutEditElement
     {
@@ -37,14 +38,15 @@ namespace torrizo.PUI
         internal DataTable GetData(int uniteId, int anne)
         {
             string qry = "SELECT E.ID, E.NumSS, E.Name, E.Prenom, E.DateRecrutement, E.DateSortie"
-                + ", SUM(IIF(H.Mois IN ('01','02','03'), H.Gain, 0)) AS T1, SUM(IIF(H.Mois IN ('04','05','06'), H.Gain, 0)) AS T2"
-                + ", SUM(IIF(H.Mois IN ('07','08','09'), H.Gain, 0)) AS T3, SUM(IIF(H.Mois IN ('10','11','12'), H.Gain, 0)) AS T4"
+                + ", SUM(IIF(H.Mois IN ('01','02','03'), H.ValeurAbs, 0)) AS T1, SUM(IIF(H.Mois IN ('04','05','06'), H.ValeurAbs, 0)) AS T2"
+                + ", SUM(IIF(H.Mois IN ('07','08','09'), H.ValeurAbs, 0)) AS T3, SUM(IIF(H.Mois IN ('10','11','12'), H.ValeurAbs, 0)) AS T4"
                 + " FROM Employes AS E INNER JOIN HistoriqueElements AS H ON H.Matr = E.ID"
-                + " WHERE E.UniteId = ? AND H.Anne = ? AND E." + SoumisColumn + " = True"
+                + " WHERE E.UniteId = ? AND H.Anne = ? AND H.RubId = ? AND E." + SoumisColumn + " = True"
                 + " GROUP BY E.ID, E.NumSS, E.Name, E.Prenom, E.DateRecrutement, E.DateSortie ORDER BY E.ID";
             DataSqlParameters prms = new DataSqlParameters();
             prms.Add(new OleDbParameter("UniteId", uniteId));
             prms.Add(new OleDbParameter("Anne", anne.ToString()));
+            prms.Add(new OleDbParameter("RubId", "B0000"));
             DataTable dt = new DataTable();
             new DataAccess(OleDbProviders.Access, DBTools.currentDossierName, DBTools.currentPdrData).GetDataTable(qry, CommandType.Text, prms, ref dt);
             return dt;
