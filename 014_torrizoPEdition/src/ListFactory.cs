@@ -58,6 +58,14 @@ namespace torrizo.PEdition
                     objType = Type.GetType(typeof(RpLocalisation_Ar).AssemblyQualifiedName);
                     object[] args6 = { EnumLocalisationToPrint.service };
                     return objType != null ? (BaseReport)Activator.CreateInstance(objType, args6) : null;
+                case EnumObjectListToPrint.Corps:
+                    objType = Type.GetType(typeof(RpLocalisation).AssemblyQualifiedName);
+                    object[] args7 = { EnumLocalisationToPrint.Corps };
+                    return objType != null ? (BaseReport)Activator.CreateInstance(objType, args7) : null;
+                case EnumObjectListToPrint.Corps_AR:
+                    objType = Type.GetType(typeof(RpLocalisation_Ar).AssemblyQualifiedName);
+                    object[] args8 = { EnumLocalisationToPrint.Corps };
+                    return objType != null ? (BaseReport)Activator.CreateInstance(objType, args8) : null;
                 case EnumObjectListToPrint.ListeEmployes:
                     objType = Type.GetType(typeof(RpEmployes).AssemblyQualifiedName);
                     break;
