@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using torrizo.PBiz;
+using torrizo.PEdition;
 using torrizo.PUI;
 using torrizo.Tools;
 using Xunit;
@@ -31,6 +32,8 @@ namespace torrizo.Tests.PUI
             DBTools.currentDossierName = Path.Combine(dir, "PAI_test_2024.torrizo");
             File.Copy(template, DBTools.currentDossierName);
             DBTools.SystemDossierName = DBTools.currentDossierName;
+            DBTools.currentDbPath = dir;
+            DBTools.currentDbName = "PAI_test_2024.torrizo";
             DBTools.DossPrefix = "PAI";
             TorrizoTools.currentUser = new User { Id = 1, Name = "Admin" };
             DossierDML dossier = new DossierDML();
@@ -92,6 +95,7 @@ namespace torrizo.Tests.PUI
             employe.objData.TauxSS = 9;
             employe.objData.IsSoumisSS = 1;
             employe.objData.IsSoumisIRG = 1;
+            employe.objData.IsSoumisCacobatph = 1;
             employe.objData.DateRecrutement = new DateTime(2020, 9, 1);
             employe.SetPhotoEmpty();
             employe.Insert();
@@ -104,6 +108,26 @@ namespace torrizo.Tests.PUI
             FrmCalculeProgress calcul = new FrmCalculeProgress();
             calcul.Calculer(calcul.GetEmployes(0));
             return Rows("SELECT RubId, Valeur FROM Elements WHERE Matr = 'E001'").Rows.Cast<DataRow>().ToDictionary(r => (string)r["RubId"], r => Convert.ToDecimal(r["Valeur"]));
+        }
+
+        /// <summary>March 2024 computed and archived, as Traitement de la paie › calcul et archivage does.</summary>
+        static void ArchiverMars()
+        {
+            Calculer();
+            using (FrmArchiveProgress archive = new FrmArchiveProgress())
+                archive.Archiver(1, 3, 2024);
+        }
+
+        /// <summary>The report of a print dialog for March 2024, as its preview shows it, or null when it has no data.</summary>
+        static string Print(FrmEtatSelect dialog, Action choix = null)
+        {
+            dialog.Show();
+            dialog.MoisCmb.SelectedIndex = 2;
+            dialog.AnneNum.Value = 2024;
+            if (choix != null) choix();
+            dialog.PreviewBtn.PerformClick();
+            dialog.Close();
+            return dialog.IsNoData ? null : string.Join("\n", dialog.ArDocument.Pages.SelectMany(p => p.TextLines(" | ")));
         }
 
         /// <summary>Runs the code while answering each message box it shows with its first button; the boxes' texts.</summary>
@@ -194,7 +218,7 @@ namespace torrizo.Tests.PUI
         [Fact]
         public void EmployeeCard_SavesTheUnitDatesBankAndMonthlySalaryTyped()
         {
-            IBase list = Factory.GetObjectInstance(EnumObjectToDisp.Employes);
+            torrizo.PUI.IBase list = Factory.GetObjectInstance(EnumObjectToDisp.Employes);
             using (FrmEditEmploye card = new FrmEditEmploye(null, null) { ParentUC = list, EditType = TypeOfEdit.Creation })
             {
                 card.Show();
@@ -223,6 +247,52 @@ namespace torrizo.Tests.PUI
             Assert.Equal(new DateTime(1990, 5, 4), Convert.ToDateTime(row["DateNaissance"]));
             Assert.Equal("BNA", row["BanqueId"]);
             Assert.Equal(40000m, Convert.ToDecimal(row["SB"]));
+        }
+
+        [Fact]
+        public void CnasStaffMovements_ListTheMonthsEntries()
+        {
+            Employe("E001");
+            EntreSortieDML entree = new EntreSortieDML();
+            entree.objData.Matr = "E001";
+            entree.objData.SortieId = 0;
+            entree.objData.DtEntreSortie = new DateTime(2024, 3, 4);
+            entree.objData.Remarque = "Recrutement";
+            entree.Insert();
+
+            string text = Print(new FrmEtatCNAS_MvtPers());
+
+            Assert.Contains("E001 | Benali Ali |", text);
+            Assert.Contains("| E | 04/03/2024 | Recrutement", text);
+            FrmEtatCNAS_MvtPers avril = new FrmEtatCNAS_MvtPers();
+            Assert.Null(Print(avril, () => avril.MoisCmb.SelectedIndex = 3));
+        }
+
+        [Fact]
+        public void CacobatphStatement_ListsTheContributionsOfItsCompanyElements()
+        {
+            Employe("E001");
+            ArchiverMars();
+            Exec("SELECT * INTO ElementsCNAS FROM ElementsEntreprise");
+            Exec("ALTER TABLE ElementsCNAS ADD Choix INTEGER NOT NULL DEFAULT 0");
+            Exec("INSERT INTO Rubriques (Id, Name, Nature, Formule1) VALUES ('C0002', 'Cotisation CACOBATPH', 1, 'B0000 * V / 100')");
+            Exec("INSERT INTO ElementsCNAS (ID, Code, UniteId, Choix, RubId, Taux) VALUES ('1-C0002-2', 'CB1', 1, 2, 'C0002', 8)");
+            FrmEtatCacobatph dialog = new FrmEtatCacobatph();
+
+            string text = Print(dialog, () => dialog.PeriodeCmb.SelectedItem = "03");
+
+            Assert.Contains("CB1 | Cotisation CACOBATPH | 40,000.00 | 8.00 | 3,200.00", text);
+        }
+
+        [Fact]
+        public void DasFile_EachQuarterIsTheArchivedSocialSecurityBase()
+        {
+            Employe("E001");
+            ArchiverMars();
+
+            DataRow das = new FrmCNAS_DAS_Select().GetData(1, 2024).Rows.Cast<DataRow>().Single();
+
+            Assert.Equal(40000m, Convert.ToDecimal(das["T1"]));
         }
     }
 }
