@@ -429,7 +429,8 @@ namespace Infragistics.Win.UltraWinGrid
         public int Add(string key, bool descending, bool groupBy)
         {
             UltraGridColumn column = band.Columns[key];
-            int at = columns.IndexOf(column);
+            // The column of that key from an earlier data source gives way to this one.
+            int at = columns.FindIndex(c => string.Equals(c.Key, key, StringComparison.OrdinalIgnoreCase));
             if (at >= 0) { columns.RemoveAt(at); Descending.RemoveAt(at); if (at < GroupByCount) GroupByCount--; }
             int index = groupBy ? GroupByCount++ : columns.Count;
             columns.Insert(index, column);
