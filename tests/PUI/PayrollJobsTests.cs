@@ -293,6 +293,8 @@ namespace torrizo.Tests.PUI
             DataRow das = new FrmCNAS_DAS_Select().GetData(1, 2024).Rows.Cast<DataRow>().Single();
 
             Assert.Equal(40000m, Convert.ToDecimal(das["T1"]));
+            FrmEtatCNAS_DAS printed = new FrmEtatCNAS_DAS();
+            Assert.Contains("1° Trimestre | 40,000.00", Print(printed, () => printed.SelectionCmb.SelectedItem = torrizo.PEdition.EnumEtatObjectSelection.Tout));
         }
     }
 }
