@@ -14,7 +14,7 @@ using F = EEF001::torrizo.Edition;
 namespace torrizo.Tests.Fiscal
 {
     [Collection("Dossier")]
-    public class FiscalTests : IDisposable
+    public partial class FiscalTests : IDisposable
     {
         readonly string file;
         readonly LanguageTypes language = DBTools.currentLang;
@@ -142,13 +142,18 @@ namespace torrizo.Tests.Fiscal
         }
 
         [Fact]
-        public void Table1ShowsThePeriodsStockMovements()
+        public void Table1ShowsTheStockAccountsAndTable2TheStoredProduction()
         {
             PostYear();
+            Post(5, "3300000", "7200000", 20m);
             string text = Preview(F.EnumObjectEtatFiscToPrint.Tableau1Et2);
             Assert.Contains("1 / Tableau des mouvements des stocks", text);
-            Assert.Contains("Matières premières et fournitures | 0.00 | 400.00 | 0.00 | 400.00", text);
-            Assert.Contains("TOTAL | 0.00 | 400.00 | 0.00 | 400.00", text);
+            // The dossier keeps a permanent inventory: the stock accounts, not the purchases.
+            Assert.Contains("Stocks de marchandises | 0.00 | 250.00 | 0.00 | 250.00", text);
+            Assert.Contains("Matières premières et fournitures | 0.00 | 0.00 | 0.00 | 0.00", text);
+            Assert.Contains("TOTAL | 0.00 | 270.00 | 0.00 | 270.00", text);
+            Assert.Contains("2 / Fluctuation de la production stockée", text);
+            Assert.Contains("En cours de production de biens | 0.00 | 20.00 | 20.00", text);
         }
 
         [Fact]
@@ -156,23 +161,28 @@ namespace torrizo.Tests.Fiscal
         {
             Post(1, "6140000", "5120000", 300m);
             Post(2, "6240000", "5120000", 100m);
-            string text = Preview(F.EnumObjectEtatFiscToPrint.Tableau3Et4);
-            string[] lines = text.Split('\n');
-            Assert.Contains("300.00", lines);
-            Assert.Contains("100.00", lines);
-            Assert.Equal(2, lines.Count(l => l == "400.00"));
+            string[] lines = Preview(F.EnumObjectEtatFiscToPrint.Tableau3Et4).Split('\n');
+            Assert.Contains("Rubriques | Montant", lines);
+            Assert.Contains("Charges locatives et charges de copropriété (614) | 300.00", lines);
+            Assert.Contains("Transports de biens et transport collectif du personnel (624) | 100.00", lines);
+            Assert.Contains("Total des autres services | 400.00", lines);
+            Assert.Contains("Total général | 400.00", lines);
+            Assert.Contains("4 / Autres charges et produits opérationnels", lines);
         }
 
         [Fact]
-        public void Table5ShowsThePeriodsDepreciation()
+        public void Table5ShowsThePeriodsDepreciationAndTable6TheLossesOfValue()
         {
             Post(1, "6810000", "2815000", 700m);
+            Post(2, "6910000", "2910000", 90m);
+            Post(3, "2910000", "7810000", 30m);
             string text = Preview(F.EnumObjectEtatFiscToPrint.Tableau5Et6);
             Assert.Contains("700.00", text);
+            Assert.Contains("Immobilisations corporelles | 0.00 | 90.00 | 30.00 | 60.00", text);
         }
 
         [Fact]
-        public void Tables7And8ListTheProvisionsWithTheirTotals()
+        public void Tables7And8PrintTheDisposalsFormAndListTheProvisionsWithTheirTotals()
         {
             new Tableau07DML().CreateTableau();
             new Tableau08DML().CreateTableau();
@@ -180,51 +190,68 @@ namespace torrizo.Tests.Fiscal
             Sql("UPDATE Tableau08 SET ProvDebEx = ?, DotEx = ?, RepEx = ?, ProvFinEx = ? WHERE Id = ?", 100m, 40m, 10m, 130m, 1);
             Sql("UPDATE Tableau08 SET ProvDebEx = ?, DotEx = ?, RepEx = ?, ProvFinEx = ? WHERE Id = ?", 50m, 0m, 50m, 0m, 2);
             string text = Preview(F.EnumObjectEtatFiscToPrint.Tableau7Et8);
+            // Table 7 not computed (the automatic box left unticked) and no disposal kept: its form to be filled.
+            Assert.Contains("7 / Tableau des immobilisations cédées(plus ou moins value) au cours de l'exercice \nNature des immobilisation cédées | Date acquisition", text);
             Assert.Contains("| 100.00 | 40.00 | 10.00 | 130.00", text);
             Assert.Contains("Total | 150.00 | 40.00 | 60.00 | 130.00", text);
         }
 
         [Fact]
-        public void Tables8_1And8_2ListTheLossesOfValue()
+        public void Tables8_1And8_2ListTheLossesOfValueTyped()
         {
             new Tableau08_1DML().CreateTableau();
             new Tableau08_2DML().CreateTableau();
-            Row("Tableau08_1", "Id, Name, ArName, Creance, Perte, Net", 1, "Client A", "", 900m, 300m, 600m);
             Row("Tableau08_2", "Id, Name, ArName, ValDebEx, Perte, Net", 1, "Titres B", "", 500m, 200m, 300m);
-            string text = Preview(F.EnumObjectEtatFiscToPrint.Tableau8_1Et8_2);
-            Assert.Contains("Client A", text);
+            F.FrmTablFiscSelect form = new F.FrmTablFisc8_1et8_2Select(F.EnumObjectEtatFiscToPrint.Tableau8_1Et8_2);
+            form.Show();
+            // Its list (FrmTableau08_1), then Nouveau (F6) there: the row in its input form.
+            WhenShown<F.FrmTableau08_1>(list =>
+            {
+                Type<F.FrmEditTableau8_1>("NameTxt", "Client A", "CreanceTxt", "900", "PerteTxt", "300");
+                ((ToolStrip)list.Controls.Find("bindingNavigator", true).Single()).Items["BtnNew"].PerformClick();
+                list.Close();
+            });
+            ((Button)form.Controls.Find("SaisieBtn", false).Single()).PerformClick();
+            string text = Preview(form);
+            Assert.Contains("Client A | 900.00 | 300.00\nTOTAL | 900.00 | 300.00", text);
             Assert.Contains("Titres B | 500.00 | 200.00 | 300.00", text);
         }
 
         [Fact]
-        public void Table9AddsTheReintegrationsToTheResult()
+        public void Table9AddsTheReintegrationsTypedToTheResult()
         {
             PostYear();
             new Tableau09DML().CreateTableau();
-            Row("Tableau09", "Id, Name, ArName, Montant", 201, "Charges non deductibles", "", 150m);
-            string text = Preview(F.EnumObjectEtatFiscToPrint.Tableau9);
+            F.FrmTablFiscSelect form = new F.FrmTablFisc9Select(F.EnumObjectEtatFiscToPrint.Tableau9);
+            TypeRow<F.FrmEditTableau9>(form, 0, "IdTxt", "201", "NameTxt", "Charges non deductibles", "PerteTxt", "150");
+            string text = Preview(form);
+            Assert.Contains("9 / Détermination du résultat fiscal", text);
             Assert.Contains("Charges non deductibles | 150.00", text);
         }
 
         [Fact]
-        public void Tables10And11ListTheSubsidiaries()
+        public void Tables10And11ListTheSubsidiariesTyped()
         {
             new Tableau10DML().CreateTableau();
             new Tableau11DML().CreateTableau();
-            Row("Tableau11", "Id, Type, Name, ArName, Val1, Val2, Val3, Val4, Val5, Val6, Val7", 1, 0, "Filiale X", "", 1000m, 800m, 60m, 120m, 0m, 30m, 480m);
-            string text = Preview(F.EnumObjectEtatFiscToPrint.Tableau10Et11);
+            F.FrmTablFiscSelect form = new F.FrmTablFisc10et11Select(F.EnumObjectEtatFiscToPrint.Tableau10Et11);
+            TypeRow<F.FrmEditTableau11>(form, 0, "NameTxt", "Filiale X", "Val1Txt", "1000", "Val2Txt", "800", "Val3Txt", "60", "Val4Txt", "120", "Val6Txt", "30", "Val7Txt", "480");
+            string text = Preview(form);
             Assert.Contains("Filiale et entités associées | Capital propre", text);
             Assert.Contains("Filiale X | 1000.00 | 800.00 | 60.00 | 120.00 | 0.00 | 30.00 | 480.00", text);
         }
 
         [Fact]
-        public void Tables12And13ListTheTapByPlaceOfPayment()
+        public void Tables12And13ListTheFeesAndTheTapTypedByPlaceOfPayment()
         {
             new Tableau12DML().CreateTableau();
             new Tableau13DML().CreateTableau();
-            Row("Tableau13", "Id, Type, Name, ArName, CaImpos, CaExo, TAP", 1, 0, "Alger", "", 10000m, 2000m, 200m);
-            Row("Tableau13", "Id, Type, Name, ArName, CaImpos, CaExo, TAP", 2, 0, "Oran", "", 5000m, 0m, 100m);
-            string text = Preview(F.EnumObjectEtatFiscToPrint.Tableau12Et13);
+            F.FrmTablFiscSelect form = new F.FrmTablFisc12et13Select(F.EnumObjectEtatFiscToPrint.Tableau12Et13);
+            TypeRow<F.FrmEditTableau12>(form, 0, "NameTxt", "Cabinet Y", "NifTxt", "123", "MontantTxt", "5000", "AdresseTxt", "Alger");
+            TypeRow<F.FrmEditTableau13>(form, 1, "NameTxt", "Alger", "CaImposTxt", "10000", "CaExoTxt", "2000", "TAPTxt", "200");
+            TypeRow<F.FrmEditTableau13>(form, 1, "NameTxt", "Oran", "CaImposTxt", "5000", "TAPTxt", "100");
+            string text = Preview(form);
+            Assert.Contains("5,000.00 | Alger | 123 | Cabinet Y", text);
             Assert.Contains("Alger | 10000.00 | 2000.00 | 200.00", text);
             Assert.Contains("Total | 15000.00 | 2000.00 | 300.00", text);
         }
