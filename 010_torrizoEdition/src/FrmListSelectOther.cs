@@ -1071,7 +1071,7 @@ namespace torrizo.Edition
                 {
                     case EnumObjectListToPrint.Taxes:
                         // Rows with ID '#' are excluded from the range lists.
-                        sqlString = "SELECT ID,Name From Taxes WHERE ID <> '#' ORDER BY ID";
+                        sqlString = "SELECT ID,CStr(Taux) From Taxes WHERE ID <> '#' ORDER BY ID";
                         break;
                     case EnumObjectListToPrint.Jrns:
                         sqlString = "SELECT ID,Name From Jrns WHERE ID <> '#' ORDER BY ID";
@@ -1104,7 +1104,7 @@ namespace torrizo.Edition
                 switch (objToPrint)
                 {
                     case EnumObjectListToPrint.Taxes:
-                        sqlString = "SELECT ID,ArName From Taxes WHERE ID <> '#' ORDER BY ID";
+                        sqlString = "SELECT ID,CStr(Taux) From Taxes WHERE ID <> '#' ORDER BY ID";
                         break;
                     case EnumObjectListToPrint.Jrns:
                         sqlString = "SELECT ID,ArName From Jrns WHERE ID <> '#' ORDER BY ID";
