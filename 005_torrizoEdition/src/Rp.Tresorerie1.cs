@@ -169,8 +169,8 @@ namespace torrizo.Edition
 			int iTypeTier = 0;
 			// The empty aliased columns are placeholders for the loop below to fill in for each
 			// row.
-			strSql += @"SELECT *,Month([Date]) AS Mois , '' AS MoisName, '' AS TiersId,'' AS TiersName ,'' AS TierType from Tresorerie ";
-			strSql += @"WHERE (not Ecritures.IsFictive and (DateCustom  BetWeen " + PeriodDeb + " and " + PeriodFin + ") ";
+			strSql += @"SELECT *,Month([Date]) AS Mois , '' AS MoisName, '' AS TiersId,'' AS TiersName ,'' AS TierType, (SELECT Name FROM Jrns WHERE Jrns.ID = Tresorerie.JrnId) AS JrnName, (SELECT Name FROM Pcn WHERE Pcn.ID = Tresorerie.CompteId) AS CompteName, IIf(TypeTier = 1, (SELECT Name FROM Clients WHERE Clients.ID = Tresorerie.TierId), (SELECT Name FROM Frns WHERE Frns.ID = Tresorerie.TierId)) AS TierName from Tresorerie ";
+			strSql += @"WHERE ((DateCustom  BetWeen " + PeriodDeb + " and " + PeriodFin + ") ";
 			// With no journal selected, every journal is listed. The "type > 2" filter is added
 			// only when journals are selected.
 			if (this.SelectedItems.Count > 0)

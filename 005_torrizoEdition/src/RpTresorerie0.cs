@@ -148,10 +148,10 @@ namespace torrizo.Edition
 			int TypeTier = 0;
 			
 			// The three empty columns are placeholders that are filled in per row below.
-			Sql += "SELECT *, '' AS TiersId,'' AS TiersName ,'' AS TierType from Tresorerie ";
+			Sql += "SELECT *, '' AS TiersId,'' AS TiersName ,'' AS TierType, (SELECT Name FROM Jrns WHERE Jrns.ID = Tresorerie.JrnId) AS JrnName, (SELECT Name FROM Pcn WHERE Pcn.ID = Tresorerie.CompteId) AS CompteName, IIf(TypeTier = 1, (SELECT Name FROM Clients WHERE Clients.ID = Tresorerie.TierId), (SELECT Name FROM Frns WHERE Frns.ID = Tresorerie.TierId)) AS TierName from Tresorerie ";
 			// Period bounds are compared as yyyymmdd integers, both inclusive, e.g. 1 to 31 March
 			// 2024 gives BETWEEN 20240301 AND 20240331.
-			Sql += "WHERE (not Ecritures.IsFictive and (DateCustom  BetWeen " + periodeDebutValue + " and " + periodeFinValue + ") ";
+			Sql += "WHERE ((DateCustom  BetWeen " + periodeDebutValue + " and " + periodeFinValue + ") ";
 			if (SelectedItems.Count > 0)
 			{
 				int i = 0;
