@@ -738,6 +738,7 @@ namespace torrizo.Edition
 			this.groupFooter.Height = 0.2708333F;
 			this.groupFooter.Name = "groupFooter";
 			this.groupFooter.Format += new System.EventHandler(this.groupFooter_Format);
+			this.groupFooter.Format += new System.EventHandler(this.groupFooter1_Format);
 			// 
 			// TotTxt
 			// 

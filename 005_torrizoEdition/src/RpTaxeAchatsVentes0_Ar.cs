@@ -1126,6 +1126,7 @@ namespace torrizo.Edition
             this.groupFooter.Height = 0.28125F;
             this.groupFooter.Name = "groupFooter";
             this.groupFooter.Format += new System.EventHandler(this.groupFooter_Format);
+            this.groupFooter.Format += new System.EventHandler(this.groupFooter1_Format);
             // 
             // TotHttxt
             // 

@@ -901,6 +901,9 @@ namespace torrizo.Edition
             TotHttxt.DataField = "HT";
             TotTvaTxt.DataField = "TVA";
             TotTTCTxt.DataField = "TTC";
+            TotHttxt.SummaryType = DataDynamics.ActiveReports.SummaryType.GrandTotal;
+            TotTvaTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.GrandTotal;
+            TotTTCTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.GrandTotal;
             // Numeric output format
             TotHttxt.OutputFormat = torrizo.Biz.TorrizoTools.GetNumericOutputFormat();
             TotTvaTxt.OutputFormat = torrizo.Biz.TorrizoTools.GetNumericOutputFormat();
