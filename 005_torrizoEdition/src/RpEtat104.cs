@@ -160,11 +160,15 @@ namespace torrizo.Edition
 			strSQL = "SELECT Cint(0) as Id,Cint(0)as Rupture,Ventes.TierId, Sum(IIf(TypeDoc=1,Ventes.TotalHT*-1,Ventes.TotalHT)) AS HT, Sum(IIf(TypeDoc=1,Ventes.TotalTVA*-1,Ventes.TotalTVA)) AS TVA, ";
 			strSQL += "Clients.Name, ([Clients].[Adresse] & ' ' & [Clients].[Ville] & ' ' & [Clients].[Pays]) AS Adresse, Clients.RcID, Clients.ArtID, Clients.FiscalID ";
 			strSQL += "FROM Ventes INNER JOIN Clients ON Ventes.TierId = Clients.Id ";
+			strSQL += "WHERE (Ventes.DateCustom BetWeen ? and ?) ";
 			strSQL += "GROUP BY Ventes.TierId, Clients.Name, ([Clients].[Adresse] & ' ' & [Clients].[Ville] & ' ' & [Clients].[Pays]), Clients.RcID, Clients.ArtID, Clients.FiscalID ";
 			strSQL += "ORDER BY Ventes.TierId";
 
 			GlobalDml objGlobalDml = new GlobalDml();
-			objGlobalDml.GetDataTable(strSQL,ref dtMain);
+			OleDbDataAdapter da = objGlobalDml.GetDataAdapter(strSQL);
+			da.SelectCommand.Parameters.Add(new OleDbParameter("Debut", DebMois));
+			da.SelectCommand.Parameters.Add(new OleDbParameter("Fin", FinMois));
+			da.Fill(dtMain);
 			
 			int i = 0;
 			bool AncientRupture = false;
