@@ -1997,6 +1997,7 @@ namespace torrizo.Edition
 		{
 			// With no rows, the report is cancelled instead of printing empty pages.
 			this.Cancel();
+			this.IsNoData = true;
 		}
 
 		private void Detail_BeforePrint(object sender, System.EventArgs e)

@@ -439,6 +439,7 @@ namespace torrizo.Edition
 		private void RpGdLivre_NoData(object sender, EventArgs e)
 		{
 			this.Cancel();
+			this.IsNoData = true;
 		}
 
 		private void GhPcn_Format(object sender, EventArgs e)

@@ -1161,6 +1161,7 @@ namespace torrizo.Edition
 		private void RpJrnGenParCpt_NoData(object sender, System.EventArgs eArgs)
 		{
 			this.Cancel();
+			this.IsNoData = true;
 		}
 		#endregion
 		#region ControlsEvents

@@ -1259,6 +1259,7 @@ namespace torrizo.Edition
 		{
 			// Cancelling on no data stops an empty report from being produced.
 			this.Cancel();
+			this.IsNoData = true;
 		}
 
 		private void Detail_Format(object sender, System.EventArgs eArgs)
