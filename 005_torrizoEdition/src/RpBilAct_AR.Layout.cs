@@ -222,7 +222,7 @@ namespace torrizo.Edition
             this.Net1n0.Style = "text-align: right; ";
             this.Netn0.Left = -0.0F; this.Netn0.Top = 0.0F; this.Netn0.Width = 0.77F; this.Netn0.Height = 0.19F; this.Netn0.Name = "Netn0";
             this.Netn0.Style = "text-align: right; ";
-            this.Tit1.Left = 5.35F; this.Tit1.Top = 0.2F; this.Tit1.Width = 2.25F; this.Tit1.Height = 0.19F; this.Tit1.Name = "Tit1";
+            this.Tit1.Left = 5.35F; this.Tit1.Top = 0.0F; this.Tit1.Width = 2.25F; this.Tit1.Height = 0.19F; this.Tit1.Name = "Tit1";
             this.Tit1.Style = "text-align: right; ";
             this.Am1.Left = 4.23F; this.Am1.Top = 0.2F; this.Am1.Width = 0.77F; this.Am1.Height = 0.19F; this.Am1.Name = "Am1";
             this.Am1.Style = "text-align: right; ";
@@ -234,7 +234,7 @@ namespace torrizo.Edition
             this.Net1n1.Style = "text-align: right; ";
             this.Netn1.Left = -0.0F; this.Netn1.Top = 0.2F; this.Netn1.Width = 0.77F; this.Netn1.Height = 0.19F; this.Netn1.Name = "Netn1";
             this.Netn1.Style = "text-align: right; ";
-            this.Tit2.Left = 5.35F; this.Tit2.Top = 0.4F; this.Tit2.Width = 2.25F; this.Tit2.Height = 0.19F; this.Tit2.Name = "Tit2";
+            this.Tit2.Left = 5.35F; this.Tit2.Top = 0.2F; this.Tit2.Width = 2.25F; this.Tit2.Height = 0.19F; this.Tit2.Name = "Tit2";
             this.Tit2.Style = "text-align: right; ";
             this.Am2.Left = 4.23F; this.Am2.Top = 0.4F; this.Am2.Width = 0.77F; this.Am2.Height = 0.19F; this.Am2.Name = "Am2";
             this.Am2.Style = "text-align: right; ";
@@ -246,7 +246,7 @@ namespace torrizo.Edition
             this.Net1n2.Style = "text-align: right; ";
             this.Netn2.Left = -0.0F; this.Netn2.Top = 0.4F; this.Netn2.Width = 0.77F; this.Netn2.Height = 0.19F; this.Netn2.Name = "Netn2";
             this.Netn2.Style = "text-align: right; ";
-            this.Tit3.Left = 5.35F; this.Tit3.Top = 0.6F; this.Tit3.Width = 2.25F; this.Tit3.Height = 0.19F; this.Tit3.Name = "Tit3";
+            this.Tit3.Left = 5.35F; this.Tit3.Top = 0.4F; this.Tit3.Width = 2.25F; this.Tit3.Height = 0.19F; this.Tit3.Name = "Tit3";
             this.Tit3.Style = "text-align: right; ";
             this.Am3.Left = 4.23F; this.Am3.Top = 0.6F; this.Am3.Width = 0.77F; this.Am3.Height = 0.19F; this.Am3.Name = "Am3";
             this.Am3.Style = "text-align: right; ";
@@ -260,7 +260,7 @@ namespace torrizo.Edition
             this.Net1n3.Style = "text-align: right; ";
             this.Netn3.Left = -0.0F; this.Netn3.Top = 0.6F; this.Netn3.Width = 0.77F; this.Netn3.Height = 0.19F; this.Netn3.Name = "Netn3";
             this.Netn3.Style = "text-align: right; ";
-            this.Tit4.Left = 5.35F; this.Tit4.Top = 0.8F; this.Tit4.Width = 2.25F; this.Tit4.Height = 0.19F; this.Tit4.Name = "Tit4";
+            this.Tit4.Left = 5.35F; this.Tit4.Top = 0.6F; this.Tit4.Width = 2.25F; this.Tit4.Height = 0.19F; this.Tit4.Name = "Tit4";
             this.Tit4.Style = "text-align: right; ";
             this.Am4.Left = 4.23F; this.Am4.Top = 0.8F; this.Am4.Width = 0.77F; this.Am4.Height = 0.19F; this.Am4.Name = "Am4";
             this.Am4.Style = "text-align: right; ";
@@ -272,7 +272,7 @@ namespace torrizo.Edition
             this.Net1n4.Style = "text-align: right; ";
             this.Netn4.Left = -0.0F; this.Netn4.Top = 0.8F; this.Netn4.Width = 0.77F; this.Netn4.Height = 0.19F; this.Netn4.Name = "Netn4";
             this.Netn4.Style = "text-align: right; ";
-            this.Tit5.Left = 5.35F; this.Tit5.Top = 1.0F; this.Tit5.Width = 2.25F; this.Tit5.Height = 0.19F; this.Tit5.Name = "Tit5";
+            this.Tit5.Left = 5.35F; this.Tit5.Top = 0.8F; this.Tit5.Width = 2.25F; this.Tit5.Height = 0.19F; this.Tit5.Name = "Tit5";
             this.Tit5.Style = "text-align: right; ";
             this.A05.Left = 3.45F; this.A05.Top = 1.0F; this.A05.Width = 0.77F; this.A05.Height = 0.19F; this.A05.Name = "A05";
             this.A05.Style = "text-align: right; ";
@@ -284,7 +284,7 @@ namespace torrizo.Edition
             this.Netn5.Style = "text-align: right; ";
             this.Am5.Left = 4.23F; this.Am5.Top = 1.0F; this.Am5.Width = 0.77F; this.Am5.Height = 0.19F; this.Am5.Name = "Am5";
             this.Am5.Style = "text-align: right; ";
-            this.Tit6.Left = 5.35F; this.Tit6.Top = 1.2F; this.Tit6.Width = 2.25F; this.Tit6.Height = 0.19F; this.Tit6.Name = "Tit6";
+            this.Tit6.Left = 5.35F; this.Tit6.Top = 1.0F; this.Tit6.Width = 2.25F; this.Tit6.Height = 0.19F; this.Tit6.Name = "Tit6";
             this.Tit6.Style = "text-align: right; ";
             this.Am6.Left = 4.23F; this.Am6.Top = 1.2F; this.Am6.Width = 0.77F; this.Am6.Height = 0.19F; this.Am6.Name = "Am6";
             this.Am6.Style = "text-align: right; ";
@@ -296,7 +296,7 @@ namespace torrizo.Edition
             this.Net1n6.Style = "text-align: right; ";
             this.Netn6.Left = -0.0F; this.Netn6.Top = 1.2F; this.Netn6.Width = 0.77F; this.Netn6.Height = 0.19F; this.Netn6.Name = "Netn6";
             this.Netn6.Style = "text-align: right; ";
-            this.Tit7.Left = 5.35F; this.Tit7.Top = 1.4F; this.Tit7.Width = 2.25F; this.Tit7.Height = 0.19F; this.Tit7.Name = "Tit7";
+            this.Tit7.Left = 5.35F; this.Tit7.Top = 1.2F; this.Tit7.Width = 2.25F; this.Tit7.Height = 0.19F; this.Tit7.Name = "Tit7";
             this.Tit7.Style = "text-align: right; ";
             this.Am7.Left = 4.23F; this.Am7.Top = 1.4F; this.Am7.Width = 0.77F; this.Am7.Height = 0.19F; this.Am7.Name = "Am7";
             this.Am7.Style = "text-align: right; ";
@@ -308,7 +308,7 @@ namespace torrizo.Edition
             this.Net1n7.Style = "text-align: right; ";
             this.Netn7.Left = -0.0F; this.Netn7.Top = 1.4F; this.Netn7.Width = 0.77F; this.Netn7.Height = 0.19F; this.Netn7.Name = "Netn7";
             this.Netn7.Style = "text-align: right; ";
-            this.Tit8.Left = 5.35F; this.Tit8.Top = 1.6F; this.Tit8.Width = 2.25F; this.Tit8.Height = 0.19F; this.Tit8.Name = "Tit8";
+            this.Tit8.Left = 5.35F; this.Tit8.Top = 1.4F; this.Tit8.Width = 2.25F; this.Tit8.Height = 0.19F; this.Tit8.Name = "Tit8";
             this.Tit8.Style = "text-align: right; ";
             this.Am8.Left = 4.23F; this.Am8.Top = 1.6F; this.Am8.Width = 0.77F; this.Am8.Height = 0.19F; this.Am8.Name = "Am8";
             this.Am8.Style = "text-align: right; ";
@@ -320,7 +320,7 @@ namespace torrizo.Edition
             this.Net1n8.Style = "text-align: right; ";
             this.Netn8.Left = -0.0F; this.Netn8.Top = 1.6F; this.Netn8.Width = 0.77F; this.Netn8.Height = 0.19F; this.Netn8.Name = "Netn8";
             this.Netn8.Style = "text-align: right; ";
-            this.Tit9.Left = 5.35F; this.Tit9.Top = 1.8F; this.Tit9.Width = 2.25F; this.Tit9.Height = 0.19F; this.Tit9.Name = "Tit9";
+            this.Tit9.Left = 5.35F; this.Tit9.Top = 1.6F; this.Tit9.Width = 2.25F; this.Tit9.Height = 0.19F; this.Tit9.Name = "Tit9";
             this.Tit9.Style = "text-align: right; ";
             this.Am9.Left = 4.23F; this.Am9.Top = 1.8F; this.Am9.Width = 0.77F; this.Am9.Height = 0.19F; this.Am9.Name = "Am9";
             this.Am9.Style = "text-align: right; ";
@@ -332,7 +332,7 @@ namespace torrizo.Edition
             this.Net1n9.Style = "text-align: right; ";
             this.Netn9.Left = -0.0F; this.Netn9.Top = 1.8F; this.Netn9.Width = 0.77F; this.Netn9.Height = 0.19F; this.Netn9.Name = "Netn9";
             this.Netn9.Style = "text-align: right; ";
-            this.Tit10.Left = 5.35F; this.Tit10.Top = 2.0F; this.Tit10.Width = 2.25F; this.Tit10.Height = 0.19F; this.Tit10.Name = "Tit10";
+            this.Tit10.Left = 5.35F; this.Tit10.Top = 1.8F; this.Tit10.Width = 2.25F; this.Tit10.Height = 0.19F; this.Tit10.Name = "Tit10";
             this.Tit10.Style = "text-align: right; ";
             this.Am10.Left = 4.23F; this.Am10.Top = 2.0F; this.Am10.Width = 0.77F; this.Am10.Height = 0.19F; this.Am10.Name = "Am10";
             this.Am10.Style = "text-align: right; ";
@@ -344,7 +344,7 @@ namespace torrizo.Edition
             this.Net1n10.Style = "text-align: right; ";
             this.Netn10.Left = -0.0F; this.Netn10.Top = 2.0F; this.Netn10.Width = 0.77F; this.Netn10.Height = 0.19F; this.Netn10.Name = "Netn10";
             this.Netn10.Style = "text-align: right; ";
-            this.Tit11.Left = 5.35F; this.Tit11.Top = 2.2F; this.Tit11.Width = 2.25F; this.Tit11.Height = 0.19F; this.Tit11.Name = "Tit11";
+            this.Tit11.Left = 5.35F; this.Tit11.Top = 2.0F; this.Tit11.Width = 2.25F; this.Tit11.Height = 0.19F; this.Tit11.Name = "Tit11";
             this.Tit11.Style = "text-align: right; ";
             this.Am11.Left = 4.23F; this.Am11.Top = 2.2F; this.Am11.Width = 0.77F; this.Am11.Height = 0.19F; this.Am11.Name = "Am11";
             this.Am11.Style = "text-align: right; ";
@@ -356,7 +356,7 @@ namespace torrizo.Edition
             this.Net1n11.Style = "text-align: right; ";
             this.Netn11.Left = -0.0F; this.Netn11.Top = 2.2F; this.Netn11.Width = 0.77F; this.Netn11.Height = 0.19F; this.Netn11.Name = "Netn11";
             this.Netn11.Style = "text-align: right; ";
-            this.Tit12.Left = 5.35F; this.Tit12.Top = 2.4F; this.Tit12.Width = 2.25F; this.Tit12.Height = 0.19F; this.Tit12.Name = "Tit12";
+            this.Tit12.Left = 5.35F; this.Tit12.Top = 2.2F; this.Tit12.Width = 2.25F; this.Tit12.Height = 0.19F; this.Tit12.Name = "Tit12";
             this.Tit12.Style = "text-align: right; ";
             this.Am12.Left = 4.23F; this.Am12.Top = 2.4F; this.Am12.Width = 0.77F; this.Am12.Height = 0.19F; this.Am12.Name = "Am12";
             this.Am12.Style = "text-align: right; ";
@@ -368,7 +368,7 @@ namespace torrizo.Edition
             this.Net1n12.Style = "text-align: right; ";
             this.Netn12.Left = -0.0F; this.Netn12.Top = 2.4F; this.Netn12.Width = 0.77F; this.Netn12.Height = 0.19F; this.Netn12.Name = "Netn12";
             this.Netn12.Style = "text-align: right; ";
-            this.Tit13.Left = 5.35F; this.Tit13.Top = 2.6F; this.Tit13.Width = 2.25F; this.Tit13.Height = 0.19F; this.Tit13.Name = "Tit13";
+            this.Tit13.Left = 5.35F; this.Tit13.Top = 2.4F; this.Tit13.Width = 2.25F; this.Tit13.Height = 0.19F; this.Tit13.Name = "Tit13";
             this.Tit13.Style = "text-align: right; ";
             this.Am13.Left = 4.23F; this.Am13.Top = 2.6F; this.Am13.Width = 0.77F; this.Am13.Height = 0.19F; this.Am13.Name = "Am13";
             this.Am13.Style = "text-align: right; ";
@@ -380,7 +380,7 @@ namespace torrizo.Edition
             this.Net1n13.Style = "text-align: right; ";
             this.Netn13.Left = -0.0F; this.Netn13.Top = 2.6F; this.Netn13.Width = 0.77F; this.Netn13.Height = 0.19F; this.Netn13.Name = "Netn13";
             this.Netn13.Style = "text-align: right; ";
-            this.Tit14.Left = 5.35F; this.Tit14.Top = 2.8F; this.Tit14.Width = 2.25F; this.Tit14.Height = 0.19F; this.Tit14.Name = "Tit14";
+            this.Tit14.Left = 5.35F; this.Tit14.Top = 2.6F; this.Tit14.Width = 2.25F; this.Tit14.Height = 0.19F; this.Tit14.Name = "Tit14";
             this.Tit14.Style = "text-align: right; ";
             this.Am14.Left = 4.23F; this.Am14.Top = 2.8F; this.Am14.Width = 0.77F; this.Am14.Height = 0.19F; this.Am14.Name = "Am14";
             this.Am14.Style = "text-align: right; ";
@@ -392,7 +392,7 @@ namespace torrizo.Edition
             this.Net1n14.Style = "text-align: right; ";
             this.Netn14.Left = -0.0F; this.Netn14.Top = 2.8F; this.Netn14.Width = 0.77F; this.Netn14.Height = 0.19F; this.Netn14.Name = "Netn14";
             this.Netn14.Style = "text-align: right; ";
-            this.Tit15.Left = 5.35F; this.Tit15.Top = 3.0F; this.Tit15.Width = 2.25F; this.Tit15.Height = 0.19F; this.Tit15.Name = "Tit15";
+            this.Tit15.Left = 5.35F; this.Tit15.Top = 2.8F; this.Tit15.Width = 2.25F; this.Tit15.Height = 0.19F; this.Tit15.Name = "Tit15";
             this.Tit15.Style = "text-align: right; ";
             this.Am15.Left = 4.23F; this.Am15.Top = 3.0F; this.Am15.Width = 0.77F; this.Am15.Height = 0.19F; this.Am15.Name = "Am15";
             this.Am15.Style = "text-align: right; ";
@@ -404,7 +404,7 @@ namespace torrizo.Edition
             this.Net1n15.Style = "text-align: right; ";
             this.Netn15.Left = -0.0F; this.Netn15.Top = 3.0F; this.Netn15.Width = 0.77F; this.Netn15.Height = 0.19F; this.Netn15.Name = "Netn15";
             this.Netn15.Style = "text-align: right; ";
-            this.Tit16.Left = 5.35F; this.Tit16.Top = 3.2F; this.Tit16.Width = 2.25F; this.Tit16.Height = 0.19F; this.Tit16.Name = "Tit16";
+            this.Tit16.Left = 5.35F; this.Tit16.Top = 3.0F; this.Tit16.Width = 2.25F; this.Tit16.Height = 0.19F; this.Tit16.Name = "Tit16";
             this.Tit16.Style = "text-align: right; ";
             this.Am16.Left = 4.23F; this.Am16.Top = 3.2F; this.Am16.Width = 0.77F; this.Am16.Height = 0.19F; this.Am16.Name = "Am16";
             this.Am16.Style = "text-align: right; ";
@@ -416,7 +416,7 @@ namespace torrizo.Edition
             this.Net1n16.Style = "text-align: right; ";
             this.Netn16.Left = -0.0F; this.Netn16.Top = 3.2F; this.Netn16.Width = 0.77F; this.Netn16.Height = 0.19F; this.Netn16.Name = "Netn16";
             this.Netn16.Style = "text-align: right; ";
-            this.Tit17.Left = 5.35F; this.Tit17.Top = 3.4F; this.Tit17.Width = 2.25F; this.Tit17.Height = 0.19F; this.Tit17.Name = "Tit17";
+            this.Tit17.Left = 5.35F; this.Tit17.Top = 3.2F; this.Tit17.Width = 2.25F; this.Tit17.Height = 0.19F; this.Tit17.Name = "Tit17";
             this.Tit17.Style = "text-align: right; ";
             this.Am17.Left = 4.23F; this.Am17.Top = 3.4F; this.Am17.Width = 0.77F; this.Am17.Height = 0.19F; this.Am17.Name = "Am17";
             this.Am17.Style = "text-align: right; ";
@@ -428,7 +428,7 @@ namespace torrizo.Edition
             this.Net1n17.Style = "text-align: right; ";
             this.Netn17.Left = -0.0F; this.Netn17.Top = 3.4F; this.Netn17.Width = 0.77F; this.Netn17.Height = 0.19F; this.Netn17.Name = "Netn17";
             this.Netn17.Style = "text-align: right; ";
-            this.Tit18.Left = 5.35F; this.Tit18.Top = 3.6F; this.Tit18.Width = 2.25F; this.Tit18.Height = 0.19F; this.Tit18.Name = "Tit18";
+            this.Tit18.Left = 5.35F; this.Tit18.Top = 3.4F; this.Tit18.Width = 2.25F; this.Tit18.Height = 0.19F; this.Tit18.Name = "Tit18";
             this.Tit18.Style = "text-align: right; ";
             this.Am18.Left = 4.23F; this.Am18.Top = 3.6F; this.Am18.Width = 0.77F; this.Am18.Height = 0.19F; this.Am18.Name = "Am18";
             this.Am18.Style = "text-align: right; ";
@@ -440,7 +440,7 @@ namespace torrizo.Edition
             this.Net1n18.Style = "text-align: right; ";
             this.Netn18.Left = -0.0F; this.Netn18.Top = 3.6F; this.Netn18.Width = 0.77F; this.Netn18.Height = 0.19F; this.Netn18.Name = "Netn18";
             this.Netn18.Style = "text-align: right; ";
-            this.Tit19.Left = 5.35F; this.Tit19.Top = 3.8F; this.Tit19.Width = 2.25F; this.Tit19.Height = 0.19F; this.Tit19.Name = "Tit19";
+            this.Tit19.Left = 5.35F; this.Tit19.Top = 3.6F; this.Tit19.Width = 2.25F; this.Tit19.Height = 0.19F; this.Tit19.Name = "Tit19";
             this.Tit19.Style = "text-align: right; ";
             this.Am19.Left = 4.23F; this.Am19.Top = 3.8F; this.Am19.Width = 0.77F; this.Am19.Height = 0.19F; this.Am19.Name = "Am19";
             this.Am19.Style = "text-align: right; ";
@@ -452,7 +452,7 @@ namespace torrizo.Edition
             this.Net1n19.Style = "text-align: right; ";
             this.Netn19.Left = -0.0F; this.Netn19.Top = 3.8F; this.Netn19.Width = 0.77F; this.Netn19.Height = 0.19F; this.Netn19.Name = "Netn19";
             this.Netn19.Style = "text-align: right; ";
-            this.Tit20.Left = 5.35F; this.Tit20.Top = 4.0F; this.Tit20.Width = 2.25F; this.Tit20.Height = 0.19F; this.Tit20.Name = "Tit20";
+            this.Tit20.Left = 5.35F; this.Tit20.Top = 3.8F; this.Tit20.Width = 2.25F; this.Tit20.Height = 0.19F; this.Tit20.Name = "Tit20";
             this.Tit20.Style = "text-align: right; ";
             this.Am20.Left = 4.23F; this.Am20.Top = 4.0F; this.Am20.Width = 0.77F; this.Am20.Height = 0.19F; this.Am20.Name = "Am20";
             this.Am20.Style = "text-align: right; ";
@@ -464,7 +464,7 @@ namespace torrizo.Edition
             this.Net1n20.Style = "text-align: right; ";
             this.Netn20.Left = -0.0F; this.Netn20.Top = 4.0F; this.Netn20.Width = 0.77F; this.Netn20.Height = 0.19F; this.Netn20.Name = "Netn20";
             this.Netn20.Style = "text-align: right; ";
-            this.Tit21.Left = 5.35F; this.Tit21.Top = 4.2F; this.Tit21.Width = 2.25F; this.Tit21.Height = 0.19F; this.Tit21.Name = "Tit21";
+            this.Tit21.Left = 5.35F; this.Tit21.Top = 4.0F; this.Tit21.Width = 2.25F; this.Tit21.Height = 0.19F; this.Tit21.Name = "Tit21";
             this.Tit21.Style = "text-align: right; ";
             this.Am21.Left = 4.23F; this.Am21.Top = 4.2F; this.Am21.Width = 0.77F; this.Am21.Height = 0.19F; this.Am21.Name = "Am21";
             this.Am21.Style = "text-align: right; ";
@@ -476,7 +476,7 @@ namespace torrizo.Edition
             this.Net1n21.Style = "text-align: right; ";
             this.Netn21.Left = -0.0F; this.Netn21.Top = 4.2F; this.Netn21.Width = 0.77F; this.Netn21.Height = 0.19F; this.Netn21.Name = "Netn21";
             this.Netn21.Style = "text-align: right; ";
-            this.Tit22.Left = 5.35F; this.Tit22.Top = 4.4F; this.Tit22.Width = 2.25F; this.Tit22.Height = 0.19F; this.Tit22.Name = "Tit22";
+            this.Tit22.Left = 5.35F; this.Tit22.Top = 4.2F; this.Tit22.Width = 2.25F; this.Tit22.Height = 0.19F; this.Tit22.Name = "Tit22";
             this.Tit22.Style = "text-align: right; ";
             this.Am22.Left = 4.23F; this.Am22.Top = 4.4F; this.Am22.Width = 0.77F; this.Am22.Height = 0.19F; this.Am22.Name = "Am22";
             this.Am22.Style = "text-align: right; ";
@@ -488,7 +488,7 @@ namespace torrizo.Edition
             this.Net1n22.Style = "text-align: right; ";
             this.Netn22.Left = -0.0F; this.Netn22.Top = 4.4F; this.Netn22.Width = 0.77F; this.Netn22.Height = 0.19F; this.Netn22.Name = "Netn22";
             this.Netn22.Style = "text-align: right; ";
-            this.Tit23.Left = 5.35F; this.Tit23.Top = 4.6F; this.Tit23.Width = 2.25F; this.Tit23.Height = 0.19F; this.Tit23.Name = "Tit23";
+            this.Tit23.Left = 5.35F; this.Tit23.Top = 4.4F; this.Tit23.Width = 2.25F; this.Tit23.Height = 0.19F; this.Tit23.Name = "Tit23";
             this.Tit23.Style = "text-align: right; ";
             this.Am23.Left = 4.23F; this.Am23.Top = 4.6F; this.Am23.Width = 0.77F; this.Am23.Height = 0.19F; this.Am23.Name = "Am23";
             this.Am23.Style = "text-align: right; ";
@@ -498,7 +498,7 @@ namespace torrizo.Edition
             this.Net1n23.Style = "text-align: right; ";
             this.Netn23.Left = -0.0F; this.Netn23.Top = 4.6F; this.Netn23.Width = 0.77F; this.Netn23.Height = 0.19F; this.Netn23.Name = "Netn23";
             this.Netn23.Style = "text-align: right; ";
-            this.Tit24.Left = 5.35F; this.Tit24.Top = 4.8F; this.Tit24.Width = 2.25F; this.Tit24.Height = 0.19F; this.Tit24.Name = "Tit24";
+            this.Tit24.Left = 5.35F; this.Tit24.Top = 4.6F; this.Tit24.Width = 2.25F; this.Tit24.Height = 0.19F; this.Tit24.Name = "Tit24";
             this.Tit24.Style = "text-align: right; ";
             this.Am24.Left = 4.23F; this.Am24.Top = 4.8F; this.Am24.Width = 0.77F; this.Am24.Height = 0.19F; this.Am24.Name = "Am24";
             this.Am24.Style = "text-align: right; ";
@@ -508,7 +508,7 @@ namespace torrizo.Edition
             this.Net1n24.Style = "text-align: right; ";
             this.Netn24.Left = -0.0F; this.Netn24.Top = 4.8F; this.Netn24.Width = 0.77F; this.Netn24.Height = 0.19F; this.Netn24.Name = "Netn24";
             this.Netn24.Style = "text-align: right; ";
-            this.Tit25.Left = 5.35F; this.Tit25.Top = 5.0F; this.Tit25.Width = 2.25F; this.Tit25.Height = 0.19F; this.Tit25.Name = "Tit25";
+            this.Tit25.Left = 5.35F; this.Tit25.Top = 4.8F; this.Tit25.Width = 2.25F; this.Tit25.Height = 0.19F; this.Tit25.Name = "Tit25";
             this.Tit25.Style = "text-align: right; ";
             this.Am25.Left = 4.23F; this.Am25.Top = 5.0F; this.Am25.Width = 0.77F; this.Am25.Height = 0.19F; this.Am25.Name = "Am25";
             this.Am25.Style = "text-align: right; ";
@@ -518,7 +518,7 @@ namespace torrizo.Edition
             this.Net1n25.Style = "text-align: right; ";
             this.Netn25.Left = -0.0F; this.Netn25.Top = 5.0F; this.Netn25.Width = 0.77F; this.Netn25.Height = 0.19F; this.Netn25.Name = "Netn25";
             this.Netn25.Style = "text-align: right; ";
-            this.Tit26.Left = 5.35F; this.Tit26.Top = 5.2F; this.Tit26.Width = 2.25F; this.Tit26.Height = 0.19F; this.Tit26.Name = "Tit26";
+            this.Tit26.Left = 5.35F; this.Tit26.Top = 5.0F; this.Tit26.Width = 2.25F; this.Tit26.Height = 0.19F; this.Tit26.Name = "Tit26";
             this.Tit26.Style = "text-align: right; ";
             this.Am26.Left = 4.23F; this.Am26.Top = 5.2F; this.Am26.Width = 0.77F; this.Am26.Height = 0.19F; this.Am26.Name = "Am26";
             this.Am26.Style = "text-align: right; ";
@@ -528,7 +528,7 @@ namespace torrizo.Edition
             this.Net1n26.Style = "text-align: right; ";
             this.Netn26.Left = -0.0F; this.Netn26.Top = 5.2F; this.Netn26.Width = 0.77F; this.Netn26.Height = 0.19F; this.Netn26.Name = "Netn26";
             this.Netn26.Style = "text-align: right; ";
-            this.Tit27.Left = 5.35F; this.Tit27.Top = 5.4F; this.Tit27.Width = 2.25F; this.Tit27.Height = 0.19F; this.Tit27.Name = "Tit27";
+            this.Tit27.Left = 5.35F; this.Tit27.Top = 5.2F; this.Tit27.Width = 2.25F; this.Tit27.Height = 0.19F; this.Tit27.Name = "Tit27";
             this.Tit27.Style = "text-align: right; ";
             this.Am27.Left = 4.23F; this.Am27.Top = 5.4F; this.Am27.Width = 0.77F; this.Am27.Height = 0.19F; this.Am27.Name = "Am27";
             this.Am27.Style = "text-align: right; ";
@@ -538,7 +538,7 @@ namespace torrizo.Edition
             this.Net1n27.Style = "text-align: right; ";
             this.Netn27.Left = -0.0F; this.Netn27.Top = 5.4F; this.Netn27.Width = 0.77F; this.Netn27.Height = 0.19F; this.Netn27.Name = "Netn27";
             this.Netn27.Style = "text-align: right; ";
-            this.Tit28.Left = 5.35F; this.Tit28.Top = 5.6F; this.Tit28.Width = 2.25F; this.Tit28.Height = 0.19F; this.Tit28.Name = "Tit28";
+            this.Tit28.Left = 5.35F; this.Tit28.Top = 5.4F; this.Tit28.Width = 2.25F; this.Tit28.Height = 0.19F; this.Tit28.Name = "Tit28";
             this.Tit28.Style = "text-align: right; ";
             this.textBox32.Left = 2.68F; this.textBox32.Top = 5.8F; this.textBox32.Width = 0.77F; this.textBox32.Height = 0.19F; this.textBox32.Name = "textBox32";
             this.textBox32.Style = "text-align: right; ";

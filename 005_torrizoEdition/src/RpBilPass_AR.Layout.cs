@@ -159,7 +159,7 @@ namespace torrizo.Edition
             this.Nt0.Style = "text-align: right; ";
             this.BPN0.Left = -0.0F; this.BPN0.Top = 0.0F; this.BPN0.Width = 0.91F; this.BPN0.Height = 0.19F; this.BPN0.Name = "BPN0";
             this.BPN0.Style = "text-align: right; ";
-            this.Tit1.Left = 4.96F; this.Tit1.Top = 0.2F; this.Tit1.Width = 2.64F; this.Tit1.Height = 0.19F; this.Tit1.Name = "Tit1";
+            this.Tit1.Left = 4.96F; this.Tit1.Top = 0.0F; this.Tit1.Width = 2.64F; this.Tit1.Height = 0.19F; this.Tit1.Name = "Tit1";
             this.Tit1.Style = "text-align: right; ";
             this.Value1.Left = 4.05F; this.Value1.Top = 0.2F; this.Value1.Width = 0.91F; this.Value1.Height = 0.19F; this.Value1.Name = "Value1";
             this.Value1.Style = "text-align: right; ";
@@ -169,7 +169,7 @@ namespace torrizo.Edition
             this.P01.Style = "text-align: right; ";
             this.BPN1.Left = -0.0F; this.BPN1.Top = 0.2F; this.BPN1.Width = 0.91F; this.BPN1.Height = 0.19F; this.BPN1.Name = "BPN1";
             this.BPN1.Style = "text-align: right; ";
-            this.Tit2.Left = 4.96F; this.Tit2.Top = 0.4F; this.Tit2.Width = 2.64F; this.Tit2.Height = 0.19F; this.Tit2.Name = "Tit2";
+            this.Tit2.Left = 4.96F; this.Tit2.Top = 0.2F; this.Tit2.Width = 2.64F; this.Tit2.Height = 0.19F; this.Tit2.Name = "Tit2";
             this.Tit2.Style = "text-align: right; ";
             this.Value2.Left = 4.05F; this.Value2.Top = 0.4F; this.Value2.Width = 0.91F; this.Value2.Height = 0.19F; this.Value2.Name = "Value2";
             this.Value2.Style = "text-align: right; ";
@@ -179,7 +179,7 @@ namespace torrizo.Edition
             this.P02.Style = "text-align: right; ";
             this.BPN2.Left = -0.0F; this.BPN2.Top = 0.4F; this.BPN2.Width = 0.91F; this.BPN2.Height = 0.19F; this.BPN2.Name = "BPN2";
             this.BPN2.Style = "text-align: right; ";
-            this.Tit3.Left = 4.96F; this.Tit3.Top = 0.6F; this.Tit3.Width = 2.64F; this.Tit3.Height = 0.19F; this.Tit3.Name = "Tit3";
+            this.Tit3.Left = 4.96F; this.Tit3.Top = 0.4F; this.Tit3.Width = 2.64F; this.Tit3.Height = 0.19F; this.Tit3.Name = "Tit3";
             this.Tit3.Style = "text-align: right; ";
             this.Value3.Left = 4.05F; this.Value3.Top = 0.6F; this.Value3.Width = 0.91F; this.Value3.Height = 0.19F; this.Value3.Name = "Value3";
             this.Value3.Style = "text-align: right; ";
@@ -189,7 +189,7 @@ namespace torrizo.Edition
             this.P03.Style = "text-align: right; ";
             this.BPN3.Left = -0.0F; this.BPN3.Top = 0.6F; this.BPN3.Width = 0.91F; this.BPN3.Height = 0.19F; this.BPN3.Name = "BPN3";
             this.BPN3.Style = "text-align: right; ";
-            this.Tit4.Left = 4.96F; this.Tit4.Top = 0.8F; this.Tit4.Width = 2.64F; this.Tit4.Height = 0.19F; this.Tit4.Name = "Tit4";
+            this.Tit4.Left = 4.96F; this.Tit4.Top = 0.6F; this.Tit4.Width = 2.64F; this.Tit4.Height = 0.19F; this.Tit4.Name = "Tit4";
             this.Tit4.Style = "text-align: right; ";
             this.Value4.Left = 4.05F; this.Value4.Top = 0.8F; this.Value4.Width = 0.91F; this.Value4.Height = 0.19F; this.Value4.Name = "Value4";
             this.Value4.Style = "text-align: right; ";
@@ -199,7 +199,7 @@ namespace torrizo.Edition
             this.P04.Style = "text-align: right; ";
             this.BPN4.Left = -0.0F; this.BPN4.Top = 0.8F; this.BPN4.Width = 0.91F; this.BPN4.Height = 0.19F; this.BPN4.Name = "BPN4";
             this.BPN4.Style = "text-align: right; ";
-            this.Tit5.Left = 4.96F; this.Tit5.Top = 1.0F; this.Tit5.Width = 2.64F; this.Tit5.Height = 0.19F; this.Tit5.Name = "Tit5";
+            this.Tit5.Left = 4.96F; this.Tit5.Top = 0.8F; this.Tit5.Width = 2.64F; this.Tit5.Height = 0.19F; this.Tit5.Name = "Tit5";
             this.Tit5.Style = "text-align: right; ";
             this.Value5.Left = 4.05F; this.Value5.Top = 1.0F; this.Value5.Width = 0.91F; this.Value5.Height = 0.19F; this.Value5.Name = "Value5";
             this.Value5.Style = "text-align: right; ";
@@ -209,7 +209,7 @@ namespace torrizo.Edition
             this.P05.Style = "text-align: right; ";
             this.BPN5.Left = -0.0F; this.BPN5.Top = 1.0F; this.BPN5.Width = 0.91F; this.BPN5.Height = 0.19F; this.BPN5.Name = "BPN5";
             this.BPN5.Style = "text-align: right; ";
-            this.Tit6.Left = 4.96F; this.Tit6.Top = 1.2F; this.Tit6.Width = 2.64F; this.Tit6.Height = 0.19F; this.Tit6.Name = "Tit6";
+            this.Tit6.Left = 4.96F; this.Tit6.Top = 1.0F; this.Tit6.Width = 2.64F; this.Tit6.Height = 0.19F; this.Tit6.Name = "Tit6";
             this.Tit6.Style = "text-align: right; ";
             this.Value6.Left = 4.05F; this.Value6.Top = 1.2F; this.Value6.Width = 0.91F; this.Value6.Height = 0.19F; this.Value6.Name = "Value6";
             this.Value6.Style = "text-align: right; ";
@@ -219,7 +219,7 @@ namespace torrizo.Edition
             this.P06.Style = "text-align: right; ";
             this.BPN6.Left = -0.0F; this.BPN6.Top = 1.2F; this.BPN6.Width = 0.91F; this.BPN6.Height = 0.19F; this.BPN6.Name = "BPN6";
             this.BPN6.Style = "text-align: right; ";
-            this.Tit7.Left = 4.96F; this.Tit7.Top = 1.4F; this.Tit7.Width = 2.64F; this.Tit7.Height = 0.19F; this.Tit7.Name = "Tit7";
+            this.Tit7.Left = 4.96F; this.Tit7.Top = 1.2F; this.Tit7.Width = 2.64F; this.Tit7.Height = 0.19F; this.Tit7.Name = "Tit7";
             this.Tit7.Style = "text-align: right; ";
             this.Value7.Left = 4.05F; this.Value7.Top = 1.4F; this.Value7.Width = 0.91F; this.Value7.Height = 0.19F; this.Value7.Name = "Value7";
             this.Value7.Style = "text-align: right; ";
@@ -229,7 +229,7 @@ namespace torrizo.Edition
             this.P07.Style = "text-align: right; ";
             this.BPN7.Left = -0.0F; this.BPN7.Top = 1.4F; this.BPN7.Width = 0.91F; this.BPN7.Height = 0.19F; this.BPN7.Name = "BPN7";
             this.BPN7.Style = "text-align: right; ";
-            this.Tit8.Left = 4.96F; this.Tit8.Top = 1.6F; this.Tit8.Width = 2.64F; this.Tit8.Height = 0.19F; this.Tit8.Name = "Tit8";
+            this.Tit8.Left = 4.96F; this.Tit8.Top = 1.4F; this.Tit8.Width = 2.64F; this.Tit8.Height = 0.19F; this.Tit8.Name = "Tit8";
             this.Tit8.Style = "text-align: right; ";
             this.Value8.Left = 4.05F; this.Value8.Top = 1.6F; this.Value8.Width = 0.91F; this.Value8.Height = 0.19F; this.Value8.Name = "Value8";
             this.Value8.Style = "text-align: right; ";
@@ -239,7 +239,7 @@ namespace torrizo.Edition
             this.P08.Style = "text-align: right; ";
             this.BPN8.Left = -0.0F; this.BPN8.Top = 1.6F; this.BPN8.Width = 0.91F; this.BPN8.Height = 0.19F; this.BPN8.Name = "BPN8";
             this.BPN8.Style = "text-align: right; ";
-            this.Tit9.Left = 4.96F; this.Tit9.Top = 1.8F; this.Tit9.Width = 2.64F; this.Tit9.Height = 0.19F; this.Tit9.Name = "Tit9";
+            this.Tit9.Left = 4.96F; this.Tit9.Top = 1.6F; this.Tit9.Width = 2.64F; this.Tit9.Height = 0.19F; this.Tit9.Name = "Tit9";
             this.Tit9.Style = "text-align: right; ";
             this.Value9.Left = 4.05F; this.Value9.Top = 1.8F; this.Value9.Width = 0.91F; this.Value9.Height = 0.19F; this.Value9.Name = "Value9";
             this.Value9.Style = "text-align: right; ";
@@ -249,7 +249,7 @@ namespace torrizo.Edition
             this.P09.Style = "text-align: right; ";
             this.BPN9.Left = -0.0F; this.BPN9.Top = 1.8F; this.BPN9.Width = 0.91F; this.BPN9.Height = 0.19F; this.BPN9.Name = "BPN9";
             this.BPN9.Style = "text-align: right; ";
-            this.Tit10.Left = 4.96F; this.Tit10.Top = 2.0F; this.Tit10.Width = 2.64F; this.Tit10.Height = 0.19F; this.Tit10.Name = "Tit10";
+            this.Tit10.Left = 4.96F; this.Tit10.Top = 1.8F; this.Tit10.Width = 2.64F; this.Tit10.Height = 0.19F; this.Tit10.Name = "Tit10";
             this.Tit10.Style = "text-align: right; ";
             this.Value10.Left = 4.05F; this.Value10.Top = 2.0F; this.Value10.Width = 0.91F; this.Value10.Height = 0.19F; this.Value10.Name = "Value10";
             this.Value10.Style = "text-align: right; ";
@@ -259,7 +259,7 @@ namespace torrizo.Edition
             this.P10.Style = "text-align: right; ";
             this.BPN10.Left = -0.0F; this.BPN10.Top = 2.0F; this.BPN10.Width = 0.91F; this.BPN10.Height = 0.19F; this.BPN10.Name = "BPN10";
             this.BPN10.Style = "text-align: right; ";
-            this.Tit11.Left = 4.96F; this.Tit11.Top = 2.2F; this.Tit11.Width = 2.64F; this.Tit11.Height = 0.19F; this.Tit11.Name = "Tit11";
+            this.Tit11.Left = 4.96F; this.Tit11.Top = 2.0F; this.Tit11.Width = 2.64F; this.Tit11.Height = 0.19F; this.Tit11.Name = "Tit11";
             this.Tit11.Style = "text-align: right; ";
             this.Value11.Left = 4.05F; this.Value11.Top = 2.2F; this.Value11.Width = 0.91F; this.Value11.Height = 0.19F; this.Value11.Name = "Value11";
             this.Value11.Style = "text-align: right; ";
@@ -271,7 +271,7 @@ namespace torrizo.Edition
             this.Nt11.Style = "text-align: right; ";
             this.BPN11.Left = -0.0F; this.BPN11.Top = 2.2F; this.BPN11.Width = 0.91F; this.BPN11.Height = 0.19F; this.BPN11.Name = "BPN11";
             this.BPN11.Style = "text-align: right; ";
-            this.Tit12.Left = 4.96F; this.Tit12.Top = 2.4F; this.Tit12.Width = 2.64F; this.Tit12.Height = 0.19F; this.Tit12.Name = "Tit12";
+            this.Tit12.Left = 4.96F; this.Tit12.Top = 2.2F; this.Tit12.Width = 2.64F; this.Tit12.Height = 0.19F; this.Tit12.Name = "Tit12";
             this.Tit12.Style = "text-align: right; ";
             this.Value12.Left = 4.05F; this.Value12.Top = 2.4F; this.Value12.Width = 0.91F; this.Value12.Height = 0.19F; this.Value12.Name = "Value12";
             this.Value12.Style = "text-align: right; ";
@@ -281,7 +281,7 @@ namespace torrizo.Edition
             this.P12.Style = "text-align: right; ";
             this.BPN12.Left = -0.0F; this.BPN12.Top = 2.4F; this.BPN12.Width = 0.91F; this.BPN12.Height = 0.19F; this.BPN12.Name = "BPN12";
             this.BPN12.Style = "text-align: right; ";
-            this.Tit13.Left = 4.96F; this.Tit13.Top = 2.6F; this.Tit13.Width = 2.64F; this.Tit13.Height = 0.19F; this.Tit13.Name = "Tit13";
+            this.Tit13.Left = 4.96F; this.Tit13.Top = 2.4F; this.Tit13.Width = 2.64F; this.Tit13.Height = 0.19F; this.Tit13.Name = "Tit13";
             this.Tit13.Style = "text-align: right; ";
             this.Value13.Left = 4.05F; this.Value13.Top = 2.6F; this.Value13.Width = 0.91F; this.Value13.Height = 0.19F; this.Value13.Name = "Value13";
             this.Value13.Style = "text-align: right; ";
@@ -291,7 +291,7 @@ namespace torrizo.Edition
             this.P13.Style = "text-align: right; ";
             this.BPN13.Left = -0.0F; this.BPN13.Top = 2.6F; this.BPN13.Width = 0.91F; this.BPN13.Height = 0.19F; this.BPN13.Name = "BPN13";
             this.BPN13.Style = "text-align: right; ";
-            this.Tit14.Left = 4.96F; this.Tit14.Top = 2.8F; this.Tit14.Width = 2.64F; this.Tit14.Height = 0.19F; this.Tit14.Name = "Tit14";
+            this.Tit14.Left = 4.96F; this.Tit14.Top = 2.6F; this.Tit14.Width = 2.64F; this.Tit14.Height = 0.19F; this.Tit14.Name = "Tit14";
             this.Tit14.Style = "text-align: right; ";
             this.Value14.Left = 4.05F; this.Value14.Top = 2.8F; this.Value14.Width = 0.91F; this.Value14.Height = 0.19F; this.Value14.Name = "Value14";
             this.Value14.Style = "text-align: right; ";
@@ -301,7 +301,7 @@ namespace torrizo.Edition
             this.P14.Style = "text-align: right; ";
             this.BPN14.Left = -0.0F; this.BPN14.Top = 2.8F; this.BPN14.Width = 0.91F; this.BPN14.Height = 0.19F; this.BPN14.Name = "BPN14";
             this.BPN14.Style = "text-align: right; ";
-            this.Tit15.Left = 4.96F; this.Tit15.Top = 3.0F; this.Tit15.Width = 2.64F; this.Tit15.Height = 0.19F; this.Tit15.Name = "Tit15";
+            this.Tit15.Left = 4.96F; this.Tit15.Top = 2.8F; this.Tit15.Width = 2.64F; this.Tit15.Height = 0.19F; this.Tit15.Name = "Tit15";
             this.Tit15.Style = "text-align: right; ";
             this.Value15.Left = 4.05F; this.Value15.Top = 3.0F; this.Value15.Width = 0.91F; this.Value15.Height = 0.19F; this.Value15.Name = "Value15";
             this.Value15.Style = "text-align: right; ";
@@ -311,7 +311,7 @@ namespace torrizo.Edition
             this.P15.Style = "text-align: right; ";
             this.BPN15.Left = -0.0F; this.BPN15.Top = 3.0F; this.BPN15.Width = 0.91F; this.BPN15.Height = 0.19F; this.BPN15.Name = "BPN15";
             this.BPN15.Style = "text-align: right; ";
-            this.Tit16.Left = 4.96F; this.Tit16.Top = 3.2F; this.Tit16.Width = 2.64F; this.Tit16.Height = 0.19F; this.Tit16.Name = "Tit16";
+            this.Tit16.Left = 4.96F; this.Tit16.Top = 3.0F; this.Tit16.Width = 2.64F; this.Tit16.Height = 0.19F; this.Tit16.Name = "Tit16";
             this.Tit16.Style = "text-align: right; ";
             this.Value16.Left = 4.05F; this.Value16.Top = 3.2F; this.Value16.Width = 0.91F; this.Value16.Height = 0.19F; this.Value16.Name = "Value16";
             this.Value16.Style = "text-align: right; ";
@@ -321,7 +321,7 @@ namespace torrizo.Edition
             this.P16.Style = "text-align: right; ";
             this.BPN16.Left = -0.0F; this.BPN16.Top = 3.2F; this.BPN16.Width = 0.91F; this.BPN16.Height = 0.19F; this.BPN16.Name = "BPN16";
             this.BPN16.Style = "text-align: right; ";
-            this.Tit17.Left = 4.96F; this.Tit17.Top = 3.4F; this.Tit17.Width = 2.64F; this.Tit17.Height = 0.19F; this.Tit17.Name = "Tit17";
+            this.Tit17.Left = 4.96F; this.Tit17.Top = 3.2F; this.Tit17.Width = 2.64F; this.Tit17.Height = 0.19F; this.Tit17.Name = "Tit17";
             this.Tit17.Style = "text-align: right; ";
             this.Value17.Left = 4.05F; this.Value17.Top = 3.4F; this.Value17.Width = 0.91F; this.Value17.Height = 0.19F; this.Value17.Name = "Value17";
             this.Value17.Style = "text-align: right; ";
@@ -333,7 +333,7 @@ namespace torrizo.Edition
             this.P17.Style = "text-align: right; ";
             this.BPN17.Left = -0.0F; this.BPN17.Top = 3.4F; this.BPN17.Width = 0.91F; this.BPN17.Height = 0.19F; this.BPN17.Name = "BPN17";
             this.BPN17.Style = "text-align: right; ";
-            this.Tit18.Left = 4.96F; this.Tit18.Top = 3.6F; this.Tit18.Width = 2.64F; this.Tit18.Height = 0.19F; this.Tit18.Name = "Tit18";
+            this.Tit18.Left = 4.96F; this.Tit18.Top = 3.4F; this.Tit18.Width = 2.64F; this.Tit18.Height = 0.19F; this.Tit18.Name = "Tit18";
             this.Tit18.Style = "text-align: right; ";
             this.Value18.Left = 4.05F; this.Value18.Top = 3.6F; this.Value18.Width = 0.91F; this.Value18.Height = 0.19F; this.Value18.Name = "Value18";
             this.Value18.Style = "text-align: right; ";
@@ -343,7 +343,7 @@ namespace torrizo.Edition
             this.P18.Style = "text-align: right; ";
             this.BPN18.Left = -0.0F; this.BPN18.Top = 3.6F; this.BPN18.Width = 0.91F; this.BPN18.Height = 0.19F; this.BPN18.Name = "BPN18";
             this.BPN18.Style = "text-align: right; ";
-            this.Tit19.Left = 4.96F; this.Tit19.Top = 3.8F; this.Tit19.Width = 2.64F; this.Tit19.Height = 0.19F; this.Tit19.Name = "Tit19";
+            this.Tit19.Left = 4.96F; this.Tit19.Top = 3.6F; this.Tit19.Width = 2.64F; this.Tit19.Height = 0.19F; this.Tit19.Name = "Tit19";
             this.Tit19.Style = "text-align: right; ";
             this.Value19.Left = 4.05F; this.Value19.Top = 3.8F; this.Value19.Width = 0.91F; this.Value19.Height = 0.19F; this.Value19.Name = "Value19";
             this.Value19.Style = "text-align: right; ";
@@ -353,7 +353,7 @@ namespace torrizo.Edition
             this.P19.Style = "text-align: right; ";
             this.BPN19.Left = -0.0F; this.BPN19.Top = 3.8F; this.BPN19.Width = 0.91F; this.BPN19.Height = 0.19F; this.BPN19.Name = "BPN19";
             this.BPN19.Style = "text-align: right; ";
-            this.Tit20.Left = 4.96F; this.Tit20.Top = 4.0F; this.Tit20.Width = 2.64F; this.Tit20.Height = 0.19F; this.Tit20.Name = "Tit20";
+            this.Tit20.Left = 4.96F; this.Tit20.Top = 3.8F; this.Tit20.Width = 2.64F; this.Tit20.Height = 0.19F; this.Tit20.Name = "Tit20";
             this.Tit20.Style = "text-align: right; ";
             this.Value20.Left = 4.05F; this.Value20.Top = 4.0F; this.Value20.Width = 0.91F; this.Value20.Height = 0.19F; this.Value20.Name = "Value20";
             this.Value20.Style = "text-align: right; ";
@@ -363,7 +363,7 @@ namespace torrizo.Edition
             this.P20.Style = "text-align: right; ";
             this.BPN20.Left = -0.0F; this.BPN20.Top = 4.0F; this.BPN20.Width = 0.91F; this.BPN20.Height = 0.19F; this.BPN20.Name = "BPN20";
             this.BPN20.Style = "text-align: right; ";
-            this.Tit21.Left = 4.96F; this.Tit21.Top = 4.2F; this.Tit21.Width = 2.64F; this.Tit21.Height = 0.19F; this.Tit21.Name = "Tit21";
+            this.Tit21.Left = 4.96F; this.Tit21.Top = 4.0F; this.Tit21.Width = 2.64F; this.Tit21.Height = 0.19F; this.Tit21.Name = "Tit21";
             this.Tit21.Style = "text-align: right; ";
             this.Value21.Left = 4.05F; this.Value21.Top = 4.2F; this.Value21.Width = 0.91F; this.Value21.Height = 0.19F; this.Value21.Name = "Value21";
             this.Value21.Style = "text-align: right; ";
@@ -373,7 +373,7 @@ namespace torrizo.Edition
             this.P21.Style = "text-align: right; ";
             this.BPN21.Left = -0.0F; this.BPN21.Top = 4.2F; this.BPN21.Width = 0.91F; this.BPN21.Height = 0.19F; this.BPN21.Name = "BPN21";
             this.BPN21.Style = "text-align: right; ";
-            this.Tit22.Left = 4.96F; this.Tit22.Top = 4.4F; this.Tit22.Width = 2.64F; this.Tit22.Height = 0.19F; this.Tit22.Name = "Tit22";
+            this.Tit22.Left = 4.96F; this.Tit22.Top = 4.2F; this.Tit22.Width = 2.64F; this.Tit22.Height = 0.19F; this.Tit22.Name = "Tit22";
             this.Tit22.Style = "text-align: right; ";
             this.Value22.Left = 4.05F; this.Value22.Top = 4.4F; this.Value22.Width = 0.91F; this.Value22.Height = 0.19F; this.Value22.Name = "Value22";
             this.Value22.Style = "text-align: right; ";
@@ -381,7 +381,7 @@ namespace torrizo.Edition
             this.BP22.Style = "text-align: right; ";
             this.BPN22.Left = -0.0F; this.BPN22.Top = 4.4F; this.BPN22.Width = 0.91F; this.BPN22.Height = 0.19F; this.BPN22.Name = "BPN22";
             this.BPN22.Style = "text-align: right; ";
-            this.Tit23.Left = 4.96F; this.Tit23.Top = 4.6F; this.Tit23.Width = 2.64F; this.Tit23.Height = 0.19F; this.Tit23.Name = "Tit23";
+            this.Tit23.Left = 4.96F; this.Tit23.Top = 4.4F; this.Tit23.Width = 2.64F; this.Tit23.Height = 0.19F; this.Tit23.Name = "Tit23";
             this.Tit23.Style = "text-align: right; ";
             this.Value23.Left = 4.05F; this.Value23.Top = 4.6F; this.Value23.Width = 0.91F; this.Value23.Height = 0.19F; this.Value23.Name = "Value23";
             this.Value23.Style = "text-align: right; ";
@@ -389,7 +389,7 @@ namespace torrizo.Edition
             this.BP23.Style = "text-align: right; ";
             this.BPN23.Left = -0.0F; this.BPN23.Top = 4.6F; this.BPN23.Width = 0.91F; this.BPN23.Height = 0.19F; this.BPN23.Name = "BPN23";
             this.BPN23.Style = "text-align: right; ";
-            this.Tit24.Left = 4.96F; this.Tit24.Top = 4.8F; this.Tit24.Width = 2.64F; this.Tit24.Height = 0.19F; this.Tit24.Name = "Tit24";
+            this.Tit24.Left = 4.96F; this.Tit24.Top = 4.6F; this.Tit24.Width = 2.64F; this.Tit24.Height = 0.19F; this.Tit24.Name = "Tit24";
             this.Tit24.Style = "text-align: right; ";
             this.Tit25.Left = 4.96F; this.Tit25.Top = 5.0F; this.Tit25.Width = 2.64F; this.Tit25.Height = 0.19F; this.Tit25.Name = "Tit25";
             this.Tit25.Style = "text-align: right; ";

@@ -174,10 +174,10 @@ namespace torrizo.Edition
             this.pageHeader1.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] { this.HeaderSubReport });
             this.pageHeader1.Height = 0.22F;
             this.pageHeader1.Name = "pageHeader1";
-            this.ValueNLbl.Left = 0.0F; this.ValueNLbl.Top = 0.0F; this.ValueNLbl.Width = 1.3F; this.ValueNLbl.Height = 0.2F; this.ValueNLbl.Name = "ValueNLbl";
-            this.Name.Left = 1.3F; this.Name.Top = 0.0F; this.Name.Width = 1.3F; this.Name.Height = 0.2F; this.Name.Name = "Name";
-            this.NoteLbl.Left = 2.6F; this.NoteLbl.Top = 0.0F; this.NoteLbl.Width = 1.3F; this.NoteLbl.Height = 0.2F; this.NoteLbl.Name = "NoteLbl";
-            this.ValueN1Lbl.Left = 3.9F; this.ValueN1Lbl.Top = 0.0F; this.ValueN1Lbl.Width = 1.3F; this.ValueN1Lbl.Height = 0.2F; this.ValueN1Lbl.Name = "ValueN1Lbl";
+            this.ValueNLbl.Left = 3.2F; this.ValueNLbl.Top = 0.0F; this.ValueNLbl.Width = 1.1F; this.ValueNLbl.Height = 0.2F; this.ValueNLbl.Name = "ValueNLbl";
+            this.Name.Left = 0.0F; this.Name.Top = 0.0F; this.Name.Width = 3.2F; this.Name.Height = 0.2F; this.Name.Name = "Name";
+            this.NoteLbl.Left = 4.8F; this.NoteLbl.Top = 0.0F; this.NoteLbl.Width = 0.5F; this.NoteLbl.Height = 0.2F; this.NoteLbl.Name = "NoteLbl";
+            this.ValueN1Lbl.Left = 5.3F; this.ValueN1Lbl.Top = 0.0F; this.ValueN1Lbl.Width = 1.1F; this.ValueN1Lbl.Height = 0.2F; this.ValueN1Lbl.Name = "ValueN1Lbl";
             this.grHeader.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] { this.ValueNLbl, this.Name, this.NoteLbl, this.ValueN1Lbl });
             this.grHeader.Height = 0.22F;
             this.grHeader.Name = "grHeader";
