@@ -241,8 +241,8 @@ namespace torrizo.Edition
                     dbcs = dbex;
                     crcs = crex;
 
-                    tdbcs = dbex;
-                    tcrcs = crex;
+                    tdbcs += dbex;
+                    tcrcs += crex;
 
                     filterex = filter + " and Cpt3 = '103' and Rubrique = " + item.ID.ToString();
                     foundRows = dt.Select(filterex);
@@ -250,8 +250,8 @@ namespace torrizo.Edition
                     dbpe = dbex;
                     crpe = crex;
 
-                    tdbpe = dbex;
-                    tcrpe = crex;
+                    tdbpe += dbex;
+                    tcrpe += crex;
 
                     filterex = filter + " and Cpt3 = '104' and Rubrique = " + item.ID.ToString();
                     foundRows = dt.Select(filterex);
@@ -259,8 +259,8 @@ namespace torrizo.Edition
                     dbee = dbex;
                     cree = crex;
 
-                    tdbee = dbex;
-                    tcree = crex;
+                    tdbee += dbex;
+                    tcree += crex;
 
                     filterex = filter + " and Cpt3 = '105' and Rubrique = " + item.ID.ToString();
                     foundRows = dt.Select(filterex);
@@ -268,8 +268,8 @@ namespace torrizo.Edition
                     dber = dbex;
                     crer = crex;
 
-                    tdber = dbex;
-                    tcrer = crex;
+                    tdber += dbex;
+                    tcrer += crex;
 
                     // The parentheses are needed here. Without them, the "and Rubrique" condition
                     // would bind only to the Cpt2 test.
@@ -279,8 +279,8 @@ namespace torrizo.Edition
                     dbrr = dbex;
                     crrr = crex;
 
-                    tdbrr = dbex;
-                    tcrrr = crex;
+                    tdbrr += dbex;
+                    tcrrr += crex;
 
                     if (dtl.Rows.Count > 0)
                     {
@@ -313,11 +313,11 @@ namespace torrizo.Edition
                 dr["Name"] = resourceManager.GetString("SoldeAu3112N", _culture);
             else
                 dr["Name"] = resourceManager.GetString("SoldeAu3112N_1", _culture);
-            dr["cs"] = dbcs - crcs;
-            dr["pe"] = dbpe - crpe;
-            dr["ee"] = dbee - cree;
-            dr["er"] = dber - crer;
-            dr["rr"] = dbrr - crrr;
+            dr["cs"] = tdbcs - tcrcs;
+            dr["pe"] = tdbpe - tcrpe;
+            dr["ee"] = tdbee - tcree;
+            dr["er"] = tdber - tcrer;
+            dr["rr"] = tdbrr - tcrrr;
             dr["IsTot"] = true;
             dtl.Rows.Add(dr);
             dtl.AcceptChanges();
@@ -349,8 +349,8 @@ namespace torrizo.Edition
                     dbcs = dbex;
                     crcs = crex;
 
-                    tdbcs = dbex;
-                    tcrcs = crex;
+                    tdbcs += dbex;
+                    tcrcs += crex;
 
                     filterex = filter + " and Cpt3 = '103' and Rubrique = " + item.ID.ToString();
                     foundRows = dt.Select(filterex);
@@ -358,8 +358,8 @@ namespace torrizo.Edition
                     dbpe = dbex;
                     crpe = crex;
 
-                    tdbpe = dbex;
-                    tcrpe = crex;
+                    tdbpe += dbex;
+                    tcrpe += crex;
 
                     filterex = filter + " and Cpt3 = '104' and Rubrique = " + item.ID.ToString();
                     foundRows = dt.Select(filterex);
@@ -367,8 +367,8 @@ namespace torrizo.Edition
                     dbee = dbex;
                     cree = crex;
 
-                    tdbee = dbex;
-                    tcree = crex;
+                    tdbee += dbex;
+                    tcree += crex;
 
                     filterex = filter + " and Cpt3 = '105' and Rubrique = " + item.ID.ToString();
                     foundRows = dt.Select(filterex);
@@ -376,8 +376,8 @@ namespace torrizo.Edition
                     dber = dbex;
                     crer = crex;
 
-                    tdber = dbex;
-                    tcrer = crex;
+                    tdber += dbex;
+                    tcrer += crex;
 
                     filterex = filter + " and (Cpt3 = '106' or Cpt2 = '12') and Rubrique = " + item.ID.ToString();
                     foundRows = dt.Select(filterex);
@@ -385,8 +385,8 @@ namespace torrizo.Edition
                     dbrr = dbex;
                     crrr = crex;
 
-                    tdbrr = dbex;
-                    tcrrr = crex;
+                    tdbrr += dbex;
+                    tcrrr += crex;
 
                     if (dtl.Rows.Count > 0)
                     {
@@ -417,11 +417,11 @@ namespace torrizo.Edition
                 dr["Name"] = resourceManager.GetString("SoldeAu3112N", _culture);
             else
                 dr["Name"] = resourceManager.GetString("SoldeAu3112N_1", _culture);
-            dr["cs"] = dbcs - crcs;
-            dr["pe"] = dbpe - crpe;
-            dr["ee"] = dbee - cree;
-            dr["er"] = dber - crer;
-            dr["rr"] = dbrr - crrr;
+            dr["cs"] = tdbcs - tcrcs;
+            dr["pe"] = tdbpe - tcrpe;
+            dr["ee"] = tdbee - tcree;
+            dr["er"] = tdber - tcrer;
+            dr["rr"] = tdbrr - tcrrr;
             dr["IsTot"] = true;
             dtl.Rows.Add(dr);
             dtl.AcceptChanges();

@@ -247,40 +247,40 @@ namespace torrizo.Edition
 					CalcSold(foundRows);
 					dbcs = dbex;
 					crcs = crex;
-					tdbcs = dbex;
-					tcrcs = crex;
+					tdbcs += dbex;
+					tcrcs += crex;
 
 					expr = filter + " and Cpt3 = '103' and Rubrique = " + to.ID.ToString();
 					foundRows = dt.Select(expr);
 					CalcSold(foundRows);
 					dbpe = dbex;
 					crpe = crex;
-					tdbpe = dbex;
-					tcrpe = crex;
+					tdbpe += dbex;
+					tcrpe += crex;
 
 					expr = filter + " and Cpt3 = '104' and Rubrique = " + to.ID.ToString();
 					foundRows = dt.Select(expr);
 					CalcSold(foundRows);
 					dbee = dbex;
 					cree = crex;
-					tdbee = dbex;
-					tcree = crex;
+					tdbee += dbex;
+					tcree += crex;
 
 					expr = filter + " and Cpt3 = '105' and Rubrique = " + to.ID.ToString();
 					foundRows = dt.Select(expr);
 					CalcSold(foundRows);
 					dber = dbex;
 					crer = crex;
-					tdber = dbex;
-					tcrer = crex;
+					tdber += dbex;
+					tcrer += crex;
 
 					expr = filter + " and (Cpt3 = '106' or Cpt2 = '12') and Rubrique = " + to.ID.ToString();
 					foundRows = dt.Select(expr);
 					CalcSold(foundRows);
 					dbrr = dbex;
 					crrr = crex;
-					tdbrr = dbex;
-					tcrrr = crex;
+					tdbrr += dbex;
+					tcrrr += crex;
 					if (dtl.Rows.Count > 0)
 						j = dtl.Rows.Count - 1;
 					DataRow _row = dtl.NewRow();
@@ -305,11 +305,11 @@ namespace torrizo.Edition
 				_row1["Name"] = resourceManager.GetString("SoldeAu3112N", cultureInfo);
 			else
 				_row1["Name"] = resourceManager.GetString("SoldeAu3112N_1", cultureInfo);
-			_row1["cs"] = dbcs - crcs;
-			_row1["pe"] = dbpe - crpe;
-			_row1["ee"] = dbee - cree;
-			_row1["er"] = dber - crer;
-			_row1["rr"] = dbrr - crrr;
+			_row1["cs"] = tdbcs - tcrcs;
+			_row1["pe"] = tdbpe - tcrpe;
+			_row1["ee"] = tdbee - tcree;
+			_row1["er"] = tdber - tcrer;
+			_row1["rr"] = tdbrr - tcrrr;
 			_row1["IsTot"] = true;
 			dtl.Rows.Add(_row1);
 			dtl.AcceptChanges();
@@ -355,40 +355,40 @@ namespace torrizo.Edition
 					CalcSold(foundRows);
 					dbcs = dbex;
 					crcs = crex;
-					tdbcs = dbex;
-					tcrcs = crex;
+					tdbcs += dbex;
+					tcrcs += crex;
 
 					expr = filter + " and Cpt3 = '103' and Rubrique = " + to.ID.ToString();
 					foundRows = dt.Select(expr);
 					CalcSold(foundRows);
 					dbpe = dbex;
 					crpe = crex;
-					tdbpe = dbex;
-					tcrpe = crex;
+					tdbpe += dbex;
+					tcrpe += crex;
 
 					expr = filter + " and Cpt3 = '104' and Rubrique = " + to.ID.ToString();
 					foundRows = dt.Select(expr);
 					CalcSold(foundRows);
 					dbee = dbex;
 					cree = crex;
-					tdbee = dbex;
-					tcree = crex;
+					tdbee += dbex;
+					tcree += crex;
 
 					expr = filter + " and Cpt3 = '105' and Rubrique = " + to.ID.ToString();
 					foundRows = dt.Select(expr);
 					CalcSold(foundRows);
 					dber = dbex;
 					crer = crex;
-					tdber = dbex;
-					tcrer = crex;
+					tdber += dbex;
+					tcrer += crex;
 
 					expr = filter + " and (Cpt3 = '106' or Cpt2 = '12') and Rubrique = " + to.ID.ToString();
 					foundRows = dt.Select(expr);
 					CalcSold(foundRows);
 					dbrr = dbex;
 					crrr = crex;
-					tdbrr = dbex;
-					tcrrr = crex;
+					tdbrr += dbex;
+					tcrrr += crex;
 					if (dtl.Rows.Count > 0)
 						j = dtl.Rows.Count - 1;
 					DataRow _row = dtl.NewRow();
@@ -413,11 +413,11 @@ namespace torrizo.Edition
 				_row1["Name"] = resourceManager.GetString("SoldeAu3112N", cultureInfo);
 			else
 				_row1["Name"] = resourceManager.GetString("SoldeAu3112N_1", cultureInfo);
-			_row1["cs"] = dbcs - crcs;
-			_row1["pe"] = dbpe - crpe;
-			_row1["ee"] = dbee - cree;
-			_row1["er"] = dber - crer;
-			_row1["rr"] = dbrr - crrr;
+			_row1["cs"] = tdbcs - tcrcs;
+			_row1["pe"] = tdbpe - tcrpe;
+			_row1["ee"] = tdbee - tcree;
+			_row1["er"] = tdber - tcrer;
+			_row1["rr"] = tdbrr - tcrrr;
 			_row1["IsTot"] = true;
 			dtl.Rows.Add(_row1);
 			dtl.AcceptChanges();
