@@ -16,7 +16,7 @@ namespace torrizo.Tests.Edition
 {
     /// <summary>The accounting program's report jobs on a copy of the accounting template with a few entries.</summary>
     [Collection("Dossier")]
-    public class ReportTests : IDisposable
+    public partial class ReportTests : IDisposable
     {
         readonly string file;
 
@@ -213,9 +213,9 @@ namespace torrizo.Tests.Edition
         {
             PostYear();
             string[] lines = Preview(new E.FrmTableauxSelect(E.EnumObjectEtatToPrint.tcr));
-            Assert.Contains("Tcr 01 | 1200.00 | 0.00", lines);
-            Assert.Contains("Tcr 06 | 400.00 | 0.00", lines);
-            Assert.Contains("Tcr 17 | 800.00 | 0.00", lines);
+            Assert.Contains("Ventes et produits annexes | 1200.00 | 0.00", lines);
+            Assert.Contains("Achats consommés | 400.00 | 0.00", lines);
+            Assert.Contains("V - RESULTAT OPERATIONNEL | 800.00 | 0.00", lines);
         }
 
         [Fact]
@@ -229,8 +229,8 @@ namespace torrizo.Tests.Edition
                 Assert.Equal("NotPrintAndPreview", form.ArDocument.Password);
             }
             string[] lines = Preview(new E.FrmTableauxSelect(E.EnumObjectEtatToPrint.bilan));
-            Assert.Contains("Bilan actif 06 | 5000.00 | 0.00 | 5000.00 | 0.00", lines);
-            Assert.Contains(lines, l => l.StartsWith("Bilan passif"));
+            Assert.Contains("Autres immobilisations corporelles | 5000.00 | 0.00 | 5000.00 | 0.00", lines);
+            Assert.Contains(lines, l => l.StartsWith("Capital émis |"));
         }
 
         [Fact]

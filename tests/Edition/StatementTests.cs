@@ -1,0 +1,145 @@
+extern alias EEC001;
+extern alias ELF001;
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using torrizo.Biz;
+using torrizo.Tools;
+using Xunit;
+using E = EEC001::torrizo.Edition;
+using L = ELF001::torrizo.Edition;
+
+namespace torrizo.Tests.Edition
+{
+    /// <summary>The list and accounting prints and the statements, each through its dialog, on the company file of ReportTests.</summary>
+    public partial class ReportTests
+    {
+        /// <summary>A dialog previewed over a period of the year.</summary>
+        static E.FrmEtatSelect Preview(E.FrmEtatSelect form, DateTime debut, DateTime fin)
+        {
+            form.Show();
+            ((DateTimePicker)form.Controls.Find("CmbFrom", true)[0]).Value = debut;
+            ((DateTimePicker)form.Controls.Find("CmbTo", true)[0]).Value = fin;
+            Click(form, "PreviewBtn");
+            return form;
+        }
+
+        /// <summary>A sale of the month to customer C001 on a VAT line of the G50 (E3B11, 19 %).</summary>
+        static void Sale(int month, decimal ht)
+        {
+            if (!new EcritureDML().IsCompteExit("4110000"))
+                Invoice(TypeSaisie.Ventes, "VT", "4110000", "C001", "7000000");
+            AchatVenteDML dml = new AchatVenteDML(TypeSaisie.Ventes);
+            dml.objData.Id = dml.GetNewId();
+            dml.objData.JrnId = "VT";
+            dml.objData.Date = new DateTime(2024, month, 10);
+            dml.objData.CompteId = "4110000";
+            dml.objData.TierId = "C001";
+            dml.objData.DocumentName = "F" + dml.objData.Id;
+            dml.objData.TotalHT = ht;
+            dml.objData.TotalTVA = ht * 0.19m;
+            dml.objData.TotalTTC = ht * 1.19m;
+            dml.AchatVenteDetailsSet.Add(new AchatVente_Details { CompteId = "7000000", MontantHT = ht, TauxTVA = 19m, CompteTvaId = "4456600", MontantTVA = ht * 0.19m, MontantTTC = ht * 1.19m, TvaId = "E3B11" });
+            dml.Insert();
+        }
+
+        [Fact]
+        public void TaxesList_OpensWithTheTaxesOfTheFile()
+        {
+            new TaxeDML().InsertUpdateDelete("INSERT INTO Taxes (ID, Taux) VALUES ('T19', 19)");
+            using (L.FrmListSelectOther form = new L.FrmListSelectOther(L.EnumObjectListToPrint.Taxes))
+            {
+                form.Show();
+                Click(form, "PreviewBtn");
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Contains(Lines(form.ArDocument), l => l.StartsWith("T19 |") && l.Contains("19.00"));
+            }
+        }
+
+        [Fact]
+        public void TreasuryRegister_ListsTheBankOperationsOfThePeriod()
+        {
+            PostYear();
+            Journal("BQ", 4, TypeJrn.Banques);
+            TresorerieDML dml = new TresorerieDML();
+            dml.objData.Id = dml.GetNewId();
+            dml.objData.JrnId = "BQ";
+            dml.objData.Type = (int)TypeEcritureStand.Recette_Autre;
+            dml.objData.CompteFinanceId = "5120000";
+            dml.objData.CompteId = "7000000";
+            dml.objData.Date = new DateTime(2024, 3, 20);
+            dml.objData.DocumentName = "Encaissement";
+            dml.objData.TotalHT = 500m;
+            dml.objData.TotalTTC = 500m;
+            dml.Insert();
+
+            using (E.FrmEtatSelect form = Preview(new E.FrmAutresEtatSelectAVT(E.EnumObjectEtatToPrint.Tresorerie), new DateTime(2024, 3, 1), new DateTime(2024, 3, 31)))
+            {
+                Assert.False(form.IsNoData);
+                string[] lines = Lines(form.ArDocument);
+                Assert.Contains(lines, l => l.EndsWith("| 7000000 | Compte 7000000 | Général | 500.00 | 0.00 | 500.00"));
+                Assert.Contains("Total du journal BQ | 500.00 | 0.00 | 500.00", lines);
+            }
+            using (E.FrmEtatSelect form = Preview(new E.FrmAutresEtatSelectAVT(E.EnumObjectEtatToPrint.Tresorerie), new DateTime(2024, 6, 1), new DateTime(2024, 6, 30)))
+                Assert.True(form.IsNoData);
+        }
+
+        [Fact]
+        public void VatDeclarations_TotalEveryLineOfThePeriod()
+        {
+            Sale(5, 1000m);
+            Sale(5, 2000m);
+            foreach (bool withRates in new[] { false, true })
+            {
+                E.FrmTaxeEtatSelect form = new E.FrmTaxeEtatSelect(E.EnumTypeEtatToPrint.Clients);
+                form.Show();
+                ((RadioButton)form.Controls.Find("RbAvecTaxe", true)[0]).Checked = withRates;
+                Click(form, "PreviewBtn");
+                Assert.Contains(Lines(form.ArDocument), l => l.StartsWith("Total général") && l.Replace(".00", "").EndsWith("| 4000 | 760 | 4760"));
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Etat104_ListsOnlyTheSalesOfItsPeriod()
+        {
+            Sale(5, 1000m);
+            Sale(6, 3000m);
+            using (E.FrmEtatSelect form = Preview(new E.FrmEtat104Select(E.EnumObjectEtatToPrint.Etat104), new DateTime(2024, 6, 1), new DateTime(2024, 6, 30)))
+                Assert.Contains(Lines(form.ArDocument), l => l.StartsWith("1 | Tiers C001") && l.EndsWith("| 3000.00 | 570.00"));
+        }
+
+        [Fact]
+        public void GeneralLedgerAndCentralisingJournal_OnAnEmptyPeriod_SayThereIsNothingToPrint()
+        {
+            PostYear();
+            Assert.True(Run(E.EnumObjectEtatToPrint.GrandLivre, E.EnumTypeEtatToPrint.Comptes, new DateTime(2024, 6, 1), new DateTime(2024, 6, 30)).IsNoData);
+            E.FrmEtatSelect centralising = new E.FrmAutresEtatSelect(E.EnumObjectEtatToPrint.Centralisateur);
+            ((ComboBox)centralising.Controls.Find("TypeCmb", true)[0]).SelectedItem = E.EnumTypeEtatToPrint.Comptes;
+            using (E.FrmEtatSelect form = Preview(centralising, new DateTime(2024, 6, 1), new DateTime(2024, 6, 30)))
+                Assert.True(form.IsNoData);
+        }
+
+        [Fact]
+        public void EquityStatement_BalanceRowsAddUpTheYearsChanges()
+        {
+            EcritureDML dml = new EcritureDML();
+            foreach (string compte in new[] { "1010000", "1060000", "5120000" })
+                if (!dml.IsCompteExit(compte))
+                {
+                    PcnDML pcn = new PcnDML();
+                    pcn.objData.Id = compte;
+                    pcn.objData.Name = "Compte " + compte;
+                    pcn.Insert();
+                }
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 1, Date = new DateTime(2024, 2, 1), CompteId = "5120000", Sens = 1, Montant = 9000m, PieceName = "P1", ArPieceName = "P1" });
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 2, Date = new DateTime(2024, 2, 1), CompteId = "1010000", Sens = 0, Montant = 5000m, Rubrique = 6000, PieceName = "P1", ArPieceName = "P1" });
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 3, Date = new DateTime(2024, 2, 1), CompteId = "1010000", Sens = 0, Montant = 3000m, Rubrique = 1000, PieceName = "P1", ArPieceName = "P1" });
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 4, Date = new DateTime(2024, 2, 1), CompteId = "1060000", Sens = 0, Montant = 1000m, Rubrique = 6000, PieceName = "P1", ArPieceName = "P1" });
+            dml.WriteDetailsData("OD", 1);
+
+            string[] lines = Preview(new E.FrmTableauxSelect(E.EnumObjectEtatToPrint.CapitauxPropres));
+            Assert.Contains(lines, l => l.EndsWith("-8000.00 | 0.00 | 0.00 | 0.00 | -1000.00") && l.Contains("31/12"));
+        }
+    }
+}
