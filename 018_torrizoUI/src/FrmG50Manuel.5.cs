@@ -94,6 +94,7 @@ namespace torrizo.UI
         /// </summary>
         private void LoadData()
         {
+            dispFactures1.Periode = CmbPeriode.SelectedIndex;
             foreach (TableG50Manuel row in new TableG50ManuelDML().GetData(CmbPeriode.SelectedIndex))
             {
                 NumericTextBox[] fields = LineFields(row.TableId, row.LigneId);
@@ -103,6 +104,19 @@ namespace torrizo.UI
                     if (fields[i] != null) fields[i].NumericValue = values[i];
                 }
             }
+        }
+
+        /// <summary>
+        /// The G50 of a period computed as Rafraîchir does and kept as Enregistrer does, for the
+        /// automatic G50 (FrmG50Select), without showing the form.
+        /// </summary>
+        internal void Compute(int periode)
+        {
+            FrmG50Manuel_Load(this, EventArgs.Empty);
+            CmbPeriode.SelectedIndex = periode;
+            LoadData();
+            btnRefresh_Click(this, EventArgs.Empty);
+            SaveData();
         }
 
         /// <summary>

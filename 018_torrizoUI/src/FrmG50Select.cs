@@ -9,9 +9,10 @@ using torrizo.Tools;
 namespace torrizo.UI
 {
     /// <summary>
-    /// The G50 of a period (a month, or a quarter 13 to 16) as its lines stand in the file
-    /// (TableG50Manuel, the period's purchase invoices): G50ManuelRp through EtatG50Factory, its
-    /// document left in ArDocument with the choice in Output, for FrmMain's viewer or printer.
+    /// The G50 of a period (a month, or a quarter 13 to 16), computed from the entries by the
+    /// manual G50's own refresh (FrmG50Manuel.Compute) into its lines (TableG50Manuel, the
+    /// period's purchase invoices), then G50ManuelRp through EtatG50Factory, its document left in
+    /// ArDocument with the choice in Output, for FrmMain's viewer or printer.
     /// </summary>
     public class FrmG50Select : BaseForm
     {
@@ -62,6 +63,10 @@ namespace torrizo.UI
             if (CmbPeriode.SelectedIndex < 1)
             {
                 return;
+            }
+            using (FrmG50Manuel g50 = new FrmG50Manuel())
+            {
+                g50.Compute(CmbPeriode.SelectedIndex);
             }
             var report = torrizo.Edition.EtatG50Factory.GetObjectG50ToPrint(CmbPeriode.SelectedIndex);
             report.Run();

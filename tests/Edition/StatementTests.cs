@@ -28,7 +28,18 @@ namespace torrizo.Tests.Edition
         static void Sale(int month, decimal ht)
         {
             if (!new EcritureDML().IsCompteExit("4110000"))
-                Invoice(TypeSaisie.Ventes, "VT", "4110000", "C001", "7000000");
+            {
+                Journal("VT", 3, TypeJrn.Ventes);
+                foreach (string id in new[] { "4110000", "7000000", "4456600" })
+                    if (!new EcritureDML().IsCompteExit(id))
+                    {
+                        PcnDML pcn = new PcnDML();
+                        pcn.objData.Id = id;
+                        pcn.objData.Name = "Compte " + id;
+                        pcn.Insert();
+                    }
+                new GlobalDml().InsertUpdateDelete(new torrizo.Dal.DataSqlParameters(), "INSERT INTO Clients (ID, Name, Adresse) VALUES ('C001', 'Tiers C001', 'Alger')");
+            }
             AchatVenteDML dml = new AchatVenteDML(TypeSaisie.Ventes);
             dml.objData.Id = dml.GetNewId();
             dml.objData.JrnId = "VT";
@@ -95,7 +106,7 @@ namespace torrizo.Tests.Edition
                 form.Show();
                 ((RadioButton)form.Controls.Find("RbAvecTaxe", true)[0]).Checked = withRates;
                 Click(form, "PreviewBtn");
-                Assert.Contains(Lines(form.ArDocument), l => l.StartsWith("Total général") && l.Replace(".00", "").EndsWith("| 4000 | 760 | 4760"));
+                Assert.Contains(Lines(form.ArDocument), l => l.StartsWith("Total général") && l.Replace(".00", "").EndsWith("| 3000 | 570 | 3570"));
                 form.Dispose();
             }
         }
@@ -140,6 +151,42 @@ namespace torrizo.Tests.Edition
 
             string[] lines = Preview(new E.FrmTableauxSelect(E.EnumObjectEtatToPrint.CapitauxPropres));
             Assert.Contains(lines, l => l.EndsWith("-8000.00 | 0.00 | 0.00 | 0.00 | -1000.00") && l.Contains("31/12"));
+        }
+
+        [Fact]
+        public void ManualG50_Refresh_ComputesTheReturnAndListsThePeriodsPurchaseInvoices()
+        {
+            new torrizo.UI.clsRepareDossier().CreateTables(file);
+            PurchaseInvoice();
+            Sale(5, 15678.40m);
+            using (torrizo.UI.FrmG50Manuel g50 = new torrizo.UI.FrmG50Manuel())
+            {
+                g50.Show();
+                ComboBox periode = (ComboBox)g50.Controls.Find("CmbPeriode", true)[0];
+                periode.SelectedIndex = 5;
+                typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(periode, new object[] { EventArgs.Empty });
+                Click(g50, "btnRefresh");
+                Assert.Equal(2977m, ((torrizo.UC.NumericTextBox)g50.Controls.Find("Tab6_Mont1", true)[0]).NumericValue);
+                torrizo.UI.DispFactures invoices = (torrizo.UI.DispFactures)g50.Controls.Find("dispFactures1", true)[0];
+                Assert.Contains(invoices.objGrid.dt.Rows.Cast<System.Data.DataRow>(), r => (string)r["TierId"] == "F001" && (decimal)r["TVA"] == 190m);
+            }
+        }
+
+        [Fact]
+        public void AutomaticG50_ComputesThePeriodsVatThenPrintsIt()
+        {
+            new torrizo.UI.clsRepareDossier().CreateTables(file);
+            PurchaseInvoice();
+            Sale(5, 15678.40m);
+            using (torrizo.UI.FrmG50Select select = new torrizo.UI.FrmG50Select())
+            {
+                select.Show();
+                ((ComboBox)select.Controls.Find("CmbPeriode", true)[0]).SelectedIndex = 5;
+                Click(select, "PreviewBtn");
+                string[] lines = Lines(select.ArDocument);
+                Assert.Contains(lines, l => l.StartsWith("E 3 B 11 |") && l.Contains("| 15,678.40 | 0.00 | 15,670.00 |") && l.EndsWith("| 2,977.00"));
+                Assert.Contains(lines, l => l.StartsWith("6 – TVA. |") && l.Contains("| 2,977.00"));
+            }
         }
     }
 }
