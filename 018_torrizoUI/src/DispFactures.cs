@@ -282,25 +282,25 @@ namespace torrizo.UI
                 objDataGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
                 objDataGrid.MultiSelect = false;
 
-                this.objDataGrid.Columns["ID"].HeaderText = DrarezaString.Code;
-                this.objDataGrid.Columns["ID"].ReadOnly = true;
-                this.objDataGrid.Columns["ID"].SortMode = DataGridViewColumnSortMode.NotSortable;
+                this.objDataGrid.Columns["TierId"].HeaderText = DrarezaString.FournisseurNo;
+                this.objDataGrid.Columns["TierId"].ReadOnly = true;
+                this.objDataGrid.Columns["TierId"].SortMode = DataGridViewColumnSortMode.NotSortable;
 
-                this.objDataGrid.Columns["ArName"].HeaderText = DrarezaString.Name;
-                this.objDataGrid.Columns["ArName"].ReadOnly = true;
-                this.objDataGrid.Columns["ArName"].SortMode = DataGridViewColumnSortMode.NotSortable;
+                this.objDataGrid.Columns["TierName"].HeaderText = DrarezaString.FournisseurNom;
+                this.objDataGrid.Columns["TierName"].ReadOnly = true;
+                this.objDataGrid.Columns["TierName"].SortMode = DataGridViewColumnSortMode.NotSortable;
 
-                this.objDataGrid.Columns["ArPrenom"].HeaderText = DrarezaString.Prenom;
-                this.objDataGrid.Columns["ArPrenom"].ReadOnly = true;
-                this.objDataGrid.Columns["ArPrenom"].SortMode = DataGridViewColumnSortMode.NotSortable;
+                this.objDataGrid.Columns["FactId"].HeaderText = DrarezaString.FactureNo;
+                this.objDataGrid.Columns["FactId"].ReadOnly = true;
+                this.objDataGrid.Columns["FactId"].SortMode = DataGridViewColumnSortMode.NotSortable;
 
                 foreach (DataGridViewColumn c in objDataGrid.Columns)
                 {
-                    if (c.Name != "ID" && c.Name != "ArName" && c.Name != "ArPrenom")
+                    if (c.Name != "TierId" && c.Name != "TierName" && c.Name != "FactId")
                         c.Visible = false;
                 }
-                idIndex = this.objDataGrid.Columns["ID"].Index;
-                nameIndex = this.objDataGrid.Columns["ArName"].Index;
+                idIndex = this.objDataGrid.Columns["TierId"].Index;
+                nameIndex = this.objDataGrid.Columns["TierName"].Index;
 
                 return true;
             }
