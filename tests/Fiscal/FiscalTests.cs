@@ -118,10 +118,10 @@ namespace torrizo.Tests.Fiscal
         {
             PostYear();
             string text = Preview(F.EnumObjectEtatFiscToPrint.bilanFisc);
-            Assert.Contains("Bilan actif 07 | 5,000.00 | 0.00 | 5,000.00", text);
-            Assert.Contains("Bilan actif 28 | 5,800.00 | 0.00 | 5,800.00", text);
-            Assert.Contains("Bilan passif 06 | 800.00", text);
-            Assert.Contains("Bilan passif 23 | 5,800.00", text);
+            Assert.Contains("Autres immobilisations corporelles | 5,000.00 | 0.00 | 5,000.00", text);
+            Assert.Contains("TOTAL GENERAL ACTIF | 5,800.00 | 0.00 | 5,800.00", text);
+            Assert.Contains("Résultat net - Résultat net part du groupe (1) | 800.00", text);
+            Assert.Contains("TOTAL GENERAL PASSIF (I+II+III) | 5,800.00", text);
         }
 
         [Fact]
@@ -130,8 +130,8 @@ namespace torrizo.Tests.Fiscal
             PostYear();
             DBTools.currentLang = LanguageTypes.Arabic;
             string text = Preview(F.EnumObjectEtatFiscToPrint.bilanFisc);
-            Assert.Contains("0.00 | 5,800.00 | 0.00 | 5,800.00 | Bilan actif 28", text);
-            Assert.DoesNotContain("Bilan actif 28 |", text);
+            Assert.Contains("0.00 | 5,800.00 | 0.00 | 5,800.00 | TOTAL GENERAL ACTIF", text);
+            Assert.DoesNotContain("TOTAL GENERAL ACTIF |", text);
         }
 
         [Fact]
