@@ -201,7 +201,7 @@ namespace torrizo.Edition
 				strSql += @") ";
 			}
 			strSql += "ORDER BY JrnId,DateCustom";
-			List<TypeObject> arrMoisSet = UnboundObjectDML.GetMoisSet(false);
+			List<TypeObject> arrMoisSet = UnboundObjectDML.GetMoisSet(true);
 			GlobalDml objGDml = new GlobalDml();
 			DataSet ds = new DataSet();
 			if (objGDml.GetDataSet(strSql, ref ds))

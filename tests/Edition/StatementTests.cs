@@ -91,6 +91,10 @@ namespace torrizo.Tests.Edition
                 Assert.Contains(lines, l => l.EndsWith("| 7000000 | Compte 7000000 | Général | 500.00 | 0.00 | 500.00"));
                 Assert.Contains("Total du journal BQ | 500.00 | 0.00 | 500.00", lines);
             }
+            E.FrmEtatSelect byMonth = new E.FrmAutresEtatSelectAVT(E.EnumObjectEtatToPrint.Tresorerie);
+            ((ComboBox)byMonth.Controls.Find("TypeCmb", true)[0]).SelectedItem = E.EnumTypeEtatToPrint.TresorerieParMois;
+            using (E.FrmEtatSelect form = Preview(byMonth, new DateTime(2024, 1, 1), new DateTime(2024, 12, 31)))
+                Assert.Contains("Sous total pour  Mars | 500.00 | 0.00 | 500.00", Lines(form.ArDocument));
             using (E.FrmEtatSelect form = Preview(new E.FrmAutresEtatSelectAVT(E.EnumObjectEtatToPrint.Tresorerie), new DateTime(2024, 6, 1), new DateTime(2024, 6, 30)))
                 Assert.True(form.IsNoData);
         }
