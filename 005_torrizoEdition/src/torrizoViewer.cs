@@ -95,6 +95,9 @@ namespace torrizo.Edition
         {
             if (!backgroundWorker1.IsBusy)
             {
+                // Stopped here, on the timer's own thread, so ticks cannot pile up while the pass
+                // runs; RunWorkerCompleted decides whether it starts again.
+                timer1.Stop();
                 backgroundWorker1.RunWorkerAsync(this);
             }
         }
@@ -105,9 +108,6 @@ namespace torrizo.Edition
         /// </summary>
         void backgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            // Stops the timer first so ticks cannot pile up while this pass runs.
-            // RunWorkerCompleted decides whether it starts again.
-            timer1.Stop();
             { try { this.Invoke(myDelegate); } catch { try { backgroundWorker1.CancelAsync(); } catch { } } }
         }
         void SetEnabledMethode()
