@@ -93,7 +93,11 @@ namespace torrizo.Edition
         }
         void timer1_Tick(object sender, EventArgs e)
         {
-            if (!backgroundWorker1.IsBusy)
+            // Stops the timer first, on the UI thread, so ticks cannot pile up while a pass runs.
+            // RunWorkerCompleted decides whether it starts again. A viewer whose tab was removed
+            // is on no form any more: its timer ends with it.
+            timer1.Stop();
+            if (!backgroundWorker1.IsBusy && FindForm() != null)
             {
                 // Stopped here, on the timer's own thread, so ticks cannot pile up while the pass
                 // runs; RunWorkerCompleted decides whether it starts again.

@@ -186,7 +186,13 @@ namespace Infragistics.Win.UltraWinTabControl
             TabPage kept = Strip.TabPages.Cast<TabPage>().FirstOrDefault(p => wanted.Contains(p));
             if (kept != null && !wanted.Contains(Strip.SelectedTab)) Strip.SelectedTab = kept;
             foreach (TabPage page in Strip.TabPages.Cast<TabPage>().Where(p => !wanted.Contains(p)).ToList())
+            {
+                // The focus leaves a page before it goes, as the real control does: the TabControl
+                // would otherwise be entered while it still counts the removed page.
+                ContainerControl container = Strip.GetContainerControl() as ContainerControl;
+                if (page.ContainsFocus || (container != null && page.Contains(container.ActiveControl))) Strip.Select();
                 Strip.TabPages.Remove(page);
+            }
             for (int i = 0; i < wanted.Count; i++)
                 if (i >= Strip.TabPages.Count || Strip.TabPages[i] != wanted[i]) Strip.TabPages.Insert(i, wanted[i]);
             if (Strip.SelectedIndex >= Strip.TabCount) Strip.SelectedIndex = Strip.TabCount - 1;
