@@ -99,9 +99,6 @@ namespace torrizo.Edition
             timer1.Stop();
             if (!backgroundWorker1.IsBusy && FindForm() != null)
             {
-                // Stopped here, on the timer's own thread, so ticks cannot pile up while the pass
-                // runs; RunWorkerCompleted decides whether it starts again.
-                timer1.Stop();
                 backgroundWorker1.RunWorkerAsync(this);
             }
         }

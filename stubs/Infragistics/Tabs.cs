@@ -132,9 +132,8 @@ namespace Infragistics.Win.UltraWinTabControl
             owner.ShowTabs();
         }
 
-        // A copy is walked: FrmMain removes a report's tab while it walks the tabs.
-        public IEnumerator<UltraTab> GetEnumerator() { return tabs.ToList().GetEnumerator(); }
-        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+        public IEnumerator<UltraTab> GetEnumerator() { return tabs.GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return tabs.GetEnumerator(); }
     }
 
     /// <summary>What both tab controls share: the tabs, shown in a TabControl.</summary>
@@ -182,9 +181,6 @@ namespace Infragistics.Win.UltraWinTabControl
             var wanted = tabs.Where(t => t.Visible).Select(t => t.Page).ToList();
             if (wanted.SequenceEqual(Strip.TabPages.Cast<TabPage>())) return;
             showing = true;
-            // Mono moves the focus off a removed selected page before it drops its index: another page is selected first.
-            TabPage kept = Strip.TabPages.Cast<TabPage>().FirstOrDefault(p => wanted.Contains(p));
-            if (kept != null && !wanted.Contains(Strip.SelectedTab)) Strip.SelectedTab = kept;
             foreach (TabPage page in Strip.TabPages.Cast<TabPage>().Where(p => !wanted.Contains(p)).ToList())
             {
                 // The focus leaves a page before it goes, as the real control does: the TabControl

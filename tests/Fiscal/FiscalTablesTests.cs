@@ -47,7 +47,7 @@ namespace torrizo.Tests.Fiscal
             tcr.PeriodeDebut = new DateTime(2024, 1, 1);
             tcr.PeriodeFin = new DateTime(2024, 12, 31);
             tcr.Run();
-            string result = tcr.Document.Pages.Cast<Page>().SelectMany(p => p.TextLines(" | ")).Single(l => l.StartsWith("Tcr 30 | ")).Split('|')[1].Trim();
+            string result = tcr.Document.Pages.Cast<Page>().SelectMany(p => p.TextLines(" | ")).Single(l => l.StartsWith("X - RESULTAT NET DE L'EXERCICE | ")).Split('|')[1].Trim();
             using (F.FrmTablFiscSelect form = Select(F.EnumObjectEtatFiscToPrint.tcrFisc))
             {
                 Document document = form.ArDocument;
@@ -55,11 +55,11 @@ namespace torrizo.Tests.Fiscal
                 PageItem debit = document.Pages[0].Items.First(i => i.Text == "Débit");
                 // 600 000 of sales less 240 000 of materials used, 12 000 of TAP and 50 000 of depreciation: a profit.
                 Assert.Equal(298000m, decimal.Parse(result, System.Globalization.CultureInfo.InvariantCulture));
-                Assert.Equal(credit.Left, Amount(document, "Tcr 30", "298,000.00").Left);
-                Assert.Equal(debit.Left, Amount(document, "Tcr 25", "302,000.00").Left);
+                Assert.Equal(credit.Left, Amount(document, "X - RESULTAT NET DE L'EXERCICE", "298,000.00").Left);
+                Assert.Equal(debit.Left, Amount(document, "TOTAL DES CHARGES DES ACTIVITES ORDINAIRES", "302,000.00").Left);
             }
             DBTools.currentLang = LanguageTypes.Arabic;
-            Assert.Contains("298000.00 | Tcr 30", Preview(F.EnumObjectEtatFiscToPrint.tcrFisc));
+            Assert.Contains("298000.00 | X - RESULTAT NET DE L'EXERCICE", Preview(F.EnumObjectEtatFiscToPrint.tcrFisc));
         }
 
         [Fact]
