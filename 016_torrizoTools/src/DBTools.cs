@@ -147,10 +147,10 @@ namespace torrizo.Tools
                     dbList.Clear();
                     for (int i = 0; i < systemFile.Length; i++)
                     {
-                        // Compares against the exact path built as path + "\\" + name, so a path
-                        // passed with a trailing backslash or in different casing will not match,
-                        // and the system file stays in dbList.
-                        if (systemFile[i] != path + "\\" + DossPrefix + SystemDbSuffix)
+                        // Compares against the exact path built from path and name, so a path
+                        // passed in different casing will not match, and the system file stays
+                        // in dbList.
+                        if (systemFile[i] != System.IO.Path.Combine(path, DossPrefix + SystemDbSuffix))
                         {
                             dbList.Add(systemFile[i]);
                         }
@@ -180,7 +180,7 @@ namespace torrizo.Tools
                 dbList.Clear();
                 for (int i = 0; i < systemFiles.Length; i++)
                 {
-                    if (systemFiles[i] != path + "\\" +  DossPrefix + SystemDbSuffix)
+                    if (systemFiles[i] != System.IO.Path.Combine(path, DossPrefix + SystemDbSuffix))
                     {
                         dbList.Add(systemFiles[i]);
                     }
