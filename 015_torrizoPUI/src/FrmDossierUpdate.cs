@@ -22,6 +22,7 @@ namespace torrizo.PUI
         string _fileName;
         string _nom;
         byte[] _logo;
+        bool logoPicked;
 
         private IContainer components;
         private Button OkBtn;
@@ -130,12 +131,12 @@ namespace torrizo.PUI
             return true;
         }
         /// <summary>
-        /// When the stored logo is null, the picture box gets a 1x1 bitmap and the bound object
-        /// gets a zero-length array in place of null.
+        /// When the stored logo is null or empty, the picture box gets a 1x1 bitmap and the bound
+        /// object gets a zero-length array in place of null.
         /// </summary>
         private void logoBinding_Format(object sender,ConvertEventArgs e)
         {
-            if (e.Value == null)
+            if (e.Value == null || ((byte[])e.Value).Length == 0)
             {
                 Bitmap bmp = new Bitmap(1, 1);
                 e.Value = bmp;
@@ -215,11 +216,10 @@ namespace torrizo.PUI
         private void btnOk_Click(object sender, EventArgs e)
         {
             // Reloads the company record into a new object and then overwrites only the logo and
-            // period dates. The logo saved is this form's Logo value: an empty array unless a file
-            // was picked in this dialog.
+            // period dates. The logo is written only when one was picked or cleared in this dialog.
             DossierDML dml = new DossierDML();
             dml.FillObject();
-            dml.objData.Logo = this.Logo;
+            if (logoPicked) dml.objData.Logo = this.Logo;
             dml.objData.PeriodeDebut = CmbDateDu.Value;
             dml.objData.PeriodeFin = CmbDateAu.Value;
             dml.Update();
@@ -262,6 +262,7 @@ namespace torrizo.PUI
                      bmp.Save(ms, ImageFormat.Bmp);
                      byte[] bmpBytes = ms.ToArray();
                      this.Logo = bmpBytes;
+                     logoPicked = true;
                  }
              }
              setfocus();
@@ -275,6 +276,7 @@ namespace torrizo.PUI
              MemoryStream ms = new MemoryStream();
              byte[] bmpBytes = ms.ToArray();
              this.Logo = bmpBytes;
+             logoPicked = true;
              setfocus();
          }
          /// <summary>
