@@ -679,6 +679,7 @@ namespace torrizo.PUI
             tsBtnEmployes.Enabled = Enable;
             tsBtnElements.Enabled = Enable;
             tsBtnAbsences.Enabled = Enable;
+            reparerDossMenuItem.Enabled = Enable;
 
             // These four top-level menus stay usable even without an open dossier.
             DossierMenu.Enabled = true;
@@ -1208,6 +1209,11 @@ namespace torrizo.PUI
         private void UpdateMenuItem_Click(object sender, EventArgs e)
         {
             Factory.Update(this);
+        }
+
+        private void reparerDossMenuItem_Click(object sender, EventArgs e)
+        {
+            Factory.ReparerDb(this);
         }
 
         private void sauvegardeMenuItem_Click(object sender, EventArgs e)
@@ -2010,6 +2016,7 @@ namespace torrizo.PUI
         {
             TorrizoTools.currentUser = null;
             UserLogin();
+            EnableDisable(DBTools.currentDossierName != string.Empty);
         }
         #endregion
 
@@ -2243,6 +2250,7 @@ namespace torrizo.PUI
             // 
             this.reparerDossMenuItem.Name = "reparerDossMenuItem";
             resources.ApplyResources(this.reparerDossMenuItem, "reparerDossMenuItem");
+            this.reparerDossMenuItem.Click += new System.EventHandler(this.reparerDossMenuItem_Click);
             // 
             // SolutionReseauMenuItem
             // 
