@@ -22,6 +22,16 @@ namespace torrizo.PUI
         public override string HeadingText { get { return DrarezaString.Absences; } }
         protected override BaseDML Dml { get { return objDataDml; } }
         protected override string SelectQry { get { return objDataDml.GetSelectAllQry(); } }
+
+        protected override string[,] ShownColumns
+        {
+            get
+            {
+                bool ar = DBTools.currentLang == LanguageTypes.Arabic;
+                return new string[,] { { "Id", DrarezaString.Matricule }, { ar ? "ArName" : "Name", DrarezaString.Name }, { ar ? "ArPrenom" : "Prenom", DrarezaString.Prenom },
+                    { "AB", DrarezaString.Absences }, { "EX", DrarezaString.AbsencesExceptionnelles }, { "CP", DrarezaString.NombreDeJoursDeConge } };
+            }
+        }
         protected override void CreateRow() { }
         protected override void DeleteRow(string id) { }
 

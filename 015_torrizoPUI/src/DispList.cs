@@ -50,6 +50,15 @@ namespace torrizo.PUI
         protected abstract void UpdateRow(string id);
         protected abstract void DeleteRow(string id);
 
+        /// <summary>
+        /// The columns a user reads, by name, with their headings: the code and the name in the
+        /// screen's language, as the other lists show them. The query's other columns are hidden.
+        /// </summary>
+        protected virtual string[,] ShownColumns
+        {
+            get { return new string[,] { { "Id", DrarezaString.Code }, { DBTools.currentLang == LanguageTypes.Arabic ? "ArName" : "Name", DrarezaString.Name } }; }
+        }
+
         internal string SelectedId
         {
             get
@@ -90,8 +99,16 @@ namespace torrizo.PUI
             DataTable dt = new DataTable();
             if (Dml.GetDataTable(SelectQry, ref dt))
             {
+                // The shown columns come first in the table, so the grid lays them out in order.
+                string[,] shown = ShownColumns;
+                for (int i = 0; i < shown.GetLength(0); i++)
+                    dt.Columns[shown[i, 0]].SetOrdinal(i);
                 objDataGrid.dt = dt;
                 objDataGrid.DataSource = dt;
+                foreach (DataGridViewColumn column in objDataGrid.Columns)
+                    column.Visible = dt.Columns[column.DataPropertyName].Ordinal < shown.GetLength(0);
+                for (int i = 0; i < shown.GetLength(0); i++)
+                    objDataGrid.Columns[shown[i, 0]].HeaderText = shown[i, 1];
             }
         }
 

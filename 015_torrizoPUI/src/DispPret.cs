@@ -658,7 +658,7 @@ namespace torrizo.PUI
         }
         public void MultiLang()
         {
-            this.Text = DrarezaString.EcrituresOuvertureDePassage;
+            this.Text = DrarezaString.Prets;
             // BindingNavigator replaces `{0}` with the row count.
             bindingNavigatorCountItem.Text = DrarezaString.Of + "{0}";
             bindingNavigatorPositionItem.ToolTipText = DrarezaString.PositionActuelle;

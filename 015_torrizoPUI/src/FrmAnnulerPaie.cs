@@ -88,8 +88,8 @@ namespace torrizo.PUI
             PeriodeGB.Text = DrarezaString.Periode;
             MoisLbl.Text = DrarezaString.MoisDe + " (" + DrarezaString.altf3 + ") ";
             AllChk.Text = DrarezaString.Tous + " (" + DrarezaString.altf4 + ")";
-            OkBtn.Text = DrarezaString.Imprimer + " " + DrarezaString.f11;
-            OkBtn.Image = DrarezaImg.Print;
+            OkBtn.Text = DrarezaString.Supprimer + " " + DrarezaString.f11;
+            OkBtn.Image = DrarezaImg.DeleteImage;
             CancelBtn.Text = DrarezaString.Quiter + " " + DrarezaString.f12;
         }
        
