@@ -15,6 +15,11 @@ namespace torrizo.PUI
         public override string HeadingText { get { return DrarezaString.ElementsDePaie + " (" + DrarezaString.Entreprise + ")"; } }
         protected override BaseDML Dml { get { return objDataDml; } }
         protected override string SelectQry { get { return objDataDml.GetSelectAllQry(); } }
+
+        protected override string[,] ShownColumns
+        {
+            get { return new string[,] { { "Code", DrarezaString.Code }, { "RubId", DrarezaString.Rubrique }, { "UniteId", DrarezaString.Unite }, { "Taux", DrarezaString.Taux }, { "Choix", DrarezaString.Type } }; }
+        }
         protected override void CreateRow() { Edit(TypeOfEdit.Creation, string.Empty); }
         protected override void UpdateRow(string id) { Edit(TypeOfEdit.Modification, id); }
 
