@@ -681,6 +681,7 @@ namespace torrizo.PUI
             tsBtnEmployes.Enabled = Enable;
             tsBtnElements.Enabled = Enable;
             tsBtnAbsences.Enabled = Enable;
+            reparerDossMenuItem.Enabled = Enable;
 
             // These four top-level menus stay usable even without an open dossier.
             DossierMenu.Enabled = true;
@@ -1212,6 +1213,11 @@ namespace torrizo.PUI
         private void UpdateMenuItem_Click(object sender, EventArgs e)
         {
             Factory.Update(this);
+        }
+
+        private void reparerDossMenuItem_Click(object sender, EventArgs e)
+        {
+            Factory.ReparerDb(this);
         }
 
         private void sauvegardeMenuItem_Click(object sender, EventArgs e)
@@ -2014,6 +2020,7 @@ namespace torrizo.PUI
         {
             TorrizoTools.currentUser = null;
             UserLogin();
+            EnableDisable(DBTools.currentDossierName != string.Empty);
         }
         #endregion
 
@@ -2249,6 +2256,7 @@ namespace torrizo.PUI
             // 
             this.reparerDossMenuItem.Name = "reparerDossMenuItem";
             resources.ApplyResources(this.reparerDossMenuItem, "reparerDossMenuItem");
+            this.reparerDossMenuItem.Click += new System.EventHandler(this.reparerDossMenuItem_Click);
             // 
             // SolutionReseauMenuItem
             // 
