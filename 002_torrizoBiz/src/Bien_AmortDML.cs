@@ -421,14 +421,14 @@ namespace torrizo.Biz
                         }
                         else if (Convert.ToInt32(objAmortSet[nn2].Anne) > Convert.ToInt32(anne_cession))
                         {
-                            // After the disposal year, the remaining net value (the previous row's
-                            // VCN) becomes the VOR of every later row. Each later row is charged
-                            // that value divided by the number of units kept, and the cumul
-                            // restarts from zero.
+                            // After the disposal year, the kept units' net value (their share of
+                            // this row's opening net value) becomes the VOR of every later row. It
+                            // is spread evenly over the remaining years, and the cumul restarts
+                            // from zero.
                             if (objBien.Quantite - cession_mois > 0)
                             {
-                                val_amort_rest = objAmortSet[nn2 - 1].VCN;
-                                val_amort_fin_p = val_amort_rest / Convert.ToDecimal(objBien.Quantite - cession_mois);
+                                val_amort_rest = (objAmortSet[nn2].VCN + objAmortSet[nn2].DotAmort) / Convert.ToDecimal(objBien.Quantite) * (objBien.Quantite - cession_mois);
+                                val_amort_fin_p = val_amort_rest / Convert.ToDecimal(objAmortSet.Count - nn2);
                                 objAmortSet[nn2].CumulDot = 0;
                                 dt_cumul_fevr = 0;
                                 for (jj_fin_p = nn2; jj_fin_p < objAmortSet.Count; jj_fin_p++)
@@ -947,8 +947,8 @@ namespace torrizo.Biz
                         // units remain, the rows are kept and the scan simply stops.
                         if (myBien.Quantite - cession_mois > 0)
                         {
-                            decimal val_amort_rest = objAmortSetBase[nn2 - 1].VCN;
-                            decimal val_amort_fin_p = val_amort_rest / (myBien.Quantite - cession_mois);
+                            decimal val_amort_rest = (objAmortSetBase[nn2].VCN + objAmortSetBase[nn2].DotAmort) / (decimal)myBien.Quantite * (myBien.Quantite - cession_mois);
+                            decimal val_amort_fin_p = val_amort_rest / (objAmortSetBase.Count - nn2);
                             objAmortSetBase[nn2].CumulDot = 0;
                             decimal dt_cumul_fevr = 0;
                             for (int jj_fin_p = nn2; jj_fin_p < objAmortSetBase.Count; jj_fin_p++)

@@ -272,8 +272,8 @@ namespace torrizo.UI
                     NameTxt.Text = ObjBien.ArName;
                 }
 
-                DateDebutCmb.Text = ObjBien.DateDebutAmort.ToString();
-                DateFinCmb.Text = ObjBien.DateFinAmort.ToString();
+                DateDebutCmb.Value = ObjBien.DateDebutAmort;
+                DateFinCmb.Value = ObjBien.DateFinAmort;
                 // ModeAmort 1 is shown as linear. Any other value, including 0, is shown as
                 // declining.
                 if (ObjBien.ModeAmort == 1)
