@@ -109,7 +109,7 @@ CREATE TABLE Biens (
     DateFinAmort DATETIME,
     DossierId INTEGER DEFAULT 0,
     FrnID VARCHAR(50) DEFAULT '',
-    Id VARCHAR(50) DEFAULT '',
+    ID VARCHAR(50) DEFAULT '',
     IsBienCompose YESNO DEFAULT NO,
     IsDeductible YESNO DEFAULT NO,
     IsVehicule YESNO DEFAULT NO,
@@ -135,7 +135,7 @@ CREATE TABLE Biens (
     VehiculePuissance VARCHAR(255) DEFAULT '',
     VehiculeSerie VARCHAR(255) DEFAULT '',
     VehiculeType VARCHAR(255) DEFAULT '',
-    PRIMARY KEY (Id));
+    PRIMARY KEY (ID));
 
 CREATE TABLE Biens_Amort (
     Anne VARCHAR(255) DEFAULT '',
@@ -161,11 +161,11 @@ CREATE TABLE Biens_Amort (
 CREATE TABLE Biens_Cat (
     ArName VARCHAR(255) DEFAULT '',
     DossierId INTEGER DEFAULT 0,
-    Id VARCHAR(50) DEFAULT '',
+    ID VARCHAR(50) DEFAULT '',
     LastUpdated DATETIME,
     Name VARCHAR(255) DEFAULT '',
     Updater VARCHAR(50) DEFAULT '',
-    PRIMARY KEY (Id));
+    PRIMARY KEY (ID));
 
 CREATE TABLE Biens_Cession (
     Anne VARCHAR(255) DEFAULT '',
@@ -216,7 +216,7 @@ CREATE TABLE Chequiers (
     Compte VARCHAR(50) DEFAULT '',
     DateOuv DATETIME,
     FirstNumber INTEGER DEFAULT 0,
-    Id VARCHAR(50) DEFAULT '',
+    ID VARCHAR(50) DEFAULT '',
     Jrn VARCHAR(255) DEFAULT '',
     LastNumber INTEGER DEFAULT 0,
     Status INTEGER DEFAULT 0,
@@ -224,7 +224,7 @@ CREATE TABLE Chequiers (
     DossierId INTEGER DEFAULT 0,
     LastUpdated DATETIME,
     Updater VARCHAR(50) DEFAULT '',
-    PRIMARY KEY (Id));
+    PRIMARY KEY (ID));
 
 CREATE TABLE Clients (
     Adresse VARCHAR(255) DEFAULT '',
@@ -628,11 +628,11 @@ CREATE TABLE Tresorerie_Details (
 CREATE TABLE Unites (
     ArName VARCHAR(255) DEFAULT '',
     DossierId INTEGER DEFAULT 0,
-    Id VARCHAR(50) DEFAULT '',
+    ID VARCHAR(50) DEFAULT '',
     LastUpdated DATETIME,
     Name VARCHAR(255) DEFAULT '',
     Updater VARCHAR(50) DEFAULT '',
-    PRIMARY KEY (Id));
+    PRIMARY KEY (ID));
 
 CREATE TABLE Users (
     ArName VARCHAR(255) DEFAULT '',

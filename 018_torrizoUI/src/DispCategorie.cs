@@ -92,6 +92,7 @@ namespace torrizo.UI
             // before.
             if (objDataDml.GetDataSet(strQuery, ref ds))
             {
+                objDataGrid.da = objDataDml.GetDataAdapter(strQuery);
                 objDataGrid.dt = ds.Tables[0];
                 // Only the exact culture name "fr-FR" uses the "Name" column. Every other UI
                 // culture uses "ArName", so the query must return that column as well.

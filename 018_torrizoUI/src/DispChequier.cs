@@ -625,6 +625,7 @@ namespace torrizo.UI
                 // Traitement binds from objDataGrid.dt, so the table has to be assigned first.
                 // Only the first table of the result is used. If the query fails, the grid keeps
                 // whatever it had.
+                objDataGrid.da = objDataDml.GetDataAdapter(strQuery);
                 objDataGrid.dt = objDataSet.Tables[0];
                 Traitement();
                 objDataGrid.CtrlLoad();
@@ -668,7 +669,7 @@ namespace torrizo.UI
                 // IsEditable.
                 foreach (DataGridViewColumn a in objDataGrid.Columns)
                 {
-                    if (a.Name != "ID" && a.Name != "DateOuv" && a.Name != "FirstNumber" && a.Name != "LastNumber")
+                    if (a.Name != "ID" && a.Name != "Date" && a.Name != "FirstNumber" && a.Name != "LastNumber")
                     {
                         a.Visible = false;
                     }

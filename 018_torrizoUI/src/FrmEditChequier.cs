@@ -503,7 +503,7 @@ namespace torrizo.UI
             IDTxt.DataBindings.Add("Text", objDataDml.objData, "Id", false,
                                    DataSourceUpdateMode.OnPropertyChanged, string.Empty);
 
-            DateOuv.DataBindings.Add("Text", objDataDml.objData, "DateOuv", false,
+            DateOuv.DataBindings.Add("Value", objDataDml.objData, "DateOuv", false,
                                   DataSourceUpdateMode.OnPropertyChanged, string.Empty);
 
             FirstNumberTxt.DataBindings.Add("Text", objDataDml.objData, "FirstNumber", false,

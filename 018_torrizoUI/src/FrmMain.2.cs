@@ -365,6 +365,7 @@ namespace torrizo.UI
             FrnsMenuItem,
             SectionsMenuItem,
             BudgetsMenuItem,
+            ChequiersMenuItem,
             TaxesMenuItem,
             TaxesTypeMenuItem,
             TAPMenuItem,

@@ -90,6 +90,7 @@ namespace torrizo.UI
             SectionsMenuItem.Image = DrarezaImg.CentresDeCouts;
             BudgetsMenuItem.Text = DrarezaString.Budgets;
             BudgetsMenuItem.Image = DrarezaImg.ViewGridlines;
+            ChequiersMenuItem.Text = DrarezaString.Chequiers;
             TaxesMenuItem.Text = DrarezaString.Taxes;
             TaxesMenuItem.Image = DrarezaImg.Calculator;
             TaxesTypeMenuItem.Text = DrarezaString.TypeTaxe;
