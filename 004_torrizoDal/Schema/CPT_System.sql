@@ -490,6 +490,7 @@ CREATE TABLE Notes (
     ArId VARCHAR(50) DEFAULT '',
     ArName VARCHAR(255) DEFAULT '',
     Category INTEGER DEFAULT 0,
+    DossierId INTEGER DEFAULT 0,
     Id VARCHAR(50) DEFAULT '',
     Name VARCHAR(255) DEFAULT '',
     ParentId INTEGER DEFAULT 0,
@@ -724,3 +725,15 @@ CREATE TABLE Version (
 -- with; his password (at least 4 characters, as the users screen asks) is changed there.
 INSERT INTO Users (Id, Name, ArName, Pwd, Type, DossierId, TypeEcritureStandard, Mask, Updater)
     VALUES (1, 'Admin', 'Admin', 'admin', 0, 0, 0, '', '');
+
+-- The notes of the statements that the menu lists (ParentId as EnumTypeNote: 1 balance sheet,
+-- 2 TCR, 3 cash flow, 4 equity): the notes screen only modifies them, and each statement prints
+-- its own. The sources name no note: one a statement, under the statement's name, its text empty.
+INSERT INTO Notes (Id, ArId, Name, ArName, Annotation, ArAnnotation, Category, DossierId, ParentId, LastUpdated, Updater)
+    VALUES ('1', '1', 'Bilan', 'Bilan', '', '', 0, 0, 1, Now(), '');
+INSERT INTO Notes (Id, ArId, Name, ArName, Annotation, ArAnnotation, Category, DossierId, ParentId, LastUpdated, Updater)
+    VALUES ('2', '2', 'TCR', 'TCR', '', '', 0, 0, 2, Now(), '');
+INSERT INTO Notes (Id, ArId, Name, ArName, Annotation, ArAnnotation, Category, DossierId, ParentId, LastUpdated, Updater)
+    VALUES ('3', '3', 'Tableau des flux de trésorerie', 'Tableau des flux de trésorerie', '', '', 0, 0, 3, Now(), '');
+INSERT INTO Notes (Id, ArId, Name, ArName, Annotation, ArAnnotation, Category, DossierId, ParentId, LastUpdated, Updater)
+    VALUES ('4', '4', 'Variation des capitaux propres', 'Variation des capitaux propres', '', '', 0, 0, 4, Now(), '');

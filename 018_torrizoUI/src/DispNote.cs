@@ -67,7 +67,7 @@ namespace torrizo.UI
             }
             this.Dock = DockStyle.Fill;
             MultiLang();
-            GetData(objDataDml.GetSelectAllQry());
+            GetData(objDataDml.GetNotesQry(ParentId));
             // Runs after GetData because selecting the code button sorts by idIndex, which the
             // column setup assigns.
             radioButtonId.PerformClick();

@@ -16,6 +16,7 @@ namespace torrizo.UI
             dml.objData.ParentId = bien.Id;
             dml.objData.Anne = TorrizoTools.objDossierDML.objData.Exercice.ToString();
             EditType = TypeOfEdit.Creation;
+            Text = torrizo.ElbeRel.Properties.DrarezaString.Cession;
         }
     }
 }

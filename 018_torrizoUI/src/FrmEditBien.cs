@@ -10,6 +10,7 @@ namespace torrizo.UI
         public FrmEditBien()
             : base(new BienDML())
         {
+            Text = torrizo.ElbeRel.Properties.DrarezaString.Bien;
         }
     }
 }

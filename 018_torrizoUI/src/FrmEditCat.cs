@@ -10,6 +10,7 @@ namespace torrizo.UI
         public FrmEditCat()
             : base(new CategorieDML())
         {
+            Text = torrizo.ElbeRel.Properties.DrarezaString.Categorie;
         }
     }
 }

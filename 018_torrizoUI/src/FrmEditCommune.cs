@@ -10,6 +10,7 @@ namespace torrizo.UI
         public FrmEditCommune()
             : base(new CommuneDML())
         {
+            Text = torrizo.ElbeRel.Properties.DrarezaString.Commune;
         }
 
         /// <summary>

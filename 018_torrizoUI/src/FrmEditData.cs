@@ -215,7 +215,7 @@ namespace torrizo.UI
 
         private void InsertUpdate()
         {
-            if (!ReadInputs())
+            if (!ReadInputs() || !CodeChecked())
             {
                 return;
             }
@@ -228,6 +228,35 @@ namespace torrizo.UI
                 DialogResult = DialogResult.OK;
                 Close();
             }
+        }
+
+        /// <summary>
+        /// False, with the code's field marked, where CheckCode refuses the code typed.
+        /// </summary>
+        private bool CodeChecked()
+        {
+            PropertyInfo id = Field("Id");
+            Control input;
+            if (id == null || id.PropertyType != typeof(string) || !inputs.TryGetValue(id, out input))
+            {
+                return true;
+            }
+            string error = CheckCode(input.Text.Trim());
+            if (error != null)
+            {
+                errorProvider1.SetError(input, error);
+                input.Focus();
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Why the code is refused, or null: a code may not be empty.
+        /// </summary>
+        protected virtual string CheckCode(string code)
+        {
+            return code.Length == 0 ? DrarezaMessage.ErrorCodeVide : null;
         }
 
         /// <summary>

@@ -11,7 +11,8 @@ namespace torrizo.UI
     /// <summary>
     /// The plain grid editor of the rows that belong to one parent (the budget lines of a cost
     /// centre, the cheques of a chequebook): the rows whose parent column is ID, edited in a grid
-    /// and saved together, the parent's rows replaced by the grid's, values as parameters.
+    /// and saved together, the parent's rows replaced by the grid's, values as parameters. With no
+    /// ID (the budgets from the menu), every parent's rows, each with its parent column.
     /// </summary>
     public class FrmEditRows : BaseForm
     {
@@ -65,12 +66,12 @@ namespace torrizo.UI
             OkBtn.Text = DrarezaString.Enregistrer;
             CancelBtn.Text = DrarezaString.Annuler;
             dt = new DataTable();
-            OleDbDataAdapter da = objDataDml.GetDataAdapter("SELECT * FROM " + tableName + " WHERE " + parentColumn + " = ?");
-            da.SelectCommand.Parameters.Add(new OleDbParameter(parentColumn, ID));
+            OleDbDataAdapter da = objDataDml.GetDataAdapter("SELECT * FROM " + tableName + (ID == null ? "" : " WHERE " + parentColumn + " = ?"));
+            if (ID != null) da.SelectCommand.Parameters.Add(new OleDbParameter(parentColumn, ID));
             da.Fill(dt);
             dt.Columns[parentColumn].DefaultValue = ID;
             objDataGrid.DataSource = dt;
-            foreach (string hidden in new string[] { parentColumn, "DossierId", "LastUpdated", "Updater" })
+            foreach (string hidden in new string[] { ID == null ? "" : parentColumn, "DossierId", "LastUpdated", "Updater" })
             {
                 if (objDataGrid.Columns.Contains(hidden)) objDataGrid.Columns[hidden].Visible = false;
             }
@@ -80,8 +81,8 @@ namespace torrizo.UI
         {
             objDataGrid.EndEdit();
             DataSqlParameters parent = new DataSqlParameters();
-            parent.Add(new OleDbParameter(parentColumn, ID));
-            objDataDml.InsertUpdateDelete(parent, "DELETE FROM " + tableName + " WHERE " + parentColumn + " = ?");
+            if (ID != null) parent.Add(new OleDbParameter(parentColumn, ID));
+            objDataDml.InsertUpdateDelete(parent, "DELETE FROM " + tableName + (ID == null ? "" : " WHERE " + parentColumn + " = ?"));
             List<string> names = new List<string>();
             foreach (DataColumn column in dt.Columns) names.Add(column.ColumnName);
             string sql = "INSERT INTO " + tableName + " (" + string.Join(", ", names.ToArray()) + ") VALUES (" + string.Join(", ", names.ConvertAll(n => "?").ToArray()) + ")";

@@ -10,6 +10,7 @@ namespace torrizo.UI
         public FrmEditSection()
             : base(new SectionDML())
         {
+            Text = torrizo.ElbeRel.Properties.DrarezaString.Section;
         }
     }
 }

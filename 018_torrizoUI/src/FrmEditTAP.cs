@@ -10,6 +10,7 @@ namespace torrizo.UI
         public FrmEditTAP()
             : base(new TAPDML())
         {
+            Text = torrizo.ElbeRel.Properties.DrarezaString.TAP;
         }
     }
 }

@@ -213,6 +213,7 @@ namespace torrizo.UI
                 objDataDml.objData.Name = dt.Rows[objBindingSource.Position]["Name"].ToString();
                 objDataDml.objData.ArName = dt.Rows[objBindingSource.Position]["ArName"].ToString();
                 objDataDml.objData.TauxId = dt.Rows[objBindingSource.Position]["TauxId"].ToString();
+                objDataDml.objData.Taux = Convert.ToDecimal(dt.Rows[objBindingSource.Position]["Taux"]);
                 objDataDml.objData.LastUpdated = (DateTime)dt.Rows[objBindingSource.Position]["LastUpdated"];
                 objDataDml.objData.Updater = dt.Rows[objBindingSource.Position]["Updater"].ToString();
             }
@@ -325,6 +326,8 @@ namespace torrizo.UI
         private Boolean Valider()
         {
             int valid = 0;
+            // The code typed, without the mask's placeholders (Mono's MaskedTextBox gives them in Text).
+            objDataDml.objData.Id = IDTxt.Text.Replace(IDTxt.PromptChar.ToString(), "").Trim();
             // Both checks run before returning, so every empty required field gets its error icon
             // at once. Errors are only set here and are cleared by ClearError.
             if (objDataDml.objData.Id.Length <= 0)

@@ -10,6 +10,7 @@ namespace torrizo.UI
         public FrmEditUnite()
             : base(new UniteDML())
         {
+            Text = torrizo.ElbeRel.Properties.DrarezaString.Unite;
         }
     }
 }
