@@ -217,6 +217,7 @@ CREATE TABLE Chequiers (
     DateOuv DATETIME,
     FirstNumber INTEGER DEFAULT 0,
     ID VARCHAR(50) DEFAULT '',
+    IsEditable YESNO DEFAULT YES,
     Jrn VARCHAR(255) DEFAULT '',
     LastNumber INTEGER DEFAULT 0,
     Status INTEGER DEFAULT 0,

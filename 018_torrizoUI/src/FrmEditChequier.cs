@@ -537,6 +537,7 @@ namespace torrizo.UI
             if (objBindingSource.Count > 0)
             {
                 objDataDml.objData.Id = dt.Rows[objBindingSource.Position]["ID"].ToString();
+                objDataDml.objData.InitialId = objDataDml.objData.Id;
                 objDataDml.objData.DateOuv = Convert.ToDateTime(dt.Rows[objBindingSource.Position]["Date"]);
                 objDataDml.objData.FirstNumber = Convert.ToInt32(dt.Rows[objBindingSource.Position]["FirstNumber"]);
                 objDataDml.objData.LastNumber = Convert.ToInt32(dt.Rows[objBindingSource.Position]["LastNumber"]);

@@ -671,6 +671,9 @@ namespace torrizo.UI
 		{
 			var cond = true;
 			var erreur = 0;
+			// The codes typed, without the masks' placeholders (Mono's MaskedTextBox gives them in Text).
+			objDataDml.objData.Id = IDTxt.Text.Replace(IDTxt.PromptChar.ToString(), "").Trim();
+			objDataDml.objData.ArId = ArIDTxt.Text.Replace(ArIDTxt.PromptChar.ToString(), "").Trim();
 			if (erreur > 0) cond = false;
 			return cond;
 		}
