@@ -1,0 +1,142 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using torrizo.Biz;
+using torrizo.Tools;
+using torrizo.UI;
+using Xunit;
+
+namespace torrizo.Tests.UI
+{
+    /// <summary>
+    /// The accounting program's master-data lists and notes through their screens, on a copy of
+    /// the accounting template named as a company file of 2024 with its Dossier row.
+    /// </summary>
+    [Collection("Dossier")]
+    public class MasterDataScreensTests : IDisposable
+    {
+        readonly string dir;
+
+        public MasterDataScreensTests()
+        {
+            string output = Path.GetDirectoryName(new Uri(typeof(MasterDataScreensTests).Assembly.CodeBase).LocalPath);
+            string template = Directory.GetFiles(output, "CPT_System.torrizo", SearchOption.AllDirectories)[0];
+            dir = Path.Combine(Path.GetTempPath(), "md" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            Directory.CreateDirectory(dir);
+            DBTools.currentDossierName = Path.Combine(dir, "CPT_test_2024.torrizo");
+            DBTools.SystemDossierName = Path.Combine(dir, "CPT_System.torrizo");
+            File.Copy(template, DBTools.currentDossierName);
+            File.Copy(template, DBTools.SystemDossierName);
+            TorrizoTools.currentUser = new User { Id = 1, Name = "Admin" };
+            DossierDML dossier = new DossierDML();
+            dossier.objData.Id = 1;
+            dossier.objData.Exercice = 2024;
+            dossier.objData.PeriodeDebut = new DateTime(2024, 1, 1);
+            dossier.objData.PeriodeFin = new DateTime(2024, 12, 31);
+            dossier.Insert();
+            TorrizoTools.DossierObjectInit();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
+            Directory.Delete(dir, true);
+        }
+
+        static T Find<T>(Control owner, string name) where T : Control
+        {
+            return (T)owner.Controls.Find(name, true).Single();
+        }
+
+        static DataTable Table(string sql)
+        {
+            DataTable dt = new DataTable();
+            new GlobalDml().GetDataTable(sql, ref dt);
+            return dt;
+        }
+
+        /// <summary>
+        /// A list view in its tab, as FrmMain's AddPage shows it.
+        /// </summary>
+        static IBase Open(EnumObjectToDisp list)
+        {
+            IBase view = Factory.GetObjectInstance(list);
+            Form main = new Form();
+            main.Controls.Add(view.VisualComponent());
+            main.Show();
+            return view;
+        }
+
+        static string Mark(FrmEditData edit, Control field)
+        {
+            ErrorProvider marks = (ErrorProvider)typeof(FrmEditData).GetField("errorProvider1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edit);
+            return marks.GetError(field);
+        }
+
+        [Fact]
+        public void Categories_TwoNewFromTheList_AreSavedAndListedUnderTheirCode()
+        {
+            IBase list = Open(EnumObjectToDisp.Biens_Cat);
+            foreach (string code in new[] { "C1", "C2" })
+            {
+                FrmEditCat edit = new FrmEditCat { EditType = TypeOfEdit.Creation, ParentUC = list };
+                edit.Show();
+                Find<TextBox>(edit, "IdTxt").Text = code;
+                Find<TextBox>(edit, "NameTxt").Text = "Catégorie " + code;
+                Find<Button>(edit, "OkBtn").PerformClick();
+            }
+
+            Assert.Equal(2, Table("SELECT ID FROM Biens_Cat").Rows.Count);
+            Assert.Equal(new[] { "C1", "C2" }, list.objGrid.dt.Rows.Cast<DataRow>().Select(r => (string)r["ID"]).OrderBy(c => c));
+            Assert.True(list.objGrid.Columns["ID"].Visible);
+        }
+
+        [Fact]
+        public void ChartOfAccounts_NumberNotOfTheFilesLength_IsRefusedAndMarked()
+        {
+            FrmEditPcn edit = new FrmEditPcn { EditType = TypeOfEdit.Creation };
+            edit.Show();
+            TextBox id = Find<TextBox>(edit, "IdTxt");
+            id.Text = "60X";
+            Find<TextBox>(edit, "NameTxt").Text = "Achats";
+            Find<Button>(edit, "OkBtn").PerformClick();
+
+            Assert.True(edit.Visible);
+            Assert.NotEqual("", Mark(edit, id));
+            Assert.Equal(0, Table("SELECT ID FROM Pcn WHERE ID = '60X'").Rows.Count);
+        }
+
+        [Fact]
+        public void EditDialog_EmptyCode_IsRefusedAndMarked()
+        {
+            FrmEditUnite edit = new FrmEditUnite { EditType = TypeOfEdit.Creation };
+            edit.Show();
+            TextBox id = Find<TextBox>(edit, "IdTxt");
+            Find<TextBox>(edit, "NameTxt").Text = "Atelier";
+            Find<Button>(edit, "OkBtn").PerformClick();
+
+            Assert.True(edit.Visible);
+            Assert.NotEqual("", Mark(edit, id));
+            Assert.Equal(0, Table("SELECT ID FROM Unites").Rows.Count);
+        }
+
+        [Fact]
+        public void Notes_TheTcrListsItsOwnNote_WhoseTextIsSavedFromItsDialog()
+        {
+            IBase list = Open(EnumObjectToDisp.TcrNotes);
+            Assert.Equal(new[] { 2 }, list.objGrid.dt.Rows.Cast<DataRow>().Select(r => (int)r["ParentId"]));
+
+            FrmEditNote edit = new FrmEditNote { ID = (string)list.objGrid.dt.Rows[0]["Id"], EditType = TypeOfEdit.Modification, ParentUC = list };
+            edit.Show();
+            Find<TextBox>(edit, "NoteTxt").Text = "Chiffre d'affaires hors taxes.";
+            Find<Button>(edit, "OkBtn").PerformClick();
+
+            DataRow note = Table("SELECT Id, ArId, Annotation FROM Notes WHERE ParentId = 2").Rows[0];
+            Assert.Equal("Chiffre d'affaires hors taxes.", note["Annotation"]);
+            Assert.Equal(note["Id"], note["ArId"]);
+        }
+    }
+}
