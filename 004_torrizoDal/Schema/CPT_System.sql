@@ -109,7 +109,7 @@ CREATE TABLE Biens (
     DateFinAmort DATETIME,
     DossierId INTEGER DEFAULT 0,
     FrnID VARCHAR(50) DEFAULT '',
-    Id VARCHAR(50) DEFAULT '',
+    ID VARCHAR(50) DEFAULT '',
     IsBienCompose YESNO DEFAULT NO,
     IsDeductible YESNO DEFAULT NO,
     IsVehicule YESNO DEFAULT NO,
@@ -135,7 +135,7 @@ CREATE TABLE Biens (
     VehiculePuissance VARCHAR(255) DEFAULT '',
     VehiculeSerie VARCHAR(255) DEFAULT '',
     VehiculeType VARCHAR(255) DEFAULT '',
-    PRIMARY KEY (Id));
+    PRIMARY KEY (ID));
 
 CREATE TABLE Biens_Amort (
     Anne VARCHAR(255) DEFAULT '',
@@ -161,11 +161,11 @@ CREATE TABLE Biens_Amort (
 CREATE TABLE Biens_Cat (
     ArName VARCHAR(255) DEFAULT '',
     DossierId INTEGER DEFAULT 0,
-    Id VARCHAR(50) DEFAULT '',
+    ID VARCHAR(50) DEFAULT '',
     LastUpdated DATETIME,
     Name VARCHAR(255) DEFAULT '',
     Updater VARCHAR(50) DEFAULT '',
-    PRIMARY KEY (Id));
+    PRIMARY KEY (ID));
 
 CREATE TABLE Biens_Cession (
     Anne VARCHAR(255) DEFAULT '',
@@ -216,7 +216,8 @@ CREATE TABLE Chequiers (
     Compte VARCHAR(50) DEFAULT '',
     DateOuv DATETIME,
     FirstNumber INTEGER DEFAULT 0,
-    Id VARCHAR(50) DEFAULT '',
+    ID VARCHAR(50) DEFAULT '',
+    IsEditable YESNO DEFAULT YES,
     Jrn VARCHAR(255) DEFAULT '',
     LastNumber INTEGER DEFAULT 0,
     Status INTEGER DEFAULT 0,
@@ -224,7 +225,7 @@ CREATE TABLE Chequiers (
     DossierId INTEGER DEFAULT 0,
     LastUpdated DATETIME,
     Updater VARCHAR(50) DEFAULT '',
-    PRIMARY KEY (Id));
+    PRIMARY KEY (ID));
 
 CREATE TABLE Clients (
     Adresse VARCHAR(255) DEFAULT '',
@@ -287,8 +288,8 @@ CREATE TABLE Dossier (
     CommuneImpot VARCHAR(255) DEFAULT '',
     CommuneImpotAr VARCHAR(255) DEFAULT '',
     ComptaType INTEGER DEFAULT 0,
-    CompteMaxLenght INTEGER DEFAULT 0,
-    CompteMinLenght INTEGER DEFAULT 0,
+    CompteMaxLenght INTEGER DEFAULT 7,
+    CompteMinLenght INTEGER DEFAULT 7,
     CpteTVA_Id_Achats VARCHAR(255) DEFAULT '',
     CpteTva_Id_Ventes VARCHAR(255) DEFAULT '',
     DateCloture DATETIME,
@@ -490,6 +491,7 @@ CREATE TABLE Notes (
     ArId VARCHAR(50) DEFAULT '',
     ArName VARCHAR(255) DEFAULT '',
     Category INTEGER DEFAULT 0,
+    DossierId INTEGER DEFAULT 0,
     Id VARCHAR(50) DEFAULT '',
     Name VARCHAR(255) DEFAULT '',
     ParentId INTEGER DEFAULT 0,
@@ -628,11 +630,11 @@ CREATE TABLE Tresorerie_Details (
 CREATE TABLE Unites (
     ArName VARCHAR(255) DEFAULT '',
     DossierId INTEGER DEFAULT 0,
-    Id VARCHAR(50) DEFAULT '',
+    ID VARCHAR(50) DEFAULT '',
     LastUpdated DATETIME,
     Name VARCHAR(255) DEFAULT '',
     Updater VARCHAR(50) DEFAULT '',
-    PRIMARY KEY (Id));
+    PRIMARY KEY (ID));
 
 CREATE TABLE Users (
     ArName VARCHAR(255) DEFAULT '',
@@ -733,3 +735,15 @@ INSERT INTO License (Id, Name, ArName, Email, NumLic, Cle, LastUpdated, Updater)
 -- default, as in the payroll template.
 INSERT INTO Language (Id, Name, DisplayName, IsDefault) VALUES (1, 'Francais', 'Francais', True);
 INSERT INTO Language (Id, Name, DisplayName, IsDefault) VALUES (3, 'Arabe', 'Arabe', False);
+
+-- The notes of the statements that the menu lists (ParentId as EnumTypeNote: 1 balance sheet,
+-- 2 TCR, 3 cash flow, 4 equity): the notes screen only modifies them, and each statement prints
+-- its own. The sources name no note: one a statement, under the statement's name, its text empty.
+INSERT INTO Notes (Id, ArId, Name, ArName, Annotation, ArAnnotation, Category, DossierId, ParentId, LastUpdated, Updater)
+    VALUES ('1', '1', 'Bilan', 'Bilan', '', '', 0, 0, 1, Now(), '');
+INSERT INTO Notes (Id, ArId, Name, ArName, Annotation, ArAnnotation, Category, DossierId, ParentId, LastUpdated, Updater)
+    VALUES ('2', '2', 'TCR', 'TCR', '', '', 0, 0, 2, Now(), '');
+INSERT INTO Notes (Id, ArId, Name, ArName, Annotation, ArAnnotation, Category, DossierId, ParentId, LastUpdated, Updater)
+    VALUES ('3', '3', 'Tableau des flux de trésorerie', 'Tableau des flux de trésorerie', '', '', 0, 0, 3, Now(), '');
+INSERT INTO Notes (Id, ArId, Name, ArName, Annotation, ArAnnotation, Category, DossierId, ParentId, LastUpdated, Updater)
+    VALUES ('4', '4', 'Variation des capitaux propres', 'Variation des capitaux propres', '', '', 0, 0, 4, Now(), '');

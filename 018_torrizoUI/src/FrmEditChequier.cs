@@ -503,7 +503,7 @@ namespace torrizo.UI
             IDTxt.DataBindings.Add("Text", objDataDml.objData, "Id", false,
                                    DataSourceUpdateMode.OnPropertyChanged, string.Empty);
 
-            DateOuv.DataBindings.Add("Text", objDataDml.objData, "DateOuv", false,
+            DateOuv.DataBindings.Add("Value", objDataDml.objData, "DateOuv", false,
                                   DataSourceUpdateMode.OnPropertyChanged, string.Empty);
 
             FirstNumberTxt.DataBindings.Add("Text", objDataDml.objData, "FirstNumber", false,
@@ -537,6 +537,7 @@ namespace torrizo.UI
             if (objBindingSource.Count > 0)
             {
                 objDataDml.objData.Id = dt.Rows[objBindingSource.Position]["ID"].ToString();
+                objDataDml.objData.InitialId = objDataDml.objData.Id;
                 objDataDml.objData.DateOuv = Convert.ToDateTime(dt.Rows[objBindingSource.Position]["Date"]);
                 objDataDml.objData.FirstNumber = Convert.ToInt32(dt.Rows[objBindingSource.Position]["FirstNumber"]);
                 objDataDml.objData.LastNumber = Convert.ToInt32(dt.Rows[objBindingSource.Position]["LastNumber"]);
