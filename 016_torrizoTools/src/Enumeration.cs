@@ -68,21 +68,21 @@ namespace torrizo.Tools
     }
 
     /// <summary>
-    /// Values start at 1, so 0 is not a valid TypeJrn. A_Nouveaux is 1 and Autre is 11.
+    /// The codes the Journals screen stores: the positions of UnboundObjectDML.GetTypeJrnSet (0 to 6).
     /// </summary>
     public enum TypeJrn
     {
-        A_Nouveaux = 1,
-        Achats,
-        Ventes,
-        Banques,
-        Caisses,
-        Biens,
+        A_Nouveaux = 0,
+        Achats = 1,
+        Ventes = 6,
+        Banques = 2,
+        Caisses = 3,
+        Biens = 7,
         Stocks,
         Salaires,
-        OD,
-        Cloture,
-        Autre
+        OD = 5,
+        Cloture = 4,
+        Autre = 10
     }
 
     /// <summary>

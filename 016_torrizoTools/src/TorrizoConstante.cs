@@ -1,8 +1,7 @@
 namespace torrizo.Tools
 {
     /// <summary>
-    /// Integer codes for journals, starting from 0. They are separate from the TypeJrn enumeration,
-    /// which starts at 1, so the two must not be mixed.
+    /// Integer codes for journals, starting from 0: the same codes as the TypeJrn enumeration.
     /// </summary>
     internal static class TorrizoConstante
     {

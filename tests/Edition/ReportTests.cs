@@ -292,7 +292,7 @@ namespace torrizo.Tests.Edition
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 string[] lines = Lines(form.ArDocument);
                 Assert.Contains("Liste des journaux", lines);
-                Assert.Contains(lines, l => l.StartsWith("OD | Journal OD"));
+                Assert.Contains("OD | Journal OD | OD", lines);
             }
         }
 
