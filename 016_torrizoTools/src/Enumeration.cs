@@ -29,7 +29,6 @@ namespace torrizo.Tools
         Ouverture_Depense,
         Encaissement_Client,
         Recette_Autre,
-        Special,
         Regularisation,
         Reouverture,
     }

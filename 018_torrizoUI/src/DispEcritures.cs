@@ -64,6 +64,7 @@ namespace torrizo.UI
         private ToolStripButton BtnNew;
         private ToolStripSeparator toolStripSeparator1;
         private ToolStripButton BtnUpdate;
+        private ToolStripButton BtnDuplicate;
         private ToolStripSeparator toolStripSeparator2;
         private ToolStripButton BtnDelete;
         private ToolStripButton BtnExit;
@@ -247,6 +248,7 @@ namespace torrizo.UI
             this.BtnNewVente.Click += new EventHandler(this.BtnNewVente_Click);
             this.BtnNew.Click += new EventHandler(this.BtnNew_Click);
             this.BtnUpdate.Click += new EventHandler(this.BtnUpdate_Click);
+            this.BtnDuplicate.Click += new EventHandler(this.BtnDuplicate_Click);
             this.BtnDelete.Click += new EventHandler(this.BtnDelete_Click);
             this.BtnExit.Click += new EventHandler(this.BtnExit_Click);
             this.BtnNew1.Click += new EventHandler(this.BtnNew1_Click);
@@ -1023,6 +1025,9 @@ namespace torrizo.UI
             BtnUpdate.Text = DrarezaString.update + " (" + DrarezaString.f6 + ")";
             BtnUpdate.Image = DrarezaImg.EditTable;
 
+            BtnDuplicate.Text = DrarezaString.Dupliquer;
+            BtnDuplicate.Image = DrarezaImg.EditTable;
+
             BtnDelete.Text = DrarezaString.Supprimer + " (" + DrarezaString.f7 + ")";
             BtnDelete.Image = DrarezaImg.DeleteImage;
 
@@ -1129,11 +1134,11 @@ namespace torrizo.UI
                             MessageBox.Show(DrarezaMessage.DeletePieceOuiOuNon, DrarezaString.SupprimerTooltip, MessageBoxButtons.YesNo);
                         if (Result == DialogResult.Yes)
                         {
-                            // Special, Regularisation and Reouverture entries, plus the types 3
+                            // Standard, Regularisation and Reouverture entries, plus the types 3
                             // and 4, live only in Ecritures. They are removed with one DELETE
                             // covering every line of the piece in that journal with that type.
                             if (
-                                (the_type == (int)TypeEcritureStand.Special) ||
+                                (the_type == (int)TypeEcritureStand.Standard) ||
                                 (the_type == (int)TypeEcritureStand.Regularisation) ||
                                 (the_type == (int)TypeEcritureStand.Reouverture) ||
                                 (the_type == 3) ||
@@ -1207,14 +1212,14 @@ namespace torrizo.UI
                 if (Valider())
                 {
                     // The piece number is taken from GetNextPiece for the journal in the combo
-                    // before the dialog opens. New standard entries are always of type Special.
+                    // before the dialog opens. New standard entries are always of type Standard.
                     objPiece = new Piece
                         {
                             JrnId = CmbJrn.Text,
                             JrnName = JrnTxt.Text,
                             PieceId = objDataDml.GetNextPiece(CmbJrn.Text),
                             Date = DateTime.Now,
-                            TypeEcr = (int)TypeEcritureStand.Special
+                            TypeEcr = (int)TypeEcritureStand.Standard
                         };
 
 
@@ -1272,7 +1277,7 @@ namespace torrizo.UI
                     // Picks the edit dialog from the entry type. A type outside these branches
                     // leaves frm null, and nothing opens.
                     if (
-                        (objPiece.TypeEcr == (int)TypeEcritureStand.Special) ||
+                        (objPiece.TypeEcr == (int)TypeEcritureStand.Standard) ||
                         (objPiece.TypeEcr == (int)TypeEcritureStand.Regularisation) ||
                         (objPiece.TypeEcr == (int)TypeEcritureStand.Reouverture))
                     {
@@ -1391,12 +1396,12 @@ namespace torrizo.UI
                             Date = DateTime.Parse(objDataGrid.ActiveRow.Cells["Date"].Value.ToString()),
                         };
 
-                    // Special, Regularisation and Reouverture pieces reach FrmPiece with the
+                    // Standard, Regularisation and Reouverture pieces reach FrmPiece with the
                     // original piece number. Purchase, sale and client or supplier payment
                     // duplicates are given the journal's next piece number before their dialog
                     // opens.
                     if (
-                        (objPiece.TypeEcr == (int)TypeEcritureStand.Special) ||
+                        (objPiece.TypeEcr == (int)TypeEcritureStand.Standard) ||
                         (objPiece.TypeEcr == (int)TypeEcritureStand.Regularisation) ||
                         (objPiece.TypeEcr == (int)TypeEcritureStand.Reouverture))
                     {
@@ -2684,6 +2689,7 @@ namespace torrizo.UI
             this.BtnNewVente = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.BtnUpdate = new System.Windows.Forms.ToolStripButton();
+            this.BtnDuplicate = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.BtnDelete = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
@@ -3045,6 +3051,7 @@ namespace torrizo.UI
             this.BtnNewVente,
             this.toolStripSeparator1,
             this.BtnUpdate,
+            this.BtnDuplicate,
             this.toolStripSeparator2,
             this.BtnDelete,
             this.toolStripSeparator4,
@@ -3087,6 +3094,11 @@ namespace torrizo.UI
             resources.ApplyResources(this.BtnUpdate, "BtnUpdate");
             this.BtnUpdate.ForeColor = System.Drawing.Color.Black;
             this.BtnUpdate.Name = "BtnUpdate";
+            // 
+            // BtnDuplicate
+            // 
+            this.BtnDuplicate.ForeColor = System.Drawing.Color.Black;
+            this.BtnDuplicate.Name = "BtnDuplicate";
             // 
             // toolStripSeparator2
             // 

@@ -663,7 +663,7 @@ namespace torrizo.UI
                 
                 DtSet.EcrituresRow newRow = _dtEcrt.NewEcrituresRow();
 
-                for (int i = 0; i < dt.Columns.Count; i++)
+                for (int i = 0; i < _dtEcrt.Columns.Count; i++)
                 {
                     newRow[i] = row[i];
                 }

@@ -1,0 +1,150 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using torrizo.Biz;
+using torrizo.Tools;
+using torrizo.UI;
+using Xunit;
+
+namespace torrizo.Tests.UI
+{
+    /// <summary>
+    /// Pieces, treasury operations and lettering through the Écritures screens, on a copy of the
+    /// accounting template named as a company file of 2024, its journals made with the types the
+    /// Journals screen stores: OD, VT (sales) and BQ (bank, counterpart 5120000).
+    /// </summary>
+    [Collection("Dossier")]
+    public class EntriesTests : IDisposable
+    {
+        readonly string dir;
+
+        public EntriesTests()
+        {
+            string output = Path.GetDirectoryName(new Uri(typeof(EntriesTests).Assembly.CodeBase).LocalPath);
+            dir = Path.Combine(Path.GetTempPath(), "ecr" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            Directory.CreateDirectory(dir);
+            DBTools.currentDossierName = Path.Combine(dir, "CPT_test_2024.torrizo");
+            File.Copy(Directory.GetFiles(output, "CPT_System.torrizo", SearchOption.AllDirectories)[0], DBTools.currentDossierName);
+            TorrizoTools.currentUser = new User { Id = 1, Name = "Admin" };
+            DossierDML dossier = new DossierDML();
+            dossier.objData.Id = 1;
+            dossier.objData.Exercice = 2024;
+            dossier.objData.PeriodeDebut = new DateTime(2024, 1, 1);
+            dossier.objData.PeriodeFin = new DateTime(2024, 12, 31);
+            dossier.objData.NombreDecimales = 2;
+            dossier.Insert();
+            TorrizoTools.DossierObjectInit();
+            Journal("OD", 1, TypeJrn.OD);
+            Journal("VT", 2, TypeJrn.Ventes);
+            Journal("BQ", 3, TypeJrn.Banques);
+            foreach (string compte in new[] { "4110000", "5120000", "6260000", "7000000" })
+            {
+                PcnDML pcn = new PcnDML();
+                pcn.objData.Id = compte;
+                pcn.objData.Name = "Compte " + compte;
+                pcn.Insert();
+            }
+        }
+
+        public void Dispose()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
+            Directory.Delete(dir, true);
+        }
+
+        static void Journal(string id, int number, TypeJrn type)
+        {
+            JrnDML jrn = new JrnDML();
+            jrn.objData.Id = id;
+            jrn.objData.Number = number;
+            jrn.objData.Name = "Journal " + id;
+            jrn.objData.Type = (int)type;
+            jrn.objData.ContrePartie = "5120000";
+            jrn.Insert();
+        }
+
+        static DataTable Table(string sql)
+        {
+            DataTable dt = new DataTable();
+            new GlobalDml().GetDataTable(sql, ref dt);
+            return dt;
+        }
+
+        /// <summary>A standard piece of the OD journal, its lines as FrmPiece saves them (Type 0).</summary>
+        static void Piece()
+        {
+            EcritureDML dml = new EcritureDML();
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 1, Date = new DateTime(2024, 3, 20), CompteId = "6260000", Sens = 1, Montant = 100m, PieceName = "Loyer", ArPieceName = "Loyer" });
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 2, Date = new DateTime(2024, 3, 20), CompteId = "5120000", Sens = 0, Montant = 100m, PieceName = "Loyer", ArPieceName = "Loyer" });
+            dml.WriteDetailsData("OD", 1);
+        }
+
+        /// <summary>The entries view in its tab, on a journal chosen in its box.</summary>
+        static DispEcritures Entries(string jrn)
+        {
+            DispEcritures view = (DispEcritures)Factory.GetObjectInstance(EnumObjectToDisp.Ecritures);
+            Form main = new Form();
+            main.Controls.Add(view.VisualComponent());
+            main.Show();
+            ComboBox journals = (ComboBox)view.Controls.Find("CmbJrn", true)[0];
+            journals.SelectedIndex = journals.FindStringExact(jrn);
+            return view;
+        }
+
+        static DataGridView Grid(Control owner)
+        {
+            return owner.Controls.Find("objDataGrid", true)[0].Controls.OfType<DataGridView>().First();
+        }
+
+        static void Click(Control owner, string button)
+        {
+            ToolStrip bar = owner.Controls.Find("toolStrip1", true).Cast<ToolStrip>().First();
+            bar.Items[button].PerformClick();
+        }
+
+        /// <summary>Runs the code while a timer answers the message box it shows with its first button (Yes).</summary>
+        static void AnsweringYes(Action code)
+        {
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance) != null);
+                    if (box != null) box.Controls.OfType<Button>().First().PerformClick();
+                };
+                timer.Start();
+                code();
+            }
+        }
+
+        [Fact]
+        public void StandardPiece_DeletedFromTheEntriesList_LeavesNoLine()
+        {
+            Piece();
+            DispEcritures view = Entries("OD");
+            DataGridView grid = Grid(view);
+            grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+
+            AnsweringYes(() => Click(view, "BtnDelete"));
+
+            Assert.Empty(Table("SELECT * FROM Ecritures").Rows);
+        }
+
+        [Fact]
+        public void Piece_DuplicatedFromItsOwnList_IsWrittenUnderTheNextNumber()
+        {
+            Piece();
+            FrmPiece form = new FrmPiece(new EcritureDML().GetPiece(0, 1, "OD"), TypeOfEdit.Modification, (jrn, piece) => { }, piece => { });
+            form.Show();
+            // FrmPiece's designer names none of its controls: they are found as its fields.
+            ((CheckBox)typeof(FrmPiece).GetField("chkDuplicate", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Checked = true;
+            ((Button)typeof(FrmPiece).GetField("PieceBtnOk", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
+
+            Assert.Equal(2, Table("SELECT * FROM Ecritures WHERE PieceId = 1").Rows.Count);
+            Assert.Equal(new object[] { "6260000", "5120000" }, Table("SELECT CompteId FROM Ecritures WHERE PieceId = 2 ORDER BY OrderId").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+    }
+}
