@@ -262,6 +262,7 @@ namespace torrizo.UI
             this.SearchTxt.Name = "SearchTxt";
             this.SearchTxt.Size = new System.Drawing.Size(302, 21);
             this.SearchTxt.TabIndex = 2;
+            this.SearchTxt.TextChanged += new System.EventHandler(this.SearchTxt_TextChanged);
             // 
             // groupBoxSearchBy
             // 

@@ -992,7 +992,10 @@ namespace torrizo.UI
 
         void SelectItem()
         {
-            ID = objDataGrid.CurrentRow.Cells["ID"].Value.ToString();
+            // The binding source's current row is the one search() moved to; Mono's grid does
+            // not move its CurrentRow with it. An empty list gives an empty ID, as a cancel does.
+            DataRowView row = objBindingSource.Current as DataRowView;
+            ID = row == null ? string.Empty : row["ID"].ToString();
         }
 
         void SortGrid(int colIndex)
