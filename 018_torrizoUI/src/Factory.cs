@@ -70,6 +70,7 @@ namespace torrizo.UI
                 case EnumObjectToDisp.Achats:
                 case EnumObjectToDisp.Ventes:
                 case EnumObjectToDisp.Ecritures:
+                case EnumObjectToDisp.Tresorerie:
                     type = System.Type.GetType(typeof(DispEcritures).AssemblyQualifiedName);
                     return (IBase)System.Activator.CreateInstance(type);
                 case EnumObjectToDisp.LettrageManuel:

@@ -77,6 +77,7 @@ namespace torrizo.UI
             achatsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             ventesMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             tresorerieMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            passageMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             traitementMenu = new System.Windows.Forms.ToolStripMenuItem();
             lettrageAutomatiqueMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             delettrageAutomatiqueMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -440,7 +441,8 @@ namespace torrizo.UI
             saisieStandardMenuItem,
             achatsMenuItem,
             ventesMenuItem,
-            tresorerieMenuItem});
+            tresorerieMenuItem,
+            passageMenuItem});
             SaisieMenu.ForeColor = System.Drawing.Color.Black;
             SaisieMenu.Name = "SaisieMenu";
             resources.ApplyResources(SaisieMenu, "SaisieMenu");
@@ -473,6 +475,12 @@ namespace torrizo.UI
             tresorerieMenuItem.Name = "tresorerieMenuItem";
             resources.ApplyResources(tresorerieMenuItem, "tresorerieMenuItem");
             tresorerieMenuItem.Click += new System.EventHandler(tresorerieMenuItem_Click);
+            // 
+            // passageMenuItem
+            // 
+            passageMenuItem.Name = "passageMenuItem";
+            resources.ApplyResources(passageMenuItem, "passageMenuItem");
+            passageMenuItem.Click += new System.EventHandler(passageMenuItem_Click);
             // 
             // traitementMenu
             // 

@@ -169,12 +169,14 @@ namespace torrizo.UI
             this.achatsMenuItem.Text = DrarezaString.achats + '(' + DrarezaString.Facture + ')';
             this.ventesMenuItem.Text = DrarezaString.ventes + '(' + DrarezaString.Facture + ')';
             this.tresorerieMenuItem.Text = DrarezaString.Tresorerie;
+            this.passageMenuItem.Text = DrarezaString.OuvertureDePassage;
 
             saisieMenuItem.Image = DrarezaImg.EditTable;
             saisieStandardMenuItem.Image = DrarezaImg.EditTable;
             achatsMenuItem.Image = DrarezaImg.EditTable;
             ventesMenuItem.Image = DrarezaImg.EditTable;
             tresorerieMenuItem.Image = DrarezaImg.EditTable;
+            passageMenuItem.Image = DrarezaImg.EditTable;
 
             this.traitementMenu.Text = DrarezaString.Traitement;
             this.lettrageAutomatiqueMenuItem.Text = DrarezaString.LettrageAutomatique;

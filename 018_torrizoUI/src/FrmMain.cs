@@ -75,6 +75,7 @@ namespace torrizo.UI
         private System.Windows.Forms.ToolStripMenuItem achatsMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ventesMenuItem;
         private System.Windows.Forms.ToolStripMenuItem tresorerieMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem passageMenuItem;
         private System.Windows.Forms.ToolStripButton tsBtnTresorerie;
         private System.Windows.Forms.ToolStripButton tsBtnAchats;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
