@@ -231,6 +231,14 @@ namespace torrizo.UI
         }
 
         /// <summary>
+        /// Marks the input of a field with a message, for a save that is refused.
+        /// </summary>
+        protected void SetError(string field, string message)
+        {
+            errorProvider1.SetError(Controls.Find(field + "Txt", true)[0], message);
+        }
+
+        /// <summary>
         /// Saves objData: the DML's own Insert or Update, else SaveRow. The rows written.
         /// </summary>
         protected virtual int Save(bool update)

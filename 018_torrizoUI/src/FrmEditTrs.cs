@@ -1,5 +1,6 @@
 using System;
 using torrizo.Biz;
+using torrizo.ElbeRel.Properties;
 using torrizo.Tools;
 
 namespace torrizo.UI
@@ -28,7 +29,7 @@ namespace torrizo.UI
             this.jrnId = jrnId;
             this.typeOperation = typeOperation;
             this.refreshParent = refreshParent;
-            Fields = new string[] { "Date", "DocumentId", "DocumentName", "CompteId", "TierId", "TotalHT", "MontantTVA", "CompteTvaId", "TotalTTC", "ChequeId" };
+            Fields = new string[] { "Date", "DocumentId", "DocumentName", "CompteId", "TierId", "TotalHT", "MontantTVA", "CompteTvaId", "ChequeId" };
         }
 
         /// <summary>
@@ -44,6 +45,18 @@ namespace torrizo.UI
         {
             TresorerieDML dml = (TresorerieDML)objDataDml;
             Tresorerie trs = dml.objData;
+            // As the invoice dialogs, an operation needs its account (an opening balance has
+            // none) and an amount.
+            if (typeOperation.HasValue && (trs.CompteId.Trim().Length == 0 || trs.CompteId == "#"))
+            {
+                SetError("CompteId", DrarezaMessage.ErrorNoVide);
+                return 0;
+            }
+            if (trs.TotalHT == 0)
+            {
+                SetError("TotalHT", DrarezaMessage.ErrorNoVide);
+                return 0;
+            }
             if (!update)
             {
                 trs.Id = dml.GetNewId();
@@ -59,10 +72,7 @@ namespace torrizo.UI
             trs.CompteName = dml.GetCompteName(trs.CompteId);
             trs.TypeTier = dml.TresorerieType == TypeEcritureStand.Encaissement_Client ? (int)TypeTier.Client
                 : dml.TresorerieType == TypeEcritureStand.Reglement_Frn ? (int)TypeTier.Fournisseur : (int)TypeTier.Tous;
-            if (trs.TotalTTC == 0)
-            {
-                trs.TotalTTC = trs.TotalHT + trs.MontantTVA;
-            }
+            trs.TotalTTC = trs.TotalHT + trs.MontantTVA;
             trs.TotalTVA = trs.MontantTVA;
             trs.DateCustom = Utils.GetyyyymmjjValue(trs.Date);
             if (update)
@@ -75,7 +85,7 @@ namespace torrizo.UI
             }
             if (refreshParent != null)
             {
-                refreshParent(trs.JrnId, dml.PieceId);
+                refreshParent(string.Empty, dml.PieceId);
             }
             return 1;
         }

@@ -238,7 +238,7 @@ namespace torrizo.Tests.UI
             Find<DateTimePicker>(receipt, "DateTxt").Value = new DateTime(2024, 5, 2);
             Find<Button>(receipt, "OkBtn").PerformClick();
 
-            Assert.Equal("BQ", refreshed);
+            Assert.Equal("", refreshed);
             Assert.Single(Table("SELECT * FROM Tresorerie").Rows);
             DataTable entries = Table("SELECT CompteId, Sens, Montant FROM Ecritures ORDER BY OrderId");
             Assert.Equal(2, entries.Rows.Count);

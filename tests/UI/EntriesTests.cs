@@ -146,5 +146,54 @@ namespace torrizo.Tests.UI
             Assert.Equal(2, Table("SELECT * FROM Ecritures WHERE PieceId = 1").Rows.Count);
             Assert.Equal(new object[] { "6260000", "5120000" }, Table("SELECT CompteId FROM Ecritures WHERE PieceId = 2 ORDER BY OrderId").Rows.Cast<DataRow>().Select(r => r[0]));
         }
+
+        static FrmEditTrs Operation(FrmEditTrs form, TypeOfEdit edit, string compte, string montant, string tier = null)
+        {
+            form.EditType = edit;
+            form.Show();
+            if (compte != null) form.Controls.Find("CompteIdTxt", true)[0].Text = compte;
+            if (tier != null) form.Controls.Find("TierIdTxt", true)[0].Text = tier;
+            form.Controls.Find("TotalHTTxt", true)[0].Text = montant;
+            ((Button)form.Controls.Find("OkBtn", true)[0]).PerformClick();
+            return form;
+        }
+
+        [Fact]
+        public void CustomerReceipt_SavedFromTheBankJournal_ClosesAndIsListed()
+        {
+            DispEcritures view = Entries("BQ");
+            FrmEditTrs receipt = Operation(new FrmEditTrsClients("BQ", TypeEcritureStand.Encaissement_Client, view.RefreshData) { ParentUC = view }, TypeOfEdit.Creation, "4110000", "1190");
+
+            Assert.Equal(DialogResult.OK, receipt.DialogResult);
+            Assert.Equal(2, Grid(view).Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+        }
+
+        [Fact]
+        public void OperationWithoutAccountOrAmount_IsRefusedAndStaysOpen()
+        {
+            FrmEditTrs noAccount = Operation(new FrmEditTrsAutreRct("BQ", (jrn, piece) => { }), TypeOfEdit.Creation, null, "300");
+            FrmEditTrs noAmount = Operation(new FrmEditTrsAutreRct("BQ", (jrn, piece) => { }), TypeOfEdit.Creation, "7000000", "0");
+
+            Assert.True(noAccount.Visible && noAmount.Visible);
+            Assert.Empty(Table("SELECT * FROM Tresorerie").Rows);
+        }
+
+        [Fact]
+        public void OpeningOperation_NewAmount_GivesItsTotalAndItsLine()
+        {
+            TresorerieDML dml = new TresorerieDML { TresorerieType = TypeEcritureStand.Ouverture_recette };
+            dml.objData.Id = 1;
+            dml.objData.JrnId = "BQ";
+            dml.objData.Type = (int)TypeEcritureStand.Ouverture_recette;
+            dml.objData.Date = new DateTime(2024, 1, 1);
+            dml.objData.CompteFinanceId = "5120000";
+            dml.objData.TotalHT = dml.objData.TotalTTC = 500m;
+            dml.Insert();
+
+            Operation(new FrmEditTrsFrnClientOuv { ID = 1 }, TypeOfEdit.Modification, null, "800");
+
+            Assert.Equal(800m, Convert.ToDecimal(Table("SELECT TotalTTC FROM Tresorerie").Rows[0][0]));
+            Assert.Equal(800m, Convert.ToDecimal(((DataRow)Assert.Single(Table("SELECT Montant FROM Ecritures").Rows))[0]));
+        }
     }
 }
