@@ -195,5 +195,35 @@ namespace torrizo.Tests.UI
             Assert.Equal(800m, Convert.ToDecimal(Table("SELECT TotalTTC FROM Tresorerie").Rows[0][0]));
             Assert.Equal(800m, Convert.ToDecimal(((DataRow)Assert.Single(Table("SELECT Montant FROM Ecritures").Rows))[0]));
         }
+
+        [Fact]
+        public void AutomaticLettering_LettersACustomersSaleWithItsBankReceipt()
+        {
+            AchatVenteDML sale = new AchatVenteDML(TypeSaisie.Ventes);
+            sale.objData.Id = sale.GetNewId();
+            sale.objData.JrnId = "VT";
+            sale.objData.Date = new DateTime(2024, 5, 10);
+            sale.objData.CompteId = "4110000";
+            sale.objData.TierId = "C001";
+            sale.objData.DocumentName = "F1";
+            sale.objData.TotalHT = 1000m;
+            sale.objData.TotalTTC = 1000m;
+            sale.AchatVenteDetailsSet.Add(new AchatVente_Details { CompteId = "7000000", MontantHT = 1000m, MontantTTC = 1000m });
+            sale.Insert();
+            new GlobalDml().InsertUpdateDelete(new torrizo.Dal.DataSqlParameters(), "INSERT INTO Clients (ID, Name) VALUES ('C001', 'Client')");
+            Operation(new FrmEditTrsClients("BQ", TypeEcritureStand.Encaissement_Client, (jrn, piece) => { }), TypeOfEdit.Creation, "4110000", "1000", "C001");
+
+            FrmLettrageAuto lettering = new FrmLettrageAuto(EnumLettrageDelettrage.Lettrage);
+            lettering.Show();
+            ((RadioButton)lettering.Controls.Find("montantRb", true)[0]).Checked = true;
+            lettering.Controls.Find("CmbTierDu", true)[0].Text = "C001";
+            lettering.Controls.Find("CmbTierAu", true)[0].Text = "C001";
+            ((Button)lettering.Controls.Find("OkBtn", true)[0]).PerformClick();
+
+            string[] codes = Table("SELECT LettrageId FROM Ecritures WHERE CompteId = '4110000'").Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray();
+            Assert.Equal(2, codes.Length);
+            Assert.NotEqual("", codes[0]);
+            Assert.Equal(codes[0], codes[1]);
+        }
     }
 }
