@@ -992,8 +992,8 @@ namespace torrizo.UI
 
         void SelectItem()
         {
-            // The binding source's current row is the one search() moved to; Mono's grid does
-            // not move its CurrentRow with it. An empty list gives an empty ID, as a cancel does.
+            // The binding source's current row is the one search() moved to, whether or not the
+            // grid shows a current row. An empty list gives an empty ID, as a cancel does.
             DataRowView row = objBindingSource.Current as DataRowView;
             ID = row == null ? string.Empty : row["ID"].ToString();
         }
