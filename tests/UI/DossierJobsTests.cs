@@ -166,7 +166,7 @@ namespace torrizo.Tests.UI
                 form.Show();
                 form.Controls.Find("PreviewBtn", true).Cast<Button>().Single().PerformClick();
                 string[] lines = form.ArDocument.Pages.Cast<Page>().SelectMany(p => p.TextLines(" | ")).ToArray();
-                Assert.Contains("Bilan actif 06 | 5000 | 0 | 5000 | 5000", lines);
+                Assert.Contains("Autres immobilisations corporelles | 5000 | 0 | 5000 | 5000", lines);
             }
         }
     }
