@@ -651,12 +651,11 @@ namespace torrizo.Edition
 			if (IsNoteExist("T20"))
 				T20.Value = "T20";
 
-			// totalb10 is the operating result minus the financial result (totalb6 = 76 − 66).
-			// That subtracts the financial result, while totalb24 for the other column does the
-			// same. Any change here must keep both columns consistent.
-			totalb10 = totalb5 - totalb6;
+			// totalb10 is the operating result plus the financial result (totalb6 = 76 − 66), in
+			// both columns.
+			totalb10 = totalb5 + totalb6;
 			Value21.Value = totalb10;
-            totalb24 = totalb9 - totalb23;
+            totalb24 = totalb9 + totalb23;
 			Value021.Value = totalb24;
 			if (IsNoteExist("T21"))
 				T21.Value = "T21";

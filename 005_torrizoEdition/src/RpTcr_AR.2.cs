@@ -495,8 +495,8 @@ namespace torrizo.Edition
                 }
 
                 //POSTE 21
-                ETAT = XT0 - XT1;
-                SIE = XT0Ouv - XT1Ouv;
+                ETAT = XT0 + XT1;
+                SIE = XT0Ouv + XT1Ouv;
                 Value21.Value = ETAT;
                 Value021.Value = SIE;
 

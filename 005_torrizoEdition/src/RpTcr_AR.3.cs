@@ -442,9 +442,9 @@ namespace torrizo.Edition
 				Value020.Value=ValTmpRef5;
 				if (this.IsNoteExist("T20")) T20.Value = "T20";
 //--------------------------------------------------------------------------------------------------------------------------------------
-				ValTmpRef3=ValTmpRef4-ValTmpRef2;
+				ValTmpRef3=ValTmpRef4+ValTmpRef2;
 				Value21.Value=ValTmpRef3;
-				ValTmp9=ValTmp8-ValTmpRef5;
+				ValTmp9=ValTmp8+ValTmpRef5;
 				Value021.Value=ValTmp9;
 				if (this.IsNoteExist("T21")) T21.Value = "T21";
 //----------------------------------------------------------------------------------------------------------------------------------------------------
