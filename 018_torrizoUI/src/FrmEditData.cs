@@ -264,7 +264,7 @@ namespace torrizo.UI
         /// </summary>
         protected void SetError(string field, string message)
         {
-            errorProvider1.SetError(Controls.Find(field + "Txt", true)[0], message);
+            errorProvider1.SetError(inputs[Field(field)], message);
         }
 
         /// <summary>
