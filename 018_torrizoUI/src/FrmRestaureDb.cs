@@ -1,14 +1,16 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using torrizo.Cfg;
 using torrizo.ElbeRel.Properties;
 using torrizo.Tools;
 
 namespace torrizo.UI
 {
     /// <summary>
-    /// Restore choice: the archive, the folder to extract into (the data folder unless changed),
-    /// its password and whether to ask before replacing a file; FrmSaveProgress extracts.
+    /// Restore choice: the archive, the folder to extract into (the shared folder of Solution
+    /// réseau, else the data folder, unless changed), its password and whether to ask before
+    /// replacing a file; FrmSaveProgress extracts.
     /// </summary>
     public class FrmRestaureDb : BaseForm
     {
@@ -32,7 +34,9 @@ namespace torrizo.UI
         {
             TableLayoutPanel table = new TableLayoutPanel { ColumnCount = 2, Dock = DockStyle.Fill, Padding = new Padding(8) };
             this.ZipTxt = new TextBox { Width = 300, Name = "ZipTxt" };
-            this.FolderTxt = new TextBox { Width = 300, Text = DBTools.GetDbPath(), Name = "FolderTxt" };
+            // The shared folder of Solution réseau first, as the open dialog lists.
+            string shared = VL.GetRegSys(VL.ocf.LF_C1);
+            this.FolderTxt = new TextBox { Width = 300, Text = shared != string.Empty && Directory.Exists(shared) ? shared : DBTools.GetDbPath(), Name = "FolderTxt" };
             this.PwsTxt = new TextBox { Width = 300, UseSystemPasswordChar = true, Name = "PwsTxt" };
             this.ConfirmerChk = new CheckBox { Checked = true, AutoSize = true, Name = "ConfirmerChk" };
             this.OkBtn = new Button { Text = DrarezaString.Restaurer, Name = "OkBtn" };

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
+using torrizo.Cfg;
 using torrizo.ElbeRel.Properties;
 using torrizo.Tools;
 
@@ -55,7 +56,12 @@ namespace torrizo.UI
 
         private void FrmSaveDb_Load(object sender, EventArgs e)
         {
-            DBTools.GetDbList();
+            // The shared folder of Solution réseau first, as the open dialog lists.
+            string shared = VL.GetRegSys(VL.ocf.LF_C1);
+            if (shared != string.Empty && Directory.Exists(shared))
+                DBTools.GetDbList(shared);
+            else
+                DBTools.GetDbList();
             foreach (string file in DBTools.dbList)
             {
                 LstDossiers.Items.Add(file, file == DBTools.currentDossierName);

@@ -1064,7 +1064,7 @@ namespace torrizo.UI
                 objDataGrid.Columns["Debit"].SortMode = DataGridViewColumnSortMode.NotSortable;
 
 
-                objDataGrid.Columns["Credit"].HeaderText = ElbeRel.Properties.DrarezaString.Debit;
+                objDataGrid.Columns["Credit"].HeaderText = ElbeRel.Properties.DrarezaString.Credit;
                 objDataGrid.Columns["Credit"].ReadOnly = true;
                 objDataGrid.Columns["Credit"].DefaultCellStyle.Format = NumericFormat;
                 objDataGrid.Columns["Credit"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;

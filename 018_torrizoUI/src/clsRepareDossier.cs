@@ -619,7 +619,7 @@ namespace torrizo.UI
            dtLst = new System.Data.DataTable();
            // CreateElements is called whenever this query succeeds and returns anything other than
            // five rows.
-           qry = "select * from Taxes where ID = '#' and ID='01' and ID='02' and ID='03' and ID='04'";
+           qry = "select * from Taxes where ID = '#' or ID='01' or ID='02' or ID='03' or ID='04'";
            blnSuccess = GetDataTable(qry, ref dtLst);
            // CreateElements runs right away, before the queued ALTERs of this stage are executed.
            if (blnSuccess && dtLst.Rows.Count != 5)

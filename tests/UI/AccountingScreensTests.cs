@@ -329,5 +329,17 @@ namespace torrizo.Tests.UI
             Assert.Equal(torrizo.ElbeRel.Properties.DrarezaString.Taxes, list.HeadingText);
             Assert.Contains(list.objGrid.dt.Rows.Cast<DataRow>(), r => (string)r["ID"] == "T19");
         }
+
+        [Fact]
+        public void Taxes_TypedByTheUser_StayWhenTheFileIsOpenedAgain()
+        {
+            // The first open writes the five default taxes; a tax typed after it stays at the next.
+            new clsRepareDossier().RefreshDataBeforeDosInit(file);
+            new TaxeDML().InsertUpdateDelete("INSERT INTO Taxes (ID, Taux) VALUES ('T25', 25)");
+
+            new clsRepareDossier().RefreshDataBeforeDosInit(file);
+
+            Assert.Contains(Table("SELECT ID FROM Taxes").Rows.Cast<DataRow>(), r => (string)r["ID"] == "T25");
+        }
     }
 }
