@@ -142,14 +142,26 @@ namespace Infragistics.Win.UltraWinGrid
         void FindList()
         {
             if (bindingList != null) bindingList.ListChanged -= ListChanged;
+            if (Manager != null) Manager.MetaDataChanged -= ManagerMetaDataChanged;
             rowCache.Clear();
             Manager = null;
             if (dataSource != null && BindingContext != null)
                 try { Manager = BindingContext[dataSource] as CurrencyManager; }
                 catch (ArgumentException) { }
+            if (Manager != null) Manager.MetaDataChanged += ManagerMetaDataChanged;
             List = dataSource == null ? null : Manager != null ? Manager.List : ListBindingHelper.GetList(dataSource) as IList;
             bindingList = List as IBindingList;
             if (bindingList != null) bindingList.ListChanged += ListChanged;
+        }
+
+        /// <summary>
+        /// A BindingSource given another list tells its fields changed before its reset; Mono's
+        /// DataGridView then lays its rows out at the old position, which may lie past the new
+        /// list's end: the manager brings its position inside the new list first.
+        /// </summary>
+        void ManagerMetaDataChanged(object sender, EventArgs e)
+        {
+            if (Manager.Position >= Manager.Count) Manager.Refresh();
         }
 
         protected override void OnBindingContextChanged(EventArgs e)

@@ -73,13 +73,13 @@ namespace torrizo.Tests.UI
             return dt;
         }
 
-        /// <summary>A standard piece of the OD journal, its lines as FrmPiece saves them (Type 0).</summary>
-        static void Piece()
+        /// <summary>A standard piece (by default the OD journal's first), its lines as FrmPiece saves them (Type 0).</summary>
+        static void Piece(string jrn = "OD", int piece = 1, decimal montant = 100m)
         {
             EcritureDML dml = new EcritureDML();
-            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 1, Date = new DateTime(2024, 3, 20), CompteId = "6260000", Sens = 1, Montant = 100m, PieceName = "Loyer", ArPieceName = "Loyer" });
-            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 2, Date = new DateTime(2024, 3, 20), CompteId = "5120000", Sens = 0, Montant = 100m, PieceName = "Loyer", ArPieceName = "Loyer" });
-            dml.WriteDetailsData("OD", 1);
+            dml.EcritureSet.Add(new Ecriture { JrnId = jrn, PieceId = piece, OrderId = 1, Date = new DateTime(2024, 3, 20), CompteId = "6260000", Sens = 1, Montant = montant, PieceName = "Loyer", ArPieceName = "Loyer" });
+            dml.EcritureSet.Add(new Ecriture { JrnId = jrn, PieceId = piece, OrderId = 2, Date = new DateTime(2024, 3, 20), CompteId = "5120000", Sens = 0, Montant = montant, PieceName = "Loyer", ArPieceName = "Loyer" });
+            dml.WriteDetailsData(jrn, piece);
         }
 
         /// <summary>The entries view in its tab, on a journal chosen in its box.</summary>
@@ -131,6 +131,23 @@ namespace torrizo.Tests.UI
             AnsweringYes(() => Click(view, "BtnDelete"));
 
             Assert.Empty(Table("SELECT * FROM Ecritures").Rows);
+        }
+
+        [Fact]
+        public void JournalChosen_WhileTheLastLineOfALongerOneIsSelected_ShowsItsOwnTotals()
+        {
+            Piece("BQ", 1);
+            Piece("BQ", 2);
+            Piece("VT", 1, 7m);
+            DispEcritures view = Entries("BQ");
+            DataGridView grid = Grid(view);
+            grid.CurrentCell = grid.Rows[3].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+
+            ComboBox journals = (ComboBox)view.Controls.Find("CmbJrn", true)[0];
+            journals.SelectedIndex = journals.FindStringExact("VT");
+
+            Assert.Equal(2, grid.Rows.Count);
+            Assert.Equal(7m, decimal.Parse(view.Controls.Find("DebitTxt", true)[0].Text));
         }
 
         [Fact]
