@@ -707,6 +707,7 @@ namespace torrizo.Edition
             this.ReportEnd += new System.EventHandler(this.SubRpJrnGenParJrn_ReportEnd);
             this.DataInitialize += new System.EventHandler(this.RpJrnGen_DataInitialize);
             this.ReportStart += new System.EventHandler(this.SubRpJrnGenParJrn_ReportStart);
+            this.NoData += new System.EventHandler(this.RpJrnGenParJrn_NoData);
 
             ((System.ComponentModel.ISupportInitialize)(this.JrnNameTxt)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.DebitTxt)).EndInit();
@@ -1028,6 +1029,12 @@ namespace torrizo.Edition
 			}
 			// Cleared so that a new run builds a fresh header subreport.
 			objHeaderSubReport = null;
+		}
+
+		private void RpJrnGenParJrn_NoData(object sender, EventArgs e)
+		{
+			this.Cancel();
+			this.IsNoData = true;
 		}
 
 		private void MultiLang()

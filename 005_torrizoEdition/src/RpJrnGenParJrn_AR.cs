@@ -749,6 +749,7 @@ namespace torrizo.Edition
             this.ReportEnd += new System.EventHandler(this.SubRpJrnGenParJrn_ReportEnd);
             this.DataInitialize += new System.EventHandler(this.RpJrnGen_DataInitialize);
             this.ReportStart += new System.EventHandler(this.SubRpJrnGenParJrn_ReportStart);
+            this.NoData += new System.EventHandler(this.RpJrnGenParJrn_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.JrnNameTxt)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.DebitTxt)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.CreditTxt)).EndInit();
@@ -1132,6 +1133,12 @@ namespace torrizo.Edition
             // Cleared so the next run builds a fresh header instead of reusing one that has been
             // disposed.
             this.objHeaderSubReport = null;
+        }
+
+        private void RpJrnGenParJrn_NoData(object sender, EventArgs e)
+        {
+            this.Cancel();
+            this.IsNoData = true;
         }
 
         private void MultiLang()

@@ -136,6 +136,19 @@ namespace torrizo.Tests.Edition
         }
 
         [Fact]
+        public void CentralisingJournalByJournal_OnAnEmptyPeriod_SaysThereIsNothingToPrintInEitherLanguage()
+        {
+            PostYear();
+            foreach (string language in new[] { "FrRB", "ArRB" })
+            {
+                E.FrmEtatSelect centralising = new E.FrmAutresEtatSelect(E.EnumObjectEtatToPrint.Centralisateur);
+                ((RadioButton)centralising.Controls.Find(language, true)[0]).Checked = true;
+                using (E.FrmEtatSelect form = Preview(centralising, new DateTime(2024, 6, 1), new DateTime(2024, 6, 30)))
+                    Assert.True(form.IsNoData);
+            }
+        }
+
+        [Fact]
         public void EquityStatement_BalanceRowsAddUpTheYearsChanges()
         {
             EcritureDML dml = new EcritureDML();
