@@ -369,7 +369,7 @@ namespace torrizo.Cfg
         [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         private string licenseKey;
         [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        private string activationKey;
+        private string activationKey = string.Empty;
         [XmlElement("Name", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string Name { get { return name; } set { name = value; } }
         [XmlElement("Prenom", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]

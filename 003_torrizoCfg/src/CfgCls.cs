@@ -209,6 +209,10 @@ namespace torrizo.Cfg
             Config.StandardSpareTwo = string.Empty;
             Config.SimplifiedSpareTwo = string.Empty;
             Config.AlternateSpareTwo = string.Empty;
+            // No key until this machine's card gives one: a key not made matches no stored or typed key.
+            Config.StandardSpareThree = null;
+            Config.SimplifiedSpareThree = null;
+            Config.AlternateSpareThree = null;
                         
             Config.ReservedValue = GetMMM();
             if (!string.IsNullOrEmpty(Config.ReservedValue))
