@@ -300,6 +300,7 @@ namespace torrizo.Tests.UI
             new clsRepareDossier().CreateTables(file);
             FrmG50Manuel g50 = new FrmG50Manuel();
             g50.Show();
+            Assert.True(Find<Control>(g50, "ultraTabPageControl1").Height > Find<torrizo.UC.NumericTextBox>(g50, "Tab1_Rev13").Bottom);
             Find<torrizo.UC.NumericTextBox>(g50, "Tab1_Rev13").NumericValue = 125000m;
             Find<Button>(g50, "btnSave").PerformClick();
 
