@@ -10,7 +10,9 @@ namespace torrizo.UI
 {
     /// <summary>
     /// Entry of one line of a purchase or sales invoice (FrmEditAchatVente): account, quantity,
-    /// amount before tax and VAT rate, from which the VAT and the amount with tax follow. A new line
+    /// amount before tax and VAT rate, from which the VAT and the amount with tax follow; a sales
+    /// line also takes its tax type (Taxes_Type) and its TAP (TAP table), whose amount follows from
+    /// the amount before tax less the TAP's reduction, as the G50 reads them. A new line
     /// goes to the invoice through InsertParentRefresh, a changed one through UpdateParentRefresh
     /// and is then selected again with PieceDetailRefresh.
     /// </summary>
@@ -32,6 +34,8 @@ namespace torrizo.UI
         private TextBox MontantHTTxt;
         private TextBox TauxTVATxt;
         private TextBox CompteTvaTxt;
+        private ComboBox TvaCmb;
+        private ComboBox TapCmb;
         private Label MontantTTCLbl;
         private Button OkBtn;
         private Button CancelBtn;
@@ -57,6 +61,8 @@ namespace torrizo.UI
             this.MontantHTTxt = new TextBox { Width = 160, Name = "MontantHTTxt" };
             this.TauxTVATxt = new TextBox { Width = 160, Name = "TauxTVATxt" };
             this.CompteTvaTxt = new TextBox { Width = 160, Name = "CompteTvaTxt" };
+            this.TvaCmb = new ComboBox { Width = 200, DropDownWidth = 420, DropDownStyle = ComboBoxStyle.DropDownList, Name = "TvaCmb" };
+            this.TapCmb = new ComboBox { Width = 200, DropDownWidth = 420, DropDownStyle = ComboBoxStyle.DropDownList, Name = "TapCmb" };
             this.MontantTTCLbl = new Label { AutoSize = true, Name = "MontantTTCLbl" };
             this.OkBtn = new Button { Text = DrarezaString.Ok, Name = "OkBtn" };
             this.CancelBtn = new Button { Text = DrarezaString.Annuler, DialogResult = DialogResult.Cancel };
@@ -71,6 +77,13 @@ namespace torrizo.UI
             table.Controls.Add(this.TauxTVATxt);
             table.Controls.Add(new Label { Text = DrarezaString.CompteNo + " TVA", AutoSize = true });
             table.Controls.Add(this.CompteTvaTxt);
+            if (achatsOrVentes == TypeSaisie.Ventes)
+            {
+                table.Controls.Add(new Label { Text = DrarezaString.TypeTaxe, AutoSize = true });
+                table.Controls.Add(this.TvaCmb);
+                table.Controls.Add(new Label { Text = DrarezaString.TAP, AutoSize = true });
+                table.Controls.Add(this.TapCmb);
+            }
             table.Controls.Add(new Label { Text = "TTC", AutoSize = true });
             table.Controls.Add(this.MontantTTCLbl);
             table.Controls.Add(this.OkBtn);
@@ -78,7 +91,7 @@ namespace torrizo.UI
             this.Controls.Add(table);
             this.AcceptButton = this.OkBtn;
             this.CancelButton = this.CancelBtn;
-            this.ClientSize = new System.Drawing.Size(380, 230);
+            this.ClientSize = new System.Drawing.Size(420, 290);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = achatsOrVentes == TypeSaisie.Achats ? DrarezaString.achat : DrarezaString.vente;
@@ -103,6 +116,17 @@ namespace torrizo.UI
             MontantHTTxt.Text = objDetails.MontantHT.ToString(CultureInfo.CurrentCulture);
             TauxTVATxt.Text = objDetails.TauxTVA.ToString(CultureInfo.CurrentCulture);
             CompteTvaTxt.Text = objDetails.CompteTvaId;
+            DataTable types = new DataTable(), taps = new DataTable();
+            objDataDml.GetDataTable(new Taxe_TypeDML().GetSelectAllQry(), ref types);
+            objDataDml.GetDataTable(new TAPDML().GetSelectAllQry(), ref taps);
+            TvaCmb.DataSource = types;
+            TvaCmb.DisplayMember = "Name";
+            TvaCmb.ValueMember = "ID";
+            TvaCmb.SelectedValue = objDetails.TvaId;
+            TapCmb.DataSource = taps;
+            TapCmb.DisplayMember = "Name";
+            TapCmb.ValueMember = "Id";
+            TapCmb.SelectedValue = objDetails.TapId;
         }
 
         private static decimal Read(TextBox box)
@@ -142,6 +166,18 @@ namespace torrizo.UI
             objDetails.CompteTvaId = CompteTvaTxt.Text.Trim();
             objDetails.MontantTVA = Math.Round(ht * taux / 100, 2);
             objDetails.MontantTTC = objDetails.MontantHT + objDetails.MontantTVA + objDetails.MontantTVA1;
+            DataRowView type = TvaCmb.SelectedItem as DataRowView, tap = TapCmb.SelectedItem as DataRowView;
+            if (type != null)
+            {
+                objDetails.TvaId = type["ID"].ToString();
+            }
+            if (tap != null)
+            {
+                objDetails.TapId = (int)tap["Id"];
+                objDetails.TapCode = tap["Code"].ToString();
+                objDetails.TauxTap = (decimal)tap["TauxTap"];
+                objDetails.MontantTap = Math.Round((ht - ht * (decimal)tap["Taux"] / 100) * objDetails.TauxTap / 100, 2);
+            }
             if (EditType == TypeOfEdit.Modification)
             {
                 updateRefresh(objDetails);

@@ -294,6 +294,37 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void SaleLine_TaxTypeAndTapChosenInItsDialog_AreTheAutomaticG50sVatAndTapLines()
+        {
+            new clsRepareDossier().CreateTables(file);
+            AchatVenteDML sale = new AchatVenteDML(TypeSaisie.Ventes);
+            var lines = new torrizo.Biz.Dataset.DtSet.Ventes_DetailsDataTable();
+            FrmEditVenteDetail edit = new FrmEditVenteDetail(ref lines, TypeSaisie.Ventes, new AchatVente_Details(), sale.AchatVenteDetailsSet.Add, d => { }, o => { }) { EditType = TypeOfEdit.Creation };
+            edit.Show();
+            Find<TextBox>(edit, "CompteTxt").Text = "7000000";
+            Find<TextBox>(edit, "MontantHTTxt").Text = "500000";
+            Find<TextBox>(edit, "TauxTVATxt").Text = "19";
+            Find<ComboBox>(edit, "TvaCmb").SelectedValue = "E3B11";
+            ComboBox tap = Find<ComboBox>(edit, "TapCmb");
+            tap.SelectedIndex = tap.FindStringExact("Affaires bénéficiant d'une réfaction de 30%");
+            Find<Button>(edit, "OkBtn").PerformClick();
+            Assert.Equal(7000m, Assert.Single(sale.AchatVenteDetailsSet).MontantTap);
+
+            sale.objData.Id = sale.GetNewId();
+            sale.objData.JrnId = "VT";
+            sale.objData.Date = new DateTime(2024, 3, 10);
+            sale.objData.CompteId = "4110000";
+            sale.objData.TierId = "C001";
+            sale.Insert();
+            using (FrmG50Manuel g50 = new FrmG50Manuel()) g50.Compute(3);
+
+            List<TableG50Manuel> g50Lines = new TableG50ManuelDML().GetData(3);
+            TableG50Manuel tapLine = g50Lines.Single(r => r.TableId == 1 && r.LigneId == 4), vatLine = g50Lines.Single(r => r.TableId == 6 && r.LigneId == 1);
+            Assert.Equal(new[] { 500000m, 350000m, 7000m }, new[] { tapLine.Rev1, tapLine.Rev2, tapLine.Mont });
+            Assert.Equal(new[] { 500000m, 95000m }, new[] { vatLine.Rev1, vatLine.Mont });
+        }
+
+        [Fact]
         public void G50Manual_SavedLineOfAPeriod_IsWhatTheReportReads()
         {
             // Opening the file makes the tables the program keeps for itself, the G50's among them.
