@@ -807,6 +807,7 @@ namespace torrizo.UI
                     AVDets.TauxTVA1 = (decimal)this.AVobjDataGrid.Rows[i].Cells["TauxTVA1"].Value;
                     AVDets.MontantTVA1 = (decimal)this.AVobjDataGrid.Rows[i].Cells["MontantTVA1"].Value;
                     AVDets.MontantTTC = (decimal)this.AVobjDataGrid.Rows[i].Cells["MontantTTC"].Value;
+                    AVDets.MontantTap = (decimal)this.AVobjDataGrid.Rows[i].Cells["MontantTap"].Value;
                     AVDets.TvaId = this.AVobjDataGrid.Rows[i].Cells["TvaId"].Value.ToString();
                     AVDets.IsExonere = (bool)this.AVobjDataGrid.Rows[i].Cells["IsExonere"].Value;
                     AVDets.IsDeductible = (bool)this.AVobjDataGrid.Rows[i].Cells["IsDeductible"].Value;

@@ -385,6 +385,8 @@ namespace torrizo.UI {
                     AVobjDataGrid.Rows[i].Cells["ParentId"].Value = objAchatVente_Details.ParentId;
                     AVobjDataGrid.Rows[i].Cells["TapId"].Value = objAchatVente_Details.TapId;
                     AVobjDataGrid.Rows[i].Cells["TapCode"].Value = objAchatVente_Details.TapCode;
+                    AVobjDataGrid.Rows[i].Cells["TauxTap"].Value = objAchatVente_Details.TauxTap;
+                    AVobjDataGrid.Rows[i].Cells["MontantTap"].Value = objAchatVente_Details.MontantTap;
                     AVobjDataGrid.Rows[i].Cells["CommuneId"].Value = objAchatVente_Details.CommuneId;
                     AVobjDataGrid.Rows[i].Cells["Rubrique"].Value = objAchatVente_Details.Rubrique;
                     AVobjDataGrid.Rows[i].Cells["CompteId"].Value = objAchatVente_Details.CompteId;
