@@ -75,14 +75,22 @@ namespace torrizo.UI
             FillList();
         }
 
-        private void FillList()
+        /// <summary>
+        /// Lists the company files into DBTools.dbList: the shared folder of Solution réseau first,
+        /// as the new-file dialog creates there; the backup dialog lists the same.
+        /// </summary>
+        internal static void GetDbList()
         {
-            // The shared folder of Solution réseau first, as the new-file dialog creates there.
             string shared = VL.GetRegSys(VL.ocf.LF_C1);
             if (shared != string.Empty && Directory.Exists(shared))
                 DBTools.GetDbList(shared);
             else
                 DBTools.GetDbList();
+        }
+
+        private void FillList()
+        {
+            GetDbList();
             DossList.Items.Clear();
             foreach (string file in DBTools.dbList)
             {

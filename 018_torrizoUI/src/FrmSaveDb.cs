@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
-using torrizo.Cfg;
 using torrizo.ElbeRel.Properties;
 using torrizo.Tools;
 
@@ -56,12 +55,8 @@ namespace torrizo.UI
 
         private void FrmSaveDb_Load(object sender, EventArgs e)
         {
-            // The shared folder of Solution réseau first, as the open dialog lists.
-            string shared = VL.GetRegSys(VL.ocf.LF_C1);
-            if (shared != string.Empty && Directory.Exists(shared))
-                DBTools.GetDbList(shared);
-            else
-                DBTools.GetDbList();
+            // The files the open dialog lists.
+            FrmOpenDb.GetDbList();
             foreach (string file in DBTools.dbList)
             {
                 LstDossiers.Items.Add(file, file == DBTools.currentDossierName);
