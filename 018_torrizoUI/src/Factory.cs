@@ -305,8 +305,10 @@ namespace torrizo.UI
 
         #region FormDossier
         /// <summary>
-        /// After a new company file is created successfully, the update dialog is opened straight
-        /// away for the same owner. Returns true only when creation was confirmed with OK.
+        /// After a new company file is created successfully, it goes through what Ouvrir runs
+        /// (its company data loaded, then FrmOpenProgress), so its open-time tables are there,
+        /// and the update dialog is opened straight away for the same owner. Returns true only when
+        /// creation was confirmed with OK.
         /// </summary>
         public static bool Add(Form owner)
         {
@@ -315,6 +317,10 @@ namespace torrizo.UI
             DialogResult result = frm.ShowDialog(owner);
             if (result == DialogResult.OK)
             {
+                torrizo.Biz.TorrizoTools.DossierObjectInit();
+                FrmOpenProgress progress = new FrmOpenProgress();
+                DBTools.SetRighToLeft(progress);
+                progress.ShowDialog(owner);
                 Update(owner);
                 return true;
             }
