@@ -121,6 +121,38 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void New_FileMadeWithoutTemplate_HoldsTheTablesAndRowsThatOuvrirMakes()
+        {
+            Form main = new Form();
+            main.Show();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                // Dossiers > Nouveau: company "Neuf", 2026, no template, OK; then its data closed.
+                timer.Tick += delegate
+                {
+                    Form shown = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                    if (shown is FrmDossierCreate)
+                    {
+                        shown.Controls.Find("txtInit", true)[0].Text = "Neuf";
+                        ((DateTimePicker)shown.Controls.Find("CmbAnne", true)[0]).Value = new DateTime(2026, 1, 1);
+                        // The place that FileExist finds (shared folder or the program's Dossiers folder), here the test's.
+                        shown.Controls.Find("txtDossier", true)[0].Text = Path.Combine(dir, "CPT_neuf_2026.torrizo");
+                        shown.Controls.Find("btnOk", true).Cast<Button>().Single().PerformClick();
+                    }
+                    else if (shown is FrmDossierUpdate) shown.Close();
+                };
+                timer.Start();
+                Assert.True(Factory.Add(main));
+            }
+
+            Assert.Equal(Path.Combine(dir, "CPT_neuf_2026.torrizo"), DBTools.currentDossierName);
+            Assert.NotEmpty(Table("SELECT * FROM TAP").Rows);
+            Assert.NotEmpty(Table("SELECT * FROM Taxes_Type").Rows);
+            DataTable g50 = new DataTable();
+            Assert.True(new GlobalDml().GetDataTable("SELECT * FROM FacturesG50", ref g50));
+        }
+
+        [Fact]
         public void Validation_OfTheJournalsOfThePeriod_ValidatesTheirEntriesAndItsCancellationUndoesIt()
         {
             Post(1, "5120000", "1010000", 5000m);
