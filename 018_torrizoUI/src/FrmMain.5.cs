@@ -30,7 +30,17 @@ namespace torrizo.UI
         {
             // File creation, update, backup, restore and parameters all go through the factory
             // with this window passed in, so any dialog they show can be owned by the main form.
-            Factory.Add(this);
+            if (Factory.Add(this))
+            {
+                // The new file is current, as after the open dialog's Nouveau and OpenDb: its company
+                // data as saved, the previous file's pages closed, its name and year shown, the menus on.
+                torrizo.Biz.TorrizoTools.DossierObjectInit();
+                torrizo.Tools.DBTools.NumberOfDigit = torrizo.Biz.TorrizoTools.objDossierDML.objData.NombreDecimales;
+                RemoveAllPage();
+                this.ultraStatusBar.Panels[0].Text = torrizo.ElbeRel.Properties.DrarezaString.Dossier + " : " + torrizo.Biz.TorrizoTools.objDossierDML.objData.RaisonSociale;
+                this.ultraStatusBar.Panels[1].Text = torrizo.ElbeRel.Properties.DrarezaString.Exercice + " : " + torrizo.Biz.TorrizoTools.objDossierDML.objData.Exercice;
+                EnableDisable(true);
+            }
         }
 
         /// <summary>
