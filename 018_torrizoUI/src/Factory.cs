@@ -307,8 +307,8 @@ namespace torrizo.UI
         /// <summary>
         /// After a new company file is created successfully, it goes through what Ouvrir runs
         /// (its company data loaded, then FrmOpenProgress), so its open-time tables are there,
-        /// and the update dialog is opened straight away for the same owner. Returns true only when
-        /// creation was confirmed with OK.
+        /// and the update dialog is opened straight away for the same owner; its company data is
+        /// then loaded as that dialog saved it. Returns true only when creation was confirmed with OK.
         /// </summary>
         public static bool Add(Form owner)
         {
@@ -322,6 +322,8 @@ namespace torrizo.UI
                 DBTools.SetRighToLeft(progress);
                 progress.ShowDialog(owner);
                 Update(owner);
+                torrizo.Biz.TorrizoTools.DossierObjectInit();
+                DBTools.NumberOfDigit = torrizo.Biz.TorrizoTools.objDossierDML.objData.NombreDecimales;
                 return true;
             }
             else

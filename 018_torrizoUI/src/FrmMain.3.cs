@@ -247,17 +247,23 @@ namespace torrizo.UI
             ActionDossier Action = Factory.Open(this);
             if (Action == ActionDossier.open)
             {
-                // Opening a different company file closes every page, so no page keeps data from
-                // the previous file. The status bar then shows the new company name and fiscal
-                // year.
-                RemoveAllPage();
-                this.ultraStatusBar.Panels[0].Text = DrarezaString.Dossier + " : " + TorrizoTools.objDossierDML.objData.RaisonSociale;
-                this.ultraStatusBar.Panels[1].Text = DrarezaString.Exercice + " : " + TorrizoTools.objDossierDML.objData.Exercice;
+                ShowDossier();
             }
             // Work menus are enabled only while a company file name is set, whatever the open
             // dialog returned.
             EnableDisable(torrizo.Tools.DBTools.currentDossierName != string.Empty);
             return;
+        }
+
+        /// <summary>
+        /// Opening a different company file closes every page, so no page keeps data from the
+        /// previous file. The status bar then shows the new company name and fiscal year.
+        /// </summary>
+        private void ShowDossier()
+        {
+            RemoveAllPage();
+            this.ultraStatusBar.Panels[0].Text = DrarezaString.Dossier + " : " + TorrizoTools.objDossierDML.objData.RaisonSociale;
+            this.ultraStatusBar.Panels[1].Text = DrarezaString.Exercice + " : " + TorrizoTools.objDossierDML.objData.Exercice;
         }
 
         /// <summary>

@@ -32,13 +32,8 @@ namespace torrizo.UI
             // with this window passed in, so any dialog they show can be owned by the main form.
             if (Factory.Add(this))
             {
-                // The new file is current, as after the open dialog's Nouveau and OpenDb: its company
-                // data as saved, the previous file's pages closed, its name and year shown, the menus on.
-                torrizo.Biz.TorrizoTools.DossierObjectInit();
-                torrizo.Tools.DBTools.NumberOfDigit = torrizo.Biz.TorrizoTools.objDossierDML.objData.NombreDecimales;
-                RemoveAllPage();
-                this.ultraStatusBar.Panels[0].Text = torrizo.ElbeRel.Properties.DrarezaString.Dossier + " : " + torrizo.Biz.TorrizoTools.objDossierDML.objData.RaisonSociale;
-                this.ultraStatusBar.Panels[1].Text = torrizo.ElbeRel.Properties.DrarezaString.Exercice + " : " + torrizo.Biz.TorrizoTools.objDossierDML.objData.Exercice;
+                // The new file is current, as after Ouvrir: its pages, status bar and menus.
+                ShowDossier();
                 EnableDisable(true);
             }
         }

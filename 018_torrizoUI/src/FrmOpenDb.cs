@@ -128,8 +128,6 @@ namespace torrizo.UI
         {
             if (Factory.Add(this))
             {
-                TorrizoTools.DossierObjectInit();
-                DBTools.NumberOfDigit = TorrizoTools.objDossierDML.objData.NombreDecimales;
                 ActionSelected = ActionDossier.open;
                 DialogResult = DialogResult.OK;
                 Close();
