@@ -377,6 +377,13 @@ namespace torrizo.Biz
             {
                 AchatVente_DetailsDML tmpDML = new AchatVente_DetailsDML(_achatsOrVentes);
 
+                int baseId = 0;
+                object maxId = GetObjectValue("SELECT MAX(ID) AS MaxValue FROM " + tmpDML.TableName);
+                if (maxId != null && maxId != DBNull.Value)
+                {
+                    baseId = Convert.ToInt32(maxId);
+                }
+
                 QueryList.Add(tmpDML.GetQryDeleteAllVentesDetails(objData.Id));
 
                 foreach (AchatVente_Details vtLine in AchatVenteDetailsSet)
@@ -390,7 +397,7 @@ namespace torrizo.Biz
                     tmpDML.objData.DateCustom = Utils.GetyyyymmjjValue(objData.Date);
                     tmpDML.objData.ParentId = objData.Id;
                     tmpDML.objData.OrderID = order;
-                    tmpDML.objData.ID = Convert.ToInt32(objData.Id.ToString() + tmpDML.objData.OrderID.ToString());
+                    tmpDML.objData.ID = baseId + order;
 
                     QueryList.Add(tmpDML.GetInsertQry());
 

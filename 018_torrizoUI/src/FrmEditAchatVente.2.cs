@@ -776,9 +776,9 @@ namespace torrizo.UI
                     // a number; with rows 0 and 2 kept, the order values are 1 and 3.
                     AVDets.OrderID = i + 1;
                     // The line ID is the decimal concatenation of ParentId and OrderID, not a sum:
-                    // ParentId 42 and OrderID 3 give "423", so 423. Row 4 of parent 42 and row 23
-                    // of parent 4 both yield 423, and a long enough concatenation exceeds int
-                    // range and makes Convert.ToInt32 throw.
+                    // ParentId 42 and OrderID 3 give "423", so 423. The save gives each line a new
+                    // ID after the largest of the table, and a long enough concatenation exceeds
+                    // int range and makes Convert.ToInt32 throw.
                     AVDets.ID = Convert.ToInt32(AVDets.ParentId.ToString() + AVDets.OrderID.ToString());
                     AVDets.Date = AVobjDataDml.objData.Date;
                     AVDets.CompteId = this.AVobjDataGrid.Rows[i].Cells["CompteId"].Value.ToString();

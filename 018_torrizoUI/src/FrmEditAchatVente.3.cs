@@ -440,10 +440,11 @@ namespace torrizo.UI {
                     break;
             }
 
-            // The row ID is the text concatenation of ParentId and OrderID, parsed back to an int.
-            // For example, parent 12 and order 3 give 123. A long enough concatenation exceeds the
-            // Int32 range and Convert throws.
-            newRow.Cells["ID"].Value = Convert.ToInt32(objAchatVente_Details.ParentId.ToString() + objAchatVente_Details.OrderID.ToString());
+            // The row ID is the text concatenation of ParentId and OrderID, parsed back to an int
+            // and negated: parent 12 and order 3 give -123. Saved lines have positive IDs, numbered
+            // on save after the largest ID of the table, so a new line never takes the ID of a saved
+            // one. A long enough concatenation exceeds the Int32 range and Convert throws.
+            newRow.Cells["ID"].Value = -Convert.ToInt32(objAchatVente_Details.ParentId.ToString() + objAchatVente_Details.OrderID.ToString());
             newRow.Cells["OrderId"].Value = objAchatVente_Details.OrderID;
             newRow.Cells["ParentId"].Value = objAchatVente_Details.ParentId;
             newRow.Cells["TapId"].Value = objAchatVente_Details.TapId;
