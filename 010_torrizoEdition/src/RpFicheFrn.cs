@@ -1233,9 +1233,9 @@ namespace torrizo.Edition
     /// </summary>
     private void Detail_Format(object sender, EventArgs e)
     {
-      // Convert.ToInt32 returns 0 for a DBNull value and throws on text that is not a number. This
+      // A DBNull value is read as 0, and Convert.ToInt32 throws on text that is not a number. This
       // call is outside the try, so such a throw is not swallowed.
-      int key = Convert.ToInt32(Fields["TitreContact"].Value);
+      int key = Fields["TitreContact"].Value is DBNull ? 0 : Convert.ToInt32(Fields["TitreContact"].Value);
       try
       {
         for (int i = 0; i < TypeList.Count; i++)
