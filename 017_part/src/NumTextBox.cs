@@ -16,7 +16,7 @@ public class NumTextBox : TextBox
     public int DecimalNumbers
     {
         // Values below zero are stored as 0, which means no decimal part is allowed.
-        set { decimalNumbers = value > 0 ? value : 0; }
+        set { decimalNumbers = value > 0 ? value : 0; torrizo_Format = torrizo_Format; }
         get { return decimalNumbers; }
     }
 
@@ -26,7 +26,7 @@ public class NumTextBox : TextBox
     /// </summary>
     public bool HasNegatives
     {
-        set { hasNegatives = value; }
+        set { hasNegatives = value; torrizo_Format = torrizo_Format; }
         get { return hasNegatives; }
     }
 
@@ -59,8 +59,8 @@ public class NumTextBox : TextBox
     public NumTextBox()
     {
         // Re-assigning the property runs its setter, which builds the validation pattern from
-        // DecimalNumbers and HasNegatives as they are now. The pattern is rebuilt only when this
-        // property is assigned again.
+        // DecimalNumbers and HasNegatives as they are now. The pattern is rebuilt whenever this
+        // property, DecimalNumbers or HasNegatives is assigned.
         torrizo_Format = torrizo_Format;
     }
 
@@ -152,18 +152,17 @@ public class NumTextBox : TextBox
     {
         try
         {
-            // A value of zero, or text that does not convert, clears the box. Because of this, "0"
-            // is never kept as the content.
-            if (Convert.ToDecimal(Text) == 0)
+            // Text that does not convert and does not match the validation pattern clears the box.
+            // Partial input such as "-", "." or "0" is kept.
+            Convert.ToDecimal(Text);
+        }
+        catch
+        {
+            if (!Regex.IsMatch(Text, torrizo_Format))
             {
                 Text = "";
                 return;
             }
-        }
-        catch
-        {
-            Text = "";
-            return;
         }
 
         if (getFloatValue() < 0)
@@ -191,9 +190,10 @@ public class NumTextBox : TextBox
     {
         try
         {
-            // This reformats the current text with group separators before the candidate text is
-            // tested.
-            Text = Convert.ToDecimal(Text).ToString(GetNumericOutputFormatWithGroupSeparator());
+            // When the control is not focused, this reformats the current text with group
+            // separators before the candidate text is tested.
+            if (!Focused)
+                Text = Convert.ToDecimal(Text).ToString(GetNumericOutputFormatWithGroupSeparator());
         }
         catch { }
 
