@@ -88,7 +88,7 @@ namespace torrizo.UI
                 // Rows still marked Unchanged are counted against the total; any added or modified
                 // row makes the count smaller and triggers the prompt. Deleted rows remain in the
                 // table, so deleting a row also triggers it.
-                if (_dtEcrt.GetChanges(System.Data.DataRowState.Unchanged).Rows.Count < _dtEcrt.Count)
+                if ((_dtEcrt.GetChanges(System.Data.DataRowState.Unchanged) == null ? 0 : _dtEcrt.GetChanges(System.Data.DataRowState.Unchanged).Rows.Count) < _dtEcrt.Count)
                 {
 
                     DialogResult result = MessageBox.Show(this,
@@ -455,14 +455,13 @@ namespace torrizo.UI
             }
             row.Cells["OrderId"].Value = intOrderId;
             row.Cells["PieceId"].Value = _piece.PieceId;
-            // Single quotes are doubled before storing the names, so these cells hold the
-            // SQL-escaped form and differ from the raw text written by the name Validated
+            // The names are stored as typed, the same raw text written by the name Validated
             // handlers.
-            row.Cells["PieceName"].Value = _piece.DocName.Replace("'", "''");
-            row.Cells["DocumentName"].Value = _piece.DocName.Replace("'", "''");
-            row.Cells["ArPieceName"].Value = _piece.ArDocName.Replace("'", "''");
+            row.Cells["PieceName"].Value = _piece.DocName;
+            row.Cells["DocumentName"].Value = _piece.DocName;
+            row.Cells["ArPieceName"].Value = _piece.ArDocName;
            
-            row.Cells["ArDocumentName"].Value = _piece.ArDocName.Replace("'", "''");
+            row.Cells["ArDocumentName"].Value = _piece.ArDocName;
             row.Cells["DocumentId"].Value = _piece.DocId;
             row.Cells["DocumentDate"].Value = _piece.Date;
             row.Cells["CptParentId"].Value = 0;
