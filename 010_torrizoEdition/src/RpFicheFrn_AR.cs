@@ -1282,9 +1282,8 @@ namespace torrizo.Edition
 
         private void Detail_Format(object sender, EventArgs e)
         {
-            // Convert.ToInt32 returns 0 for a null field, so a supplier with no title looks up ID
-            // 0. A DBNull value throws here, outside the try below.
-            int Codetitre = Convert.ToInt32(Fields["TitreContact"].Value);
+            // A DBNull value is read as 0, so a supplier with no title looks up ID 0.
+            int Codetitre = Fields["TitreContact"].Value is DBNull ? 0 : Convert.ToInt32(Fields["TitreContact"].Value);
 
             try
             {
