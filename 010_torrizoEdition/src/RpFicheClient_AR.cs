@@ -1295,8 +1295,8 @@ namespace torrizo.Edition
          private void Detail_Format(object sender, EventArgs e)
          {
              // The conversion sits outside the try, so a title value that cannot be converted to
-             // an int throws here instead of being swallowed. A DBNull value converts to 0.
-             int value = Convert.ToInt32(Fields["TitreContact"].Value);
+             // an int throws here instead of being swallowed. A DBNull value is read as 0.
+             int value = Fields["TitreContact"].Value is DBNull ? 0 : Convert.ToInt32(Fields["TitreContact"].Value);
              try
              {
                  for (int i = 0; i < TypeList.Count; i++)
