@@ -1200,7 +1200,7 @@ namespace torrizo.Edition
         private void Detail_Format(object sender, EventArgs e)
         {
           // get the value object
-          int TitreID = Convert.ToInt32(this.Fields["TitreContact"].Value);
+          int TitreID = this.Fields["TitreContact"].Value is DBNull ? 0 : Convert.ToInt32(this.Fields["TitreContact"].Value);
           try
           {
             // get the designation object value
