@@ -68,6 +68,22 @@ namespace torrizo.Tests.Edition
         }
 
         [Fact]
+        public void SupplierAndCustomerCards_PrintAContactWithNoTitle()
+        {
+            GlobalDml dml = new GlobalDml();
+            dml.InsertUpdateDelete("INSERT INTO Frns (ID, Name, TitreContact) VALUES ('F001', 'Benali', NULL)");
+            dml.InsertUpdateDelete("INSERT INTO Clients (ID, Name, TitreContact) VALUES ('C001', 'Saidi', NULL)");
+            foreach (L.EnumObjectListToPrint card in new[] { L.EnumObjectListToPrint.FichesFrns, L.EnumObjectListToPrint.FichesClients })
+                using (L.FrmListSelectOther form = new L.FrmListSelectOther(card))
+                {
+                    form.Show();
+                    Click(form, "PreviewBtn");
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                    Assert.Contains("Contact titre : | M.", Lines(form.ArDocument));
+                }
+        }
+
+        [Fact]
         public void TreasuryRegister_ListsTheBankOperationsOfThePeriod()
         {
             PostYear();
