@@ -165,6 +165,16 @@ namespace torrizo.Tests.FiscalSimple
         }
 
         [Fact]
+        public void Consumption_APurchaseBookedThroughClass38ThenTakenIntoStockCountsOnce()
+        {
+            Post(1, "3800000", "4010000", 1000m);
+            Post(2, "3200000", "3800000", 1000m);
+            Post(3, "6020000", "3200000", 600m);
+            string text = Text(Preview(EnumObjectLiasseFiscSimpleToPrint.ConsommationStocksProvisions));
+            Assert.Contains("Matières consommables | 0.00 | 1,000.00 | 400.00 | 600.00", text);
+        }
+
+        [Fact]
         public void Investments_ListsTheYearsDepreciationAndTotalsTheNonDeductiblePart()
         {
             AddTruck();
