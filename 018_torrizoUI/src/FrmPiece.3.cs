@@ -758,11 +758,11 @@ namespace torrizo.UI
                     }
 
                     ecriture.PieceId = _piece.PieceId;
-                    // Single quotes are doubled for SQL string literals in the names.
-                    ecriture.PieceName = _piece.DocName.Replace("'", "''");
-                    ecriture.ArPieceName = _piece.ArDocName.Replace("'", "''");
-                    ecriture.DocumentName = _piece.DocName.Replace("'", "''");
-                    ecriture.ArDocumentName = _piece.ArDocName.Replace("'", "''");
+                    // The names are passed as typed: the insert query doubles their single quotes.
+                    ecriture.PieceName = _piece.DocName;
+                    ecriture.ArPieceName = _piece.ArDocName;
+                    ecriture.DocumentName = _piece.DocName;
+                    ecriture.ArDocumentName = _piece.ArDocName;
                     ecriture.DocumentId = _piece.DocId;
                     ecriture.DocumentDate = _piece.Date;
                     ecriture.TypeName = "Standard";
