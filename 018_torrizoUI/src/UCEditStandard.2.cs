@@ -679,12 +679,12 @@ namespace torrizo.UI
                             ecriture.ExerciceOuverture = 0;
                         }
                         ecriture.PieceId = _piece.PieceId;
-                        // Quotes are doubled in the names because the entries are later placed
-                        // into SQL text.
-                        ecriture.PieceName = _piece.DocName.Replace("'", "''");
-                        ecriture.ArPieceName = _piece.ArDocName.Replace("'", "''");
-                        ecriture.DocumentName = _piece.DocName.Replace("'", "''");
-                        ecriture.ArDocumentName = _piece.ArDocName.Replace("'", "''");
+                        // The names are passed as typed: the insert query doubles their single
+                        // quotes.
+                        ecriture.PieceName = _piece.DocName;
+                        ecriture.ArPieceName = _piece.ArDocName;
+                        ecriture.DocumentName = _piece.DocName;
+                        ecriture.ArDocumentName = _piece.ArDocName;
                         ecriture.DocumentId = _piece.DocId;
                         ecriture.DocumentDate = _piece.Date;
                         ecriture.TypeName = "Standard";
