@@ -74,11 +74,11 @@ namespace torrizo.Tests.UI
         }
 
         /// <summary>A standard piece (by default the OD journal's first), its lines as FrmPiece saves them (Type 0).</summary>
-        static void Piece(string jrn = "OD", int piece = 1, decimal montant = 100m)
+        static void Piece(string jrn = "OD", int piece = 1, decimal montant = 100m, string name = "Loyer")
         {
             EcritureDML dml = new EcritureDML();
-            dml.EcritureSet.Add(new Ecriture { JrnId = jrn, PieceId = piece, OrderId = 1, Date = new DateTime(2024, 3, 20), CompteId = "6260000", Sens = 1, Montant = montant, PieceName = "Loyer", ArPieceName = "Loyer" });
-            dml.EcritureSet.Add(new Ecriture { JrnId = jrn, PieceId = piece, OrderId = 2, Date = new DateTime(2024, 3, 20), CompteId = "5120000", Sens = 0, Montant = montant, PieceName = "Loyer", ArPieceName = "Loyer" });
+            dml.EcritureSet.Add(new Ecriture { JrnId = jrn, PieceId = piece, OrderId = 1, Date = new DateTime(2024, 3, 20), CompteId = "6260000", Sens = 1, Montant = montant, PieceName = name, ArPieceName = name });
+            dml.EcritureSet.Add(new Ecriture { JrnId = jrn, PieceId = piece, OrderId = 2, Date = new DateTime(2024, 3, 20), CompteId = "5120000", Sens = 0, Montant = montant, PieceName = name, ArPieceName = name });
             dml.WriteDetailsData(jrn, piece);
         }
 
@@ -162,6 +162,17 @@ namespace torrizo.Tests.UI
 
             Assert.Equal(2, Table("SELECT * FROM Ecritures WHERE PieceId = 1").Rows.Count);
             Assert.Equal(new object[] { "6260000", "5120000" }, Table("SELECT CompteId FROM Ecritures WHERE PieceId = 2 ORDER BY OrderId").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
+        [Fact]
+        public void Piece_NamedWithAnApostrophe_IsSavedUnderItsNameAsTyped()
+        {
+            Piece(name: "Loyer d'avril");
+            FrmPiece form = new FrmPiece(new EcritureDML().GetPiece(0, 1, "OD"), TypeOfEdit.Modification, (jrn, piece) => { }, piece => { });
+            form.Show();
+            ((Button)typeof(FrmPiece).GetField("PieceBtnOk", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
+
+            Assert.Equal(new object[] { "Loyer d'avril", "Loyer d'avril", "Loyer d'avril", "Loyer d'avril" }, Table("SELECT PieceName, ArPieceName, DocumentName, ArDocumentName FROM Ecritures WHERE OrderId = 1").Rows[0].ItemArray);
         }
 
         static FrmEditTrs Operation(FrmEditTrs form, TypeOfEdit edit, string compte, string montant, string tier = null)
