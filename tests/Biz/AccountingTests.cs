@@ -177,6 +177,33 @@ namespace torrizo.Tests.Biz
         }
 
         [Fact]
+        public void SaleInvoices_ElevenLinesOnTheFirstAndOneOnTheEleventh_GiveEachLineItsOwnId()
+        {
+            // Invoices 1 to 11 in turn (Insert numbers each after the last), the first of eleven lines.
+            for (int invoice = 1; invoice <= 11; invoice++)
+            {
+                AchatVenteDML dml = new AchatVenteDML(TypeSaisie.Ventes);
+                dml.objData.JrnId = "OD";
+                dml.objData.Date = new DateTime(2024, 5, 10);
+                dml.objData.CompteId = "4110000";
+                dml.objData.TierId = "C001";
+                dml.objData.DocumentName = "F" + invoice;
+                for (int i = 0; i < (invoice == 1 ? 11 : 1); i++)
+                    dml.AchatVenteDetailsSet.Add(new AchatVente_Details { CompteId = "7000000", MontantHT = 100m, MontantTTC = 100m });
+                dml.objData.Id = dml.GetNewId();
+                dml.Insert();
+            }
+
+            DataTable lines = new DataTable();
+            new GlobalDml().GetDataTable("SELECT ID FROM Ventes_Details", ref lines);
+            HashSet<int> ids = new HashSet<int>();
+            foreach (DataRow line in lines.Rows)
+                ids.Add((int)line["ID"]);
+            Assert.Equal(21, lines.Rows.Count);
+            Assert.Equal(21, ids.Count);
+        }
+
+        [Fact]
         public void SaleWithTap_CarriesTheTapToItsEntriesAndTheG50KeepsItsFigures()
         {
             // Opening a company file makes the TAP and G50 tables with their rows, as here.
