@@ -11,5 +11,5 @@ namespace DataDynamics.ActiveReports.FormattingObjectModel { internal class Mark
 namespace DataDynamics.ActiveReports.ExportProviders { internal class Marker { } }
 namespace DataDynamics.ActiveReports.Configuration { internal class Marker { } }
 namespace DataDynamics.ActiveReports.Cloning { internal class Marker { } }
-// Named without its DataDynamics prefix by a `using` of part 018 (FrmPiece.2.cs).
+// Named without its DataDynamics prefix by a `using` of part 018 (FrmPiece.Init.cs).
 namespace ActiveReports.Viewer { internal class Marker { } }
