@@ -484,13 +484,13 @@ namespace torrizo.Tools
             // Inserting, removing or reordering an element changes the code of every entry after
             // it. A trailing comma does not add an element.
             List<TypeObject> l = new List<TypeObject>();
-            string[] foo = new string[] {
+            string[] labels = new string[] {
                                              DrarezaString.Recette,
                                              DrarezaString.Depense,
 											};
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -504,7 +504,7 @@ namespace torrizo.Tools
             // There are 8 entries, codes 0 to 7. Code 0 has a single space as its label, not an
             // empty string, which keeps the first row from looking empty in the drop-down.
             List<TypeObject> l = new List<TypeObject>();
-            string[] foo = new string[] {
+            string[] labels = new string[] {
                                              " ",
                                              DrarezaString.OuvertureDepense,
 											 DrarezaString.OuvertureRecette,
@@ -514,9 +514,9 @@ namespace torrizo.Tools
 											 DrarezaString.ReglementClient,
 											 DrarezaString.AutreRecette,
 											};
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -535,7 +535,7 @@ namespace torrizo.Tools
             // built by plain concatenation, for example Facture + "(" + achat + ")", with no space
             // before the parenthesis.
             List<TypeObject> l = new List<TypeObject>();
-            string[] foo = new string[] {
+            string[] labels = new string[] {
 											DrarezaString.Standard,
 											DrarezaString.Facture + "(" + DrarezaString.achat + ")",
 											DrarezaString.Facture + "(" + DrarezaString.vente + ")",
@@ -575,9 +575,9 @@ namespace torrizo.Tools
                                             DrarezaString.Flux_101_Encaissement_Clients,
 											DrarezaString.AutreRecette
 											};
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -586,13 +586,13 @@ namespace torrizo.Tools
             List<TypeObject> l = new List<TypeObject>();
             // Credit is 0 and Debit is 1. This is the reverse of the usual debit-then-credit
             // reading, so code 0 means credit.
-            string[] foo = new string[] {
+            string[] labels = new string[] {
 											DrarezaString.Credit,
                                              DrarezaString.Debit,
 											};
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -601,14 +601,14 @@ namespace torrizo.Tools
         {
             List<TypeObject> l = new List<TypeObject>();
             // Codes are 0 for free, 1 for used and 2 for cancelled.
-            string[] foo = new string[] {
+            string[] labels = new string[] {
 											DrarezaString.Libre,
                                              DrarezaString.Utilise,
 											DrarezaString.Annule,
 											};
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -617,14 +617,14 @@ namespace torrizo.Tools
         {
             List<TypeObject> l = new List<TypeObject>();
             // Codes 0 to 2. The culture overload below must use the same order.
-            string[] foo = new string[] {
+            string[] labels = new string[] {
                                              DrarezaString.Mr,
                                              DrarezaString.Mme,
 											 DrarezaString.Mlle,
 											};
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -636,14 +636,14 @@ namespace torrizo.Tools
             System.Resources.ResourceManager rm = new System.Resources.ResourceManager("torrizo.ElbeRel.Properties.DrarezaString", typeof(torrizo.ElbeRel.Properties.DrarezaString).Assembly);
 
             List<TypeObject> l = new List<TypeObject>();
-            string[] foo = new string[] {
+            string[] labels = new string[] {
                                              rm.GetString("Mr", CInfo),
                                              rm.GetString("Mme", CInfo),
 											 rm.GetString("Mlle", CInfo)
 											};
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -653,13 +653,13 @@ namespace torrizo.Tools
         {
             List<TypeObject> l = new List<TypeObject>();
             // Code 0 is a root account and 1 is a detail account.
-            string[] foo = new string[] {
+            string[] labels = new string[] {
                                              DrarezaString.Racine,
                                              DrarezaString.Detail
 											};
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -669,7 +669,7 @@ namespace torrizo.Tools
             List<TypeObject> l = new List<TypeObject>();
             // Codes 0 to 6 come from position. The overload that takes a culture repeats this
             // order and has to be changed along with it.
-            string[] foo = new string[] {
+            string[] labels = new string[] {
                                             // Do not change the order of these values.
                                             DrarezaString.Ouverture,
 											DrarezaString.achats,
@@ -679,9 +679,9 @@ namespace torrizo.Tools
 											,DrarezaString.OD
 											, DrarezaString.ventes
 											};
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -693,7 +693,7 @@ namespace torrizo.Tools
             System.Resources.ResourceManager rm = new System.Resources.ResourceManager("torrizo.ElbeRel.Properties.DrarezaString", typeof(torrizo.ElbeRel.Properties.DrarezaString).Assembly);
 
             List<TypeObject> l = new List<TypeObject>();
-            string[] foo = new string[] {
+            string[] labels = new string[] {
                                            rm.GetString("Ouverture", CInfo),
                                            rm.GetString("achats", CInfo),
                                            rm.GetString("Banques", CInfo),
@@ -702,9 +702,9 @@ namespace torrizo.Tools
                                            rm.GetString("OD", CInfo),
                                            rm.GetString("ventes", CInfo)
                                     };
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -713,13 +713,13 @@ namespace torrizo.Tools
         {
             List<TypeObject> l = new List<TypeObject>();
             // Code 0 is the administrator and 1 is a plain user.
-            string[] foo = new string[] {
+            string[] labels = new string[] {
                                              DrarezaString.administrateur,
                                              DrarezaString.Utilisateur
 											};
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -729,13 +729,13 @@ namespace torrizo.Tools
             // The keys and their order must follow GetTypeUserSet.
             System.Resources.ResourceManager rm = new System.Resources.ResourceManager("torrizo.ElbeRel.Properties.DrarezaString", typeof(torrizo.ElbeRel.Properties.DrarezaString).Assembly);
             List<TypeObject> l = new List<TypeObject>();
-            string[] foo = new string[] {
+            string[] labels = new string[] {
                                           rm.GetString("administrateur", CInfo),
 											rm.GetString("Utilisateur", CInfo)
 											};
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -745,14 +745,14 @@ namespace torrizo.Tools
             List<TypeObject> l = new List<TypeObject>();
             // Code 0 is a current account, 1 a foreign-currency account and 2 Autre. The culture
             // overload must keep this order.
-            string[] foo = new string[] {
+            string[] labels = new string[] {
                                              DrarezaString.CompteCourant,
                                              DrarezaString.CompteDevise,
 											 DrarezaString.Autre
 											};
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -763,14 +763,14 @@ namespace torrizo.Tools
             System.Resources.ResourceManager rm = new System.Resources.ResourceManager("torrizo.ElbeRel.Properties.DrarezaString", typeof(torrizo.ElbeRel.Properties.DrarezaString).Assembly);
 
             List<TypeObject> l = new List<TypeObject>();
-            string[] foo = new string[] {
+            string[] labels = new string[] {
                                            rm.GetString("CompteCourant", CInfo),
                                            rm.GetString("CompteDevise", CInfo),
                                            rm.GetString("Autre", CInfo)
                                     };
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -779,14 +779,14 @@ namespace torrizo.Tools
         {
             List<TypeObject> l = new List<TypeObject>();
             // Codes 0 to 2. The culture overload below uses the same order.
-            string[] foo = new string[] {
+            string[] labels = new string[] {
                                              DrarezaString.Acquisition,
                                              DrarezaString.Apport,
 											 DrarezaString.Creation
 											};
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -797,14 +797,14 @@ namespace torrizo.Tools
             System.Resources.ResourceManager rm = new System.Resources.ResourceManager("torrizo.ElbeRel.Properties.DrarezaString", typeof(torrizo.ElbeRel.Properties.DrarezaString).Assembly);
 
             List<TypeObject> l = new List<TypeObject>();
-            string[] foo = new string[] {
+            string[] labels = new string[] {
                                            rm.GetString("Acquisition", CInfo),
                                            rm.GetString("Apport", CInfo),
                                            rm.GetString("Creation", CInfo)
                                     };
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -813,13 +813,13 @@ namespace torrizo.Tools
         {
             List<TypeObject> l = new List<TypeObject>();
             // Code 0 is an owned asset and 1 is leasing.
-            string[] foo = new string[] {
+            string[] labels = new string[] {
                                              DrarezaString.Immobilisation,
                                              DrarezaString.CreditBail
                                             };
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -830,13 +830,13 @@ namespace torrizo.Tools
             System.Resources.ResourceManager rm = new System.Resources.ResourceManager("torrizo.ElbeRel.Properties.DrarezaString", typeof(torrizo.ElbeRel.Properties.DrarezaString).Assembly);
 
             List<TypeObject> l = new List<TypeObject>();
-            string[] foo = new string[] {
+            string[] labels = new string[] {
                                            rm.GetString("Immobilisation", CInfo),
                                            rm.GetString("CreditBail", CInfo)
                                     };
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -845,15 +845,15 @@ namespace torrizo.Tools
         {
             List<TypeObject> l = new List<TypeObject>();
             // Code 0 is an empty label, meaning no disposal. The disposal kinds start at 1.
-            string[] foo = new string[] {
+            string[] labels = new string[] {
                                              "",
                                              DrarezaString.Cession,
                                              DrarezaString.Scission,
 											 DrarezaString.MisesHorsService
 											};
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -865,15 +865,15 @@ namespace torrizo.Tools
             // The leading "" is not looked up, so it is empty in every culture. This keeps Cession
             // at 1 as in GetTypeCessionSet.
             List<TypeObject> l = new List<TypeObject>();
-            string[] foo = new string[] {
+            string[] labels = new string[] {
                                            "",
                                            rm.GetString("Cession", CInfo),
                                            rm.GetString("Scission", CInfo),
                                            rm.GetString("MisesHorsService", CInfo)
                                     };
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -882,7 +882,7 @@ namespace torrizo.Tools
         {
             List<TypeObject> l = new List<TypeObject>();
             // Codes 0 to 7, with Autre last at 7. The culture overload must stay in this order.
-            string[] foo = new string[] {
+            string[] labels = new string[] {
                                              DrarezaString.EURL,
                                              DrarezaString.EI,
 											 DrarezaString.SARL,
@@ -892,9 +892,9 @@ namespace torrizo.Tools
 											 DrarezaString.SNC,
 											 DrarezaString.Autre
 											};
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -905,7 +905,7 @@ namespace torrizo.Tools
             System.Resources.ResourceManager rm = new System.Resources.ResourceManager("torrizo.ElbeRel.Properties.DrarezaString", typeof(torrizo.ElbeRel.Properties.DrarezaString).Assembly);
 
             List<TypeObject> l = new List<TypeObject>();
-            string[] foo = new string[] {
+            string[] labels = new string[] {
                                            rm.GetString("EURL", CInfo),
                                            rm.GetString("EI", CInfo),
                                            rm.GetString("SARL", CInfo),
@@ -915,9 +915,9 @@ namespace torrizo.Tools
                                            rm.GetString("SNC", CInfo),
                                            rm.GetString("Autre", CInfo)
                                     };
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -929,13 +929,13 @@ namespace torrizo.Tools
         {
             // Code 0 is origin and 1 is allocation.
             List<TypeObject> l = new List<TypeObject>();
-            string[] foo = new string[] {
+            string[] labels = new string[] {
 											DrarezaString.Origine,
                                              DrarezaString.Affectation,
 											};
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -947,13 +947,13 @@ namespace torrizo.Tools
         {
             // Code 0 is subsidiaries and 1 is associated entities.
             List<TypeObject> l = new List<TypeObject>();
-            string[] foo = new string[] {
+            string[] labels = new string[] {
 											DrarezaString.Filiales,
                                              DrarezaString.EntitesAssocies,
 											};
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -966,14 +966,14 @@ namespace torrizo.Tools
             // Code 0 is head office, 1 a subsidiary and 2 an entity. The culture overload below
             // must keep this order.
             List<TypeObject> l = new List<TypeObject>();
-            string[] foo = new string[] {
+            string[] labels = new string[] {
 											DrarezaString.Siege,
 											DrarezaString.Filiale,
                                              DrarezaString.Entite,
 											};
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -985,15 +985,15 @@ namespace torrizo.Tools
             System.Resources.ResourceManager rm = new System.Resources.ResourceManager("torrizo.ElbeRel.Properties.DrarezaString", typeof(torrizo.ElbeRel.Properties.DrarezaString).Assembly);
 
             List<TypeObject> l = new List<TypeObject>();
-            string[] foo = new string[] {
+            string[] labels = new string[] {
                                            rm.GetString("Siege", CInfo),
                                            rm.GetString("Filiale", CInfo),
                                            rm.GetString("Entite", CInfo),
 
                                     };
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -1003,7 +1003,7 @@ namespace torrizo.Tools
             // Codes 0 to 5 by position, with DA at 0. The culture overload must keep the same
             // order, or saved currency codes will show the wrong label.
             List<TypeObject> l = new List<TypeObject>();
-            string[] foo = new string[] {
+            string[] labels = new string[] {
                                              DrarezaString.DA,
 											DrarezaString.DT,
 											DrarezaString.DM,
@@ -1011,9 +1011,9 @@ namespace torrizo.Tools
                                              DrarezaString.CAD,
                                              DrarezaString.USD,
 											};
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -1024,7 +1024,7 @@ namespace torrizo.Tools
             System.Resources.ResourceManager rm = new System.Resources.ResourceManager("torrizo.ElbeRel.Properties.DrarezaString", typeof(torrizo.ElbeRel.Properties.DrarezaString).Assembly);
 
             List<TypeObject> l = new List<TypeObject>();
-            string[] foo = new string[] {
+            string[] labels = new string[] {
                                            rm.GetString("DA", CInfo),
                                            rm.GetString("DT", CInfo),
                                            rm.GetString("DM", CInfo),
@@ -1032,9 +1032,9 @@ namespace torrizo.Tools
                                            rm.GetString("CAD", CInfo),
                                            rm.GetString("USD", CInfo)
                                     };
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -1050,9 +1050,9 @@ namespace torrizo.Tools
             // Decembre is 11, so the month number is the code + 1. A caller must read codes the
             // same way it asked for them.
             List<TypeObject> l = new List<TypeObject>();
-            string[] foo;
+            string[] labels;
             if (WithSpace)
-                foo = new string[] {
+                labels = new string[] {
                                              "",
                                              DrarezaString.Janvier,
                                              DrarezaString.Fevrier,
@@ -1068,7 +1068,7 @@ namespace torrizo.Tools
 											 DrarezaString.Decembre
 											};
             else
-                foo = new string[] {
+                labels = new string[] {
                                              DrarezaString.Janvier,
                                              DrarezaString.Fevrier,
                                              DrarezaString.Mars,
@@ -1083,9 +1083,9 @@ namespace torrizo.Tools
 											 DrarezaString.Decembre
 											};
 
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -1100,9 +1100,9 @@ namespace torrizo.Tools
             System.Resources.ResourceManager rm = new System.Resources.ResourceManager("torrizo.ElbeRel.Properties.DrarezaString", typeof(torrizo.ElbeRel.Properties.DrarezaString).Assembly);
 
             List<TypeObject> l = new List<TypeObject>();
-            string[] foo;
+            string[] labels;
             if (WithSpace)
-                foo = new string[] {
+                labels = new string[] {
                                              "",
                                              rm.GetString("Janvier", Ci),
                                              rm.GetString("Fevrier", Ci),
@@ -1118,7 +1118,7 @@ namespace torrizo.Tools
 											 rm.GetString("Decembre", Ci)
 											};
             else
-                foo = new string[] {
+                labels = new string[] {
                                              rm.GetString("Janvier", Ci),
                                              rm.GetString("Fevrier", Ci),
                                              rm.GetString("Mars", Ci),
@@ -1132,9 +1132,9 @@ namespace torrizo.Tools
 											 rm.GetString("Novembre", Ci),
 											 rm.GetString("Decembre", Ci)
 											};
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -1146,7 +1146,7 @@ namespace torrizo.Tools
         internal static List<TypeObject> GetAlphabetSet()
         {
             List<TypeObject> l = new List<TypeObject>();
-            string[] foo = new string[] {
+            string[] labels = new string[] {
 											DrarezaString.Alpha_a,
 											DrarezaString.Alpha_b,
 											DrarezaString.Alpha_c,
@@ -1174,9 +1174,9 @@ namespace torrizo.Tools
 											DrarezaString.Alpha_y,
 											DrarezaString.Alpha_z
 											};
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
@@ -1185,14 +1185,14 @@ namespace torrizo.Tools
         {
             List<TypeObject> l = new List<TypeObject>();
             // Code 0 is general, 1 a client and 2 a supplier.
-            string[] foo = new string[] {
+            string[] labels = new string[] {
                                             DrarezaString.General,
                                             DrarezaString.Client,
 											DrarezaString.Fournisseur
 											};
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < labels.Length; i++)
             {
-                l.Add(new TypeObject(i, foo[i]));
+                l.Add(new TypeObject(i, labels[i]));
             }
             return l;
         }
