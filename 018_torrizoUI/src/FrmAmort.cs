@@ -600,15 +600,15 @@ namespace torrizo.UI
             int index = -1;
             int i = 0;
             int position = objBindingSource.Position;
-            string toto;
+            string cellText;
 
             if (SearchTypeIndex == 0) //'ID
             {
                 foreach (DataRow dr in objDataGrid.dt.Rows)
                 {
 
-                    toto = dr.ItemArray[1].ToString();
-                    found = toto.StartsWith(search, StringComparison.CurrentCultureIgnoreCase);
+                    cellText = dr.ItemArray[1].ToString();
+                    found = cellText.StartsWith(search, StringComparison.CurrentCultureIgnoreCase);
                     if (found)
                     {
                         index = i;
@@ -623,8 +623,8 @@ namespace torrizo.UI
                 foreach (DataRow dr in objDataGrid.dt.Rows)
                 {
 
-                    toto = dr.ItemArray[nameIndex].ToString();
-                    found = toto.StartsWith(search, StringComparison.CurrentCultureIgnoreCase);
+                    cellText = dr.ItemArray[nameIndex].ToString();
+                    found = cellText.StartsWith(search, StringComparison.CurrentCultureIgnoreCase);
                     if (found)
                     {
                         index = i;
@@ -660,7 +660,7 @@ namespace torrizo.UI
                 bool found = false;
                 int i = 0;
                 int position = objBindingSource.Position;
-                string toto;
+                string cellText;
 
 
                 if (radioButtonId.Checked == true) //'ID
@@ -668,8 +668,8 @@ namespace torrizo.UI
                     foreach (DataGridViewRow objDataGridViewRow in objDataGrid.Rows)
                     {
 
-                        toto = objDataGridViewRow.Cells[idIndex].Value.ToString();
-                        found = toto.StartsWith(search, StringComparison.CurrentCultureIgnoreCase);
+                        cellText = objDataGridViewRow.Cells[idIndex].Value.ToString();
+                        found = cellText.StartsWith(search, StringComparison.CurrentCultureIgnoreCase);
                         if (found)
                         {
                             index = i;
@@ -685,8 +685,8 @@ namespace torrizo.UI
                     foreach (DataGridViewRow objDataGridViewRow in objDataGrid.Rows)
                     {
 
-                        toto = objDataGridViewRow.Cells[nameIndex].Value.ToString();
-                        found = toto.StartsWith(search, StringComparison.CurrentCultureIgnoreCase);
+                        cellText = objDataGridViewRow.Cells[nameIndex].Value.ToString();
+                        found = cellText.StartsWith(search, StringComparison.CurrentCultureIgnoreCase);
                         if (found)
                         {
                             index = i;
