@@ -443,7 +443,7 @@ namespace torrizo.UI
         {
             String Txt = SearchTxt;
             Boolean ok = false; Int32 i = -1;
-            Int32 j = 0; Int32 koko = this.objBindingSource.Position;
+            Int32 j = 0; Int32 position = this.objBindingSource.Position;
             String Value;
 
             switch (SearchTypeIndex)
@@ -501,7 +501,7 @@ namespace torrizo.UI
             {
                 Int32 i = -1;
                 Boolean ok = false; Int32 j = 0;
-                Int32 koko = this.objBindingSource.Position;
+                Int32 position = this.objBindingSource.Position;
                 String Value;
 
                 // The checked radio button chooses the column that is matched. The same choice
