@@ -155,16 +155,16 @@ namespace torrizo.Edition
 
         private void Detail_Format(object sender, EventArgs e)
         {
-            int Humbi;
+            int IdPeriode;
             
-            Humbi = Convert.ToInt32(this.Fields["Periode"].Value);
+            IdPeriode = Convert.ToInt32(this.Fields["Periode"].Value);
 
             try
             {
                 // If no month matches, MoisTxt keeps the value bound from Periode.
                 for (int idx = 0; idx < TypeList.Count; idx++)
                 {
-                    if (TypeList[idx].ID == Humbi-1)
+                    if (TypeList[idx].ID == IdPeriode-1)
                     {
                         MoisTxt.Text = TypeList[idx].Name;
                         break;
