@@ -393,9 +393,9 @@ namespace torrizo.PEdition
             {
                 DataTable dt = new DataTable();
                 GlobalDml cDML = new GlobalDml();
-                bool Lgfg = cDML.GetDataTable(sql, ref dt);
+                bool IsOk = cDML.GetDataTable(sql, ref dt);
                 // On a failed read DataSource stays unset.
-                if (Lgfg)
+                if (IsOk)
                 {
                     this.DataSource = dt;
                 }
