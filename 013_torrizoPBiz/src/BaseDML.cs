@@ -2031,7 +2031,7 @@ namespace torrizo.PBiz
             decimal selTaux = 0;
             decimal selValeur = 0;
           
-            string mosel = "";
+            string strQryElements = "";
 
             Calculator c = new Calculator();
             
@@ -2394,21 +2394,21 @@ namespace torrizo.PBiz
 
             if (isFr)
             {
-                mosel = "SELECT ElementsCNAS.*, Rubriques.Name, Rubriques.Formule1, Rubriques.Formule2, Rubriques.Nature ";
+                strQryElements = "SELECT ElementsCNAS.*, Rubriques.Name, Rubriques.Formule1, Rubriques.Formule2, Rubriques.Nature ";
             }
             else
             {
-                mosel = "SELECT ElementsCNAS.*, Rubriques.ArName as Name, Rubriques.Formule1, Rubriques.Formule2, Rubriques.Nature ";
+                strQryElements = "SELECT ElementsCNAS.*, Rubriques.ArName as Name, Rubriques.Formule1, Rubriques.Formule2, Rubriques.Nature ";
             }
-            mosel += "  FROM ElementsCNAS INNER JOIN Rubriques ON ElementsCNAS.RubId = Rubriques.Id ";
-            mosel += @" WHERE (ElementsCNAS.uniteId = " + uniteId + " and Choix = " + choix + ") order by Code ";
+            strQryElements += "  FROM ElementsCNAS INNER JOIN Rubriques ON ElementsCNAS.RubId = Rubriques.Id ";
+            strQryElements += @" WHERE (ElementsCNAS.uniteId = " + uniteId + " and Choix = " + choix + ") order by Code ";
 
-            DataTable dtmosel = new DataTable();
-            bool CELAW = GetDataTable(mosel, ref dtmosel);
+            DataTable dtElements = new DataTable();
+            bool IsOk = GetDataTable(strQryElements, ref dtElements);
             int numberRows = 0;
-            if (CELAW && dtmosel.Rows.Count > 0)
+            if (IsOk && dtElements.Rows.Count > 0)
             {
-                foreach (DataRow dr in dtmosel.Rows)
+                foreach (DataRow dr in dtElements.Rows)
                 {
                     numberRows++;
                     selRubId = dr["Code"].ToString();
