@@ -921,7 +921,7 @@ namespace torrizo.Biz
         }
         public string GetTauxTvaId(decimal taux)
         {
-            string name = string.Empty;
+            string id = string.Empty;
             string strQuery = string.Empty;
             DataTable dt = new DataTable();
             // Uses the current culture to format the rate and then swaps a decimal comma for a
@@ -931,9 +931,9 @@ namespace torrizo.Biz
             bool IsOk = this.GetDataTable(strQuery, ref dt);
             if (IsOk && dt.Rows.Count > 0)
             {
-                   name = dt.Rows[0]["Id"].ToString();
+                   id = dt.Rows[0]["Id"].ToString();
             }
-            return name;
+            return id;
         }
         public decimal GetTauxTva(string tauxId)
         {
