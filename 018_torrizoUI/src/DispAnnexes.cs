@@ -709,12 +709,12 @@ namespace torrizo.UI
                 {
                     if (!objDataGrid.Rows[hit.RowIndex].Selected)
                     {
-                        string getram = objDataGrid.Rows[hit.RowIndex].Cells["Id"].Value.ToString();
+                        string idToFind = objDataGrid.Rows[hit.RowIndex].Cells["Id"].Value.ToString();
 
                         foreach (DataGridViewRow dr in this.objDataGrid.Rows)
                         {
                             string S2 = dr.Cells["Id"].Value.ToString();
-                            bool flag = S2.StartsWith(getram, StringComparison.CurrentCultureIgnoreCase);
+                            bool flag = S2.StartsWith(idToFind, StringComparison.CurrentCultureIgnoreCase);
                             if (flag)
                             {
                                 if (i == -1)

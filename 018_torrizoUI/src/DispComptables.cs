@@ -755,12 +755,12 @@ namespace torrizo.UI
         DataGridView.HitTestInfo hit = objDataGrid.HitTest(e.X, e.Y);
         if ((hit.Type == DataGridViewHitTestType.Cell) && (!objDataGrid.Rows[hit.RowIndex].Selected))
         {
-          string nameVar = objDataGrid.Rows[hit.RowIndex].Cells["Id"].Value.ToString();
+          string idToFind = objDataGrid.Rows[hit.RowIndex].Cells["Id"].Value.ToString();
           int index = 0;
           foreach (DataGridViewRow row in objDataGrid.Rows)
           {
             var Val = row.Cells["Id"].Value.ToString();
-            if (Val.StartsWith(nameVar, StringComparison.CurrentCultureIgnoreCase))
+            if (Val.StartsWith(idToFind, StringComparison.CurrentCultureIgnoreCase))
             {
               if (index == -1)
               {

@@ -689,8 +689,8 @@ namespace torrizo.UI
                     
                         foreach (DataGridViewRow dr in objDataGrid.Rows)
                         {
-                            string name = dr.Cells["Id"].Value.ToString();
-                             if (name.StartsWith(searchInfo, StringComparison.CurrentCultureIgnoreCase)==true)
+                            string id = dr.Cells["Id"].Value.ToString();
+                             if (id.StartsWith(searchInfo, StringComparison.CurrentCultureIgnoreCase)==true)
                             {
                                 if (index == -1){break;}
                                  this.objBindingSource.Position = index;
