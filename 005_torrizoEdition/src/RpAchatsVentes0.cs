@@ -143,19 +143,19 @@ namespace torrizo.Edition
             switch (TypeEtatToPrint)
             {
                 case EnumTypeEtatToPrint.AchatsSimple:
-                    TierIdLbl.Text = resourceManager.GetString("FournisseurNo", cultureInfo) as string;
-                    TierNameLbl.Text = resourceManager.GetString("FournisseurNom", cultureInfo) as string;
+                    TierIdLbl.Text = resourceManager.GetString("FournisseurNo", cultureInfo);
+                    TierNameLbl.Text = resourceManager.GetString("FournisseurNom", cultureInfo);
                     break;
                 case EnumTypeEtatToPrint.VentesSimple:
-                    TierIdLbl.Text = resourceManager.GetString("ClientNo", cultureInfo) as string;
-                    TierNameLbl.Text = resourceManager.GetString("ClientNom", cultureInfo) as string;
+                    TierIdLbl.Text = resourceManager.GetString("ClientNo", cultureInfo);
+                    TierNameLbl.Text = resourceManager.GetString("ClientNom", cultureInfo);
                     break;
             }
-            PieceIdLbl.Text = resourceManager.GetString("PieceNo", cultureInfo) as string;
-            PieceNameLbl.Text = resourceManager.GetString("Libelle", cultureInfo) as string;
-            HTLbl.Text = resourceManager.GetString("MontantHT", cultureInfo) as string;
-            TvaLbl.Text = resourceManager.GetString("MontantTVA", cultureInfo) as string;
-            TtcLbl.Text = resourceManager.GetString("MontantTTC", cultureInfo) as string;
+            PieceIdLbl.Text = resourceManager.GetString("PieceNo", cultureInfo);
+            PieceNameLbl.Text = resourceManager.GetString("Libelle", cultureInfo);
+            HTLbl.Text = resourceManager.GetString("MontantHT", cultureInfo);
+            TvaLbl.Text = resourceManager.GetString("MontantTVA", cultureInfo);
+            TtcLbl.Text = resourceManager.GetString("MontantTTC", cultureInfo);
         }
 
         private void RpGdLivre_DataInitialize(object sender, EventArgs e)

@@ -340,13 +340,13 @@ namespace torrizo.Edition
 							// Sens 0 is a debit and sens 1 is a credit. IsOuverture sends an
 							// amount to the opening columns instead of the period columns. Any
 							// other sens value is ignored.
-							if (sens == (int)0 && isOuv != false)
+							if (sens == 0 && isOuv != false)
 								soldeDbuv += montant;
-							else if (sens == (int)0 && isOuv == false)
+							else if (sens == 0 && isOuv == false)
 								soldeDbex += montant;
-							else if (sens == (int)1 && isOuv != false)
+							else if (sens == 1 && isOuv != false)
 								soldeCrouv += montant;
-							else if (sens == (int)1 && isOuv == false)
+							else if (sens == 1 && isOuv == false)
 								soldeCrex += montant;
 						}
 						
@@ -360,33 +360,33 @@ namespace torrizo.Edition
 							// dbex columns take the credit totals and the crouv and crex columns
 							// take the debit totals. The grand totals in the footer read these
 							// same columns, so changing the mapping here changes the footer too.
-							this.RefDt.Rows[i]["dbouv"] = (decimal)soldeCrouv;
-							this.RefDt.Rows[i]["crouv"] = (decimal)soldeDbuv;
-							this.RefDt.Rows[i]["dbex"] = (decimal)soldeCrex;
-							this.RefDt.Rows[i]["crex"] = (decimal)soldeDbex;
-							this.RefDt.Rows[i]["soldeDebit"] = (decimal)dbsolde;
-							this.RefDt.Rows[i]["soldeCredit"] = (decimal)crsolde;
+							this.RefDt.Rows[i]["dbouv"] = soldeCrouv;
+							this.RefDt.Rows[i]["crouv"] = soldeDbuv;
+							this.RefDt.Rows[i]["dbex"] = soldeCrex;
+							this.RefDt.Rows[i]["crex"] = soldeDbex;
+							this.RefDt.Rows[i]["soldeDebit"] = dbsolde;
+							this.RefDt.Rows[i]["soldeCredit"] = crsolde;
 						}
 						else if ((soldeCrouv + soldeCrex) < (soldeDbuv + soldeDbex))
 						{
 							crsolde = soldeDbuv + soldeDbex - (soldeCrouv + soldeCrex);
-							this.RefDt.Rows[i]["dbouv"] = (decimal)soldeCrouv;
-							this.RefDt.Rows[i]["crouv"] = (decimal)soldeDbuv;
-							this.RefDt.Rows[i]["dbex"] = (decimal)soldeCrex;
-							this.RefDt.Rows[i]["crex"] = (decimal)soldeDbex;
-							this.RefDt.Rows[i]["soldeDebit"] = (decimal)dbsolde;
-							this.RefDt.Rows[i]["soldeCredit"] = (decimal)crsolde;
+							this.RefDt.Rows[i]["dbouv"] = soldeCrouv;
+							this.RefDt.Rows[i]["crouv"] = soldeDbuv;
+							this.RefDt.Rows[i]["dbex"] = soldeCrex;
+							this.RefDt.Rows[i]["crex"] = soldeDbex;
+							this.RefDt.Rows[i]["soldeDebit"] = dbsolde;
+							this.RefDt.Rows[i]["soldeCredit"] = crsolde;
 						}
 						else if  (IsIncludeComptesSoldes == true)
 						{
 								dbsolde = 0;
 								crsolde = 0;
-								this.RefDt.Rows[i]["dbouv"] = (decimal)soldeCrouv;
-								this.RefDt.Rows[i]["crouv"] = (decimal)soldeDbuv;
-								this.RefDt.Rows[i]["dbex"] = (decimal)soldeCrex;
-								this.RefDt.Rows[i]["crex"] = (decimal)soldeDbex;
-								this.RefDt.Rows[i]["soldeDebit"] = (decimal)dbsolde;
-								this.RefDt.Rows[i]["soldeCredit"] = (decimal)crsolde;
+								this.RefDt.Rows[i]["dbouv"] = soldeCrouv;
+								this.RefDt.Rows[i]["crouv"] = soldeDbuv;
+								this.RefDt.Rows[i]["dbex"] = soldeCrex;
+								this.RefDt.Rows[i]["crex"] = soldeDbex;
+								this.RefDt.Rows[i]["soldeDebit"] = dbsolde;
+								this.RefDt.Rows[i]["soldeCredit"] = crsolde;
 						}
 						else
 							this.RefDt.Rows[i].Delete();

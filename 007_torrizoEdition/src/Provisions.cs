@@ -170,10 +170,10 @@ namespace torrizo.Edition
                 this.Field404.Value = val04;
 
                 // The footer totals are the sums of the four rows shown above, column by column.
-                this.Field501.Value = (decimal)crcl;
-                this.Field502.Value = (decimal)dbcl;
-                this.Field503.Value = (decimal)crouv;
-                this.Field504.Value = (decimal)dbouv;
+                this.Field501.Value = crcl;
+                this.Field502.Value = dbcl;
+                this.Field503.Value = crouv;
+                this.Field504.Value = dbouv;
                 
             }
         }

@@ -494,13 +494,13 @@ namespace torrizo.PBiz
 
             cmdQry += "  FROM ElementsCNAS INNER JOIN Rubriques ON ElementsCNAS.RubId = Rubriques.Id ";
 
-            object obj = (object)cmdQry;
+            object obj = cmdQry;
             object[] objArray = new object[6];
             objArray[0] = obj;
             objArray[1] = " WHERE (ElementsCNAS.uniteId = ";
-            objArray[2] = (object)uniteId;
+            objArray[2] = uniteId;
             objArray[3] = " and Choix = ";
-            objArray[4] = (object)choix;
+            objArray[4] = choix;
             objArray[5] = ") order by Code ";
             // ElementsCNAS rows for this unit and choix, sorted by Code. Each one produces one
             // output line.
@@ -521,18 +521,18 @@ namespace torrizo.PBiz
                     // before the formula runs. The amount is rounded to two decimals.
                     if (num2 == 1)
                     {
-                        calculator.pvh.Parameters["AB"].Value = (object)0;
-                        calculator.pvh.Parameters["CP"].Value = (object)0;
-                        calculator.pvh.Parameters["EX"].Value = (object)0;
-                        calculator.pvh.Parameters["V"].Value = (object)Taux;
+                        calculator.pvh.Parameters["AB"].Value = 0;
+                        calculator.pvh.Parameters["CP"].Value = 0;
+                        calculator.pvh.Parameters["EX"].Value = 0;
+                        calculator.pvh.Parameters["V"].Value = Taux;
                         Montant = Math.Round(calculator.CalculerFormule(Formule1), 2);
                     }
                     else
                     {
-                        calculator.pvh.Parameters["AB"].Value = (object)0;
-                        calculator.pvh.Parameters["CP"].Value = (object)0;
-                        calculator.pvh.Parameters["EX"].Value = (object)0;
-                        calculator.pvh.Parameters["V"].Value = (object)Taux;
+                        calculator.pvh.Parameters["AB"].Value = 0;
+                        calculator.pvh.Parameters["CP"].Value = 0;
+                        calculator.pvh.Parameters["EX"].Value = 0;
+                        calculator.pvh.Parameters["V"].Value = Taux;
                         Montant = Math.Round(calculator.CalculerFormule(Formule1), 2);
                     }
                     DataRow row2 = dataTable.NewRow();
@@ -542,27 +542,27 @@ namespace torrizo.PBiz
                     {
                         if (calculator.ep.Parse(Formule1).VariableList[index].StartsWith("A") || calculator.ep.Parse(Formule1).VariableList[index].StartsWith("B") || (calculator.ep.Parse(Formule1).VariableList[index].StartsWith("C") || calculator.ep.Parse(Formule1).VariableList[index].StartsWith("D")) || (calculator.ep.Parse(Formule1).VariableList[index].StartsWith("E") || calculator.ep.Parse(Formule1).VariableList[index].StartsWith("F") || calculator.ep.Parse(Formule1).VariableList[index].StartsWith("G")))
                         {
-                            row2["Assiette"] = (object)calculator.pvh.Parameters[calculator.ep.Parse(Formule1).VariableList[index].ToString()].Value;
+                            row2["Assiette"] = calculator.pvh.Parameters[calculator.ep.Parse(Formule1).VariableList[index].ToString()].Value;
                             break;
                         }
                     }
-                    row2["Code"] = (object)Code;
-                    row2["Name"] = (object)ElemName;
-                    row2["Taux"] = (object)Taux;
-                    row2["Montant"] = (object)Montant;
+                    row2["Code"] = Code;
+                    row2["Name"] = ElemName;
+                    row2["Taux"] = Taux;
+                    row2["Montant"] = Montant;
                     // Entries, exits and headcount go only on the first line. Later lines leave
                     // them null so the total is not repeated.
                     if (num1 == 1)
                     {
-                        row2["Entre"] = (object)0;
-                        row2["Sortie"] = (object)0;
-                        row2["Effectif"] = (object)count;
+                        row2["Entre"] = 0;
+                        row2["Sortie"] = 0;
+                        row2["Effectif"] = count;
                     }
                     else
                     {
-                        row2["Entre"] = (object)DBNull.Value;
-                        row2["Sortie"] = (object)DBNull.Value;
-                        row2["Effectif"] = (object)DBNull.Value;
+                        row2["Entre"] = DBNull.Value;
+                        row2["Sortie"] = DBNull.Value;
+                        row2["Effectif"] = DBNull.Value;
                     }
                     dataTable.Rows.Add(row2);
                 }

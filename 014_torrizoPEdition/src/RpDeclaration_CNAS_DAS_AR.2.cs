@@ -206,8 +206,8 @@ namespace torrizo.PEdition
 						ndrw["Cle"]				= Matricule;
 						ndrw["CaisseId"]		= CaisseId;
 						ndrw["CaisseName"]		= CaisseName;
-						ndrw["Nom"]				= (string)foundRows[0]["Name"].ToString();
-						ndrw["PreNom"]			= (string)foundRows[0]["Prenom"].ToString();
+						ndrw["Nom"]				= foundRows[0]["Name"].ToString();
+						ndrw["PreNom"]			= foundRows[0]["Prenom"].ToString();
 						
 						// The social-security number is cut to its first 12 characters; shorter
 						// values are kept as they are.
@@ -219,7 +219,7 @@ namespace torrizo.PEdition
 						ndrw["DateNais"]		= foundRows[0]["DateNaissance"];
 						ndrw["DtEntree"]		= foundRows[0]["DateRecrutement"];
 						ndrw["DtSortie"]		= foundRows[0]["DateSortie"];
-						ndrw["Fonction"]		= (string)foundRows[0]["Fonction"].ToString();
+						ndrw["Fonction"]		= foundRows[0]["Fonction"].ToString();
 						// All twelve month columns start at zero so the quarterly sums below never
 						// meet DBNull, which would make the decimal casts throw.
 						ndrw["Dure01"]=0;

@@ -1500,38 +1500,38 @@ namespace torrizo.PEdition
                 foreach (JpRow132 p in jpRowSet)
                 {
                     ar = dt.NewRow();
-                    ar["UniteId"] = (object)p.UniteId;
-                    ar["Mois"] = (object)p.Mois;
+                    ar["UniteId"] = p.UniteId;
+                    ar["Mois"] = p.Mois;
                     // Mois is taken as a month number from 1 to 12 and used to index the month
                     // list. An out-of-range value throws.
-                    ar["MoisName"] = (object)moisSet[Convert.ToInt32(p.Mois) - 1].Name;
-                    ar["Matr"] = (object)p.Matr;
-                    ar["Nom"] = (object)p.Nom;
-                    ar["SF"] = (object)p.SF;
+                    ar["MoisName"] = moisSet[Convert.ToInt32(p.Mois) - 1].Name;
+                    ar["Matr"] = p.Matr;
+                    ar["Nom"] = p.Nom;
+                    ar["SF"] = p.SF;
 
-                    ar["lblJT"] = (object)p.lblJT;
-                    ar["JourTravail"] = (object)p.JourTravail;
-                    ar["lblABS"] = (object)p.lblABS;
-                    ar["JourAbsence"] = (object)p.JourAbsence;
-                    ar["CS"] = (object)p.CS;
-                    ar["NumSS"] = (object)p.NumSS;
+                    ar["lblJT"] = p.lblJT;
+                    ar["JourTravail"] = p.JourTravail;
+                    ar["lblABS"] = p.lblABS;
+                    ar["JourAbsence"] = p.JourAbsence;
+                    ar["CS"] = p.CS;
+                    ar["NumSS"] = p.NumSS;
 
-                    ar["DirId"] = (object)p.DirId;
+                    ar["DirId"] = p.DirId;
                     ar["DirName"] = objDml.GetDirName(p.DirId);
-                    ar["DepId"] = (object)p.DepId;
+                    ar["DepId"] = p.DepId;
                     ar["DepName"] = objDml.GetDepName(p.DepId);
-                    ar["SerId"] = (object)p.SerId;
+                    ar["SerId"] = p.SerId;
                     ar["SerName"] = objDml.GetSerName(p.SerId);
-                    ar["CorpId"] = (object)p.CorpId;
+                    ar["CorpId"] = p.CorpId;
                     ar["CorpName"] = objDml.GetCorpsName(p.CorpId);
-                    ar["FonctionId"] = (object)p.FonctionId;
-                    ar["Fonction"] = (object)p.Fonction;
+                    ar["FonctionId"] = p.FonctionId;
+                    ar["Fonction"] = p.Fonction;
 
                     for (int i = 0; i < p.RubSet.Count; i++)
                     {
                         // Items cut from the twenty columns have no column, and the catch swallows
                         // that. The cell for a missing item stays DBNull.
-                        try { ar["Rub" + p.RubSet[i].RubId] = (object)p.RubSet[i].Valeur; }
+                        try { ar["Rub" + p.RubSet[i].RubId] = p.RubSet[i].Valeur; }
                         catch { }
                     }
                     dt.Rows.Add(ar);

@@ -516,7 +516,7 @@ namespace torrizo.PUI
             {
                 foreach (DataRow row in objDataGrid.dt.Rows)
                 {
-                    tempString = row.ItemArray[(int)idIndex].ToString();
+                    tempString = row.ItemArray[idIndex].ToString();
                     foundone = tempString.StartsWith(Key, StringComparison.CurrentCultureIgnoreCase);
                     if (foundone)
                     {
@@ -531,7 +531,7 @@ namespace torrizo.PUI
             {
                 foreach (DataRow row in objDataGrid.dt.Rows)
                 {
-                    tempString = row.ItemArray[(int)nameIndex].ToString();
+                    tempString = row.ItemArray[nameIndex].ToString();
                     foundone = tempString.StartsWith(Key, StringComparison.CurrentCultureIgnoreCase);
                     if (foundone)
                     {
@@ -572,7 +572,7 @@ namespace torrizo.PUI
                     {
                         // A null cell value would throw here, so every row is assumed to have a
                         // value in this column.
-                        tempString = row.Cells[(int)idIndex].Value.ToString();
+                        tempString = row.Cells[idIndex].Value.ToString();
                         foundone = tempString.StartsWith(Key, StringComparison.CurrentCultureIgnoreCase);
                         if (foundone)
                         {
@@ -587,7 +587,7 @@ namespace torrizo.PUI
                 {
                     foreach (DataGridViewRow row in objDataGrid.Rows)
                     {
-                        tempString = row.Cells[(int)nameIndex].Value.ToString();
+                        tempString = row.Cells[nameIndex].Value.ToString();
                         foundone = tempString.StartsWith(Key, StringComparison.CurrentCultureIgnoreCase);
                         if (foundone)
                         {

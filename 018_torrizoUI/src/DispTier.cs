@@ -360,33 +360,33 @@ namespace torrizo.UI
             bindingNavigatorCountItem.Text = DrarezaString.Of + "{0}";
             bindingNavigatorPositionItem.ToolTipText = DrarezaString.PositionActuelle;
             bindingNavigatorMoveFirstItem.ToolTipText = DrarezaString.moveFirst;
-            bindingNavigatorMoveFirstItem.Image = (Image)(DrarezaImg.FirstImage);
+            bindingNavigatorMoveFirstItem.Image = DrarezaImg.FirstImage;
             bindingNavigatorMoveFirstItem.Text = DrarezaString.f2;
 
             bindingNavigatorMovePreviousItem.ToolTipText = DrarezaString.movePrevious;
-            bindingNavigatorMovePreviousItem.Image = (Image)(DrarezaImg.PreviousImage);
+            bindingNavigatorMovePreviousItem.Image = DrarezaImg.PreviousImage;
             bindingNavigatorMovePreviousItem.Text = DrarezaString.f3;
 
 
             bindingNavigatorMoveNextItem.ToolTipText = DrarezaString.moveNext;
-            bindingNavigatorMoveNextItem.Image = (Image)(DrarezaImg.NextImage);
+            bindingNavigatorMoveNextItem.Image = DrarezaImg.NextImage;
             bindingNavigatorMoveNextItem.Text = DrarezaString.f4;
 
             bindingNavigatorMoveLastItem.ToolTipText = DrarezaString.moveLast;
-            bindingNavigatorMoveLastItem.Image = (Image)(DrarezaImg.FirstImage);
+            bindingNavigatorMoveLastItem.Image = DrarezaImg.FirstImage;
             bindingNavigatorMoveLastItem.Text = DrarezaString.f5;
 
             BtnNew.Text = DrarezaString.Nouveau + " " + DrarezaString.f6;
-            BtnNew.Image = (Image)(DrarezaImg.AddImage);
+            BtnNew.Image = DrarezaImg.AddImage;
 
             BtnUpdate.Text = DrarezaString.update + " " + DrarezaString.f7;
-            BtnUpdate.Image = (Image)(DrarezaImg.EditTable);
+            BtnUpdate.Image = DrarezaImg.EditTable;
 
             BtnDelete.Text = DrarezaString.Supprimer + " " + DrarezaString.f8;
-            BtnDelete.Image = (Image)(DrarezaImg.DeleteImage);
+            BtnDelete.Image = DrarezaImg.DeleteImage;
 
             BtnExit.Text = DrarezaString.Quiter + " " + DrarezaString.f9;
-            BtnExit.Image = (Image)(DrarezaImg.quiter);
+            BtnExit.Image = DrarezaImg.quiter;
 
             radioButtonId.Text = DrarezaString.Code + " " + DrarezaString.f10;
             radioButtonName.Text = DrarezaString.Name + " " +DrarezaString.f11;
@@ -395,9 +395,9 @@ namespace torrizo.UI
             groupBoxSearch.Text = DrarezaString.Rechercher + " " + DrarezaString.altf3;
             groupBoxSearchBy.Text = DrarezaString.RechercherPar;
 
-            nouveauMenuItem.Text = DrarezaString.Nouveau; nouveauMenuItem.Image = (Image)(DrarezaImg.AddImage);
-            modifierMenuItem.Text = DrarezaString.update; modifierMenuItem.Image = (Image)(DrarezaImg.EditTable);
-            supprimerMenuItem.Text = DrarezaString.Supprimer; supprimerMenuItem.Image = (Image)(DrarezaImg.DeleteImage);
+            nouveauMenuItem.Text = DrarezaString.Nouveau; nouveauMenuItem.Image = DrarezaImg.AddImage;
+            modifierMenuItem.Text = DrarezaString.update; modifierMenuItem.Image = DrarezaImg.EditTable;
+            supprimerMenuItem.Text = DrarezaString.Supprimer; supprimerMenuItem.Image = DrarezaImg.DeleteImage;
         }
 
 

@@ -990,7 +990,7 @@ namespace torrizo.UI
 					// Each account is matched on its own, using the type (document number or
 					// amount) and the tier kind current at the moment OK is pressed. An empty
 					// result leaves the range cleared and unmatched.
-					for (int i = 0; i < (int)arTable.Rows.Count; i++)
+					for (int i = 0; i < arTable.Rows.Count; i++)
 					{
 						//Lettrage
 						string ID = arTable.Rows[i]["ID"].ToString();
