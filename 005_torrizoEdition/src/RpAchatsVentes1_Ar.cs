@@ -64,7 +64,7 @@ namespace torrizo.Edition
 					objHeaderSubReport.PeriodeFin = this.PeriodeFin;
 					objHeaderSubReport.IsPrintDate = this.IsPrintDate;
 
-					this.HeaderSubReport.Report = (ActiveReport3)(BaseHeaderReport2_AR)objHeaderSubReport;
+					this.HeaderSubReport.Report = (BaseHeaderReport2_AR)objHeaderSubReport;
 				}
 			}
 			else
@@ -78,7 +78,7 @@ namespace torrizo.Edition
 					objHeaderSubReport.PeriodeFin = this.PeriodeFin;
 					objHeaderSubReport.IsPrintDate = this.IsPrintDate;
 					
-					this.HeaderSubReport.Report = (ActiveReport3)(BaseHeaderReport3_AR)objHeaderSubReport;
+					this.HeaderSubReport.Report = (BaseHeaderReport3_AR)objHeaderSubReport;
 				}
 			}
 		}

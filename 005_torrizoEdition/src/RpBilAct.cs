@@ -762,7 +762,7 @@ namespace torrizo.Edition
                     objHeaderSubReport.IsPrintDate = IsPrintDate;
                     // The cast to ActiveReport3 goes through the concrete header type chosen just
                     // above.
-                    HeaderSubReport.Report = (DataDynamics.ActiveReports.ActiveReport3)((BaseHeaderReport0)objHeaderSubReport);
+                    HeaderSubReport.Report = (BaseHeaderReport0)objHeaderSubReport;
                 }
             }
             else
@@ -775,7 +775,7 @@ namespace torrizo.Edition
                     objHeaderSubReport.PeriodeDebut = this.PeriodeDebut;
                     objHeaderSubReport.PeriodeFin = this.PeriodeFin;
                     objHeaderSubReport.IsPrintDate = IsPrintDate;
-                    HeaderSubReport.Report = (DataDynamics.ActiveReports.ActiveReport3)((BaseHeaderReport1)objHeaderSubReport);
+                    HeaderSubReport.Report = (BaseHeaderReport1)objHeaderSubReport;
                 }
             }
         }

@@ -190,7 +190,7 @@ namespace torrizo.Edition
 					objHeaderSubReport.PeriodeDebut = PeriodeDebut;
 					objHeaderSubReport.PeriodeFin = PeriodeFin;
 					objHeaderSubReport.IsPrintDate = IsPrintDate;
-					this.HeaderSubReport.Report = (ActiveReport3)(BaseHeaderReport0_AR)objHeaderSubReport;
+					this.HeaderSubReport.Report = (BaseHeaderReport0_AR)objHeaderSubReport;
 				}
 			}
 			else
@@ -203,7 +203,7 @@ namespace torrizo.Edition
 					objHeaderSubReport.PeriodeDebut = PeriodeDebut;
 					objHeaderSubReport.PeriodeFin = PeriodeFin;
 					objHeaderSubReport.IsPrintDate = IsPrintDate;
-					this.HeaderSubReport.Report = (ActiveReport3)(BaseHeaderReport1_AR)objHeaderSubReport;
+					this.HeaderSubReport.Report = (BaseHeaderReport1_AR)objHeaderSubReport;
 				}
 			}
 		}

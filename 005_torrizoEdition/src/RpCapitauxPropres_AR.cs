@@ -462,7 +462,7 @@ namespace torrizo.Edition
 					objHeaderSubReport.PeriodeDebut = PeriodeDebut;
 					objHeaderSubReport.PeriodeFin = PeriodeFin;
 					objHeaderSubReport.IsPrintDate = IsPrintDate;
-					HeaderSubReport.Report = (ActiveReport3)(BaseHeaderReport0_AR)objHeaderSubReport;
+					HeaderSubReport.Report = (BaseHeaderReport0_AR)objHeaderSubReport;
 				}
 			}
 			else
@@ -475,7 +475,7 @@ namespace torrizo.Edition
 					objHeaderSubReport.PeriodeDebut = PeriodeDebut;
 					objHeaderSubReport.PeriodeFin = PeriodeFin;
 					objHeaderSubReport.IsPrintDate = IsPrintDate;
-					HeaderSubReport.Report = (ActiveReport3)(BaseHeaderReport1_AR)objHeaderSubReport;
+					HeaderSubReport.Report = (BaseHeaderReport1_AR)objHeaderSubReport;
 				}
 			}
 			// The notes subreport is attached only when it has data; otherwise sbNotes keeps a

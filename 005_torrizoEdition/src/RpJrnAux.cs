@@ -46,7 +46,7 @@ namespace torrizo.Edition
                     objHeaderSubReport.PeriodeFin = this.PeriodeFin;
                     objHeaderSubReport.IsPrintDate = this.IsPrintDate;
 
-                    HeaderSubReport.Report = (DataDynamics.ActiveReports.ActiveReport3)(BaseHeaderReport2)objHeaderSubReport;
+                    HeaderSubReport.Report = (BaseHeaderReport2)objHeaderSubReport;
 
                 }
             }
@@ -63,7 +63,7 @@ namespace torrizo.Edition
                     objHeaderSubReport.IsPrintDate = this.IsPrintDate;
 
 
-                    HeaderSubReport.Report = (DataDynamics.ActiveReports.ActiveReport3)(BaseHeaderReport3)objHeaderSubReport;
+                    HeaderSubReport.Report = (BaseHeaderReport3)objHeaderSubReport;
                 }
             }
         }

@@ -64,7 +64,7 @@ namespace torrizo.Edition
                         this.objHeaderSubReport.PeriodeFin = this.PeriodeFin;
                         this.objHeaderSubReport.IsPrintDate = this.IsPrintDate;
 
-                        this.HeaderSubReport.Report = (ActiveReport3)(BaseHeaderReport2)this.objHeaderSubReport;
+                        this.HeaderSubReport.Report = (BaseHeaderReport2)this.objHeaderSubReport;
                     }
                 }
                 else
@@ -79,7 +79,7 @@ namespace torrizo.Edition
                         this.objHeaderSubReport.PeriodeFin = this.PeriodeFin;
                         this.objHeaderSubReport.IsPrintDate = this.IsPrintDate;
 
-                        this.HeaderSubReport.Report = (ActiveReport3)(BaseHeaderReport3)this.objHeaderSubReport;
+                        this.HeaderSubReport.Report = (BaseHeaderReport3)this.objHeaderSubReport;
                     }
                 }
             }
@@ -97,7 +97,7 @@ namespace torrizo.Edition
                         this.objHeaderSubReport.PeriodeFin = this.PeriodeFin;
                         this.objHeaderSubReport.IsPrintDate = this.IsPrintDate;
 
-                        this.HeaderSubReport.Report = (ActiveReport3)(BaseHeaderReport2_AR)this.objHeaderSubReport;
+                        this.HeaderSubReport.Report = (BaseHeaderReport2_AR)this.objHeaderSubReport;
                     }
                 }
                 else
@@ -112,7 +112,7 @@ namespace torrizo.Edition
                         this.objHeaderSubReport.PeriodeFin = this.PeriodeFin;
                         this.objHeaderSubReport.IsPrintDate = this.IsPrintDate;
 
-                        this.HeaderSubReport.Report = (ActiveReport3)(BaseHeaderReport3_AR)this.objHeaderSubReport;
+                        this.HeaderSubReport.Report = (BaseHeaderReport3_AR)this.objHeaderSubReport;
                     }
                 }
             }

@@ -70,7 +70,7 @@ namespace torrizo.Edition
                     objHeaderSubReport.PeriodeDebut = this.PeriodeDebut;
                     objHeaderSubReport.PeriodeFin = this.PeriodeFin;
                     objHeaderSubReport.IsPrintDate = this.IsPrintDate;
-                    this.HeaderSubReport.Report = (DataDynamics.ActiveReports.ActiveReport3)((BaseHeaderReport2_AR)objHeaderSubReport);
+                    this.HeaderSubReport.Report = (BaseHeaderReport2_AR)objHeaderSubReport;
                 }
             }
             else
@@ -83,7 +83,7 @@ namespace torrizo.Edition
                     objHeaderSubReport.PeriodeDebut = this.PeriodeDebut;
                     objHeaderSubReport.PeriodeFin = this.PeriodeFin;
                     objHeaderSubReport.IsPrintDate = this.IsPrintDate;
-                    this.HeaderSubReport.Report = (DataDynamics.ActiveReports.ActiveReport3)((BaseHeaderReport3_AR)objHeaderSubReport);
+                    this.HeaderSubReport.Report = (BaseHeaderReport3_AR)objHeaderSubReport;
                 }
             }
             // The title is set on every start, replacing the one copied from this.Title when the

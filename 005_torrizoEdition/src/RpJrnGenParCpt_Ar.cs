@@ -1365,7 +1365,7 @@ namespace torrizo.Edition
 					objHeaderSubReport.PeriodeDebut = PeriodeDebut;
 					objHeaderSubReport.PeriodeFin = PeriodeFin;
 					objHeaderSubReport.IsPrintDate = IsPrintDate;
-					HeaderSubReport.Report  = (DataDynamics.ActiveReports.ActiveReport3)(BaseHeaderReport2_AR)objHeaderSubReport;
+					HeaderSubReport.Report  = (BaseHeaderReport2_AR)objHeaderSubReport;
 				}
 			}
 			else
@@ -1379,7 +1379,7 @@ namespace torrizo.Edition
 					objHeaderSubReport.PeriodeDebut = PeriodeDebut;
 					objHeaderSubReport.PeriodeFin = PeriodeFin;
 					objHeaderSubReport.IsPrintDate = IsPrintDate;
-					HeaderSubReport.Report = (DataDynamics.ActiveReports.ActiveReport3)(BaseHeaderReport3_AR)objHeaderSubReport;
+					HeaderSubReport.Report = (BaseHeaderReport3_AR)objHeaderSubReport;
 				}
 			}
 		}

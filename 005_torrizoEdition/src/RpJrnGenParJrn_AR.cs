@@ -1095,7 +1095,7 @@ namespace torrizo.Edition
                     this.objHeaderSubReport.PeriodeFin = this.PeriodeFin;
                     this.objHeaderSubReport.IsPrintDate = this.IsPrintDate;
 					
-                    this.HeaderSubReport.Report = (DataDynamics.ActiveReports.ActiveReport3) ((BaseHeaderReport2_AR) this.objHeaderSubReport);
+                    this.HeaderSubReport.Report = (BaseHeaderReport2_AR) this.objHeaderSubReport;
 				}
             }
             else 
@@ -1110,7 +1110,7 @@ namespace torrizo.Edition
                     this.objHeaderSubReport.PeriodeFin = this.PeriodeFin;
                     this.objHeaderSubReport.IsPrintDate = this.IsPrintDate;
 					
-                    this.HeaderSubReport.Report = (DataDynamics.ActiveReports.ActiveReport3) ((BaseHeaderReport3_AR) this.objHeaderSubReport);
+                    this.HeaderSubReport.Report = (BaseHeaderReport3_AR) this.objHeaderSubReport;
 				}
             }
         }

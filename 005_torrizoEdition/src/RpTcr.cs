@@ -244,7 +244,7 @@ namespace torrizo.Edition
 			RpNotes objRpNote = new RpNotes(2);
 			if (objRpNote.IsNoData == false)
 			{
-				sbNotes.Report = (DataDynamics.ActiveReports.ActiveReport3)objRpNote;
+				sbNotes.Report = objRpNote;
 			}
 
 			decimal soldeexN = 0;
@@ -740,7 +740,7 @@ namespace torrizo.Edition
             // Class 77 has no amount box. Its rows are listed in the SubRptTcr1 sub-report built
             // by getDt, with the flag set to true for income. totalb28 still keeps the net amount.
             this.objRp77.ObjDt = getDt(rows, true);
-            this.SubRptTcr1.Report = (DataDynamics.ActiveReports.ActiveReport3)objRp77;
+            this.SubRptTcr1.Report = objRp77;
 
 			if (IsNoteExist("T27"))
 				T27.Value = "T27";
@@ -761,7 +761,7 @@ namespace torrizo.Edition
             // Class 67 rows go to SubRptTcr2 with the flag set to false. Subtracting from totalb28
             // and totalb30 leaves the extraordinary result as 77 − 67.
             this.objRp67.ObjDt = getDt(rows, false);
-            this.SubRptTcr2.Report = (DataDynamics.ActiveReports.ActiveReport3)objRp67;
+            this.SubRptTcr2.Report = objRp67;
             
             if (IsNoteExist("T28"))
 				T28.Value = "T28";

@@ -30,7 +30,7 @@ namespace torrizo.Edition
                 objHeaderSubReport.PeriodeFin = PeriodeFin;
                 objHeaderSubReport.IsPrintDate = IsPrintDate;
                 // Binds the header to the subreport control so it prints above the rows.
-                HeaderSubReport.Report = (ActiveReport3)(HeaderFiscReport_Ar)objHeaderSubReport;
+                HeaderSubReport.Report = (HeaderFiscReport_Ar)objHeaderSubReport;
             }
         }
 

@@ -37,7 +37,7 @@ namespace torrizo.Edition
                 objHeaderSubReport.PeriodeDebut = this.PeriodeDebut;
                 objHeaderSubReport.PeriodeFin = this.PeriodeFin;
                 objHeaderSubReport.IsPrintDate = this.IsPrintDate;
-                this.HeaderSubReport.Report = (DataDynamics.ActiveReports.ActiveReport3)(HeaderFiscReport)objHeaderSubReport;
+                this.HeaderSubReport.Report = (HeaderFiscReport)objHeaderSubReport;
             }
         }
 

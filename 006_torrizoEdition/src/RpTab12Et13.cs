@@ -174,7 +174,7 @@ namespace torrizo.Edition
 				objHeaderSubReport.PeriodeDebut = TorrizoTools.objDossierDML.objData.PeriodeDebut;
 				objHeaderSubReport.PeriodeFin = TorrizoTools.objDossierDML.objData.PeriodeFin;
 				objHeaderSubReport.IsPrintDate=IsPrintDate;
-				HeaderSubReport.Report = (ActiveReport3)((HeaderFiscReport)objHeaderSubReport);
+				HeaderSubReport.Report = (HeaderFiscReport)objHeaderSubReport;
 			}
 
 			// Both tables are recreated on every run, each with its own IsAuto flag.
@@ -186,8 +186,8 @@ namespace torrizo.Edition
 			rptTab2.PeriodeDebut = PeriodeDebut;
 			rptTab2.PeriodeFin = PeriodeFin;
 
-			sbTab1.Report = (ActiveReport3)rptTab1;
-			SbTab2.Report = (ActiveReport3)rptTab2;
+			sbTab1.Report = rptTab1;
+			SbTab2.Report = rptTab2;
 
 		}
 		private void RpBilPass_ReportEnd(object sender, System.EventArgs e)

@@ -193,7 +193,7 @@ namespace torrizo.Edition
                 objHeaderSubReport.PeriodeDebut = TorrizoTools.objDossierDML.objData.PeriodeDebut;
                 objHeaderSubReport.PeriodeFin = TorrizoTools.objDossierDML.objData.PeriodeFin;
                 objHeaderSubReport.IsPrintDate = IsPrintDate;
-                HeaderSubReport.Report = (ActiveReport3)(HeaderFiscReport_Ar)objHeaderSubReport;
+                HeaderSubReport.Report = (HeaderFiscReport_Ar)objHeaderSubReport;
 
             }
 

@@ -252,7 +252,7 @@ namespace torrizo.Edition
                 this.objHeaderSubReport.PeriodeDebut = torrizo.Biz.TorrizoTools.objDossierDML.objData.PeriodeDebut;
                 this.objHeaderSubReport.PeriodeFin = torrizo.Biz.TorrizoTools.objDossierDML.objData.PeriodeFin;
                 this.objHeaderSubReport.IsPrintDate = this.IsPrintDate;
-                this.HeaderSubReport.Report = (DataDynamics.ActiveReports.ActiveReport3)(HeaderFiscReport_Ar)(this.objHeaderSubReport);
+                this.HeaderSubReport.Report = (HeaderFiscReport_Ar)(this.objHeaderSubReport);
             }
 
 

@@ -73,8 +73,8 @@ namespace torrizo.Edition
             Tab6.PeriodeDebut = this.PeriodeDebut;
             Tab6.PeriodeFin = this.PeriodeFin;
 
-            sbTab1.Report = (DataDynamics.ActiveReports.ActiveReport3)Tab5;
-            SbTab2.Report = (DataDynamics.ActiveReports.ActiveReport3)Tab6;
+            sbTab1.Report = Tab5;
+            SbTab2.Report = Tab6;
 
 		}
 

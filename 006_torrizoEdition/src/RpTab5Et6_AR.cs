@@ -39,7 +39,7 @@ namespace torrizo.Edition
 				this.objHeaderSubReport.PeriodeDebut = torrizo.Biz.TorrizoTools.objDossierDML.objData.PeriodeDebut;
 				this.objHeaderSubReport.PeriodeFin = torrizo.Biz.TorrizoTools.objDossierDML.objData.PeriodeFin;
 				this.objHeaderSubReport.IsPrintDate = this.IsPrintDate;
-				this.HeaderSubReport.Report = (DataDynamics.ActiveReports.ActiveReport3) (HeaderFiscReport_Ar) this.objHeaderSubReport;
+				this.HeaderSubReport.Report = (HeaderFiscReport_Ar) this.objHeaderSubReport;
 			}
 			// New table subreports are made on every start, so settings from an earlier run never
 			// carry over.
@@ -50,8 +50,8 @@ namespace torrizo.Edition
             RpTab6_AR reporttab6 = new RpTab6_AR();
 			reporttab6.PeriodeDebut = this.PeriodeDebut;
 			reporttab6.PeriodeFin = this.PeriodeFin;
-			this.sbTab1.Report = (DataDynamics.ActiveReports.ActiveReport3) report;
-			this.SbTab2.Report = (DataDynamics.ActiveReports.ActiveReport3) reporttab6;
+			this.sbTab1.Report = report;
+			this.SbTab2.Report = reporttab6;
 		}
 
 		

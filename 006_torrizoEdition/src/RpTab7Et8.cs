@@ -49,7 +49,7 @@ namespace torrizo.Edition
                 this.objHeaderSubReport.PeriodeDebut = torrizo.Biz.TorrizoTools.objDossierDML.objData.PeriodeDebut;
                 this.objHeaderSubReport.PeriodeFin = torrizo.Biz.TorrizoTools.objDossierDML.objData.PeriodeFin;
                 this.objHeaderSubReport.IsPrintDate = this.IsPrintDate;
-                this.HeaderSubReport.Report = (DataDynamics.ActiveReports.ActiveReport3) (HeaderFiscReport) this.objHeaderSubReport; 
+                this.HeaderSubReport.Report = (HeaderFiscReport) this.objHeaderSubReport; 
             }
             
             // Affectation valeurs pour le calcul n et n-1
@@ -62,8 +62,8 @@ namespace torrizo.Edition
 			this.rpTab1.IsPermanent = this.IsPermanent;
 
 			// Affectation des états aux sous-états
-			this.sbTab1.Report = (DataDynamics.ActiveReports.ActiveReport3) this.rpTab1;
-			this.SbTab2.Report = (DataDynamics.ActiveReports.ActiveReport3) this.rpTab2;
+			this.sbTab1.Report = this.rpTab1;
+			this.SbTab2.Report = this.rpTab2;
 
             // IsAuto and IsPermanent are passed only to rpTab1; rpTab2 keeps its own defaults.
             this.rpTab1.IsAuto = this.IsAuto1;

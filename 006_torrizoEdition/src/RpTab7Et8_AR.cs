@@ -218,7 +218,7 @@ namespace torrizo.Edition
 
                 // The field is typed as IHeader, but the subreport needs the concrete
                 // ActiveReport, so this cast relies on the object built above.
-                this.HeaderSubReport.Report = (DataDynamics.ActiveReports.ActiveReport3)((HeaderFiscReport_Ar)objHeaderSubReport);
+                this.HeaderSubReport.Report = (HeaderFiscReport_Ar)objHeaderSubReport;
             }
 
             // The two table reports are rebuilt on every start. They share the header's period,
@@ -232,8 +232,8 @@ namespace torrizo.Edition
             rpTab8.PeriodeDebut = this.PeriodeDebut;
             rpTab8.PeriodeFin = this.PeriodeFin;
 
-            this.sbTab1.Report = (DataDynamics.ActiveReports.ActiveReport3)(rpTab7);
-            this.SbTab2.Report = (DataDynamics.ActiveReports.ActiveReport3)(rpTab8);
+            this.sbTab1.Report = rpTab7;
+            this.SbTab2.Report = rpTab8;
         }
 
         private bool isData = false;

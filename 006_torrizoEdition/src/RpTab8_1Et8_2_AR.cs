@@ -194,7 +194,7 @@ namespace torrizo.Edition
                 this.objHeaderSubReport.PeriodeDebut = TorrizoTools.objDossierDML.objData.PeriodeDebut;
                 this.objHeaderSubReport.PeriodeFin = TorrizoTools.objDossierDML.objData.PeriodeFin;
                 this.objHeaderSubReport.IsPrintDate = IsPrintDate;
-                this.HeaderSubReport.Report = (ActiveReport3)((HeaderFiscReport_Ar)this.objHeaderSubReport);
+                this.HeaderSubReport.Report = (HeaderFiscReport_Ar)this.objHeaderSubReport;
 
                 
             }
@@ -211,8 +211,8 @@ namespace torrizo.Edition
            objTab8_2.PeriodeDebut = this.PeriodeDebut;
            objTab8_2.PeriodeFin = this.PeriodeFin;
 
-           this.sbTab1.Report = (ActiveReport3)(objTab8_1);
-		   this.SbTab2.Report = (ActiveReport3)objTab8_2;
+           this.sbTab1.Report = objTab8_1;
+		   this.SbTab2.Report = objTab8_2;
            
            
         }

@@ -340,7 +340,7 @@ namespace torrizo.Edition {
 					this.objHeaderSubReport.PeriodeDebut = this.PeriodeDebut;
 					this.objHeaderSubReport.PeriodeFin = this.PeriodeFin;
 					this.objHeaderSubReport.IsPrintDate = this.IsPrintDate;
-					this.HeaderSubReport.Report = (DataDynamics.ActiveReports.ActiveReport3)((BaseHeaderReport2)this.objHeaderSubReport);
+					this.HeaderSubReport.Report = (BaseHeaderReport2)this.objHeaderSubReport;
 				}
 			} else {
 				if (this.objHeaderSubReport == null) {
@@ -350,7 +350,7 @@ namespace torrizo.Edition {
 					this.objHeaderSubReport.PeriodeDebut = this.PeriodeDebut;
 					this.objHeaderSubReport.PeriodeFin = this.PeriodeFin;
 					this.objHeaderSubReport.IsPrintDate = this.IsPrintDate;
-					this.HeaderSubReport.Report = (DataDynamics.ActiveReports.ActiveReport3)((BaseHeaderReport3)this.objHeaderSubReport);
+					this.HeaderSubReport.Report = (BaseHeaderReport3)this.objHeaderSubReport;
 				}
 			}
 		}

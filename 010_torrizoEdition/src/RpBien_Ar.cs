@@ -323,7 +323,7 @@ public class RpBien_Ar : BaseReport
 				objHeaderSubReport.PeriodeDebut = PeriodeDebut;
 				objHeaderSubReport.PeriodeFin = PeriodeFin;
 				objHeaderSubReport.IsPrintDate = IsPrintDate;
-				HeaderSubReport.Report = (ActiveReport3)(BaseHeaderReport2_AR)objHeaderSubReport;
+				HeaderSubReport.Report = (BaseHeaderReport2_AR)objHeaderSubReport;
 				return;
 			}
 		}
@@ -335,7 +335,7 @@ public class RpBien_Ar : BaseReport
 			objHeaderSubReport.PeriodeDebut = PeriodeDebut;
 			objHeaderSubReport.PeriodeFin = PeriodeFin;
 			objHeaderSubReport.IsPrintDate = IsPrintDate;
-			HeaderSubReport.Report = (ActiveReport3)(BaseHeaderReport3_AR)objHeaderSubReport;
+			HeaderSubReport.Report = (BaseHeaderReport3_AR)objHeaderSubReport;
 		}
 	}
 

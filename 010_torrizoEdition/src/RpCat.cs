@@ -66,7 +66,7 @@ namespace torrizo.Edition
 					objHeaderSubReport.PeriodeDebut = this.PeriodeDebut;
 					objHeaderSubReport.PeriodeFin = this.PeriodeFin;
 					objHeaderSubReport.IsPrintDate = this.IsPrintDate;
-					this.HeaderSubReport.Report = (ActiveReport3)(BaseHeaderReport2)objHeaderSubReport;
+					this.HeaderSubReport.Report = (BaseHeaderReport2)objHeaderSubReport;
 				}
 			}
 			else
@@ -79,7 +79,7 @@ namespace torrizo.Edition
 					objHeaderSubReport.PeriodeDebut = this.PeriodeDebut;
 					objHeaderSubReport.PeriodeFin = this.PeriodeFin;
 					objHeaderSubReport.IsPrintDate = this.IsPrintDate;
-					this.HeaderSubReport.Report = (ActiveReport3)(BaseHeaderReport3)objHeaderSubReport;
+					this.HeaderSubReport.Report = (BaseHeaderReport3)objHeaderSubReport;
 				}
 			}
 		}

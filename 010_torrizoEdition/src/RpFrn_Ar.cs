@@ -71,7 +71,7 @@ namespace torrizo.Edition
                     this.objHeaderSubReport.PeriodeDebut = base.PeriodeDebut;
                     this.objHeaderSubReport.PeriodeFin = base.PeriodeFin;
                     this.objHeaderSubReport.IsPrintDate = base.IsPrintDate;
-                    this.HeaderSubReport.Report = (ActiveReport3)((BaseHeaderReport2_AR)this.objHeaderSubReport);
+                    this.HeaderSubReport.Report = (BaseHeaderReport2_AR)this.objHeaderSubReport;
                 }
             }
             else if (this.objHeaderSubReport == null)
@@ -82,7 +82,7 @@ namespace torrizo.Edition
                 this.objHeaderSubReport.PeriodeDebut = base.PeriodeDebut;
                 this.objHeaderSubReport.PeriodeFin = base.PeriodeFin;
                 this.objHeaderSubReport.IsPrintDate = base.IsPrintDate;
-                this.HeaderSubReport.Report = (ActiveReport3)((BaseHeaderReport3_AR)this.objHeaderSubReport);
+                this.HeaderSubReport.Report = (BaseHeaderReport3_AR)this.objHeaderSubReport;
             }
         }
 

@@ -118,7 +118,7 @@ namespace torrizo.Edition
                         objHeaderSubReport.PeriodeDebut = this.PeriodeDebut;
                         objHeaderSubReport.PeriodeFin = this.PeriodeFin;
                         objHeaderSubReport.IsPrintDate = this.IsPrintDate;
-                        this.HeaderSubReport.Report = (ActiveReport3)(BaseHeaderReport2)objHeaderSubReport;
+                        this.HeaderSubReport.Report = (BaseHeaderReport2)objHeaderSubReport;
                     }
                 }
                 else
@@ -131,7 +131,7 @@ namespace torrizo.Edition
                         objHeaderSubReport.PeriodeDebut = this.PeriodeDebut;
                         objHeaderSubReport.PeriodeFin = this.PeriodeFin;
                         objHeaderSubReport.IsPrintDate = this.IsPrintDate;
-                        this.HeaderSubReport.Report = (ActiveReport3)(BaseHeaderReport3)objHeaderSubReport;
+                        this.HeaderSubReport.Report = (BaseHeaderReport3)objHeaderSubReport;
                     }
                 }
                 #endregion
@@ -149,7 +149,7 @@ namespace torrizo.Edition
                         objHeaderSubReport.PeriodeDebut = this.PeriodeDebut;
                         objHeaderSubReport.PeriodeFin = this.PeriodeFin;
                         objHeaderSubReport.IsPrintDate = this.IsPrintDate;
-                        this.HeaderSubReport.Report = (ActiveReport3)(BaseHeaderReport2_AR)objHeaderSubReport;
+                        this.HeaderSubReport.Report = (BaseHeaderReport2_AR)objHeaderSubReport;
                     }
                 }
                 else
@@ -162,7 +162,7 @@ namespace torrizo.Edition
                         objHeaderSubReport.PeriodeDebut = this.PeriodeDebut;
                         objHeaderSubReport.PeriodeFin = this.PeriodeFin;
                         objHeaderSubReport.IsPrintDate = this.IsPrintDate;
-                        this.HeaderSubReport.Report = (ActiveReport3)(BaseHeaderReport3_AR)objHeaderSubReport;
+                        this.HeaderSubReport.Report = (BaseHeaderReport3_AR)objHeaderSubReport;
                     }
                 }
                 #endregion

@@ -905,7 +905,7 @@ namespace torrizo.PEdition
                 this.objHeaderSubReport.Anne = this.anne;
                 this.objHeaderSubReport.ImprimerLogo = this.ImprimerLogo;
                 this.objHeaderSubReport.IsPrintDate = IsPrintDate;
-                this.HeaderSubReport.Report = (DataDynamics.ActiveReports.ActiveReport3)(BaseHeaderReport0_AR)this.objHeaderSubReport;
+                this.HeaderSubReport.Report = (BaseHeaderReport0_AR)this.objHeaderSubReport;
             }
             else
             {
@@ -915,7 +915,7 @@ namespace torrizo.PEdition
                 this.objHeaderSubReport.Anne = this.anne;
                 this.objHeaderSubReport.ImprimerLogo = this.ImprimerLogo;
                 this.objHeaderSubReport.IsPrintDate = IsPrintDate;
-                this.HeaderSubReport.Report = (DataDynamics.ActiveReports.ActiveReport3)(BaseHeaderReport1_AR)this.objHeaderSubReport;
+                this.HeaderSubReport.Report = (BaseHeaderReport1_AR)this.objHeaderSubReport;
             }
         }
 

@@ -83,7 +83,7 @@ namespace torrizo.PEdition
                 objHeaderSubReport.ImprimerLogo = ImprimerLogo;
                 objHeaderSubReport.IsPrintDate = IsPrintDate;
                 // Only the concrete header class can be assigned as the subreport's report.
-                HeaderSubReport.Report = (ActiveReport3)((BaseHeaderReport4_AR)objHeaderSubReport);
+                HeaderSubReport.Report = (BaseHeaderReport4_AR)objHeaderSubReport;
             }
         }
 

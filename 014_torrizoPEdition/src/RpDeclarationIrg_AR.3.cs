@@ -663,7 +663,7 @@ namespace torrizo.PEdition
                 objHeaderSubReport.Anne = anne;
                 objHeaderSubReport.ImprimerLogo = ImprimerLogo;
                 objHeaderSubReport.IsPrintDate = IsPrintDate;
-                this.HeaderSubReport.Report = (ActiveReport3)(BaseHeaderReport00_AR)objHeaderSubReport;
+                this.HeaderSubReport.Report = (BaseHeaderReport00_AR)objHeaderSubReport;
             }
             else
             {
@@ -673,7 +673,7 @@ namespace torrizo.PEdition
                 objHeaderSubReport.Anne = anne;
                 objHeaderSubReport.ImprimerLogo = ImprimerLogo;
                 objHeaderSubReport.IsPrintDate = IsPrintDate;
-                this.HeaderSubReport.Report = (ActiveReport3)(BaseHeaderReport01_AR)objHeaderSubReport;
+                this.HeaderSubReport.Report = (BaseHeaderReport01_AR)objHeaderSubReport;
             }
         }
         //**************************************************

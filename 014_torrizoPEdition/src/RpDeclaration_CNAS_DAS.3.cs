@@ -457,7 +457,7 @@ namespace torrizo.PEdition
             rpt.certifieExactLe = certifieExactLe;
             // A new slip report is built for every fund, so no values carry over from the previous
             // fund.
-            subReport1.Report =(ActiveReport3)rpt;
+            subReport1.Report =rpt;
             folio = 0;
             nbrEmp = 0;
             TTrim1 = 0;

@@ -504,7 +504,7 @@ namespace torrizo.PEdition
 			rpBorDecclaration.TotAnnuel = TTrim1 + TTrim2 + TTrim3 + TTrim4;
 			rpBorDecclaration.certifieExactA = certifieExactA; 
 			rpBorDecclaration.certifieExactLe = certifieExactLe;
-			subReport1.Report = (ActiveReport3)rpBorDecclaration;
+			subReport1.Report = rpBorDecclaration;
 			// The counters are cleared only after the slip has copied them, so each office's slip
 			// holds only its own figures.
 			folio = 0; nbrEmp = 0;

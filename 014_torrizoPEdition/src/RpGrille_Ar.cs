@@ -76,7 +76,7 @@ namespace torrizo.PEdition
 					objHeaderSubReport.Title = Title;
 					objHeaderSubReport.ImprimerLogo = ImprimerLogo;
 					objHeaderSubReport.IsPrintDate = IsPrintDate;
-					this.HeaderSubReport.Report = (DataDynamics.ActiveReports.ActiveReport3)(BaseHeaderReport2_AR )objHeaderSubReport;
+					this.HeaderSubReport.Report = (BaseHeaderReport2_AR )objHeaderSubReport;
 				}
 			}
 			else
@@ -86,7 +86,7 @@ namespace torrizo.PEdition
 				objHeaderSubReport.Title = Title;
 				objHeaderSubReport.ImprimerLogo = ImprimerLogo;
 				objHeaderSubReport.IsPrintDate = IsPrintDate;
-				this.HeaderSubReport.Report = (DataDynamics.ActiveReports.ActiveReport3) (BaseHeaderReport3_AR)objHeaderSubReport;
+				this.HeaderSubReport.Report = (BaseHeaderReport3_AR)objHeaderSubReport;
 			}
 		}
 

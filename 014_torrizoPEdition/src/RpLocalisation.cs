@@ -378,7 +378,7 @@ namespace torrizo.PEdition
                     objHeaderSubReport.Title = this.Title;
                     objHeaderSubReport.ImprimerLogo = this.ImprimerLogo;
                     objHeaderSubReport.IsPrintDate = this.IsPrintDate;
-                    HeaderSubReport.Report = (ActiveReport3)((BaseHeaderReport2)objHeaderSubReport);
+                    HeaderSubReport.Report = (BaseHeaderReport2)objHeaderSubReport;
                 }
             }
             else
@@ -389,7 +389,7 @@ namespace torrizo.PEdition
                     objHeaderSubReport.Title = this.Title;
                     objHeaderSubReport.ImprimerLogo = this.ImprimerLogo;
                     objHeaderSubReport.IsPrintDate = this.IsPrintDate;
-                    HeaderSubReport.Report = (ActiveReport3)((BaseHeaderReport3)objHeaderSubReport);
+                    HeaderSubReport.Report = (BaseHeaderReport3)objHeaderSubReport;
                 }
             }
         }

@@ -519,7 +519,7 @@ namespace torrizo.PEdition
                 objHeaderSubReport.Anne = anne;
                 objHeaderSubReport.ImprimerLogo = ImprimerLogo;
                 objHeaderSubReport.IsPrintDate = IsPrintDate;
-                HeaderSubReport.Report = (DataDynamics.ActiveReports.ActiveReport3)(BaseHeaderReport0)objHeaderSubReport;
+                HeaderSubReport.Report = (BaseHeaderReport0)objHeaderSubReport;
             }
             else
             {
@@ -529,7 +529,7 @@ namespace torrizo.PEdition
                 objHeaderSubReport.Anne = anne;
                 objHeaderSubReport.ImprimerLogo = ImprimerLogo;
                 objHeaderSubReport.IsPrintDate = IsPrintDate;
-                HeaderSubReport.Report = (DataDynamics.ActiveReports.ActiveReport3)(BaseHeaderReport1)objHeaderSubReport;
+                HeaderSubReport.Report = (BaseHeaderReport1)objHeaderSubReport;
             }
             
 		}

@@ -283,7 +283,7 @@ namespace torrizo.PEdition
                 objHeaderSubReport.IsPrintDate = IsPrintDate;
                 // The header object is cast back to its concrete report type, because the
                 // SubReport control takes an ActiveReport3 and not the IHeader interface.
-                HeaderSubReport.Report = (ActiveReport3)(BaseHeaderReport0_AR)objHeaderSubReport;
+                HeaderSubReport.Report = (BaseHeaderReport0_AR)objHeaderSubReport;
             }
             else
             {
@@ -293,7 +293,7 @@ namespace torrizo.PEdition
                 objHeaderSubReport.Anne = anne;
                 objHeaderSubReport.ImprimerLogo = ImprimerLogo;
                 objHeaderSubReport.IsPrintDate = IsPrintDate;
-                HeaderSubReport.Report = (ActiveReport3)(BaseHeaderReport1_AR)objHeaderSubReport;
+                HeaderSubReport.Report = (BaseHeaderReport1_AR)objHeaderSubReport;
             }
         }
 

@@ -55,7 +55,7 @@ namespace torrizo.PEdition
                 objHeaderSubReport.Title = Title;
                 objHeaderSubReport.ImprimerLogo = ImprimerLogo;
                 objHeaderSubReport.IsPrintDate = IsPrintDate;
-                HeaderSubReport.Report = (ActiveReport3)(BaseHeaderReport4)objHeaderSubReport;
+                HeaderSubReport.Report = (BaseHeaderReport4)objHeaderSubReport;
             }
 		}
         private void Report_ReportEnd(object sender, EventArgs e)

@@ -362,7 +362,7 @@ namespace torrizo.PEdition {
 				objHeaderSubReport.Title = Title;
 				objHeaderSubReport.ImprimerLogo = ImprimerLogo;
 				objHeaderSubReport.IsPrintDate = IsPrintDate;
-				HeaderSubReport.Report = (ActiveReport3)((BaseHeaderReport4_AR)objHeaderSubReport);
+				HeaderSubReport.Report = (BaseHeaderReport4_AR)objHeaderSubReport;
 			}
 		}
 
