@@ -42,8 +42,7 @@ namespace torrizo.Edition
 			}
 			if (TypeCherche!=null)
 			{
-				torrizo.Edition.BaseReport ProudOwnerOfObject = (torrizo.Edition.BaseReport)Activator.CreateInstance(TypeCherche);
-				return ProudOwnerOfObject;
+				return (torrizo.Edition.BaseReport)Activator.CreateInstance(TypeCherche);
 			}
 			// Any unlisted enum value yields null, so callers must check the result.
 			return null;
