@@ -201,7 +201,7 @@ namespace torrizo.Edition
                     string ville = torrizo.Biz.TorrizoTools.objDossierDML.objData.Ville;
                     row = byCommune[communeId] = dt.Rows.Add(commune.Length > 0 ? commune[0]["Name"] : ville, commune.Length > 0 ? commune[0]["ArName"] : ville);
                 }
-                decimal sign = Convert.ToInt32(entry["Sens"]) == 0 ? 1 : -1;
+                decimal sign = Convert.ToInt32(entry["Sens"]) == (int)torrizo.Tools.EnumSens.Credit ? 1 : -1;
                 string ca = (bool)entry["IsExonere"] ? "CaExo" : "CaImpos";
                 row[ca] = (decimal)row[ca] + sign * (decimal)entry["Montant"];
                 row["TAP"] = (decimal)row["TAP"] + sign * (decimal)entry["MontantTap"];

@@ -116,7 +116,7 @@ namespace torrizo.UI
                 jrn.objData.Id = "AN";
                 jrn.objData.Number = jrn.GetNextNumber();
                 jrn.objData.Name = DrarezaString.Anouveaux;
-                jrn.objData.Type = 0;
+                jrn.objData.Type = (int)TypeJrn.A_Nouveaux;
                 jrn.Insert();
                 jrnId = jrn.objData.Id;
             }
@@ -132,7 +132,7 @@ namespace torrizo.UI
                     JrnId = jrnId.ToString(), PieceId = piece, OrderId = sqls.Count + 1, Date = date, DocumentDate = date,
                     Exercice = year.ToString(), IsOuverture = true, CompteId = row["CompteId"].ToString(),
                     TypeTier = Convert.ToInt32(row["TypeTier"]), TierId = row["TierId"].ToString(),
-                    Sens = solde > 0 ? 1 : 0, Montant = Math.Abs(solde), PieceName = DrarezaString.Anouveaux,
+                    Sens = solde > 0 ? (int)EnumSens.Debit : (int)EnumSens.Credit, Montant = Math.Abs(solde), PieceName = DrarezaString.Anouveaux,
                     TypeName = "Standard"
                 };
                 sqls.Add(ecritures.GetInsertQry());
