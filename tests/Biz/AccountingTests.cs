@@ -61,9 +61,9 @@ namespace torrizo.Tests.Biz
             File.Delete(file);
         }
 
-        static Ecriture Line(string compte, int sens, decimal montant, int order, int piece)
+        static Ecriture Line(string compte, EnumSens sens, decimal montant, int order, int piece)
         {
-            return new Ecriture { JrnId = "OD", PieceId = piece, OrderId = order, Date = new DateTime(2024, 3, 20), CompteId = compte, Sens = sens, Montant = montant, PieceName = "P" + piece, ArPieceName = "P" + piece };
+            return new Ecriture { JrnId = "OD", PieceId = piece, OrderId = order, Date = new DateTime(2024, 3, 20), CompteId = compte, Sens = (int)sens, Montant = montant, PieceName = "P" + piece, ArPieceName = "P" + piece };
         }
 
         static void Post(int piece, params Ecriture[] lines)
@@ -76,7 +76,7 @@ namespace torrizo.Tests.Biz
         [Fact]
         public void JournalEntry_IsSavedAndReadBackByPiece()
         {
-            Post(1, Line("6010000", 1, 1500m, 1, 1), Line("4010000", 0, 1500m, 2, 1));
+            Post(1, Line("6010000", EnumSens.Debit, 1500m, 1, 1), Line("4010000", EnumSens.Credit, 1500m, 2, 1));
 
             EcrituresTableAdapter adapter = new EcrituresTableAdapter();
             adapter.Connection = new EcritureDML().GetConnection();
@@ -94,7 +94,7 @@ namespace torrizo.Tests.Biz
         [Fact]
         public void UnbalancedPiece_LeavesADifferenceAndAMissingAccountIsUnknown()
         {
-            Post(2, Line("6010000", 1, 1000m, 1, 2), Line("4010000", 0, 900m, 2, 2));
+            Post(2, Line("6010000", EnumSens.Debit, 1000m, 1, 2), Line("4010000", EnumSens.Credit, 900m, 2, 2));
 
             EcritureDML dml = new EcritureDML();
             Assert.Equal(100m, dml.GetSolde("OD", 2));
@@ -105,9 +105,9 @@ namespace torrizo.Tests.Biz
         [Fact]
         public void Balance_SumsEachAccountOverThePeriod()
         {
-            Post(1, Line("5120000", 1, 800m, 1, 1), Line("7000000", 0, 800m, 2, 1));
-            Post(2, Line("5120000", 1, 200m, 1, 2), Line("7000000", 0, 200m, 2, 2));
-            Post(3, Line("6010000", 1, 300m, 1, 3), Line("5120000", 0, 300m, 2, 3));
+            Post(1, Line("5120000", EnumSens.Debit, 800m, 1, 1), Line("7000000", EnumSens.Credit, 800m, 2, 1));
+            Post(2, Line("5120000", EnumSens.Debit, 200m, 1, 2), Line("7000000", EnumSens.Credit, 200m, 2, 2));
+            Post(3, Line("6010000", EnumSens.Debit, 300m, 1, 3), Line("5120000", EnumSens.Credit, 300m, 2, 3));
 
             EcritureDML dml = new EcritureDML();
             DataTable soldes = dml.GetDataSolde(new DateTime(2024, 1, 1), new DateTime(2024, 12, 31));
@@ -122,10 +122,10 @@ namespace torrizo.Tests.Biz
         [Fact]
         public void Result_IsClassSevenLessClassSix()
         {
-            Post(1, Line("5120000", 1, 500m, 1, 1), Line("7000000", 0, 500m, 2, 1));
-            Post(2, Line("7000000", 1, 20m, 1, 2), Line("5120000", 0, 20m, 2, 2));
-            Post(3, Line("6010000", 1, 300m, 1, 3), Line("5120000", 0, 300m, 2, 3));
-            Post(4, Line("5120000", 1, 100m, 1, 4), Line("6010000", 0, 100m, 2, 4));
+            Post(1, Line("5120000", EnumSens.Debit, 500m, 1, 1), Line("7000000", EnumSens.Credit, 500m, 2, 1));
+            Post(2, Line("7000000", EnumSens.Debit, 20m, 1, 2), Line("5120000", EnumSens.Credit, 20m, 2, 2));
+            Post(3, Line("6010000", EnumSens.Debit, 300m, 1, 3), Line("5120000", EnumSens.Credit, 300m, 2, 3));
+            Post(4, Line("5120000", EnumSens.Debit, 100m, 1, 4), Line("6010000", EnumSens.Credit, 100m, 2, 4));
 
             Assert.Equal(280m, new GlobalDml().GetBenefice());
         }

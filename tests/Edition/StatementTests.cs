@@ -160,10 +160,10 @@ namespace torrizo.Tests.Edition
                     pcn.objData.Name = "Compte " + compte;
                     pcn.Insert();
                 }
-            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 1, Date = new DateTime(2024, 2, 1), CompteId = "5120000", Sens = 1, Montant = 9000m, PieceName = "P1", ArPieceName = "P1" });
-            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 2, Date = new DateTime(2024, 2, 1), CompteId = "1010000", Sens = 0, Montant = 5000m, Rubrique = 6000, PieceName = "P1", ArPieceName = "P1" });
-            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 3, Date = new DateTime(2024, 2, 1), CompteId = "1010000", Sens = 0, Montant = 3000m, Rubrique = 1000, PieceName = "P1", ArPieceName = "P1" });
-            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 4, Date = new DateTime(2024, 2, 1), CompteId = "1060000", Sens = 0, Montant = 1000m, Rubrique = 6000, PieceName = "P1", ArPieceName = "P1" });
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 1, Date = new DateTime(2024, 2, 1), CompteId = "5120000", Sens = (int)EnumSens.Debit, Montant = 9000m, PieceName = "P1", ArPieceName = "P1" });
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 2, Date = new DateTime(2024, 2, 1), CompteId = "1010000", Sens = (int)EnumSens.Credit, Montant = 5000m, Rubrique = 6000, PieceName = "P1", ArPieceName = "P1" });
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 3, Date = new DateTime(2024, 2, 1), CompteId = "1010000", Sens = (int)EnumSens.Credit, Montant = 3000m, Rubrique = 1000, PieceName = "P1", ArPieceName = "P1" });
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 4, Date = new DateTime(2024, 2, 1), CompteId = "1060000", Sens = (int)EnumSens.Credit, Montant = 1000m, Rubrique = 6000, PieceName = "P1", ArPieceName = "P1" });
             dml.WriteDetailsData("OD", 1);
 
             string[] lines = Preview(new E.FrmTableauxSelect(E.EnumObjectEtatToPrint.CapitauxPropres));

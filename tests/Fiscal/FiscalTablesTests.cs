@@ -69,9 +69,9 @@ namespace torrizo.Tests.Fiscal
             Row("Communes", "Id, WilayaId, Name, ArName", 1601, 16, "Alger Centre", "الجزائر الوسطى");
             EcritureDML dml = new EcritureDML();
             // A sale of 600 000 in Alger Centre with its TAP of 12 000, and an exempt sale of 50 000 there.
-            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 1, Date = new DateTime(2024, 5, 2), CompteId = "4110000", Sens = 1, Montant = 650000m });
-            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 2, Date = new DateTime(2024, 5, 2), CompteId = "7000000", Sens = 0, Montant = 600000m, CommuneId = 1601, MontantTap = 12000m });
-            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 3, Date = new DateTime(2024, 5, 2), CompteId = "7000000", Sens = 0, Montant = 50000m, CommuneId = 1601, IsExonere = true });
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 1, Date = new DateTime(2024, 5, 2), CompteId = "4110000", Sens = (int)EnumSens.Debit, Montant = 650000m });
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 2, Date = new DateTime(2024, 5, 2), CompteId = "7000000", Sens = (int)EnumSens.Credit, Montant = 600000m, CommuneId = 1601, MontantTap = 12000m });
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 3, Date = new DateTime(2024, 5, 2), CompteId = "7000000", Sens = (int)EnumSens.Credit, Montant = 50000m, CommuneId = 1601, IsExonere = true });
             dml.WriteDetailsData("OD", 1);
             Sql("UPDATE Ecritures SET Cpt1 = Left(CompteId,1), Cpt2 = Left(CompteId,2), Cpt3 = Left(CompteId,3)");
             using (F.FrmTablFiscSelect form = new F.FrmTablFisc12et13Select(F.EnumObjectEtatFiscToPrint.Tableau12Et13))

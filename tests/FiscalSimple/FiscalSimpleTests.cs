@@ -68,8 +68,8 @@ namespace torrizo.Tests.FiscalSimple
                     pcn.objData.Name = "Compte " + compte;
                     pcn.Insert();
                 }
-            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = piece, OrderId = 1, Date = new DateTime(2024, 3, 20), CompteId = debit, Sens = 1, Montant = montant, PieceName = "P" + piece, ArPieceName = "P" + piece });
-            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = piece, OrderId = 2, Date = new DateTime(2024, 3, 20), CompteId = credit, Sens = 0, Montant = montant, PieceName = "P" + piece, ArPieceName = "P" + piece });
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = piece, OrderId = 1, Date = new DateTime(2024, 3, 20), CompteId = debit, Sens = (int)EnumSens.Debit, Montant = montant, PieceName = "P" + piece, ArPieceName = "P" + piece });
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = piece, OrderId = 2, Date = new DateTime(2024, 3, 20), CompteId = credit, Sens = (int)EnumSens.Credit, Montant = montant, PieceName = "P" + piece, ArPieceName = "P" + piece });
             dml.WriteDetailsData("OD", piece);
             new GlobalDml().InsertUpdateDelete(new DataSqlParameters(), "UPDATE Ecritures SET Cpt1 = Left(CompteId,1), Cpt2 = Left(CompteId,2), Cpt3 = Left(CompteId,3)");
         }

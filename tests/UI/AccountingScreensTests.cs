@@ -243,7 +243,7 @@ namespace torrizo.Tests.UI
             DataTable entries = Table("SELECT CompteId, Sens, Montant FROM Ecritures ORDER BY OrderId");
             Assert.Equal(2, entries.Rows.Count);
             Assert.Equal("5120000", entries.Rows[0]["CompteId"]);
-            Assert.Equal(1, Convert.ToInt32(entries.Rows[0]["Sens"]));
+            Assert.Equal((int)EnumSens.Debit, Convert.ToInt32(entries.Rows[0]["Sens"]));
             Assert.Equal("4110000", entries.Rows[1]["CompteId"]);
             Assert.Equal(5000m, Convert.ToDecimal(entries.Rows[1]["Montant"]));
         }

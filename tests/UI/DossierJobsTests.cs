@@ -52,7 +52,7 @@ namespace torrizo.Tests.UI
             jrn.objData.Id = "OD";
             jrn.objData.Number = 9;
             jrn.objData.Name = "Opérations diverses";
-            jrn.objData.Type = 5;
+            jrn.objData.Type = (int)TypeJrn.OD;
             jrn.Insert();
         }
 
@@ -68,8 +68,8 @@ namespace torrizo.Tests.UI
         static void Post(int piece, string debit, string credit, decimal montant)
         {
             EcritureDML dml = new EcritureDML();
-            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = piece, OrderId = 1, Date = new DateTime(2024, 3, 20), CompteId = debit, Sens = 1, Montant = montant, PieceName = "P" + piece, ArPieceName = "P" + piece });
-            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = piece, OrderId = 2, Date = new DateTime(2024, 3, 20), CompteId = credit, Sens = 0, Montant = montant, PieceName = "P" + piece, ArPieceName = "P" + piece });
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = piece, OrderId = 1, Date = new DateTime(2024, 3, 20), CompteId = debit, Sens = (int)EnumSens.Debit, Montant = montant, PieceName = "P" + piece, ArPieceName = "P" + piece });
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = piece, OrderId = 2, Date = new DateTime(2024, 3, 20), CompteId = credit, Sens = (int)EnumSens.Credit, Montant = montant, PieceName = "P" + piece, ArPieceName = "P" + piece });
             dml.WriteDetailsData("OD", piece);
         }
 

@@ -77,8 +77,8 @@ namespace torrizo.Tests.UI
         static void Piece(string jrn = "OD", int piece = 1, decimal montant = 100m)
         {
             EcritureDML dml = new EcritureDML();
-            dml.EcritureSet.Add(new Ecriture { JrnId = jrn, PieceId = piece, OrderId = 1, Date = new DateTime(2024, 3, 20), CompteId = "6260000", Sens = 1, Montant = montant, PieceName = "Loyer", ArPieceName = "Loyer" });
-            dml.EcritureSet.Add(new Ecriture { JrnId = jrn, PieceId = piece, OrderId = 2, Date = new DateTime(2024, 3, 20), CompteId = "5120000", Sens = 0, Montant = montant, PieceName = "Loyer", ArPieceName = "Loyer" });
+            dml.EcritureSet.Add(new Ecriture { JrnId = jrn, PieceId = piece, OrderId = 1, Date = new DateTime(2024, 3, 20), CompteId = "6260000", Sens = (int)EnumSens.Debit, Montant = montant, PieceName = "Loyer", ArPieceName = "Loyer" });
+            dml.EcritureSet.Add(new Ecriture { JrnId = jrn, PieceId = piece, OrderId = 2, Date = new DateTime(2024, 3, 20), CompteId = "5120000", Sens = (int)EnumSens.Credit, Montant = montant, PieceName = "Loyer", ArPieceName = "Loyer" });
             dml.WriteDetailsData(jrn, piece);
         }
 
