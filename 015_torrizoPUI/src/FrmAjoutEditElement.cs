@@ -62,8 +62,7 @@ namespace torrizo.PUI
         /// </summary>
         protected DataTable Employes()
         {
-            FrmCalculeProgress selection = new FrmCalculeProgress();
-            return selection.GetEmployes(Convert.ToInt32(UniteCmb.SelectedValue));
+            return new FrmCalculeProgress().GetEmployes(Convert.ToInt32(UniteCmb.SelectedValue));
         }
 
         protected virtual void Traitement(ElementDML dml, string matr, string rubId)

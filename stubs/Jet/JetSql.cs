@@ -293,8 +293,7 @@ namespace torrizo
 
         private static string ColumnPart(string name, Masked m)
         {
-            string last = m.Plain(name.Contains(".") ? name.Substring(name.LastIndexOf('.') + 1) : name);
-            return last.ToUpperInvariant();
+            return m.Plain(name.Contains(".") ? name.Substring(name.LastIndexOf('.') + 1) : name).ToUpperInvariant();
         }
 
         /// <summary>The text columns of the tables that the statement names.</summary>

@@ -126,8 +126,7 @@ namespace torrizo
             string tableName = Restriction(restrictions, 2);
             if (schema == OleDbSchemaGuid.Tables)
             {
-                string type = Restriction(restrictions, 3);
-                return JetSchema.Tables(_inner, tableName, type);
+                return JetSchema.Tables(_inner, tableName, Restriction(restrictions, 3));
             }
             if (schema == OleDbSchemaGuid.Columns)
             {
