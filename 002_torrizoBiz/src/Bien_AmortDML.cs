@@ -947,7 +947,7 @@ namespace torrizo.Biz
                         // units remain, the rows are kept and the scan simply stops.
                         if (myBien.Quantite - cession_mois > 0)
                         {
-                            decimal val_amort_rest = (objAmortSetBase[nn2].VCN + objAmortSetBase[nn2].DotAmort) / (decimal)myBien.Quantite * (myBien.Quantite - cession_mois);
+                            decimal val_amort_rest = (objAmortSetBase[nn2].VCN + objAmortSetBase[nn2].DotAmort) / myBien.Quantite * (myBien.Quantite - cession_mois);
                             decimal val_amort_fin_p = val_amort_rest / (objAmortSetBase.Count - nn2);
                             objAmortSetBase[nn2].CumulDot = 0;
                             decimal dt_cumul_fevr = 0;

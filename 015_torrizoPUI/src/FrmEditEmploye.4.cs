@@ -178,12 +178,12 @@ namespace torrizo.PUI
         /// </summary>
         private void FindEmplacement(Infragistics.Win.UltraWinEditors.UltraComboEditor cmb, EnumObjectToDisp kind, string table)
         {
-            string sCmp = ((Control)cmb).Text;
+            string sCmp = cmb.Text;
             FrmSearch objFrmSearch = new FrmSearch(kind, EmplacementQry(table));
             DBTools.SetRighToLeft(objFrmSearch);
             objFrmSearch.ShowDialog(this);
             PopulateCombo();
-            ((Control)cmb).Text = objFrmSearch.ID != string.Empty ? objFrmSearch.ID : sCmp;
+            cmb.Text = objFrmSearch.ID != string.Empty ? objFrmSearch.ID : sCmp;
         }
 
         private void BtnDirFind_Click(object sender, EventArgs e) { FindEmplacement(CmbDir, EnumObjectToDisp.Directions, "Directions"); }

@@ -15,7 +15,7 @@ namespace torrizo.Tests.Core
         [InlineData(40000, true, 5500)]
         public void CalculIrg_follows_the_scale(int income, bool disabled, int tax)
         {
-            Assert.Equal((decimal)tax, new torrizo.IRG.IRG().CalculIrg(income, disabled));
+            Assert.Equal(tax, new torrizo.IRG.IRG().CalculIrg(income, disabled));
         }
 
         [Fact]
