@@ -10,8 +10,8 @@ namespace torrizo.Biz.Dataset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ah != null)) {
-                    this.ah(this, new EcrituresRowChangeEvent(((EcrituresRow)(e.Row)), e.Action));
+                if ((this.ecrituresRowDeletingHandler != null)) {
+                    this.ecrituresRowDeletingHandler(this, new EcrituresRowChangeEvent(((EcrituresRow)(e.Row)), e.Action));
                 }
             }
             

@@ -178,13 +178,13 @@ namespace torrizo.Biz.Dataset {
         
         public partial class AchatsDataTable : global::System.Data.TypedTableBase<AchatsRow> {
 
-            private AchatsRowChangeEventHandler ab;
+            private AchatsRowChangeEventHandler achatsRowChangingHandler;
 
-            private AchatsRowChangeEventHandler ac;
+            private AchatsRowChangeEventHandler achatsRowChangedHandler;
 
-            private AchatsRowChangeEventHandler ad;
+            private AchatsRowChangeEventHandler achatsRowDeletingHandler;
 
-            private AchatsRowChangeEventHandler ae;
+            private AchatsRowChangeEventHandler achatsRowDeletedHandler;
 
             private global::System.Data.DataColumn columnID;
 
@@ -2613,55 +2613,55 @@ namespace torrizo.Biz.Dataset {
         
         public partial class FrnsDataTable : global::System.Data.TypedTableBase<FrnsRow> {
 
-            private FrnsRowChangeEventHandler l;
+            private FrnsRowChangeEventHandler frnsRowChangingHandler;
 
-            private FrnsRowChangeEventHandler m;
+            private FrnsRowChangeEventHandler frnsRowChangedHandler;
 
-            private FrnsRowChangeEventHandler n;
+            private FrnsRowChangeEventHandler frnsRowDeletingHandler;
 
-            private FrnsRowChangeEventHandler o;
+            private FrnsRowChangeEventHandler frnsRowDeletedHandler;
 
             public event FrnsRowChangeEventHandler FrnsRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.l += value;
+                    this.frnsRowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.l -= value;
+                    this.frnsRowChangingHandler -= value;
                 }
             }
 
             public event FrnsRowChangeEventHandler FrnsRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.m += value;
+                    this.frnsRowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.m -= value;
+                    this.frnsRowChangedHandler -= value;
                 }
             }
 
             public event FrnsRowChangeEventHandler FrnsRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.n += value;
+                    this.frnsRowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.n -= value;
+                    this.frnsRowDeletingHandler -= value;
                 }
             }
 
             public event FrnsRowChangeEventHandler FrnsRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.o += value;
+                    this.frnsRowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.o -= value;
+                    this.frnsRowDeletedHandler -= value;
                 }
             }
 

@@ -199,11 +199,11 @@ namespace torrizo.Biz.Dataset {
                 // concurrent subscribers do not lose each other's handlers.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ab += value;
+                    this.achatsRowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ab -= value;
+                    this.achatsRowChangingHandler -= value;
                 }
             }
             
@@ -211,11 +211,11 @@ namespace torrizo.Biz.Dataset {
                 // Synchronized like the other row events.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ac += value;
+                    this.achatsRowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ac -= value;
+                    this.achatsRowChangedHandler -= value;
                 }
             }
             
@@ -223,11 +223,11 @@ namespace torrizo.Biz.Dataset {
                 // Synchronized like the other row events.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ad += value;
+                    this.achatsRowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ad -= value;
+                    this.achatsRowDeletingHandler -= value;
                 }
             }
             
@@ -235,11 +235,11 @@ namespace torrizo.Biz.Dataset {
                 // Synchronized like the other row events.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ae += value;
+                    this.achatsRowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ae -= value;
+                    this.achatsRowDeletedHandler -= value;
                 }
             }
             
@@ -473,8 +473,8 @@ namespace torrizo.Biz.Dataset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ac != null)) {
-                    this.ac(this, new AchatsRowChangeEvent(((AchatsRow)(e.Row)), e.Action));
+                if ((this.achatsRowChangedHandler != null)) {
+                    this.achatsRowChangedHandler(this, new AchatsRowChangeEvent(((AchatsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -485,8 +485,8 @@ namespace torrizo.Biz.Dataset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ab != null)) {
-                    this.ab(this, new AchatsRowChangeEvent(((AchatsRow)(e.Row)), e.Action));
+                if ((this.achatsRowChangingHandler != null)) {
+                    this.achatsRowChangingHandler(this, new AchatsRowChangeEvent(((AchatsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -496,8 +496,8 @@ namespace torrizo.Biz.Dataset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ae != null)) {
-                    this.ae(this, new AchatsRowChangeEvent(((AchatsRow)(e.Row)), e.Action));
+                if ((this.achatsRowDeletedHandler != null)) {
+                    this.achatsRowDeletedHandler(this, new AchatsRowChangeEvent(((AchatsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -508,8 +508,8 @@ namespace torrizo.Biz.Dataset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ad != null)) {
-                    this.ad(this, new AchatsRowChangeEvent(((AchatsRow)(e.Row)), e.Action));
+                if ((this.achatsRowDeletingHandler != null)) {
+                    this.achatsRowDeletingHandler(this, new AchatsRowChangeEvent(((AchatsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -749,13 +749,13 @@ namespace torrizo.Biz.Dataset {
             
             private global::System.Data.DataColumn columnDate;
 
-            private EcrituresRowChangeEventHandler af;
+            private EcrituresRowChangeEventHandler ecrituresRowChangingHandler;
 
-            private EcrituresRowChangeEventHandler ag;
+            private EcrituresRowChangeEventHandler ecrituresRowChangedHandler;
 
-            private EcrituresRowChangeEventHandler ah;
+            private EcrituresRowChangeEventHandler ecrituresRowDeletingHandler;
 
-            private EcrituresRowChangeEventHandler ai;
+            private EcrituresRowChangeEventHandler ecrituresRowDeletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EcrituresDataTable() {

@@ -160,8 +160,8 @@ namespace torrizo.Biz.Dataset {
             /// </summary>
             protected override void OnRowChanged(DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.m != null)) {
-                    this.m(this, new FrnsRowChangeEvent(((FrnsRow)(e.Row)), e.Action));
+                if ((this.frnsRowChangedHandler != null)) {
+                    this.frnsRowChangedHandler(this, new FrnsRowChangeEvent(((FrnsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -171,8 +171,8 @@ namespace torrizo.Biz.Dataset {
             /// </summary>
             protected override void OnRowChanging(DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.l != null)) {
-                    this.l(this, new FrnsRowChangeEvent(((FrnsRow)(e.Row)), e.Action));
+                if ((this.frnsRowChangingHandler != null)) {
+                    this.frnsRowChangingHandler(this, new FrnsRowChangeEvent(((FrnsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -182,8 +182,8 @@ namespace torrizo.Biz.Dataset {
             /// </summary>
             protected override void OnRowDeleted(DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.o != null)) {
-                    this.o(this, new FrnsRowChangeEvent(((FrnsRow)(e.Row)), e.Action));
+                if ((this.frnsRowDeletedHandler != null)) {
+                    this.frnsRowDeletedHandler(this, new FrnsRowChangeEvent(((FrnsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -192,8 +192,8 @@ namespace torrizo.Biz.Dataset {
             /// </summary>
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.n != null)) {
-                    this.n(this, new FrnsRowChangeEvent(((FrnsRow)(e.Row)), e.Action));
+                if ((this.frnsRowDeletingHandler != null)) {
+                    this.frnsRowDeletingHandler(this, new FrnsRowChangeEvent(((FrnsRow)(e.Row)), e.Action));
                 }
             }
             
