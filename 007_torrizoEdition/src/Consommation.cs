@@ -1054,11 +1054,11 @@ namespace torrizo.Edition
 		{
 			decimal totalDebutouvt = 0;
 			decimal totalDebutex = 0;
-			decimal totalDebuttt = 0;
+			decimal totalSoldeNet = 0;
 			decimal totalDebut = 0;
 			decimal soldedebutouv = 0;
 			decimal soldedebutex = 0;
-			decimal Debuttt = 0;
+			decimal soldeNet = 0;
 			decimal sommedebut = 0;
 			string stSql = string.Empty;
 			string strLib = string.Empty;
@@ -1103,23 +1103,23 @@ namespace torrizo.Edition
 					crouv=0;
 					soldedebutouv=0;
 					soldedebutex=0;
-					Debuttt=0;
+					soldeNet=0;
 					sommedebut=0;
 					CalcSold(rows);
 					soldedebutouv = dbouv-crouv ;
 					soldedebutex = dbex-crex;
-					Debuttt = dbouv + dbex - (crouv+ crex);
+					soldeNet = dbouv + dbex - (crouv+ crex);
 					// In this branch the consumption column works out to zero, since soldedebutouv
-					// + soldedebutex equals Debuttt; e.g. opening 100, movements 40 gives 100 + 40
+					// + soldedebutex equals soldeNet; e.g. opening 100, movements 40 gives 100 + 40
 					// - 140 = 0.
-					sommedebut=soldedebutouv+soldedebutex-Debuttt;
+					sommedebut=soldedebutouv+soldedebutex-soldeNet;
 					totalDebutouvt +=soldedebutouv;
 					totalDebutex +=soldedebutex;
-					totalDebuttt +=Debuttt;
+					totalSoldeNet +=soldeNet;
 					totalDebut +=sommedebut;
 					this.Field101.Value = soldedebutouv;
 					this.Field102.Value = soldedebutex;
-					this.Field103.Value = Debuttt;
+					this.Field103.Value = soldeNet;
 					this.Field104.Value = sommedebut;
 
 					stSql="Cpt3 = '601'";
@@ -1131,20 +1131,20 @@ namespace torrizo.Edition
 					crouv=0;
 					soldedebutouv=0;
 					soldedebutex=0;
-					Debuttt=0;
+					soldeNet=0;
 					sommedebut=0;
 					CalcSold(rows);
 					soldedebutouv = dbouv-crouv ;
 					soldedebutex = dbex-crex;
-					Debuttt = dbouv + dbex - (crouv+ crex);
-					sommedebut=soldedebutouv+soldedebutex-Debuttt;
+					soldeNet = dbouv + dbex - (crouv+ crex);
+					sommedebut=soldedebutouv+soldedebutex-soldeNet;
 					totalDebutouvt +=soldedebutouv;
 					totalDebutex +=soldedebutex;
-					totalDebuttt +=Debuttt;
+					totalSoldeNet +=soldeNet;
 					totalDebut +=sommedebut;
 					this.Field201.Value = soldedebutouv;
 					this.Field202.Value = soldedebutex;
-					this.Field203.Value = Debuttt;
+					this.Field203.Value = soldeNet;
 					this.Field204.Value = sommedebut;
 
 
@@ -1158,27 +1158,27 @@ namespace torrizo.Edition
 					crouv=0;
 					soldedebutouv=0;
 					soldedebutex=0;
-					Debuttt=0;
+					soldeNet=0;
 					sommedebut=0;
 					CalcSold(rows);
 					soldedebutouv = dbouv-crouv ;
 					soldedebutex = dbex-crex;
-					Debuttt = dbouv + dbex - (crouv+ crex);
-					sommedebut=soldedebutouv+soldedebutex-Debuttt;
+					soldeNet = dbouv + dbex - (crouv+ crex);
+					sommedebut=soldedebutouv+soldedebutex-soldeNet;
 					totalDebutouvt +=soldedebutouv;
 					totalDebutex +=soldedebutex;
-					totalDebuttt +=Debuttt;
+					totalSoldeNet +=soldeNet;
 					totalDebut +=sommedebut;
 					this.Field301.Value = soldedebutouv;
 					this.Field302.Value = soldedebutex;
-					this.Field303.Value = Debuttt;
+					this.Field303.Value = soldeNet;
 					this.Field304.Value = sommedebut;
 
 					// Footer totals are set only after all three rows, so they include every group
 					// added above.
 					this.Field401.Value = totalDebutouvt;
 					this.Field402.Value = totalDebutex;
-					this.Field403.Value = totalDebuttt;
+					this.Field403.Value = totalSoldeNet;
 					this.Field404.Value = totalDebut;
 
 				}
@@ -1193,24 +1193,24 @@ namespace torrizo.Edition
 					crouv=0;
 					soldedebutouv=0;
 					soldedebutex=0;
-					Debuttt=0;
+					soldeNet=0;
 					sommedebut=0;
 					CalcSold(rows);
 					soldedebutouv = dbouv-crouv ;
 					// Here the purchases column is the period debit alone and consumption is the
-					// period credit alone, while Debuttt still nets opening and period debits
+					// period credit alone, while soldeNet still nets opening and period debits
 					// against credits. Example: opening debit 500, debit 200, credit 300 gives
 					// 500, 200, 400, 300.
 					soldedebutex = dbex;
-					Debuttt = dbouv + dbex - (crouv+ crex);
+					soldeNet = dbouv + dbex - (crouv+ crex);
 					sommedebut=crex;
 					totalDebutouvt +=soldedebutouv;
 					totalDebutex +=soldedebutex;
-					totalDebuttt +=Debuttt;
+					totalSoldeNet +=soldeNet;
 					totalDebut +=sommedebut;
 					this.Field101.Value = soldedebutouv;
 					this.Field102.Value = soldedebutex;
-					this.Field103.Value = Debuttt;
+					this.Field103.Value = soldeNet;
 					this.Field104.Value = sommedebut;
 
 					stSql="Cpt2 = '31'";
@@ -1222,20 +1222,20 @@ namespace torrizo.Edition
 					crouv=0;
 					soldedebutouv=0;
 					soldedebutex=0;
-					Debuttt=0;
+					soldeNet=0;
 					sommedebut=0;
 					CalcSold(rows);
 					soldedebutouv = dbouv-crouv ;
 					soldedebutex = dbex;
-					Debuttt = dbouv + dbex - (crouv+ crex);
+					soldeNet = dbouv + dbex - (crouv+ crex);
 					sommedebut=crex;
 					totalDebutouvt +=soldedebutouv;
 					totalDebutex +=soldedebutex;
-					totalDebuttt +=Debuttt;
+					totalSoldeNet +=soldeNet;
 					totalDebut +=sommedebut;
 					this.Field201.Value = soldedebutouv;
 					this.Field202.Value = soldedebutex;
-					this.Field203.Value = Debuttt;
+					this.Field203.Value = soldeNet;
 					this.Field204.Value = sommedebut;
 
 					// Classes 32 to 37 are merged into the third row; class 38 is added onto the
@@ -1249,21 +1249,21 @@ namespace torrizo.Edition
 					crouv=0;
 					soldedebutouv=0;
 					soldedebutex=0;
-					Debuttt=0;
+					soldeNet=0;
 					sommedebut=0;
 					CalcSold(rows);
 					soldedebutouv = dbouv-crouv ;
 					soldedebutex = dbex;
-					Debuttt = dbouv + dbex - (crouv+ crex);
+					soldeNet = dbouv + dbex - (crouv+ crex);
 					sommedebut=crex;
 					totalDebutouvt +=soldedebutouv;
 					totalDebutex +=soldedebutex;
-					totalDebuttt +=Debuttt;
+					totalSoldeNet +=soldeNet;
 					totalDebut +=sommedebut;
 
 					this.Field301.Value = soldedebutouv;
 					this.Field302.Value = soldedebutex;
-					this.Field303.Value = Debuttt;
+					this.Field303.Value = soldeNet;
 					this.Field304.Value = sommedebut;
 
 
@@ -1271,7 +1271,7 @@ namespace torrizo.Edition
 					// are written again after the class 38 step.
 					this.Field401.Value = totalDebutouvt;
 					this.Field402.Value = totalDebutex;
-					this.Field403.Value = totalDebuttt;
+					this.Field403.Value = totalSoldeNet;
 					this.Field404.Value = totalDebut;
 
 
@@ -1279,7 +1279,7 @@ namespace torrizo.Edition
 					// row instead of replacing it.
 					decimal tmpsoldedebutouv = soldedebutouv;
 					decimal tmpsoldedebutex = soldedebutex;
-					decimal tmpDebuttt = Debuttt;
+					decimal tmpSoldeNet = soldeNet;
 					decimal tmpsommedebut = sommedebut;
 
 
@@ -1293,30 +1293,30 @@ namespace torrizo.Edition
 					crouv=0;
 					soldedebutouv=0;
 					soldedebutex=0;
-					Debuttt=0;
+					soldeNet=0;
 					sommedebut=0;
 					CalcSold(rows);
 					soldedebutouv = dbouv-crouv ;
 					soldedebutex = dbex;
-					Debuttt = dbouv + dbex - (crouv+ crex);
+					soldeNet = dbouv + dbex - (crouv+ crex);
 					sommedebut=crex;
 					// Class 38 counts only when its net balance is non-zero; if it nets to zero
 					// while debits and credits both exist, those movements are left out of both
 					// the row and the totals.
-					if (Debuttt != 0)
+					if (soldeNet != 0)
 					{
 						totalDebutouvt +=soldedebutouv;
 						totalDebutex +=soldedebutex;
-						totalDebuttt +=Debuttt;
+						totalSoldeNet +=soldeNet;
 						totalDebut +=sommedebut;
 						this.Field301.Value = soldedebutouv + tmpsoldedebutouv;
 						this.Field302.Value = soldedebutex + tmpsoldedebutex;
-						this.Field303.Value = Debuttt + tmpDebuttt;
+						this.Field303.Value = soldeNet + tmpSoldeNet;
 						this.Field304.Value = sommedebut + tmpsommedebut;
 					}
 					this.Field401.Value = totalDebutouvt;
 					this.Field402.Value = totalDebutex;
-					this.Field403.Value = totalDebuttt;
+					this.Field403.Value = totalSoldeNet;
 					this.Field404.Value = totalDebut;
 
 				}
