@@ -369,24 +369,30 @@ namespace torrizo.Biz
         }
         /// <summary>
         /// Replaces all lines of a parent: existing rows are deleted first, then each item is
-        /// inserted. The delete runs separately from the batched inserts. An empty list therefore
+        /// inserted. The delete runs in the same batch as the inserts. An empty list therefore
         /// still clears the parent.
         /// </summary>
         public void WriteData(List<AchatVente_Details> objAchatVenteDetailSet, int ParentId)
         {
             List<string> RequestSet = new List<string>();
-            this.DeleteAllVentesDetails(ParentId);
+            RequestSet.Add(this.GetQryDeleteAllVentesDetails(ParentId));
             AchatVente_Details temp = new AchatVente_Details();
             // objData is reused to build each insert, so the caller's current record is saved here
             // and restored at the end.
             temp = this.objData;
-            foreach (AchatVente_Details items in objAchatVenteDetailSet)
+            try
             {
-                objData = items;
-                RequestSet.Add(this.GetInsertQry());
+                foreach (AchatVente_Details items in objAchatVenteDetailSet)
+                {
+                    objData = items;
+                    RequestSet.Add(this.GetInsertQry());
+                }
+            }
+            finally
+            {
+                this.objData = temp;
             }
             if (RequestSet.Count > 0) this.InsertUpdateDelete(RequestSet);
-            this.objData = temp;
         }
         /// <summary>
         /// Rebuilds OrderId for every row from the ID digits that follow the ParentId digits. For
