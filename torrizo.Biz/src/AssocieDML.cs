@@ -140,7 +140,7 @@ namespace torrizo.Biz
                 qry = "SELECT * FROM " + TableName + "  ORDER BY ID";
             else
             {
-                qry = "SELECT * From " + TableName + " WHERE (Code BETWEEN ";
+                qry = "SELECT * From " + TableName + " WHERE (Id BETWEEN ";
                 qry += Limit0 + " AND " + Limit1 + ") ORDER BY ID";
             }
             return qry;
@@ -157,7 +157,7 @@ namespace torrizo.Biz
             // A zero on either bound yields an empty string, not a query.
             if (DebutId != 0 && FinId != 0)
             {
-                qry = "SELECT * From " + TableName + " WHERE (Code BETWEEN ";
+                qry = "SELECT * From " + TableName + " WHERE (Id BETWEEN ";
                 qry += DebutId + " AND " + FinId + ") ORDER BY ID";
             }
             return qry;
