@@ -25,7 +25,7 @@ namespace torrizo.Biz
             updateQry += ", Status = " + objData.Status;
             updateQry += ", LastUpdated = '" + DateTime.Now + "'";
             updateQry += ", Updater = '" + TorrizoTools.currentUser.Name.Replace("'", "''") + "'";
-            updateQry += " WHERE (ID = " + objData.InitialId + ")";
+            updateQry += " WHERE (ID = '" + (objData.InitialId ?? string.Empty).Replace("'", "''") + "')";
             return (updateQry);
         }
 
@@ -55,7 +55,7 @@ namespace torrizo.Biz
         public int Update()
         {
             int returnValue = 0;
-            if (objData.Id.Length > 0)
+            if (!string.IsNullOrEmpty(objData.Id))
             {
                 DataSqlParameters paramArray = new DataSqlParameters();
                 returnValue = this.InsertUpdateDelete(paramArray, GetUpdateQry());
@@ -67,7 +67,7 @@ namespace torrizo.Biz
         public int Delete()
         {
             int returnValue = 0;
-            if (objData.Id.Length > 0)
+            if (!string.IsNullOrEmpty(objData.Id))
             {
                 DataSqlParameters paramArray = new DataSqlParameters();
                 returnValue = this.InsertUpdateDelete(paramArray, GetDeleteQry());
