@@ -467,6 +467,8 @@ namespace torrizo.Biz
                     // the method only reads.
                     objDataHelper.Transaction = objDataHelper.BeginTransaction();
                     IsOk = objDataHelper.ExecuteQuery(strQuery, this.TableName, CommandType.Text, ps, ref ds);
+                    objDataHelper.Connection.Close();
+                    objDataHelper.Dispose();
                     return IsOk;
                 }
                 catch (Exception ex)
@@ -1337,9 +1339,16 @@ namespace torrizo.Biz
             // JetPasswordLiteral, so an empty value becomes the keyword NULL and any other value
             // is wrapped in square brackets.
             string strQuery = "ALTER DATABASE PASSWORD " + JetPasswordLiteral(newPwd) + " " + JetPasswordLiteral(oldPwd);
-            // Runs through InsertUpdateDelete, so the statement is wrapped in a transaction and
-            // any provider error is rethrown to the caller.
-            this.InsertUpdateDelete(strQuery);
+            // Runs on the exclusive helper's own connection outside any transaction, and any
+            // provider error is rethrown to the caller.
+            try
+            {
+                objDataHelper.ExecuteNonQuery(strQuery, CommandType.Text);
+            }
+            finally
+            {
+                objDataHelper.Dispose();
+            }
         }
         /// <summary>
         /// Schema upgrade for older company files. Each statement runs in its own transaction and
@@ -2978,10 +2987,9 @@ namespace torrizo.Biz
             //Div21 titre et valeurs de placement
             filter = "Cpt3 = '444'";
             Ecritures.GetSold(filter, ds1);
-            // soldeex and soldeouv are not reset before this block, so line 21 starts from
-            // whatever the line 20 depreciation step left in them.
-            soldeex += Ecritures.dbsolde;
-            soldeouv += Ecritures.dbouv;
+            // Line 21 starts from the 444 debit balance.
+            soldeex = Ecritures.dbsolde;
+            soldeouv = Ecritures.dbouv;
 
             filter = "Cpt3 = '445'";
             Ecritures.GetSold(filter, ds1);
@@ -3066,10 +3074,9 @@ namespace torrizo.Biz
 
             filter = "Cpt2 = '51'";
             Ecritures.GetSold(filter, ds1);
-            // Assigning here, instead of adding, replaces the 53 and 54 balances just computed.
-            // Line 25 therefore starts from the 51 debit balance.
-            soldeex = Ecritures.dbsolde;
-            soldeouv = Ecritures.dbouv;
+            // The 51 debit balance is added to the 53 and 54 balances just computed.
+            soldeex += Ecritures.dbsolde;
+            soldeouv += Ecritures.dbouv;
 
             filter = "Cpt2 = '52'";
             Ecritures.GetSold(filter, ds1);
