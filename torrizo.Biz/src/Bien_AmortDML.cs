@@ -668,9 +668,9 @@ namespace torrizo.Biz
             decimal dt_ann_p;
             decimal dt_ann = 0;
             decimal dt_cumul = 0;
-            // The first-year month count here is 12 - month - 1, which is not the rule
-            // LineaireProcess uses.
-            dt_ann_p = Math.Round(((12 - objBien.DateDebutAmort.Month - 1) / nbr_month) * objBien.ValAmort / objBien.AnneAmort * objBien.Coeff, TorrizoTools.objDossierDML.objData.NombreDecimales);
+            // The first-year month count here is 12 - (month - 1) whatever the day, without the
+            // 15th rule of LineaireProcess.
+            dt_ann_p = Math.Round(((12 - (objBien.DateDebutAmort.Month - 1)) / nbr_month) * objBien.ValAmort / objBien.AnneAmort * objBien.Coeff, TorrizoTools.objDossierDML.objData.NombreDecimales);
             for (int kk = 0; kk < objAmortSet.Count; kk++)
             {
                 if (kk == 0)
@@ -685,6 +685,7 @@ namespace torrizo.Biz
                     // left before it, rounded to 2 decimals, and the cumul follows it.
                     if (objAmortSet[kk].DotAmort > objAmortSet[kk - 1].DotAmort)
                     {
+                        objAmortSet[kk - 1].CumulDot = objAmortSet[kk - 1].CumulDot - objAmortSet[kk - 1].DotAmort;
                         objAmortSet[kk - 1].DotAmort = Math.Round((objAmortSet[kk].VOR - (dt_cumul - objAmortSet[kk - 1].DotAmort)) / 2, 2);
                         objAmortSet[kk - 1].CumulDot = objAmortSet[kk - 1].CumulDot + objAmortSet[kk - 1].DotAmort;
                         objAmortSet[kk - 1].VCN = objAmortSet[kk - 1].VOR - objAmortSet[kk - 1].CumulDot;
@@ -883,11 +884,11 @@ namespace torrizo.Biz
                             new_mois = 1;
                         }
 
-                        // These values are scaled to the disposed units. Note that dt_ann_fevr
-                        // multiplies by cession_mois a second time on top of dt_ann.
+                        // These values are scaled to the disposed units. dt_ann_fevr prorates
+                        // dt_ann by the months borne in the disposal year.
                         decimal dt_ann = objAmortSetBase[nn2].DotAmort / (decimal)myBien.Quantite*cession_mois;
                         decimal vor = objAmortSetBase[nn2].VOR / (decimal)myBien.Quantite * cession_mois;
-                        decimal dt_ann_fevr = (decimal)(dt_ann * cession_mois) / (12) * new_mois;
+                        decimal dt_ann_fevr = (decimal)dt_ann / (12) * new_mois;
                         decimal dt_cumul = new decimal();
                         decimal vcn = new decimal();
                         if (nn2 == 0)
@@ -917,9 +918,11 @@ namespace torrizo.Biz
                     }
                     else if (Convert.ToInt32(objAmortSetBase[nn2].Anne) == Convert.ToInt32(anne_cession))
                     {
-                        int year = Convert.ToInt32(Date_cession.Substring(0, 4));
-                        new_mois = Convert.ToInt32(Date_cession.Substring(5, 2));
-                        c_mois = Convert.ToInt32(Date_cession.Substring(8, 2));
+                        string[] tabDate = Date_cession.Contains("/") ? Date_cession.Split('/') : Date_cession.Split('-');
+                        bool yearFirst = tabDate[0].Length == 4;
+                        int year = Convert.ToInt32(yearFirst ? Date_cession.Substring(0, 4) : Date_cession.Substring(6, 4));
+                        new_mois = Convert.ToInt32(Date_cession.Substring(yearFirst ? 5 : 3, 2));
+                        c_mois = Convert.ToInt32(Date_cession.Substring(yearFirst ? 8 : 0, 2));
                         if (c_mois >= 15)
                         {
                             new_mois += 1;
