@@ -182,7 +182,7 @@ namespace torrizo.Biz
             }
             else
             {
-                strQry = "SELECT * From Cheques WHERE (ID BETWEEN '" + EscapeSql(Limit0) + "' AND '" + EscapeSql(Limit1) + "') ORDER BY Name";
+                strQry = "SELECT * From Cheques WHERE (ID BETWEEN '" + EscapeSql(Limit0) + "' AND '" + EscapeSql(Limit1) + "') ORDER BY ID";
             }
 
             return strQry;
@@ -204,7 +204,7 @@ namespace torrizo.Biz
         public string GetSelectAllQry()
         {
             string strQry = string.Empty;
-            strQry = "SELECT * FROM Chequiers ORDER BY ID";
+            strQry = "SELECT * FROM Cheques ORDER BY ID";
             return strQry;
         }
         // *********************************************
