@@ -180,12 +180,12 @@ namespace torrizo.Biz
         public string GetSelectByIdQry()
         {
             string qry = string.Empty;
-            // Limit0 and Limit1 are placed without quotes; when either is empty or null every row
-            // is selected.
+            // Limit0 and Limit1 are placed as quoted strings with single quotes doubled; when either
+            // is empty or null every row is selected.
             if (!string.IsNullOrEmpty(Limit0) && !string.IsNullOrEmpty(Limit1))
             {
-                qry = "SELECT * From " + TableName + " WHERE (ID BETWEEN ";
-                qry += Limit0 + " AND " + Limit1 + ") ORDER BY ID";
+                qry = "SELECT * From " + TableName + " WHERE (ID BETWEEN '";
+                qry += Limit0.Replace("'", "''") + "' AND '" + Limit1.Replace("'", "''") + "') ORDER BY ID";
             }
             else
                 qry = GetSelectAllQry();
