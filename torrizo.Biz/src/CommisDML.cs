@@ -120,7 +120,7 @@ namespace torrizo.Biz
              }
              else
              {
-                 selectQry = "SELECT * From " + this.TableName + " WHERE (Code BETWEEN " + int.Parse(this.Limit0) + " AND " + int.Parse(this.Limit1) + ") ORDER BY ID";
+                 selectQry = "SELECT * From " + this.TableName + " WHERE (Id BETWEEN " + int.Parse(this.Limit0) + " AND " + int.Parse(this.Limit1) + ") ORDER BY ID";
              }
              return (selectQry);
          }
@@ -135,7 +135,7 @@ namespace torrizo.Biz
              string selectQry = string.Empty;
              if (DebutId != 0 && FinId != 0)
              {
-                 selectQry = "SELECT * From " + this.TableName + " WHERE (Code BETWEEN " + DebutId + " AND " + FinId + ") ORDER BY ID";
+                 selectQry = "SELECT * From " + this.TableName + " WHERE (Id BETWEEN " + DebutId + " AND " + FinId + ") ORDER BY ID";
              }
              return (selectQry);
          }
