@@ -112,7 +112,7 @@ namespace torrizo.Biz
             }
             else
             {
-                strSelectQry = "SELECT * From " + this.TableName + " WHERE (Code BETWEEN " + System.Convert.ToInt32(this.Limit0) +
+                strSelectQry = "SELECT * From " + this.TableName + " WHERE (Id BETWEEN " + System.Convert.ToInt32(this.Limit0) +
                                 " AND " + System.Convert.ToInt32(this.Limit1) + ") ORDER BY ID";
             }
             return strSelectQry;
@@ -130,7 +130,7 @@ namespace torrizo.Biz
             // A zero for either bound returns an empty string.
             if (DebutId != 0 && FinId != 0)
             {
-                strSelectQry = "SELECT * From " + this.TableName + " WHERE (Code BETWEEN " + DebutId + " AND " + FinId + ") ORDER BY ID";
+                strSelectQry = "SELECT * From " + this.TableName + " WHERE (Id BETWEEN " + DebutId + " AND " + FinId + ") ORDER BY ID";
             }
             return strSelectQry;
         }
