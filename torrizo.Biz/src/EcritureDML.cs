@@ -275,8 +275,8 @@ namespace torrizo.Biz
                 objData.TierName = string.Empty;
             }
 
-            // Any exception while building leaves retQry partly built or empty, and that string is
-            // still returned.
+            // Any exception while building is passed on to the caller, so no partly built string
+            // is returned.
             try
             {
                 retQry = retQry + "UPDATE " + TableName + " SET ";
@@ -344,7 +344,7 @@ namespace torrizo.Biz
             }
             catch (Exception)
             {
-
+                throw;
             }
             return retQry;
         }
@@ -357,7 +357,7 @@ namespace torrizo.Biz
             {
                 customDate = Utils.GetyyyymmjjValue(objData.Date);
                 // Inside the try, a non-digit or empty CompteId makes Convert.ToInt32 or Substring
-                // throw, and the method returns an empty string instead of a query.
+                // throw, and the exception reaches the caller instead of a query.
                 if (Convert.ToInt32(objData.CompteId.Substring(0, 1)) > 5
                     && objData.IsOuverture)
                 {
@@ -463,7 +463,7 @@ namespace torrizo.Biz
                 // Same composition as ReparerEcrituresID: journal number + two-digit month +
                 // two-digit piece + two-digit order, so an entry's ID changes whenever its
                 // journal, month, piece or order changes. Convert.ToInt32 throws past
-                // Int32.MaxValue, and the catch below then returns an empty query.
+                // Int32.MaxValue, and the catch below passes the exception on.
                 objData.Id = Convert.ToInt32(sJrn + sMois + sPiece + sOrder);
 
                 retQry = "INSERT INTO " + TableName + " (";
@@ -578,7 +578,7 @@ namespace torrizo.Biz
             }
             catch (Exception)
             {
-
+                throw;
             }
             return retQry;
         }
@@ -829,9 +829,8 @@ namespace torrizo.Biz
         {
             int NbEcr = 0;
             string Qry;
-            // The grouped query returns JrnId as its first column, so the scalar read takes that
-            // column rather than the count.
-            Qry = "SELECT Ecritures.JrnId, Ecritures.Type, Count(*) AS nombre FROM Ecritures GROUP BY Ecritures.JrnId, Ecritures.Type HAVING Ecritures.JrnId = '" + SqlText(JrnId) + "' AND Ecritures.Type = " + typeEcr;
+            // The query returns only the count, so the scalar read takes the count.
+            Qry = "SELECT Count(*) AS nombre FROM Ecritures WHERE Ecritures.JrnId = '" + SqlText(JrnId) + "' AND Ecritures.Type = " + typeEcr;
             NbEcr = Convert.ToInt32(GetObjectValue(Qry));
             return NbEcr;
         }
@@ -1025,6 +1024,7 @@ namespace torrizo.Biz
                     DataTable dt1 = new DataTable();
                     bool bret = dml.GetDataTable(strQry, ref dt);
                     bool bret1 = dml.GetDataTable(Qry, ref dt1);
+                    List<int> usedPayments = new List<int>();
 
                     if (bret == true)
                     {
@@ -1035,14 +1035,15 @@ namespace torrizo.Biz
                                 int FSId = (int)dt.Rows[i]["ID"];
                                 decimal Fmontant = (decimal)dt.Rows[i]["Montant"];
                                 strDocument = dt.Rows[i]["DocumentId"].ToString();
-                                // Matched payments are not marked as used inside the loop, so one
-                                // payment can be paired with several invoices of the same amount.
+                                // Matched payments are recorded in usedPayments, so each payment
+                                // is paired with at most one invoice.
                                 for (int j = 0; j < dt1.Rows.Count; j++)
                                 {
                                     int Sid = (int)dt1.Rows[j]["ID"];
                                     decimal Smontant = (decimal)dt1.Rows[j]["Montant"];
-                                    if (Fmontant == Smontant)
+                                    if (Fmontant == Smontant && !usedPayments.Contains(j))
                                     {
+                                        usedPayments.Add(j);
                                         string letId = GetLettrageId(ref n1, ref n2, ref n3);
                                         UpdateLettrage(FSId, letId);
                                         UpdateLettrage(Sid, letId);
@@ -1063,6 +1064,7 @@ namespace torrizo.Biz
                     DataTable dt1 = new DataTable();
                     bool bret1 = dml.GetDataTable(Qry, ref dt1);
                     bool bret = dml.GetDataTable(strQry, ref dt);
+                    List<int> usedPayments = new List<int>();
 
                     if (bret1 == true)
                     {
@@ -1078,8 +1080,9 @@ namespace torrizo.Biz
                                 {
                                     int Sid = (int)dt1.Rows[j]["ID"];
                                     decimal SMontant = (decimal)dt1.Rows[j]["Montant"];
-                                    if (FMontant == SMontant)
+                                    if (FMontant == SMontant && !usedPayments.Contains(j))
                                     {
+                                        usedPayments.Add(j);
 
                                         string letId = GetLettrageId(ref n1, ref n2, ref n3);
                                         UpdateLettrage(FSId, letId);
@@ -1275,9 +1278,8 @@ namespace torrizo.Biz
                 oPiece.Date = DateTime.Parse(dt.Rows[0]["Date"].ToString());
                 oPiece.SectionId = dt.Rows[0]["SectionId"].ToString();
 
-                // CustomDate is computed from objData.Date, not from the piece's own date read
-                // just above.
-                oPiece.CustomDate = Utils.GetyyyymmjjValue(objData.Date);
+                // CustomDate is computed from the piece's own date read just above.
+                oPiece.CustomDate = Utils.GetyyyymmjjValue(oPiece.Date);
                 oPiece.Exercice = oPiece.Date.Year.ToString();
                 oPiece.Mois = oPiece.Date.Month.ToString().Length == 1 ? "0" + oPiece.Date.Month.ToString() : oPiece.Date.Month.ToString();
                 oPiece.Jour = oPiece.Date.Day.ToString().Length == 1 ? "0" + oPiece.Date.Day.ToString() : oPiece.Date.Day.ToString();
