@@ -168,7 +168,7 @@ namespace torrizo.Biz
                 int intLimit0, intLimit1;
                 int.TryParse(Limit0, out intLimit0);
                 int.TryParse(Limit1, out intLimit1);
-                StrQry = "SELECT * From " + TableName + " WHERE (Code BETWEEN "
+                StrQry = "SELECT * From " + TableName + " WHERE (Id BETWEEN "
                     + intLimit0 + " AND " + intLimit1 + ") ORDER BY ID";
             }
             return StrQry;
@@ -185,7 +185,7 @@ namespace torrizo.Biz
             // Zero on either bound means no filter and an empty query string.
             if (DebutId != 0 && FinId != 0)
             {
-                StrQry = "SELECT * From " + TableName + " WHERE (Code BETWEEN " + DebutId
+                StrQry = "SELECT * From " + TableName + " WHERE (Id BETWEEN " + DebutId
                     + " AND " + FinId + ") ORDER BY ID";
             }
             return StrQry;
