@@ -347,7 +347,7 @@ namespace torrizo.Biz
         public void CreatePassageTable(string DataSource)
         {
 
-            if (IsExistTable("Passage"))
+            if (!IsExistTable("Passage"))
             {
                 CreateTable();
             }
