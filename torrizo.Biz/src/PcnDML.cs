@@ -105,6 +105,12 @@ namespace torrizo.Biz
                "  CompteDotationID = '" + Id + "')"; 
             
             string Qry4 = "Select COUNT(*) as compteur from Biens_Cession where(CompteTvaId='" + Id + "')";
+            string Qry5 = "Select COUNT(*) as compteur from Achats where(CompteId='" + Id + "' Or TimbreCompteId = '" + Id + "')";
+            string Qry6 = "Select COUNT(*) as compteur from Achats_Details where(CompteId='" + Id + "' Or CompteTvaId = '" + Id + "' Or CompteTva1Id = '" + Id + "')";
+            string Qry7 = "Select COUNT(*) as compteur from Tresorerie where(CompteFinanceId='" + Id + "' Or CompteId = '" + Id + "' Or CompteTvaId = '" + Id + "' Or CompteTva1Id = '" + Id + "')";
+            string Qry8 = "Select COUNT(*) as compteur from Tresorerie_Details where(CompteId='" + Id + "' Or CompteTvaId = '" + Id + "' Or CompteTva1Id = '" + Id + "')";
+            string Qry9 = "Select COUNT(*) as compteur from Ventes where(CompteId='" + Id + "' Or TimbreCompteId = '" + Id + "')";
+            string Qry10 = "Select COUNT(*) as compteur from Ventes_Details where(CompteId='" + Id + "' Or CompteTvaId = '" + Id + "' Or CompteTva1Id = '" + Id + "')";
 
             DataSet DStotal = new DataSet();
 
@@ -112,7 +118,13 @@ namespace torrizo.Biz
             int vC02 = Convert.ToInt32(base.GetObjectValue(Qry2));
             int vC03 = Convert.ToInt32(base.GetObjectValue(Qry3));
             int vC06 = Convert.ToInt32(base.GetObjectValue(Qry4));
-            if (vC01 > 0 || vC02 > 0 || vC03 > 0 ||  vC06 > 0) { return true; }
+            int vC04 = Convert.ToInt32(base.GetObjectValue(Qry5));
+            int vC05 = Convert.ToInt32(base.GetObjectValue(Qry6));
+            int vC07 = Convert.ToInt32(base.GetObjectValue(Qry7));
+            int vC08 = Convert.ToInt32(base.GetObjectValue(Qry8));
+            int vC09 = Convert.ToInt32(base.GetObjectValue(Qry9));
+            int vC10 = Convert.ToInt32(base.GetObjectValue(Qry10));
+            if (vC01 > 0 || vC02 > 0 || vC03 > 0 || vC04 > 0 || vC05 > 0 || vC06 > 0 || vC07 > 0 || vC08 > 0 || vC09 > 0 || vC10 > 0) { return true; }
             return false;
         }
 
