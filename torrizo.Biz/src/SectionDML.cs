@@ -21,6 +21,18 @@ namespace torrizo.Biz
             {
                 DataSqlParameters objParams = new DataSqlParameters();
                 _Result = InsertUpdateDelete(objParams, GetUpdateQry());
+                // A renamed section takes its documents and entries with it, as a journal or an
+                // account does.
+                if (_Result > 0 && objData.Id != objData.InitialId)
+                {
+                    foreach (string table in new string[] { "Achats", "Achats_Details", "Biens", "Ecritures", "Tresorerie", "Tresorerie_Details", "Ventes", "Ventes_Details" })
+                    {
+                        objParams = new DataSqlParameters();
+                        objParams.Add(new OleDbParameter("Id", objData.Id));
+                        objParams.Add(new OleDbParameter("InitialId", objData.InitialId));
+                        InsertUpdateDelete(objParams, "UPDATE " + table + " SET SectionId = ? WHERE SectionId = ?");
+                    }
+                }
             }
             return _Result;
         }
@@ -73,6 +85,7 @@ namespace torrizo.Biz
             _Result = _Result + ",ArName = '" + objData.ArName.Replace("'", "''") + "'";
             _Result = _Result + ",LastUpdated = '" + DateTime.Now + "'";
             _Result = _Result + ",Updater = '" + TorrizoTools.currentUser.Name.Replace("'", "''") + "'";
+            _Result = _Result + ",ID = '" + objData.Id.Replace("'", "''") + "'";
             _Result = _Result + " WHERE (ID = '" + (objData.InitialId ?? "").Replace("'", "''") + "')";
             return _Result;
         }
