@@ -415,6 +415,7 @@ namespace torrizo.Biz
         public void AddElements(string DataSource)
         {
             string filter = string.Empty;
+            this.DataSource = DataSource;
             List<string> sqlList = new List<string>();
             string sql = string.Empty; 
             DataTable dcm = new DataTable();
