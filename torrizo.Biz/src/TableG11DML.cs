@@ -76,7 +76,7 @@ namespace torrizo.Biz
             string Sql = string.Empty;
             if (!string.IsNullOrEmpty(Limit0) && !string.IsNullOrEmpty(Limit1))
             {
-                Sql = "SELECT * From " + TableName + " WHERE (ID BETWEEN '" + Limit0.Replace("'", "''") + "' AND '" + Limit1.Replace("'", "''") + "') ORDER BY ID";
+                Sql = "SELECT * From " + TableName + " WHERE (ID BETWEEN " + int.Parse(Limit0, System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture) + " AND " + int.Parse(Limit1, System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture) + ") ORDER BY ID";
             }
             else
             {
@@ -91,7 +91,7 @@ namespace torrizo.Biz
 
             if (!string.IsNullOrEmpty(DebutId) && !string.IsNullOrEmpty(FinId))
             {
-                Sql = "SELECT * From " + TableName + " WHERE (ID BETWEEN '" + DebutId.Replace("'", "''") + "' AND '" + FinId.Replace("'", "''") + "') ORDER BY ID";
+                Sql = "SELECT * From " + TableName + " WHERE (ID BETWEEN " + int.Parse(DebutId, System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture) + " AND " + int.Parse(FinId, System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture) + ") ORDER BY ID";
             }
 
             return Sql;
@@ -412,6 +412,7 @@ namespace torrizo.Biz
             if (myRet)
             {
                 objData.Id = (int)myTable.Rows[i]["Id"];
+                objData.DossierId = (int)myTable.Rows[i]["DossierId"];
                 objData.Periode = (int)myTable.Rows[i]["Periode"];
                 objData.LieuNaisReq = myTable.Rows[i]["LieuNaisReq"].ToString();
                 objData.NumCompte = myTable.Rows[i]["NumCompte"].ToString();
