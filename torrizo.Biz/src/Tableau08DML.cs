@@ -79,9 +79,9 @@ namespace torrizo.Biz
             // Both limits must be set; if either one is missing, every row is read instead.
             if (!string.IsNullOrEmpty(Limit0) && !string.IsNullOrEmpty(Limit1))
             {
-                // The ids are quoted here as text, while the other queries in this class compare
+                // The ids are converted to integers here, as the other queries in this class compare
                 // ID against a number.
-                SqlQry = "SELECT * From " + TableName + " WHERE (ID BETWEEN '" + Limit0.Replace("'", "''") + "' AND '" + Limit1.Replace("'", "''") + "') ORDER BY ID";
+                SqlQry = "SELECT * From " + TableName + " WHERE (ID BETWEEN " + Convert.ToInt32(Limit0) + " AND " + Convert.ToInt32(Limit1) + ") ORDER BY ID";
             }
             else
             {
