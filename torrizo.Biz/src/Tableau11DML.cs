@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows;
 using torrizo.Dal;
 using torrizo.Tools;
@@ -205,9 +206,9 @@ namespace torrizo.Biz
             qry = qry + objData.Val5.ToString().Replace(",", ".") + ",";
             qry = qry + objData.Val6.ToString().Replace(",", ".") + ",";
             qry = qry + objData.Val7.ToString().Replace(",", ".") + ",'";
-            // The timestamp is formatted by the current culture, so the database must accept that
-            // text as a DATE.
-            qry = qry + DateTime.Now + "','";
+            // The timestamp is written as year-month-day whatever the current culture, so the
+            // database reads it as a DATE.
+            qry = qry + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "','";
             qry = qry + TorrizoTools.currentUser.Name.Replace("'", "''") + "')";
 
             return qry;
@@ -258,7 +259,7 @@ namespace torrizo.Biz
             qry = qry + ",Val5 = " + objData.Val5.ToString().Replace(",", ".");
             qry = qry + ",Val6 = " + objData.Val6.ToString().Replace(",", ".");
             qry = qry + ",Val7 = " + objData.Val7.ToString().Replace(",", ".");
-            qry = qry + ",LastUpdated = '" + DateTime.Now + "'";
+            qry = qry + ",LastUpdated = '" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
             qry = qry + ",Updater = '" + TorrizoTools.currentUser.Name.Replace("'", "''") + "'";
             qry = qry + " WHERE (ID = " + objData.Id + ")";
 
