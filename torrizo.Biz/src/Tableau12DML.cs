@@ -1,6 +1,7 @@
 using System;
 using torrizo.Tools;
 using System.Data.SqlTypes;
+using System.Globalization;
 using System.Data.SqlClient;
 using System.Web;
 using torrizo.Dal;
@@ -207,8 +208,8 @@ namespace torrizo.Biz
             // Converts a comma decimal separator to a dot for the SQL literal, so 1234,5 becomes
             // 1234.5.
             strQry += objData.Montant.ToString().Replace(",", ".") + ",'";
-            // The timestamp is written with the current culture's DateTime format inside quotes.
-            strQry += DateTime.Now + "','";
+            // The timestamp is written as an invariant yyyy-MM-dd HH:mm:ss date inside quotes.
+            strQry += DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "','";
             strQry += TorrizoTools.currentUser.Name.Replace("'", "''") + "')";
             return strQry;
         }
@@ -255,7 +256,7 @@ namespace torrizo.Biz
             // Same comma-to-dot conversion as the insert, so the value stays a valid numeric
             // literal.
             strQry = strQry + ",Montant = " + objData.Montant.ToString().Replace(",", "."); ;
-            strQry = strQry + ",LastUpdated = '" + DateTime.Now + "'";
+            strQry = strQry + ",LastUpdated = '" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
             strQry = strQry + ",Updater = '" + TorrizoTools.currentUser.Name.Replace("'", "''") + "'";
             // The row is found by Id alone. Every other column, including the stamp and the
             // updater, is overwritten.
