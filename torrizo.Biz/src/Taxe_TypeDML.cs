@@ -347,23 +347,25 @@ namespace torrizo.Biz
             Insert();
           
 
-            // ArName is not reset from here on; the previous entry's ArName, copied from Name
-            // during insert, carries over.
+            // ArName is reset for each entry so that insert copies it from that entry's Name.
             objData.Id = "E3B35";
             objData.Name = "Spectacles, jeux et divertissements autres que ceux de l'art. 21 du C. TCA";
             objData.TauxId = "01";
+            objData.ArName = "";
             Insert();
             
 
             objData.Id = "E3B36";
             objData.Name = "Autres prestations de services visées à l'article 21 du C. TCA";
             objData.TauxId = "01";
+            objData.ArName = "";
             Insert();
            
 
             objData.Id = "E3B37";
             objData.Name = "Consommations sur place";
             objData.TauxId = "01";
+            objData.ArName = "";
             Insert();
         }
 
