@@ -88,10 +88,9 @@ namespace torrizo.Biz
         /// </summary>
         public static string GetNumericOutputFormat(int NbrDec)
         {
-            // Inserts the current culture's group separator literally into the pattern; in a
-            // custom format only "," means grouping, so with another separator character it
-            // becomes a literal in the output.
-            string result = "#0" + System.Globalization.NumberFormatInfo.CurrentInfo.NumberGroupSeparator + "##0";
+            // Uses "," for grouping; in a custom format it is rendered with the current
+            // culture's group separator.
+            string result = "#,##0";
             if (NbrDec > 0)
             {
                 result += ".";
