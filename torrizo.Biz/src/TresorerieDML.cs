@@ -461,6 +461,22 @@ namespace torrizo.Biz
                     EcritureList.Add(ecriture);
 
                 }
+                if (this.objData.MontantTVA1 != 0)
+                {
+                    ecriture = FillCommonPart();
+                    ecriture.CompteId = this.objData.CompteTva1Id;
+                    ecriture.Montant = this.objData.MontantTVA1;
+                    ecriture.Sens = sens1;
+                    if (ecriture.Montant < 0)
+                    {
+                        ecriture.Montant = ecriture.Montant * (-1);
+                        if (ecriture.Sens == 1)
+                            ecriture.Sens = 0;
+                        else if (ecriture.Sens == 0)
+                            ecriture.Sens = 1;
+                    }
+                    EcritureList.Add(ecriture);
+                }
             }
             this.PieceId = this.objEcritureDml.GetPieceNumber(this.objData.Id, typeOperation);
             if (this.PieceId == 0)
