@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace torrizo.Biz
 {
@@ -77,7 +78,7 @@ namespace torrizo.Biz
             // Column names are quoted with backticks, so the text relies on the target engine
             // accepting that quoting.
             strQry = strQry + "`ParentId` = " + objData.ParentId;
-            strQry = strQry + ",`Date` = '" + objData.Date + "'";
+            strQry = strQry + ",`Date` = '" + string.Format(CultureInfo.InvariantCulture, "{0:yyyy-MM-dd HH:mm:ss}", objData.Date) + "'";
             strQry = strQry + ",`DateCustom` = " + objData.DateCustom;
             strQry = strQry + ",`DossierID` = " + objData.DossierId;
             // Doubling single quotes keeps a text value such as O'Neil inside its literal.
@@ -126,7 +127,7 @@ namespace torrizo.Biz
             strQry += ",`Updater`) VALUES  (";
             strQry = strQry + objData.ID + ",";
             strQry = strQry + objData.ParentId + ",'";
-            strQry = strQry + objData.Date + "',";
+            strQry = strQry + string.Format(CultureInfo.InvariantCulture, "{0:yyyy-MM-dd HH:mm:ss}", objData.Date) + "',";
             strQry = strQry + objData.DateCustom + ",";
             // The dossier comes from the global current dossier and not from objData.DossierId,
             // unlike GetUpdateQry.
