@@ -63,9 +63,8 @@ namespace torrizo.Biz
             strQry = strQry + ",DossierId = " + objData.DossierId;
             strQry = strQry + ",LastUpdated = '" + DateTime.Now + "'";
             strQry = strQry + ",Updater = '" + TorrizoTools.currentUser.Name.Replace("'", "''") + "'";
-            // The Id is quoted as text here although the delete query compares it as a bare
-            // number.
-            strQry = strQry + " WHERE (ID = '" + objData.Id + "')";
+            // The Id is compared as a bare number, as in the delete query.
+            strQry = strQry + " WHERE (ID = " + objData.Id + ")";
             return strQry;
         }
         public string GetInsertQry()
