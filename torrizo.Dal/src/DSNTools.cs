@@ -72,9 +72,9 @@ namespace torrizo.Dal
         {
             // SQLConfigDataSource takes key=value pairs, each ending in a null character; the list
             // ends with an extra null.
-            strAttributes = "DSN=" + DSName + "\0 "
-                + "dbq=" + DbPath + DbName + "\0 "
-                + "PWD=" + Pwd + "\0 ";
+            strAttributes = "DSN=" + DSName + "\0"
+                + "dbq=" + DbPath + DbName + "\0"
+                + "PWD=" + Pwd + "\0";
 
             return SQLConfigDataSource(
                   (System.IntPtr)0
@@ -105,9 +105,9 @@ namespace torrizo.Dal
 
         public bool RemoveSystemDSN(string Pwd)
         {
-            strAttributes = "DSN=" + DSName + "\0 "
-                + "dbq=" + DbPath + DbName + "\0 "
-                + "PWD=" + Pwd + "\0 ";
+            strAttributes = "DSN=" + DSName + "\0"
+                + "dbq=" + DbPath + DbName + "\0"
+                + "PWD=" + Pwd + "\0";
 
             return SQLConfigDataSource(
                   (System.IntPtr)0
