@@ -345,9 +345,9 @@ namespace torrizo.Dal
         {
             try
             {
-                // Returns the existing transaction rather than starting a nested one; it stays set
-                // until Transaction is assigned again.
-                if (_transaction == null)
+                // Returns the existing transaction rather than starting a nested one, unless it
+                // has already been committed or rolled back.
+                if (_transaction == null || _transaction.Connection == null)
                 {
                     _transaction = Connection.BeginTransaction();
                 }
@@ -375,9 +375,10 @@ namespace torrizo.Dal
             {
                 try
                 {
-                    // No CommandTimeout or Transaction is set here, so the command uses the
-                    // provider default timeout and runs outside any open transaction.
+                    // No CommandTimeout is set here, so the command uses the provider default
+                    // timeout; it joins any open transaction.
                     cmd.Connection = Connection;
+                    cmd.Transaction = _transaction;
                     cmd.CommandText = query;
                     cmd.CommandType = queryType;
 
@@ -419,6 +420,7 @@ namespace torrizo.Dal
 
                     OleDbDataAdapter oleDA = DataProviderFactory.CreateDataAdapter(_dataAdapterTypes[(int)_provider]);
                     oleDA.SelectCommand = cmd;
+                    cmd.Transaction = _transaction;
                     oleDA.Fill(table);
                     cmd.Dispose();
 
@@ -773,10 +775,10 @@ namespace torrizo.Dal
                 {
                     cmd.Connection = Connection;
                     cmd.CommandText = query;
+                    cmd.CommandType = queryType;
 
                     // DeriveParameters is looked up by name and run by reflection so the matching
-                    // builder type is used; CommandType is not set, so the command keeps its
-                    // default type.
+                    // builder type is used.
                     MethodInfo deriveParaMethodInfo = _commandBuilderTypes[(int)_provider].GetMethod("DeriveParameters");
                     object[] parameters = new object[] { cmd };
 
@@ -785,14 +787,15 @@ namespace torrizo.Dal
 
                     DataSqlParameters param = new DataSqlParameters();
 
-                    // The derived parameters stay owned by this command, which is disposed on
-                    // return.
+                    // The derived parameters are released from this command so that another
+                    // command can take them.
                     foreach (object o in cmd.Parameters)
                     {
                         OleDbParameter oleDbParam = (OleDbParameter)o;
 
                         param.Add(oleDbParam);
                     }
+                    cmd.Parameters.Clear();
 
                     return param;
 
