@@ -480,9 +480,13 @@ namespace torrizo.Edition
                 }
                 catch (Exception ex)
                 {
-                    // A send failure is only written to the console. The dialog still closes
-                    // below, without showing an error.
+                    // A send failure is written to the console and shown to the user, and the
+                    // dialog stays open.
                     Console.WriteLine(ex.ToString());
+                    MessageBox.Show(this, ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    ms.Close();
+                    ms.Dispose();
+                    return;
                 }
                 // The memory stream is released only after Send, because the attachment reads from
                 // it while the message is being sent.
