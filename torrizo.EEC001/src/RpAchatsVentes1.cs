@@ -393,10 +393,14 @@ namespace torrizo.Edition
             {
                 SQL += SelectedJournauxIds;
             }
+            else
+            {
+                SQL += ") ";
+            }
 
             // Group sections break whenever JrnId or Mois changes between consecutive rows, so
             // this sort order decides how the rows fall into groups.
-            SQL += "ORDER BY DateCustom,TierId";
+            SQL += "ORDER BY JrnId,Month([Date]),DateCustom,TierId";
             
             objJrnDML = new GlobalDml();
             objds = new DataSet();
@@ -457,7 +461,7 @@ namespace torrizo.Edition
 
 
                     mois = System.Convert.ToInt32(objDataTable.Rows[p]["Mois"]);
-                    Liste = objMoisSet[mois].Name;
+                    Liste = objMoisSet[mois - 1].Name;
 
                     objDataTable.Rows[p]["MoisName"] = Liste;
 
