@@ -157,10 +157,12 @@ namespace torrizo.Edition
 			switch (TypeEtatToPrint)
 			{
 				case EnumTypeEtatToPrint.AchatsSimple:
+				case EnumTypeEtatToPrint.AchatsParMois:
 					TierIdLbl.Text = resourceManager.GetString("FournisseurNo", cultureInfo);
 					TierNameLbl.Text = resourceManager.GetString("FournisseurNom", cultureInfo);
 					break;
 				case EnumTypeEtatToPrint.VentesSimple:
+				case EnumTypeEtatToPrint.VentesParMois:
 					TierIdLbl.Text = resourceManager.GetString("ClientNo", cultureInfo);
 					TierNameLbl.Text = resourceManager.GetString("ClientNom", cultureInfo);
 					break;
@@ -220,9 +222,13 @@ namespace torrizo.Edition
 				// clause.
 				strSql += ")) ";
 			}
+			else
+			{
+				strSql += ") ";
+			}
 
 			//init Order
-			strSql += "ORDER BY DateCustom,TierId";
+			strSql += "ORDER BY JrnId,Month([Date]),DateCustom,TierId";
 
 			torrizo.Biz.GlobalDml	objGDml		= new torrizo.Biz.GlobalDml();
 			DataSet				objDset		= new DataSet();
@@ -277,7 +283,7 @@ namespace torrizo.Edition
 				
 				//Get CurrMoisName
 				CurrMois				= Convert.ToInt32(table.Rows[i]["Mois"]);
-				CurrMoisName			= listCurrCode[CurrMois].Name;
+				CurrMoisName			= listCurrCode[CurrMois - 1].Name;
 
 				table.Rows[i]["MoisName"] = CurrMoisName;
 			}
