@@ -322,15 +322,15 @@ namespace torrizo.Edition
                     int dateFin = Utils.GetyyyymmjjValue(PeriodeFin);
 
                     string filter = "";
-                    filter = "Id = " + RefDt.Rows[rowRef]["Id"].ToString();
+                    filter = (typeEtat == EnumTypeEtatToPrint.Sections ? "SectionId" : "TierId") + " = '" + EscapeSql(RefDt.Rows[rowRef]["Id"].ToString()) + "'";
 
-                    DataDt.Select(filter);
-                    for (int row = 0; row < DataDt.Rows.Count; row++)
+                    DataRow[] rows = DataDt.Select(filter);
+                    for (int row = 0; row < rows.Length; row++)
                     {
-                        sens = Convert.ToInt32(DataDt.Rows[row]["Sens"]);
-                        isOuverture = Convert.ToBoolean(DataDt.Rows[row]["IsOuverture"]);
-                        montant = (decimal)DataDt.Rows[row]["Montant"];
-                        DateTime dateTemp = Convert.ToDateTime(DataDt.Rows[row]["Date"]);
+                        sens = Convert.ToInt32(rows[row]["Sens"]);
+                        isOuverture = Convert.ToBoolean(rows[row]["IsOuverture"]);
+                        montant = (decimal)rows[row]["Montant"];
+                        DateTime dateTemp = Convert.ToDateTime(rows[row]["Date"]);
                         int dateEcriture = Utils.GetyyyymmjjValue(dateTemp);
 
                         // Branch order matters. Sens 0 adds to credit and sens 1 to debit. An
