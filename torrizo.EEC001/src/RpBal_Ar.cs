@@ -170,6 +170,7 @@ namespace torrizo.Edition
                     + " '' AS Name1, Left(Ecritures.CompteId,2) AS ID2, '' AS Name2, Left(Ecritures.CompteId,3) AS ID3, '' AS Name3, CDbl('0') AS dbouv, CDbl('0') AS crouv, CDbl('0') AS dbex,"
                     + " CDbl('0') AS crex, CDbl('0') AS soldeDebit, CDbl('0') AS soldeCredit "
                     + "FROM pcn INNER JOIN Ecritures ON pcn.ID = Ecritures.CompteId "
+                    + Requetesql.Substring(Requetesql.IndexOf("WHERE "), Requetesql.LastIndexOf("ORDER BY") - Requetesql.IndexOf("WHERE "))
                     + "GROUP BY Ecritures.CompteId, pcn.ArName, pcn.Classe, pcn.Cpt2, pcn.Cpt3 ";
             
             // remplir le dataset avec les ecritures de ce periode
