@@ -165,10 +165,13 @@ namespace torrizo.Edition
 			strFilter = "Cpt4 = '2811' or Cpt4='2911'";
 			EpEpargne.GetSold(strFilter, Dt);
 
-			// Unlike every other block, no ValidExercic check follows here, so this depreciation
-			// is printed even when the year has no valid entries.
+			// As in every other block, the ValidExercic check follows here, so this depreciation
+			// is zero when the year has no valid entries.
 			soldeex = EpEpargne.crex + EpEpargne.crouv - (EpEpargne.dbex + EpEpargne.dbouv);
 			soldeouv = EpEpargne.crouv - EpEpargne.dbouv;
+
+			if (!ValidExercic)
+				soldeex = 0;
 
 			Am4.Value = soldeex;
 			DecAmm += soldeex;
