@@ -485,6 +485,7 @@ namespace torrizo.Edition
 			// GfPcn_Format adds these to the account totals.
 			dbouv = 0;
 			crouv = 0;
+			totSolde = 0;
 
 			switch(typeEtat)
 			{
@@ -524,8 +525,8 @@ namespace torrizo.Edition
 					if (sens == 0)
 					{
 						this.crouv += montant;
-						// totSolde is not cleared here, so any balance still held from the
-						// previous account is added to this one's opening.
+						// totSolde was cleared above, so each account's opening balance
+						// starts from zero.
 						totSolde -= montant;
 					}
 					else if (sens == 1)
