@@ -1852,8 +1852,8 @@ namespace torrizo.Edition
 
 			if (this.TypeSelection != EnumPrintSelection.tout)
 			{				
-				// Without closing entries, opening entries are matched on ExerciceOuverture. With
-				// them, they are matched on Exercice, unlike the other three branches.
+				// Opening entries are matched on ExerciceOuverture, with or without closing
+				// entries, as in the other branches.
 				if(this.IsClotureIncluded == false)
 					selectString += "WHERE " +
 						"(Not Ecritures.IsCloture and " +
@@ -1867,7 +1867,7 @@ namespace torrizo.Edition
 						"(Not Ecritures.IsFictive and " +
 					    "(Ecritures.CompteId  BetWeen '"+EscapeSql(debut)+"' and '"+EscapeSql(fin)+"') " +
 						"and (Ecritures.DateCustom  BetWeen "+dDebut+" and "+dFin+" or " +
-						"(Ecritures.IsOuverture = true and Ecritures.Exercice = 1))" +
+						"(Ecritures.IsOuverture = true and Ecritures.ExerciceOuverture = 1))" +
 						" )  ";						
 			}
 			else
@@ -1943,9 +1943,8 @@ namespace torrizo.Edition
 					totSolde += montant;
 				}
 
-				// totSolde is never reset between accounts, so this running balance carries on
-				// from the previous account. Example: account A ends at 500, account B starts with
-				// a 200 credit and shows 300.
+				// totSolde starts from each account's opening balance, set in GhOuverture_Format,
+				// so this running balance belongs to the current account only.
 				CumSoldeExTxt.Value = totSolde;
 			}
 			else
@@ -2116,9 +2115,8 @@ namespace torrizo.Edition
 				{
 					foreach(System.Data.DataRow row in dtpcn.Rows)
 					{
-						// This tests the current report row, not the fetched row, so an account
-						// whose first row is not an opening entry gets no opening amounts.
-						isOuv = (bool)this.Fields["IsOuverture"].Value;
+						// This tests the fetched row, so every opening entry of the account counts.
+						isOuv = (bool)row["IsOuverture"];
 						if (isOuv==true)
 						{
 							int sensOuv = (int)row["Sens"];
@@ -2145,7 +2143,7 @@ namespace torrizo.Edition
 				// and credits 400 give a 600 debit opening; the reverse gives -600 in the credit
 				// column.
 				solde = dbouv - crouv;
-				totSolde = totSolde + solde;
+				totSolde = solde;
 				if(solde>0)
 				{					
 					DbOuvTxt.Value = solde;
