@@ -23,8 +23,9 @@ namespace torrizo.Edition
 	public class RpGdLivre_Ar : BaseReport
 	{
 		/// <summary>
-		/// The running balance, totSolde, is carried across rows and across accounts. The
-		/// per-account and per-month totals are reset by their own group footers.
+		/// The running balance, totSolde, is carried across the rows of an account and set back
+		/// for each account. The per-account and per-month totals are reset by their own group
+		/// footers.
 		/// </summary>
 		string cptId = string.Empty;
 
@@ -301,7 +302,7 @@ namespace torrizo.Edition
 				if (this.IsClotureIncluded == true)
 				{
 					Sql = Sql + "WHERE (Not Ecritures.IsFictive and (Ecritures.CompteId " + " BetWeen '" + EscapeSql(debut) + "' and '" + EscapeSql(fin) + "') and "
-										+ "(Ecritures.DateCustom " + " BetWeen " + iStartPeriode + " and " + iEndPeriode + " or (Ecritures.IsOuverture = true and Ecritures.Exercice = 1)) )  ";
+										+ "(Ecritures.DateCustom " + " BetWeen " + iStartPeriode + " and " + iEndPeriode + " or (Ecritures.IsOuverture = true and Ecritures.ExerciceOuverture = 1)) )  ";
 				}
 
 			}
@@ -548,6 +549,7 @@ namespace torrizo.Edition
 			decimal soldeFin = new decimal(0);
 			dbouv = new decimal(0);
 			crouv = new decimal(0);
+			totSolde = new decimal(0);
 
 			Sql += "SELECT Ecritures.* from Ecritures ";
 
@@ -567,7 +569,7 @@ namespace torrizo.Edition
 				{
 					foreach (DataRow dr in dt.Rows)
 					{
-						isOuv = (bool)this.Fields["IsOuverture"].Value;
+						isOuv = (bool)dr["IsOuverture"];
 
 						if (isOuv == true)
 						{
@@ -596,8 +598,8 @@ namespace torrizo.Edition
 				// adds 300 to the credit totals.
 				soldeFin = dbouv - crouv;
 
-				// The running balance is not set back here, so each account's running balance
-				// starts from the value it already holds plus this opening amount.
+				// The running balance was set back at the start of this account, so each account's
+				// running balance starts from this opening amount.
 				totSolde += soldeFin;
 
 				if (soldeFin > 0)
