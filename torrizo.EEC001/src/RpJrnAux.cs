@@ -359,6 +359,8 @@ namespace torrizo.Edition
             // Only the larger side receives the net amount. For example, a debit of 500 and a
             // credit of 200 put 300 in the debit balance. Equal totals fall into the credit branch
             // and give 0.
+            TotSoldeDebJrnTxt.Value = 0;
+            TotSoldeCreJrnTxt.Value = 0;
             if ((double)TotDebitJrnTxt.Value > (double)TotCreditJrnTxt.Value)
             {
                 TotSoldeDebJrnTxt.Value = (double)TotDebitJrnTxt.Value - (double)TotCreditJrnTxt.Value;
@@ -389,6 +391,8 @@ namespace torrizo.Edition
         void GFMois_Format(object sender, EventArgs e)
         {
             // This is the same rule as the journal footer, applied to the month subtotals.
+            TotSoldeDebMoisTxt.Value = 0;
+            TotSoldeCreMoisTxt.Value = 0;
             if ((double)TotDebitMoisTxt.Value > (double)TotCreditMoisTxt.Value)
             {
                 TotSoldeDebMoisTxt.Value = (double)TotDebitMoisTxt.Value - (double)TotCreditMoisTxt.Value;
