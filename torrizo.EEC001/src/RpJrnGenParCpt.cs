@@ -925,7 +925,7 @@ namespace torrizo.Edition
 
 			// The dates are compared as yyyymmdd integers. Opening entries of the previous
 			// exercice are also taken, and they come in under journal type 0.
-			string SqlWhere = " WHERE (Ecritures.DateCustom>=" + lDebutdate + " And Ecritures.DateCustom<= " + lFindate + ") or (Ecritures.IsOuverture = true and Ecritures.Exercice = '" + (TorrizoTools.objDossierDML.objData.Exercice - 1).ToString() + "' ) and not Ecritures.IsFictive ";
+			string SqlWhere = " WHERE ((Ecritures.DateCustom>=" + lDebutdate + " And Ecritures.DateCustom<= " + lFindate + ") or (Ecritures.IsOuverture = true and Ecritures.Exercice = '" + (TorrizoTools.objDossierDML.objData.Exercice - 1).ToString() + "' )) and not Ecritures.IsFictive ";
 			int i;
 			if (TypeSelection != EnumPrintSelection.tout && SelectedItems.Count > 0)
 			{
@@ -1315,6 +1315,7 @@ namespace torrizo.Edition
 				ReportTxt.Visible = true;
 				ReportDebit.Visible = true;
 				ReportCredit.Visible = true;
+				this.pageHeader1.Height = 2.614583F;
 			}
 			else
 			{
