@@ -995,10 +995,10 @@ namespace torrizo.Edition
 			_periode2 = torrizo.Tools.Utils.GetyyyymmjjValue(PeriodeFin);
 
 			// Entries are those dated in the period, plus the opening entries of the previous
-			// year. The journal filter below is appended after this OR with no outer brackets, so
-			// it binds only to the opening-entry branch under the usual AND-over-OR precedence.
-			_Where = " WHERE (Ecritures.DateCustom>=" + _periode1 + " And Ecritures.DateCustom<= " + _periode2 + ") " +
-				"or (Ecritures.IsOuverture = true and Ecritures.Exercice = '"+(torrizo.Biz.TorrizoTools.objDossierDML.objData.Exercice-1)+"'  and not Ecritures.IsFictive) ";
+			// year. The journal filter below is appended after this OR, which is wrapped in outer
+			// brackets so the filter applies to both branches.
+			_Where = " WHERE ((Ecritures.DateCustom>=" + _periode1 + " And Ecritures.DateCustom<= " + _periode2 + ") " +
+				"or (Ecritures.IsOuverture = true and Ecritures.Exercice = '"+(torrizo.Biz.TorrizoTools.objDossierDML.objData.Exercice-1)+"'  and not Ecritures.IsFictive)) ";
 	
 
 			// The IN list is added only when items were chosen; an empty selection adds no journal
@@ -1352,6 +1352,8 @@ namespace torrizo.Edition
 
 		private void SubRpJrnGenParCpt_ReportStart(object sender, EventArgs eArgs)
 		{
+			reportDeb = 0;
+			reportCre = 0;
 			if (ImprimerLogo)
 			{
 				// The header subreport is built once per run and released in ReportEnd.
