@@ -887,11 +887,11 @@ namespace torrizo.Edition
 			int dateDebut = Utils.GetyyyymmjjValue(PeriodeDebut);
 			int dateFin = Utils.GetyyyymmjjValue(PeriodeFin);
 			// The opening entries of the previous exercice are included whatever their date, so
-			// the carried-forward balances appear alongside the period. The AND binds tighter than
-			// the OR, so the IsFictive test and the journal filter appended below only restrict
-			// the opening branch.
-			string strWhere = " WHERE (Ecritures.DateCustom>=" + dateDebut + " And Ecritures.DateCustom<= " + dateFin +
-				") or (Ecritures.IsOuverture = true and Ecritures.Exercice = '" + (torrizo.Biz.TorrizoTools.objDossierDML.objData.Exercice - 1).ToString() + "' ) and not Ecritures.IsFictive ";
+			// the carried-forward balances appear alongside the period. Both branches are grouped
+			// in parentheses, so the IsFictive test and the journal filter appended below restrict
+			// the period and opening entries alike.
+			string strWhere = " WHERE ((Ecritures.DateCustom>=" + dateDebut + " And Ecritures.DateCustom<= " + dateFin +
+				") or (Ecritures.IsOuverture = true and Ecritures.Exercice = '" + (torrizo.Biz.TorrizoTools.objDossierDML.objData.Exercice - 1).ToString() + "' )) and not Ecritures.IsFictive ";
 
 			// With no selection, or an empty one, every journal is kept.
 			if (TypeSelection != EnumPrintSelection.tout && SelectedItems.Count > 0)
@@ -943,8 +943,8 @@ namespace torrizo.Edition
 
 		private void Detail_Format(object sender, EventArgs e)
 		{
-			// reportDeb and reportCre grow by each detail row and are never reset, so they are
-			// running totals over the whole report rather than per month.
+			// reportDeb and reportCre grow by each detail row and are only reset when a run starts,
+			// so they are running totals over the whole report rather than per month.
 			reportDeb += Convert.ToDecimal(Fields["Debit"].Value);
 			reportCre += Convert.ToDecimal(Fields["Credit"].Value);
 			string jrnId = Fields["JrnId"].Value.ToString();
@@ -979,6 +979,10 @@ namespace torrizo.Edition
 		/// </summary>
 		private void SubRpJrnGenParJrn_ReportStart(object sender, EventArgs e)
 		{
+			reportDeb = 0;
+			reportCre = 0;
+			tot_A_ReportDeb = 0;
+			tot_A_ReportCre = 0;
 			if (ImprimerLogo)
 			{
 				if (objHeaderSubReport == null)
@@ -1071,6 +1075,8 @@ namespace torrizo.Edition
 		private void pageFooter1_Format(object sender, EventArgs e)
 		{
 			EditedLbl.Text = resourceManager.GetString("EditeLe", cultureInfo) + " : " + DateTime.Now.ToString("dd-MM-yyyy");
+			tot_A_ReportDeb = reportDeb;
+			tot_A_ReportCre = reportCre;
 		}
 
         private void reportFooter1_Format(object sender, EventArgs e)
