@@ -37,10 +37,14 @@ namespace torrizo.Edition
         decimal tot_A_ReportDeb;
         decimal tot_A_ReportCre;
 
+        private float fullHeaderHeight;
+
 		// all journals report
         public RpJrnGenParJrn_Ar(EnumTypeEtatToPrint TypeEtat)
         {
             InitializeComponent();
+
+            this.fullHeaderHeight = this.pageHeader1.Height;
             
             // Spaces in the folder name become underscores in the document name, e.g. "A B" in
             // exercice 2023 gives CentralisateurParJournal_A_B_2023.
@@ -1175,6 +1179,8 @@ namespace torrizo.Edition
                 this.ReportTxt.Visible = true;
                 this.ReportDebit.Visible = true;
                 this.ReportCredit.Visible = true;
+
+                this.pageHeader1.Height = this.fullHeaderHeight;
             }
 
             this.ReportTxt.Text = resourceManager.GetString("Report", cultureInfo);
