@@ -1142,9 +1142,14 @@ namespace torrizo.Edition
 					MstTierId = dvMaster[0]["TierId"].ToString();
 				}
 				dvMaster.RowFilter = "";
+				if (MstTierId == string.Empty && this.TypeSelection != torrizo.Tools.EnumPrintSelection.tout)
+				{
+					continue;
+				}
 
-				// A detail line whose parent header falls outside the master selection gets an
-				// empty party ID. It is then grouped under an empty party at that rate.
+				// A detail line whose parent header is not found gets an empty party ID. Without a
+				// party selection it is then grouped under an empty party at that rate; with one it
+				// is left out.
 				if (MstTierId != string.Empty)
 				{
                     JrnJMGdCompare = "Id = '" + MstTierId + "'";
@@ -1162,10 +1167,10 @@ namespace torrizo.Edition
 				}
 
 
-                // The key is the party ID followed by the rate with three decimals. For example,
-                // party "F12" at rate 20 gives "F1220.000". Two lines for the same party at rate
-                // 20 and rate 20.000 therefore merge into one row.
-                JrnJMGdCompare = MstTierId + string.Format("{0:F3}" , decMstTaux);
+                // The key is the party ID, a "|" separator, then the rate with three decimals. For
+                // example, party "F12" at rate 20 gives "F12|20.000". Two lines for the same party
+                // at rate 20 and rate 20.000 therefore merge into one row.
+                JrnJMGdCompare = MstTierId + "|" + string.Format("{0:F3}" , decMstTaux);
 				if (DTEtat.Rows.Count > 0)
 				{
 					// An exception while merging is swallowed, and that detail line is left out of
@@ -1183,7 +1188,7 @@ namespace torrizo.Edition
 						else
 						{
 							NewRow = DTEtat.NewRow();
-							NewRow["Cle"] = MstTierId + string.Format("{0:F3}", decMstTaux);
+							NewRow["Cle"] = MstTierId + "|" + string.Format("{0:F3}", decMstTaux);
                             NewRow["Id"] = MstTierId;
 							NewRow["Name"] = MstTierName;
 							NewRow["RcId"] = RcID;
@@ -1206,7 +1211,7 @@ namespace torrizo.Edition
 				else
 				{
 					NewRow = DTEtat.NewRow();
-					NewRow["Cle"] = MstTierId + string.Format("{0:F3}",decMstTaux);
+					NewRow["Cle"] = MstTierId + "|" + string.Format("{0:F3}",decMstTaux);
                     NewRow["Id"] = MstTierId;
 					NewRow["Name"] = MstTierName;
 					NewRow["RcId"] = RcID;
@@ -1223,18 +1228,19 @@ namespace torrizo.Edition
 
 			}
 			// Second pass: rows are numbered within each party, and a sub-total row is added after
-			// any party that has more than one rate. A party's rows must already be adjacent, in
-			// the order they were first added, for this to group correctly.
+			// any party that has more than one rate. The rows are walked sorted by party ID and
+			// rate, so a party's rows are adjacent.
 			int i = 0;
 			string JrnId = "";
 			string JrnName = "";
             string Tag = "";
-            // Rows.Count is read again on every pass, so appended sub-total rows are also visited.
-            // Their "Total" tag makes the loop skip them.
-            for (int ii = 0; ii < DTEtat.Rows.Count; ii++)
+            // The sorted list is taken before any sub-total row is appended. One extra pass past
+            // the end closes the last party.
+            DataRow[] sortedRows = DTEtat.Select("", "Id, Taux");
+            for (int ii = 0; ii <= sortedRows.Length; ii++)
 			{
-                Tag =DTEtat.Rows[ii]["Tag"].ToString();
-                JrnName = DTEtat.Rows[ii]["Id"].ToString();
+                Tag = ii < sortedRows.Length ? sortedRows[ii]["Tag"].ToString() : "";
+                JrnName = ii < sortedRows.Length ? sortedRows[ii]["Id"].ToString() : null;
                 if (Tag != "Total")
                 {
                     if (JrnName != JrnId)
@@ -1265,6 +1271,10 @@ namespace torrizo.Edition
                             DTEtat.Rows.Add(NewRow);
                             DTEtat.AcceptChanges();
                         }
+                        if (JrnName == null)
+                        {
+                            break;
+                        }
                         JrnId = JrnName;
                         i = 1;
                         decMstHT = 0;
@@ -1276,11 +1286,11 @@ namespace torrizo.Edition
                         i += 1;
                     }
                     // ordre is a string, so the sort compares characters, not numbers.
-                    DTEtat.Rows[ii]["ordre"] = JrnId + i.ToString();
-                    decMstHT += (decimal)DTEtat.Rows[ii]["HT"]; ;
-                    decMstTaux += (decimal)DTEtat.Rows[ii]["Taux"]; ;
-                    decMstTVA += (decimal)DTEtat.Rows[ii]["TVA"]; ;
-                    decMstTTC += (decimal)DTEtat.Rows[ii]["TTC"]; ;
+                    sortedRows[ii]["ordre"] = JrnId + i.ToString();
+                    decMstHT += (decimal)sortedRows[ii]["HT"]; ;
+                    decMstTaux += (decimal)sortedRows[ii]["Taux"]; ;
+                    decMstTVA += (decimal)sortedRows[ii]["TVA"]; ;
+                    decMstTTC += (decimal)sortedRows[ii]["TTC"]; ;
                 }
 			}
 
