@@ -57,6 +57,9 @@ namespace torrizo.Edition
 		/// </summary>
 		private void RpAchatsVentes0_ReportStart(object sender, System.EventArgs e)
 		{
+            totHT = 0;
+            totTVA = 0;
+            totTTC = 0;
             if (ImprimerLogo)
             {
                 // The null check stops a second ReportStart in the same run from replacing a
@@ -394,16 +397,17 @@ namespace torrizo.Edition
                 }
             }
             int ligne = 0;
-            string id1 = "";
+            string id1 = null;
             string strordre = "";
             string tag = "";
-            // Second pass. Rows.Count is read on every turn, so subtotal rows appended here are
-            // visited too, and the Tag check skips them. Rows of one party must be consecutive for
-            // the numbering and subtotals to hold.
-            for (int i = 0; i < dtImprime.Rows.Count; i++)
+            // Second pass over the rows sorted by party and rate, so the rows of one party are
+            // consecutive. Subtotal rows appended here are not in that array. One extra turn past
+            // the last row closes the last party.
+            DataRow[] lignes = dtImprime.Select("", "Id, Taux");
+            for (int i = 0; i <= lignes.Length; i++)
             {
-                tag = dtImprime.Rows[i]["Tag"].ToString();
-                id = dtImprime.Rows[i]["Id"].ToString();
+                tag = i < lignes.Length ? lignes[i]["Tag"].ToString() : "";
+                id = i < lignes.Length ? lignes[i]["Id"].ToString() : null;
                 if (tag != "Total")
                 {
                     // On a change of party, the previous party gets a subtotal row if it had at
@@ -415,7 +419,7 @@ namespace torrizo.Edition
                         {
 
                             dr = dtImprime.NewRow();
-                            dr["Cle"] = "";
+                            dr["Cle"] = id1 + "#Total";
                             dr["Id"] = id1;
                             // Numbering: party "C1" with two rate rows gets ordre "C11" and "C12",
                             // and its subtotal gets "C13", so the subtotal sorts right after them.
@@ -445,11 +449,13 @@ namespace torrizo.Edition
                     {
                         ligne++;
                     }
-                    dtImprime.Rows[i]["ordre"] = id1 + ligne.ToString();
-                    ht += (decimal)dtImprime.Rows[i]["HT"];
-                    Taux += (decimal)dtImprime.Rows[i]["Taux"];
-                    tva += (decimal)dtImprime.Rows[i]["TVA"];
-                    ttc += (decimal)dtImprime.Rows[i]["TTC"];
+                    if (i == lignes.Length)
+                        break;
+                    lignes[i]["ordre"] = id1 + ligne.ToString();
+                    ht += (decimal)lignes[i]["HT"];
+                    Taux += (decimal)lignes[i]["Taux"];
+                    tva += (decimal)lignes[i]["TVA"];
+                    ttc += (decimal)lignes[i]["TTC"];
                 }
         }
             // Printing follows ordre, compared as text, not the order in which rows were added.
