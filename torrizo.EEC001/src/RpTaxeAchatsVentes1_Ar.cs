@@ -322,8 +322,8 @@ namespace torrizo.Edition
 
                 // Each detail line is matched to its header document by ParentId. If no header row
                 // falls in the filtered set (date range or party range), TierId stays empty and
-                // the amounts are pooled into a single row keyed by the empty string, so lines
-                // outside the party range still reach the output.
+                // the amounts are pooled into a single row keyed by the empty string. With a
+                // non-default selection such lines are skipped instead.
                 filter = "Id = '" + ParentId + "'";
                 dvAchat.RowFilter = filter;
                 if (dvAchat.Count > 0)
@@ -337,6 +337,11 @@ namespace torrizo.Edition
                     }
 
                     TierId = (dvAchat[0]["TierId"]).ToString();
+                }
+                else if (this.TypeSelection != EnumPrintSelection.tout)
+                {
+                    dvAchat.RowFilter = "";
+                    continue;
                 }
                 // The filters are cleared after each lookup so the next iteration starts from the
                 // full view. A filter left in place would hide every other header.
