@@ -483,7 +483,7 @@ namespace torrizo.Edition
         
         if (totale8 != 0)
         {
-          this.Value14.Value = totale7;
+          this.Value14.Value = totale8;
         }
         
         // *** RN15 ***
