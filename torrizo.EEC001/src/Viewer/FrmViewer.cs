@@ -384,7 +384,8 @@ namespace torrizo.Edition.Viewer
                 // for good.
                 if (torrizo.Cfg.VL.S || this.RptCtrl != "PrintAndPriview")
                 {   
-                    timer1.Start();      
+                    if (timer1 != null)
+                        timer1.Start();      
                 }
             }  
 		}
@@ -646,7 +647,8 @@ namespace torrizo.Edition.Viewer
             // The timer is stopped before the fields are cleared, so no tick arrives afterwards.
             // After Exit the timer, worker and delegate fields are null, so no later code in this
             // form may use them.
-            this.timer1.Stop(); 
+            if (this.timer1 != null)
+                this.timer1.Stop(); 
             this.timer1 = null;
             this.backgroundWorker1 = null;
             // With no tab control set, Exit only stops the polling.
@@ -745,7 +747,7 @@ namespace torrizo.Edition.Viewer
                             break;
                     }
                 }
-                catch (System.IO.IOException ex) { ex = null; }
+                catch (System.IO.IOException ex) { MessageBox.Show(this, ex.Message); }
             }
         }
 
