@@ -134,7 +134,7 @@ namespace torrizo.Edition
         {
             if (!VL.S)
             {
-                if ((VL.S) || (!(RptCtrl == "PrintAndPriview")))
+                if (timer1 != null && ((VL.S) || (!(RptCtrl == "PrintAndPriview"))))
                 {
                     timer1.Start();
                 }
@@ -439,7 +439,7 @@ namespace torrizo.Edition
             if(sfd.ShowDialog() == DialogResult.OK)
             {
                 fileName = sfd.FileName;
-                // Only IOException is caught, and it is ignored. Any other exporter exception
+                // Only IOException is caught, and it is shown to the user. Any other exporter exception
                 // reaches the caller.
                 try
                 {
@@ -478,8 +478,9 @@ namespace torrizo.Edition
                             break;
                     }
                 }
-                catch (IOException)
+                catch (IOException ex)
                 {
+                    MessageBox.Show(this, ex.Message, sfd.Title, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
