@@ -498,12 +498,12 @@ namespace torrizo.Edition {
             soldeex = 0;
             soldeouv = 0;
 
-            // Account 409 starts the group with a credit-minus-debit sign. All the accounts added
+            // Account 409 starts the group with a debit-minus-credit sign. All the accounts added
             // after it contribute only their debit-side figures.
             strFilter = "Cpt3 = '409'";
             objGL.GetSold(strFilter, soldetable);
-            soldeex = objGL.crex + objGL.crouv - (objGL.dbex + objGL.dbouv);
-            soldeouv = objGL.crouv - objGL.dbouv;
+            soldeex = objGL.dbex + objGL.dbouv - (objGL.crex + objGL.crouv);
+            soldeouv = objGL.dbouv - objGL.crouv;
 
             strFilter = "Cpt2 = '42'";
             objGL.GetSold(strFilter, soldetable);
