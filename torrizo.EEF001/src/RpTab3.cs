@@ -300,7 +300,6 @@ namespace torrizo.Edition {
                 totalB += Convert.ToDecimal(Fld12.Value);
                 totalB += Convert.ToDecimal(Fld13.Value);
                 totalB += Convert.ToDecimal(Fld14.Value);
-                totalB += Convert.ToDecimal(Fld15.Value);
 
 
                 Fld15.Value = totalB;
