@@ -183,10 +183,13 @@ namespace torrizo.Edition
 				NomDeclarantTxt.Text = datatable.Rows[0]["Name"].ToString() 
 					+ " " + datatable.Rows[0]["Prenom"].ToString() ;
 				
-				// This cast needs a non-null date in DateNaissance. A DBNull there throws
-				// InvalidCastException, and nothing in this handler catches it.
-				System.DateTime dt = (System.DateTime)datatable.Rows[0]["DateNaissance"];
-				DtNaissTxt.Text = dt.ToString("dd/MM/yyyy");
+				// This cast needs a non-null date in DateNaissance. A DBNull there leaves the
+				// birth date box as designed.
+				if (!datatable.Rows[0].IsNull("DateNaissance"))
+				{
+					System.DateTime dt = (System.DateTime)datatable.Rows[0]["DateNaissance"];
+					DtNaissTxt.Text = dt.ToString("dd/MM/yyyy");
+				}
 			}
 
 		}
