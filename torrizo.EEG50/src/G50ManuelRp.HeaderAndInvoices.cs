@@ -164,11 +164,11 @@ namespace torrizo.Edition
 					// The shared view is set back to unfiltered after each lookup.
 					dtFrns.DefaultView.RowFilter = "";
 				}
-				// The grouping key joins supplier id, invoice number and rate with three decimals.
-				// For example, "F01" + "125" + "19.000" gives "F0112519.000". Lines for the same
-				// supplier, invoice and rate are summed into one row, and each different rate gets
-				// its own row.
-				strSort = id + factId + string.Format("{0:F3}",taux);
+				// The grouping key joins supplier id, invoice number and rate with three decimals,
+				// separated by "|". For example, "F01", "125" and "19.000" give "F01|125|19.000".
+				// Lines for the same supplier, invoice and rate are summed into one row, and each
+				// different rate gets its own row.
+				strSort = id + "|" + factId + "|" + string.Format("{0:F3}",taux);
 				// On an empty table there is nothing to look up, so the first row is added
 				// directly.
 				if(dtTemp.Rows.Count>0)
@@ -190,7 +190,7 @@ namespace torrizo.Edition
 							dr = dtTemp.NewRow();
 							// This must build the key exactly as strSort does, or Find will never
 							// match this row again.
-							dr["Cle"] = id + factId + string.Format("{0:F3}",taux);
+							dr["Cle"] = id + "|" + factId + "|" + string.Format("{0:F3}",taux);
 							dr["Id"] = id;
 							dr["Name"] = name;
 							dr["Adress"] = adress;
@@ -214,7 +214,7 @@ namespace torrizo.Edition
 				else
 				{
 					dr = dtTemp.NewRow();
-					dr["Cle"] = id + factId + string.Format("{0:F3}",taux);
+					dr["Cle"] = id + "|" + factId + "|" + string.Format("{0:F3}",taux);
 					dr["Id"] = id;
 					dr["Name"] = name;
 					dr["Adress"] = adress;
