@@ -687,7 +687,11 @@ namespace torrizo.Edition
                     // A null or unreadable logo throws here and lands in the empty catch, so the
                     // picture keeps whatever image it already had.
                     MemoryStream Stream = new MemoryStream(TorrizoTools.objDossierDML.objData.Logo);
-                    Image img = System.Drawing.Image.FromStream(Stream);
+                    Image img;
+                    using (Image src = System.Drawing.Image.FromStream(Stream))
+                    {
+                        img = new Bitmap(src);
+                    }
                     this.LogoImg.Image = img;
                     Stream.Close();
                     Stream.Dispose();
