@@ -128,10 +128,11 @@ namespace torrizo.Edition
                     // leaves the picture as it was, so the header prints with no logo.
                     MemoryStream stream = new MemoryStream(torrizo.Biz.TorrizoTools.objDossierDML.objData.Logo);
                     System.Drawing.Image image = System.Drawing.Image.FromStream(stream);
-                    LogoImg.Image = image;
+                    LogoImg.Image = new System.Drawing.Bitmap(image);
+                    image.Dispose();
 
-                    // Closing the stream right after FromStream leaves the Image tied to a closed
-                    // stream; GDI+ may need that stream when the image is drawn later.
+                    // The picture holds its own Bitmap copy, so the stream is no longer needed
+                    // once the copy is made and can be closed here.
                     stream.Close();
                     stream.Dispose();
                 }
