@@ -675,7 +675,11 @@ namespace torrizo.Edition
                 try
                 {
                     MemoryStream outStreamI = new MemoryStream(Biz.TorrizoTools.objDossierDML.objData.Logo);
-                    System.Drawing.Image imgI = System.Drawing.Image.FromStream(outStreamI);
+                    System.Drawing.Image imgI;
+                    using (System.Drawing.Image srcI = System.Drawing.Image.FromStream(outStreamI))
+                    {
+                        imgI = new Bitmap(srcI);
+                    }
                     LogoImg.Image = imgI;
 
                     outStreamI.Close();
