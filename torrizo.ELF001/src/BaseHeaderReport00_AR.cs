@@ -119,10 +119,11 @@ namespace torrizo.Edition
                 try
                 {
                     MemoryStream ms = new MemoryStream(Biz.TorrizoTools.objDossierDML.objData.Logo);
-                    // The image is assigned before the stream is closed, so the image is already
-                    // built when the stream goes away.
+                    // A copy of the image is assigned, so the picture no longer depends on the
+                    // stream once the stream goes away.
                     Image TmpImageStatic = Image.FromStream(ms);
-                    LogoImg.Image = TmpImageStatic;
+                    LogoImg.Image = new Bitmap(TmpImageStatic);
+                    TmpImageStatic.Dispose();
                     ms.Close();
                     ms.Dispose();
                 }
