@@ -95,7 +95,11 @@ namespace torrizo.Edition
                 try
                 {
                     MemoryStream stream = new MemoryStream(TorrizoTools.objDossierDML.objData.Logo);
-                    Image img = Image.FromStream(stream);
+                    Image img;
+                    using (Image src = Image.FromStream(stream))
+                    {
+                        img = new Bitmap(src);
+                    }
                     LogoImg.Image = img;
                     stream.Close();
                     stream.Dispose();
