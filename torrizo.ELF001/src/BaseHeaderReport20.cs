@@ -398,7 +398,11 @@ namespace torrizo.Edition
                     // A null or unreadable logo throws, and the empty catch lets the header print
                     // without the picture being changed.
                     MemoryStream ms = new MemoryStream(TorrizoTools.objDossierDML.objData.Logo);
-                    System.Drawing.Image img = System.Drawing.Image.FromStream(ms);
+                    System.Drawing.Image img;
+                    using (System.Drawing.Image src = System.Drawing.Image.FromStream(ms))
+                    {
+                        img = new System.Drawing.Bitmap(src);
+                    }
                     this.LogoImg.Image = img;
                     ms.Close();
                     ms.Dispose();
