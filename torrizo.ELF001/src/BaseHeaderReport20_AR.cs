@@ -425,7 +425,10 @@ namespace torrizo.Edition
                 try
                 {
                     ms = new System.IO.MemoryStream(TorrizoTools.objDossierDML.objData.Logo);
-                    imgCopier = Image.FromStream(ms);
+                    using (Image src = Image.FromStream(ms))
+                    {
+                        imgCopier = new Bitmap(src);
+                    }
                     this.LogoImg.Image = imgCopier;
                     ms.Close();
                     ms.Dispose();
