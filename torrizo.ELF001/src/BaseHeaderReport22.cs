@@ -90,12 +90,15 @@ namespace torrizo.Edition
                 try
                 {
                     var mobjMemoryStream = new System.IO.MemoryStream(TorrizoTools.objDossierDML.objData.Logo);
-                    var mobjStreamImage = System.Drawing.Image.FromStream(mobjMemoryStream);
+                    System.Drawing.Image mobjStreamImage;
+                    using (var mobjSourceImage = System.Drawing.Image.FromStream(mobjMemoryStream))
+                    {
+                        mobjStreamImage = new System.Drawing.Bitmap(mobjSourceImage);
+                    }
                     LogoImg.Image = mobjStreamImage;
 
-                    // Closing the stream right after Image.FromStream assumes the image no longer
-                    // reads from it; GDI+ images may need their source stream until they are
-                    // drawn.
+                    // The image is copied into a new Bitmap so it no longer reads from the stream;
+                    // GDI+ images may need their source stream until they are drawn.
                     mobjMemoryStream.Close();
                     mobjMemoryStream.Dispose();
                 }
