@@ -75,7 +75,7 @@ namespace torrizo.Edition
                 {
                     MemoryStream ms = new MemoryStream(TorrizoTools.objDossierDML.objData.Logo);
                     System.Drawing.Image img = System.Drawing.Image.FromStream(ms);
-                    LogoImg.Image = img;
+                    LogoImg.Image = new System.Drawing.Bitmap(img);
                     ms.Close();
                     ms.Dispose();
                 }
