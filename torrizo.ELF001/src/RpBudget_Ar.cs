@@ -845,9 +845,9 @@ namespace torrizo.Edition
             // no data source is set, which ends in NoData.
             if (TypeSelection == EnumPrintSelection.tout)
             {
-                // This query is ordered by budget ID only, so rows of one centre or year are not
-                // kept together for grouping.
-                Requete = "SELECT budgets.*, Sections.ArName as ParentName FROM Sections INNER JOIN budgets ON Sections.ID = budgets.ParentID ORDER BY budgets.ID";
+                // This query is ordered by centre, year and period, so rows of one centre or year
+                // are kept together for grouping.
+                Requete = "SELECT budgets.*, Sections.ArName as ParentName FROM Sections INNER JOIN budgets ON Sections.ID = budgets.ParentID ORDER BY budgets.ParentID, budgets.Exercice, budgets.Periode, budgets.ID";
             }
             else if (TypeSelection == EnumPrintSelection.Selection1)
             {
