@@ -314,6 +314,7 @@ namespace torrizo.Edition
             this.Field1,
             this.Field2,
             this.SectionLbl});
+            this.GHSection.DataField = "ParentID";
             this.GHSection.Height = 0.45F;
             this.GHSection.Name = "GHSection";
             this.GHSection.RepeatStyle = DataDynamics.ActiveReports.RepeatStyle.OnPage;
@@ -441,7 +442,7 @@ namespace torrizo.Edition
             this.TotRealiseTxt.Style = "text-align: right; font-size: 9pt; font-family: Tahoma; ";
             this.TotRealiseTxt.SummaryGroup = "GHExercice";
             this.TotRealiseTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
-            this.TotRealiseTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.PageTotal;
+            this.TotRealiseTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
             this.TotRealiseTxt.Text = null;
             this.TotRealiseTxt.Top = 0F;
             this.TotRealiseTxt.Width = 1.5F;
@@ -465,7 +466,7 @@ namespace torrizo.Edition
             this.TotPrevuTxt.Style = "text-align: right; font-size: 9pt; font-family: Tahoma; ";
             this.TotPrevuTxt.SummaryGroup = "GHExercice";
             this.TotPrevuTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
-            this.TotPrevuTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.PageTotal;
+            this.TotPrevuTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
             this.TotPrevuTxt.Text = null;
             this.TotPrevuTxt.Top = 0F;
             this.TotPrevuTxt.Width = 1.5F;
@@ -508,7 +509,7 @@ namespace torrizo.Edition
             this.TotDifferenceTxt.Style = "text-align: right; font-size: 9pt; font-family: Tahoma; ";
             this.TotDifferenceTxt.SummaryGroup = "GHExercice";
             this.TotDifferenceTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
-            this.TotDifferenceTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.PageTotal;
+            this.TotDifferenceTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
             this.TotDifferenceTxt.Text = null;
             this.TotDifferenceTxt.Top = 0F;
             this.TotDifferenceTxt.Width = 1.5F;
