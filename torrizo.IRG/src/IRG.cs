@@ -6,7 +6,7 @@ namespace torrizo.IRG
     {
         /// <summary>
         /// Returns whole units of monthly tax. Disabled workers have a wider smoothing band, ending
-        /// at 40000 instead of 35000.
+        /// at 42500 instead of 35000.
         /// </summary>
         public decimal CalculIrg(decimal montant, bool isInfirme)
         {
@@ -39,11 +39,11 @@ namespace torrizo.IRG
                 {
                     Temp = 0;
                 }
-                else if (montant > 30000 && montant < 40000)
+                else if (montant > 30000 && montant < 42500)
                 {
                     Temp = (ToGet * 5 / 3) - 4166;
                 }
-                else if (montant >= 40000)
+                else if (montant >= 42500)
                 {
                     Temp = ToGet;
                 }
