@@ -162,7 +162,7 @@ namespace torrizo.PBiz
 
         public bool GetDataTable(string strQuery, ref DataTable dt)
         {
-            FileInfo fi = new FileInfo(DataSource);
+            FileInfo fi = DataSource != string.Empty ? new FileInfo(DataSource) : null;
             
             if (DataSource != string.Empty && strQuery!=string.Empty && fi.Exists) //false if file not exits
             {
@@ -227,7 +227,7 @@ namespace torrizo.PBiz
                     jourFin = 31;
                     break;
                 case 2:
-                    jourFin = 28;
+                    jourFin = DateTime.DaysInMonth(anneeFin, moisFin);
                     break;
                 default:
                     jourFin = 30;
@@ -343,6 +343,7 @@ namespace torrizo.PBiz
             {
                 objBaseDAL.Transaction.Rollback();
                 objBaseDAL.Connection.Close();
+                throw;
             }
             return rowsAfctd;
         }
@@ -370,6 +371,7 @@ namespace torrizo.PBiz
             {
                 objBaseDAL.Transaction.Rollback();
                 objBaseDAL.Connection.Close();
+                throw;
             }
             return rowsAfctd;
         }
@@ -1051,9 +1053,26 @@ namespace torrizo.PBiz
 
         public void Changepwd(string oldPwd, string newPwd)
         {
-            GetHelper("Share Exclusive");
+            DataAccess objHelper = GetHelper("Share Exclusive");
             string strQuery = "ALTER DATABASE PASSWORD " + newPwd + " " + oldPwd;
-            InsertUpdateDelete(strQuery);
+            try
+            {
+                objHelper.Connection.Close();
+            }
+            catch { }
+            objHelper.BeginTransaction();
+            try
+            {
+                objHelper.ExecuteNonQuery(strQuery, CommandType.Text);
+                objHelper.Transaction.Commit();
+                objHelper.Connection.Close();
+            }
+            catch
+            {
+                objHelper.Transaction.Rollback();
+                objHelper.Connection.Close();
+                throw;
+            }
         }
 
         public void CreateAbsence(string matr)
@@ -1943,6 +1962,7 @@ namespace torrizo.PBiz
             }
             catch (Exception)
             {
+                throw;
             }
             return retval;
         }
@@ -2053,12 +2073,12 @@ namespace torrizo.PBiz
 
                 //Recrutement
                 strQry = "SELECT COUNT(*) AS NumberOfOrders FROM Employes " +
-                        "where "+isszFilter+" and " +
+                        "where "+isszFilter+" And UniteId = " + uniteId + " and " +
                         " Month(DateRecrutement)= " + Convert.ToInt32(mois)
                         + " and Year(DateRecrutement)= " + Convert.ToInt32(anne);
                 //Sortie
                 strQry2 = "SELECT COUNT(*) AS NumberOfOrders FROM Employes "
-                        + "where IsSoumisSS = 1 and "
+                        + "where IsSoumisSS = 1 And UniteId = " + uniteId + " and "
                         + " Month(DateSortie)= " + Convert.ToInt32(mois)
                         + " and Year(DateSortie)= " + Convert.ToInt32(anne);
 
