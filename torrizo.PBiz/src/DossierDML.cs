@@ -130,10 +130,10 @@ namespace torrizo.PBiz
 			oleqry = oleqry + ", ArRaisonSociale = '"
                 + (objData.ArRaisonSociale.Replace("'","''"))   + "'" ;
 			oleqry = oleqry + ", Exercice = "   + objData.Exercice  + "" ;
-			// The dates are written with the current culture's default DateTime format, so the
-			// text depends on the machine settings.
-			oleqry = oleqry + ", PeriodeDebut = '"   + objData.PeriodeDebut  + "'" ;
-			oleqry = oleqry + ", PeriodeFin = '"   + objData.PeriodeFin  + "'" ;
+			// The dates are written in year-month-day form, so the text does not depend on the
+			// machine settings.
+			oleqry = oleqry + ", PeriodeDebut = '"   + objData.PeriodeDebut.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture)  + "'" ;
+			oleqry = oleqry + ", PeriodeFin = '"   + objData.PeriodeFin.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture)  + "'" ;
 			oleqry = oleqry + ", Logo = ?" ;
 			oleqry = oleqry + ", LastUpdated = '"  + DateTime.Now.ToString("yyyy-MM-dd") + "'" ;
 			oleqry = oleqry + ", Updater = '"  + TorrizoTools.currentUser.Name.Replace("'","''") + "'" ;
