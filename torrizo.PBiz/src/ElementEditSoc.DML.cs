@@ -241,6 +241,7 @@ namespace torrizo.PBiz
                 objData.ArClasse = dt.Rows[i]["ArClasse"].ToString();
                 objData.CertifieA = dt.Rows[i]["CertifieA"].ToString();
                 objData.ArCertifieA = dt.Rows[i]["ArCertifieA"].ToString();
+                objData.CertifieLe = Convert.ToDateTime(dt.Rows[i]["CertifieLe"]);
                 objData.AgenceId = dt.Rows[i]["AgenceId"].ToString();
                 objData.AgenceInfo1 = dt.Rows[i]["AgenceInfo1"].ToString();
                 objData.ArAgenceInfo1 = dt.Rows[i]["ArAgenceInfo1"].ToString();
@@ -290,6 +291,7 @@ namespace torrizo.PBiz
                 ArClasse = row["ArClasse"].ToString(),
                 CertifieA = row["CertifieA"].ToString(),
                 ArCertifieA = row["ArCertifieA"].ToString(),
+                CertifieLe = Convert.ToDateTime(row["CertifieLe"]),
                 AgenceId = row["AgenceId"].ToString(),
                 AgenceInfo1 = row["AgenceInfo1"].ToString(),
                 ArAgenceInfo1 = row["ArAgenceInfo1"].ToString(),
