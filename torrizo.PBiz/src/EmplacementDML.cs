@@ -220,18 +220,20 @@ namespace torrizo.PBiz
         }
 
         /// <summary>
-        /// The table's Id is text, but MAX(ID) must convert to an integer. A non-numeric maximum,
-        /// or an empty table, sends this to the catch and returns "1".
+        /// The table's Id is text, so the largest numeric Id is found in code. Non-numeric Ids are
+        /// skipped, and an empty table, or a failed read, returns "1".
         /// </summary>
         public string GetNextId()
         {
             int NextId = 0;
             try
             {
-                // MAX on a text column uses text ordering, so "9" ranks above "10" and the next Id
-                // would be 10 instead of 11.
-                string strQry = "SELECT MAX(" + "ID" + ") AS MaxValue FROM " + TableName;
-                NextId = Convert.ToInt32(GetObjectValue(strQry)) + 1;
+                // MAX on a text column uses text ordering, so the Ids are compared as numbers here.
+                string strQry = "SELECT " + "ID" + " FROM " + TableName;
+                DataTable dt = new DataTable();
+                base.GetDataTable(strQry, ref dt);
+                foreach (DataRow row in dt.Rows) { int v; if (int.TryParse(row["ID"].ToString(), out v) && v > NextId) NextId = v; }
+                NextId += 1;
             }
             catch { NextId = 1;}
 
@@ -239,14 +241,14 @@ namespace torrizo.PBiz
         }
 
         /// <summary>
-        /// Builds the Corps table with a text primary key of up to 10 characters and names of up to
+        /// Builds the table named by TableName with a text primary key of up to 10 characters and names of up to
         /// 30 characters, all NOT NULL with defaults.
         /// </summary>
         public int CreateCorpsTable()
         {
             string Qry = string.Empty;
 
-            Qry += "create table Corps (";
+            Qry += "create table " + TableName + " (";
             Qry += "Id VARCHAR(10)  not null Default ''";
             Qry += ",DossierId INTEGER not null Default 0";
             Qry += ",UniteId INTEGER not null Default 0";
@@ -260,8 +262,8 @@ namespace torrizo.PBiz
             return RetValue;
         }
         /// <summary>
-        /// Creates the Corps table only when the schema lookup finds no table named TableName. This
-        /// always creates Corps, whatever table type was chosen.
+        /// Creates the table only when the schema lookup finds no table named TableName. This
+        /// creates the table of the type that was chosen.
         /// </summary>
         public void CreateTable()
         {
