@@ -74,7 +74,7 @@ namespace torrizo.PBiz
             string qryText = "";
             qryText = "UPDATE " + TableName + " SET ";
             qryText += "Matr = '" + EscapeSql(objData.Matr) + "'";
-            qryText += ",SortieId = " + objData.SortieId;
+            qryText += ",SortieId = " + (objData.SortieId != null ? objData.SortieId.ToString() : "null");
             // Dates are written as quoted yyyy-MM-dd text, which Jet reads as a date whatever the
             // machine's regional settings are. A null date clears the column.
             if (objData.DtEntreSortie != null)
@@ -303,11 +303,12 @@ namespace torrizo.PBiz
             {
                 objData.Id = (int)dt.Rows[0]["ID"];
                 objData.Matr = dt.Rows[0]["Matr"].ToString();
-                // The cast to int? works for a stored number and for DBNull; a null Id throws
+                // A stored number is cast to int? and DBNull becomes null; a null Id throws
                 // here.
-                objData.SortieId = (int?)dt.Rows[0]["SortieId"];
-                // A date that is DBNull is skipped, so the value already on the reused objData
-                // stays in place rather than being cleared.
+                objData.SortieId = dt.Rows[0]["SortieId"] != System.DBNull.Value ? (int?)dt.Rows[0]["SortieId"] : null;
+                // Dates are cleared first, so a date that is DBNull stays null rather than keeping
+                // the value from an earlier read on the reused objData.
+                objData.DtEntreSortie = objData.DtFrom = objData.DtTo = objData.DtReprisePrevu = objData.DtReprise = null;
                 if (dt.Rows[0]["DtEntreSortie"] != System.DBNull.Value)
                 {
                     objData.DtEntreSortie = (DateTime?)dt.Rows[0]["DtEntreSortie"];
@@ -430,7 +431,7 @@ namespace torrizo.PBiz
             EntreSortie monObjet = new EntreSortie();
             monObjet.Id = (int)(row["ID"]);
             monObjet.Matr = row["Matr"].ToString();
-            monObjet.SortieId = (int?)row["SortieId"];
+            monObjet.SortieId = row["SortieId"] != System.DBNull.Value ? (int?)row["SortieId"] : null;
             if (row["DtEntreSortie"] != System.DBNull.Value)
             {
                 monObjet.DtEntreSortie = (DateTime?)row["DtEntreSortie"];
