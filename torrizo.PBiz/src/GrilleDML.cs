@@ -233,8 +233,9 @@ namespace torrizo.PBiz
                 objData.Categorie = (int)RetValue.Rows[0]["Cat"];
                 objData.Section = (int)RetValue.Rows[0]["Sect"];
                 objData.Echelon = (int)RetValue.Rows[0]["Echelon"];
-                // IndiceMin and Cle are not read back here, so objData keeps whatever values it
-                // held before for those fields.
+                // IndiceMin and Cle are read back here as well, so objData holds the loaded row.
+                objData.Cle = RetValue.Rows[0]["Cle"].ToString();
+                objData.ValIndiceMin = Convert.ToDecimal(RetValue.Rows[0]["IndiceMin"]);
                 objData.Valeur = (decimal)RetValue.Rows[0]["Valeur"];
                 objData.IEP = (decimal)RetValue.Rows[0]["IEP"];
                 objData.LastUpdated = (DateTime)RetValue.Rows[0]["LastUpdated"];
