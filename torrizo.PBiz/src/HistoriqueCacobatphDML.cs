@@ -149,7 +149,7 @@ namespace torrizo.PBiz
             // The user name is escaped here as well, because a quote in it would break the
             // literal.
             str = str + ",Updater = '" + TorrizoTools.currentUser.Name.Replace("'", "''") + "'";
-            str = str + " WHERE (ID = '" + EscapeSql(this.objData.Id) + "')";
+            str = str + " WHERE (ID = '" + EscapeSql(this.objData.Id) + "' and AnneMois = '" + EscapeSql(this.objData.AnneMois) + "')";
             return str;
         }
         public override string GetInsertQry()
