@@ -2,6 +2,7 @@ namespace torrizo.PBiz {
     using System;
     using System.Collections.Generic;
     using System.Data;
+    using System.Globalization;
     using torrizo.Dal;
 
     internal class HistoriqueElementDML : BaseDML
@@ -203,19 +204,19 @@ namespace torrizo.PBiz {
             szSql = szSql + Sql(objData.RubId) + "','";
             szSql = szSql + Sql(objData.Mois) + "','";
             szSql = szSql + Sql(objData.Anne) + "','";
-            szSql = szSql + objData.AB + "','";
-            szSql = szSql + objData.CP + "','";
-            szSql = szSql + objData.EX + "','";
-            szSql = szSql + objData.Base + "','";
-            szSql = szSql + objData.Taux + "','";
-            szSql = szSql + objData.TauxReduction + "','";
-            szSql = szSql + objData.Gain + "','";
-            szSql = szSql + objData.Retenue + "','";
-            szSql = szSql + objData.Valeur + "','";
-            szSql = szSql + objData.GainAbs + "','";
-            szSql = szSql + objData.RetenueAbs + "','";
-            szSql = szSql + objData.ValeurAbs + "','";
-            szSql = szSql + objData.Difference + "',";
+            szSql = szSql + objData.AB.ToString(CultureInfo.InvariantCulture) + "','";
+            szSql = szSql + objData.CP.ToString(CultureInfo.InvariantCulture) + "','";
+            szSql = szSql + objData.EX.ToString(CultureInfo.InvariantCulture) + "','";
+            szSql = szSql + objData.Base.ToString(CultureInfo.InvariantCulture) + "','";
+            szSql = szSql + objData.Taux.ToString(CultureInfo.InvariantCulture) + "','";
+            szSql = szSql + objData.TauxReduction.ToString(CultureInfo.InvariantCulture) + "','";
+            szSql = szSql + objData.Gain.ToString(CultureInfo.InvariantCulture) + "','";
+            szSql = szSql + objData.Retenue.ToString(CultureInfo.InvariantCulture) + "','";
+            szSql = szSql + objData.Valeur.ToString(CultureInfo.InvariantCulture) + "','";
+            szSql = szSql + objData.GainAbs.ToString(CultureInfo.InvariantCulture) + "','";
+            szSql = szSql + objData.RetenueAbs.ToString(CultureInfo.InvariantCulture) + "','";
+            szSql = szSql + objData.ValeurAbs.ToString(CultureInfo.InvariantCulture) + "','";
+            szSql = szSql + objData.Difference.ToString(CultureInfo.InvariantCulture) + "',";
             if (string.IsNullOrEmpty(objData.PretId))
                 szSql = szSql + "null,'";
             else
