@@ -52,10 +52,11 @@ namespace torrizo.PBiz
 		public override int Insert()
 		{
 			int retour = 0 ;
+			string insertQry = GetInsertQry() ;
 			if (this.objData.Id.Length  > 0 )
 			{
 				DataSqlParameters oleProperties = new DataSqlParameters();
-				retour = InsertUpdateDelete (oleProperties , GetInsertQry()) ;
+				retour = InsertUpdateDelete (oleProperties , insertQry) ;
 			}
 			return retour ;
 		}
@@ -104,6 +105,7 @@ namespace torrizo.PBiz
 			oleqry="";
 			oleqry = oleqry + "UPDATE "   + this.TableName + " SET " ;
 			oleqry = oleqry + "Mois = '" + sp + "'";
+			oleqry = oleqry + ",UniteId = " + this.objData.UniteId ;
 			oleqry = oleqry + ",Anne = '"   + EscapeQuotes(this.objData.Anne)   + "'" ;
 			oleqry = oleqry + ",MoisAnne = '" + EscapeQuotes(this.objData.MoisAnne) + "'";
 			oleqry =oleqry + ",IsValid = " + (this.objData.IsValid) ;
@@ -133,13 +135,15 @@ namespace torrizo.PBiz
 			string oleqry;
 			oleqry="INSERT INTO " + this.TableName + " (";
 			oleqry += "Id" ;
+			oleqry += ",UniteId" ;
 			oleqry += ",Mois" ;
 			oleqry += ",Anne" ;
 			oleqry += ",MoisAnne" ;
 			oleqry += ",IsValid" ;
 			oleqry += ",LastUpdated" ;
 			oleqry += ",Updater) VALUES  ('" ;
-			oleqry = oleqry +    EscapeQuotes(this.objData.Id) +  "','";
+			oleqry = oleqry +    EscapeQuotes(this.objData.Id) +  "',";
+			oleqry = oleqry +    this.objData.UniteId +  ",'";
 			oleqry = oleqry +    sp +  "','";
 			oleqry = oleqry +    EscapeQuotes(this.objData.Anne) +  "','";
 			oleqry = oleqry +    EscapeQuotes(this.objData.MoisAnne) +  "',";
