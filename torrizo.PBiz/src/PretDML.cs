@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.OleDb;
 using System.Data.Common;
+using System.Globalization;
 using torrizo.Dal;
 
 namespace torrizo.PBiz
@@ -25,6 +26,11 @@ namespace torrizo.PBiz
         private static string EscapeSql(string value)
         {
             return value == null ? string.Empty : value.Replace("'", "''");
+        }
+
+        private static string SqlDate(DateTime? value)
+        {
+            return value.HasValue ? "'" + value.Value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'" : "Null";
         }
 
         #region "Data functions"
@@ -83,9 +89,8 @@ namespace torrizo.PBiz
             qryText = "UPDATE " + TableName + " SET ";
             qryText += "Matr = '" + EscapeSql(objData.Matr) + "'";
             qryText += ",LibId = " + objData.LibId;
-            // DateDebut is written with the current culture's default DateTime format, not
-            // yyyy-MM-dd, so how the value is read depends on the machine's regional settings.
-            qryText += ",DateDebut = '" + objData.DateDebut + "'";
+            // DateDebut is written as invariant yyyy-MM-dd HH:mm:ss, or Null when it has no value.
+            qryText += ",DateDebut = " + SqlDate(objData.DateDebut);
             // The decimal comma is swapped for a point so Jet reads the number. For example,
             // 1234,50 in a French culture becomes 1234.50.
             qryText += ",PretTotal = " + objData.PretTotal.ToString().Replace(",", ".");
@@ -115,10 +120,10 @@ namespace torrizo.PBiz
             qryText += EscapeSql(objData.Matr) + "',";
             qryText += objData.LibId + ",'";
             qryText += objData.Name.Replace("'", "''") + "','";
-            qryText += objData.ArName.Replace("'", "''") + "','";
-            // A null DateDebut or DateFin is written as '' rather than null.
-            qryText += objData.DateDebut + "','";
-            qryText += objData.DateFin + "',";
+            qryText += objData.ArName.Replace("'", "''") + "',";
+            // A null DateDebut or DateFin is written as Null.
+            qryText += SqlDate(objData.DateDebut) + ",";
+            qryText += SqlDate(objData.DateFin) + ",";
             qryText += objData.PretTotal.ToString().Replace(",", ".") + ",'";
             qryText += DateTime.Now.ToString("yyyy-MM-dd") + "','";
             qryText += TorrizoTools.currentUser.Name.Replace("'", "''") + "')";
@@ -138,10 +143,10 @@ namespace torrizo.PBiz
                 objPret.LibId = (int)dt.Rows[rowindex]["LibId"];
                 objPret.Name = dt.Rows[rowindex]["Name"].ToString();
                 objPret.ArName = dt.Rows[rowindex]["ArName"].ToString();
-                // The cast to DateTime? accepts a stored date or DBNull, so a null column becomes
+                // Reading as DateTime? accepts a stored date or DBNull, so a null column becomes
                 // a null property.
-                objPret.DateDebut = (DateTime?)dt.Rows[rowindex]["DateDebut"];
-                objPret.DateFin = (DateTime?)dt.Rows[rowindex]["DateFin"];
+                objPret.DateDebut = dt.Rows[rowindex]["DateDebut"] as DateTime?;
+                objPret.DateFin = dt.Rows[rowindex]["DateFin"] as DateTime?;
                 objPret.PretTotal = (decimal)dt.Rows[rowindex]["PretTotal"];
                 dt.Dispose();
             }
@@ -155,8 +160,8 @@ namespace torrizo.PBiz
             monObjet.LibId = (int)row["LibId"];
             monObjet.Name = row["Name"].ToString();
             monObjet.ArName = row["ArName"].ToString();
-            monObjet.DateDebut = (DateTime?)row["DateDebut"];
-            monObjet.DateFin = (DateTime?)row["DateFin"];
+            monObjet.DateDebut = row["DateDebut"] as DateTime?;
+            monObjet.DateFin = row["DateFin"] as DateTime?;
             monObjet.PretTotal = (decimal)row["PretTotal"];
             return monObjet;
 
