@@ -131,7 +131,7 @@ namespace torrizo.PBiz
 				int i = 0 ;
 				// These casts throw if a column holds DBNull or is not stored as a 32-bit integer.
 				objPretLib.Id = (int) oleTable.Rows[i]["ID"] ;
-				objPretLib.UniteId = (int) oleTable.Rows[i]["UniteId"] ;
+				if (oleTable.Columns.Contains("UniteId")) objPretLib.UniteId = (int) oleTable.Rows[i]["UniteId"] ;
 				objPretLib.Name = oleTable.Rows[i]["Name"].ToString() ;
 				objPretLib.ArName = oleTable.Rows[i]["ArName"].ToString() ;
 				oleTable.Dispose() ;
@@ -141,7 +141,7 @@ namespace torrizo.PBiz
 		{
 			PretLib obj= new PretLib() ;
 			obj.Id = (int) row["ID"] ;
-			obj.UniteId = (int) row["UniteId"] ;
+			if (row.Table.Columns.Contains("UniteId")) obj.UniteId = (int) row["UniteId"] ;
 			obj.Name = row["Name"].ToString() ;
 			obj.ArName = row["ArName"].ToString() ;
 			
