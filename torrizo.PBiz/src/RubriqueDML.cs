@@ -189,6 +189,9 @@ namespace torrizo.PBiz
             {
                 int intRowPosition = 0;
                 objRub.Id = dt.Rows[intRowPosition]["ID"].ToString();
+                objRub.InitialId = objRub.Id;
+                objRub.DossierId = (int)dt.Rows[intRowPosition]["DossierId"];
+                objRub.UniteId = (int)dt.Rows[intRowPosition]["UniteId"];
 
                 objRub.Name = dt.Rows[intRowPosition]["Name"].ToString();
                 objRub.ArName = dt.Rows[intRowPosition]["ArName"].ToString();
