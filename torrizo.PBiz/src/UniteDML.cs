@@ -71,7 +71,7 @@ namespace torrizo.PBiz
 		}
 		public override string GetDeleteAllQry()
 		{
-			string strQry = "DELETE * FROM " + TableName + " WHERE ID <> '#'";
+			string strQry = "DELETE * FROM " + TableName;
 			return strQry;
 		}
 
