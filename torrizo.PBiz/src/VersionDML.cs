@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 using torrizo.Dal;
 using torrizo.Tools;
@@ -80,9 +81,9 @@ namespace torrizo.PBiz
             ls_result += "ID = " + objData.Id;
             ls_result += ",VersionNumber = " + objData.VersionNumber;
             ls_result += ",DossierId = " + objData.DossierId;
-            // DateTime.Now is formatted with the current culture here, unlike the yyyy-MM-dd form
-            // used in CaisseDML, so the stored text depends on the machine's regional settings.
-            ls_result += ",LastUpdated = '" + DateTime.Now + "'";
+            // DateTime.Now is formatted with the invariant culture here, in the yyyy-MM-dd form
+            // used in CaisseDML, so the stored text does not depend on the machine's regional settings.
+            ls_result += ",LastUpdated = '" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
             // Doubling single quotes keeps a name such as O'Neil from ending the SQL string
             // literal early.
             ls_result += ",Updater = '" + TorrizoTools.currentUser.Name.Replace("'", "''") + "'";
@@ -107,7 +108,7 @@ namespace torrizo.PBiz
             // DossierId comes from the shared dossier object, not from objData.DossierId, so an
             // insert always records the currently open dossier.
             ls_result += TorrizoTools.objDossierDML.objData.Id + ",'";
-            ls_result += DateTime.Now + "','";
+            ls_result += DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "','";
             ls_result += TorrizoTools.currentUser.Name.Replace("'", "''") + "')";
             return ls_result;
         }
