@@ -734,6 +734,9 @@ namespace torrizo.PEdition
             this.TotAbsHTxt.OutputFormat = resources.GetString("TotAbsHTxt.OutputFormat");
             this.TotAbsHTxt.Style = "ddo-char-set: 0; text-align: center; font-size: 9pt; font-family: \'Verdana\'; verti" +
                 "cal-align: middle; ";
+            this.TotAbsHTxt.SummaryGroup = "GHUnite";
+            this.TotAbsHTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
+            this.TotAbsHTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
             this.TotAbsHTxt.Text = null;
             this.TotAbsHTxt.Top = 0F;
             this.TotAbsHTxt.Width = 1F;
