@@ -479,6 +479,9 @@ namespace torrizo.PEdition
             this.TotAbsHTxt.OutputFormat = resources.GetString("TotAbsHTxt.OutputFormat");
             this.TotAbsHTxt.Style = "ddo-char-set: 0; text-align: center; font-size: 9pt; font-family: \'Verdana\'; vert" +
                 "ical-align: middle; ";
+            this.TotAbsHTxt.SummaryGroup = "GHUnite";
+            this.TotAbsHTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
+            this.TotAbsHTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
             this.TotAbsHTxt.Text = null;
             this.TotAbsHTxt.Top = 0F;
             this.TotAbsHTxt.Width = 1F;
@@ -499,6 +502,9 @@ namespace torrizo.PEdition
             this.TotExTxt.OutputFormat = resources.GetString("TotExTxt.OutputFormat");
             this.TotExTxt.Style = "ddo-char-set: 0; text-align: right; font-size: 9pt; font-family: \'Verdana\'; verti" +
                 "cal-align: middle; ";
+            this.TotExTxt.SummaryGroup = "GHUnite";
+            this.TotExTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
+            this.TotExTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
             this.TotExTxt.Text = null;
             this.TotExTxt.Top = 0F;
             this.TotExTxt.Width = 1F;
