@@ -549,7 +549,7 @@ public RpAbsences_AR1()
             this.NumPageTxt.Left = 6.754167F;
             this.NumPageTxt.Name = "NumPageTxt";
             this.NumPageTxt.Style = "text-align: right; vertical-align: middle; ";
-            this.NumPageTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Page;
+            this.NumPageTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.All;
             this.NumPageTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.PageCount;
             this.NumPageTxt.Text = null;
             this.NumPageTxt.Top = 0.03333333F;
@@ -601,7 +601,7 @@ public RpAbsences_AR1()
             this.GHUnite.DataField = "UniteId";
             this.GHUnite.Height = 0.2708333F;
             this.GHUnite.Name = "GHUnite";
-            this.GHUnite.NewPage = DataDynamics.ActiveReports.NewPage.After;
+            this.GHUnite.NewPage = DataDynamics.ActiveReports.NewPage.Before;
             this.GHUnite.RepeatStyle = DataDynamics.ActiveReports.RepeatStyle.OnPage;
             this.GHUnite.Format += new System.EventHandler(this.GHUnite_Format);
             // 
