@@ -23,6 +23,8 @@ namespace torrizo.PEdition
             _currentUnite = uniteID;
             _dt = sourceData;
             InitializeComponent();
+            this.DataSource = _dt;
+            this.NoData += new System.EventHandler(this.Report_NoData);
         }
 
         private void Multilang()
