@@ -40,7 +40,7 @@ namespace torrizo.PEdition
 		private DataDynamics.ActiveReports.TextBox IdTxt;
 		private DataDynamics.ActiveReports.Label IdLbl;
 		private IHeader objHeaderSubReport;
-		private CultureInfo cultureInfo = new CultureInfo("fr-FR");
+		private CultureInfo cultureInfo = new CultureInfo("ar-DZ");
 		#endregion Variable
 
 		public RpBanques_Ar()
