@@ -296,8 +296,7 @@ namespace torrizo.PEdition
             // Labels are rebuilt for each employee because ABLbl is rewritten below depending on
             // TypeSB.
             Multilang();
-                // When no employee row matches, the text fields keep the previous employee's
-                // values, and SituationFamille and ModePaiement stay 0.
+                // When no employee row matches, the employee header fields are cleared.
                 strFilter = "Id = '" + currentmatr + "'";
                 DataRow[] rows0 = objDt0.Select(strFilter);
                 if (rows0.Length > 0)
@@ -323,7 +322,7 @@ namespace torrizo.PEdition
                     else
                         ABLbl.Text = DrarezaString.Absence + "(" + DrarezaString.Jours + ")";
                     // Only TypeSB values above 2 show category, section and echelon from the grade
-                    // grid. If the lookup fails, the empty catch leaves those fields as they were.
+                    // grid. If the lookup fails, those fields are cleared.
                     if (TypeSB > 2)
                     {
                         try
@@ -337,6 +336,9 @@ namespace torrizo.PEdition
                         }
                         catch
                         {
+                            CategorieTxt.Text = "";
+                            SectionTxt.Text = "";
+                            EchelonTxt.Text = "";
                         }
 
                     }
@@ -348,6 +350,23 @@ namespace torrizo.PEdition
                     }
 
                 }
+                else
+                {
+                    MatrTxt.Value = currentmatr;
+                    NomTxt.Value = "";
+                    PrenomTxt.Value = "";
+                    FonctionTxt.Value = "";
+                    NbrEnfantTxt.Value = null;
+                    SSIdTxt.Value = "";
+                    MutIdTxt.Value = "";
+                    CompteIdTxt.Value = "";
+                    ABTxt.Value = null;
+                    CETxt.Value = null;
+                    CPTxt.Value = null;
+                    CategorieTxt.Text = "";
+                    SectionTxt.Text = "";
+                    EchelonTxt.Text = "";
+                }
                 // objUniteDml is filled in GhUnite_Format, which runs before the employee headers
                 // inside that unit.
                 RaisonTxt.Text = objUniteDml.objData.Name;
@@ -356,8 +375,8 @@ namespace torrizo.PEdition
                 RegionTxt.Text = objUniteDml.objData.Region;
                 PaysTxt.Text = objUniteDml.objData.Pays;
                 SocieteSSTxt.Text = objUniteDml.objData.NumSS;
-                // If the logo bytes are missing or are not a readable image, the catch leaves the
-                // previous logo in place.
+                // If the logo bytes are missing or are not a readable image, the catch clears the
+                // logo.
                 try
                 {
                     MemoryStream ms = new MemoryStream(objUniteDml.objData.Logo);
@@ -366,14 +385,14 @@ namespace torrizo.PEdition
                 }
                 catch
                 {
-
+                    Logo.Image = null;
                 }
                 List<TypeObject> ModePaiementList = UnboundObjectDML.GetPaieModePaiementEmploye(cultureInfo);
                 List<TypeObject> SfList = UnboundObjectDML.GetPaieSFEmploye(cultureInfo);
                 // Both codes are used directly as list indexes, so each must lie within the size
                 // of the list returned for the culture.
-                SfTxt.Text = SfList[SituationFamille].Name;
-                MpIdTxt.Text = ModePaiementList[ModePaiement].Name;
+                SfTxt.Text = rows0.Length > 0 ? SfList[SituationFamille].Name : "";
+                MpIdTxt.Text = rows0.Length > 0 ? ModePaiementList[ModePaiement].Name : "";
 
         }
 
@@ -429,7 +448,7 @@ namespace torrizo.PEdition
         private void GfEmp_Format(object sender, System.EventArgs e)
         {
             // Net pay comes from the G0002 line, which is never printed as a detail line. If no
-            // such line exists, NetTxt keeps its earlier text.
+            // such line exists, NetTxt is cleared.
             strFilter = "Matr = '" + currentmatr + "' and RubId = 'G0002'";
             DataRow[] rows = objDt.Select(strFilter);
             if (rows.Length > 0)
@@ -439,6 +458,8 @@ namespace torrizo.PEdition
                 // 1,234.50 with an English culture.
                 NetTxt.Text = string.Format("{0:0,0.00}", Convert.ToDouble(rows[0]["Valeur"]));
             }
+            else
+                NetTxt.Text = "";
         }
 
         private void GhUnite_Format(object sender, System.EventArgs e)
