@@ -213,7 +213,7 @@ namespace torrizo.PEdition
                                     // example, a Valeur of 60000 with NPM = 30 and 3 absence units
                                     // gives 60000 / 30 * 27 = 54000. The magnitude is stored, so a
                                     // negative source value still shows as positive.
-                                    dValeur = ((decimal)drs[0]["Valeur"] / dDes) * (dDes - dAbs);
+                                    dValeur = dDes == 0 ? (decimal)drs[0]["Valeur"] : ((decimal)drs[0]["Valeur"] / dDes) * (dDes - dAbs);
                                     dr["S01"] = Math.Abs((dValeur));
                                     ValeurTot = ValeurTot + Math.Abs((dValeur));
                                     dr["D01"] = dDes;
@@ -233,7 +233,7 @@ namespace torrizo.PEdition
                                 drs = dtElm.Select(strFilter);
                                 if (drs.Length > 0)
                                 {
-                                    dValeur = ((decimal)drs[0]["Valeur"] / dDes) * (dDes - dAbs);
+                                    dValeur = dDes == 0 ? (decimal)drs[0]["Valeur"] : ((decimal)drs[0]["Valeur"] / dDes) * (dDes - dAbs);
                                     dr["S02"] = Math.Abs((dValeur));
                                     ValeurTot = ValeurTot + Math.Abs((dValeur));
                                     dr["D02"] = dDes;
@@ -253,7 +253,7 @@ namespace torrizo.PEdition
                                 drs = dtElm.Select(strFilter);
                                 if (drs.Length > 0)
                                 {
-                                    dValeur = ((decimal)drs[0]["Valeur"] / dDes) * (dDes - dAbs);
+                                    dValeur = dDes == 0 ? (decimal)drs[0]["Valeur"] : ((decimal)drs[0]["Valeur"] / dDes) * (dDes - dAbs);
                                     dr["S03"] = Math.Abs((dValeur));
                                     ValeurTot = ValeurTot + Math.Abs((dValeur));
                                     dr["D03"] = dDes;
@@ -273,7 +273,7 @@ namespace torrizo.PEdition
                                 drs = dtElm.Select(strFilter);
                                 if (drs.Length > 0)
                                 {
-                                    dValeur = ((decimal)drs[0]["Valeur"] / dDes) * (dDes - dAbs);
+                                    dValeur = dDes == 0 ? (decimal)drs[0]["Valeur"] : ((decimal)drs[0]["Valeur"] / dDes) * (dDes - dAbs);
                                     dr["S04"] = Math.Abs((dValeur));
                                     ValeurTot = ValeurTot + Math.Abs((dValeur));
                                     dr["D04"] = dDes;
@@ -293,7 +293,7 @@ namespace torrizo.PEdition
                                 drs = dtElm.Select(strFilter);
                                 if (drs.Length > 0)
                                 {
-                                    dValeur = ((decimal)drs[0]["Valeur"] / dDes) * (dDes - dAbs);
+                                    dValeur = dDes == 0 ? (decimal)drs[0]["Valeur"] : ((decimal)drs[0]["Valeur"] / dDes) * (dDes - dAbs);
                                     dr["S05"] = Math.Abs((dValeur));
                                     ValeurTot = ValeurTot + Math.Abs((dValeur));
                                     dr["D05"] = dDes;
@@ -314,7 +314,7 @@ namespace torrizo.PEdition
                                 drs = dtElm.Select(strFilter);
                                 if (drs.Length > 0)
                                 {
-                                    dValeur = ((decimal)drs[0]["Valeur"] / dDes) * (dDes - dAbs);
+                                    dValeur = dDes == 0 ? (decimal)drs[0]["Valeur"] : ((decimal)drs[0]["Valeur"] / dDes) * (dDes - dAbs);
                                     dr["S06"] = Math.Abs((dValeur));
                                     ValeurTot = ValeurTot + Math.Abs((dValeur));
                                     dr["D06"] = dDes;
@@ -335,7 +335,7 @@ namespace torrizo.PEdition
                                 drs = dtElm.Select(strFilter);
                                 if (drs.Length > 0)
                                 {
-                                    dValeur = ((decimal)drs[0]["Valeur"] / dDes) * (dDes - dAbs);
+                                    dValeur = dDes == 0 ? (decimal)drs[0]["Valeur"] : ((decimal)drs[0]["Valeur"] / dDes) * (dDes - dAbs);
                                     dr["S07"] = Math.Abs((dValeur));
                                     ValeurTot = ValeurTot + Math.Abs((dValeur));
                                     dr["D07"] = dDes;
@@ -356,7 +356,7 @@ namespace torrizo.PEdition
                                 drs = dtElm.Select(strFilter);
                                 if (drs.Length > 0)
                                 {
-                                    dValeur = ((decimal)drs[0]["Valeur"] / dDes) * (dDes - dAbs);
+                                    dValeur = dDes == 0 ? (decimal)drs[0]["Valeur"] : ((decimal)drs[0]["Valeur"] / dDes) * (dDes - dAbs);
                                     dr["S08"] = Math.Abs((dValeur));
                                     ValeurTot = ValeurTot + Math.Abs((dValeur));
                                     dr["D08"] = dDes;
@@ -377,7 +377,7 @@ namespace torrizo.PEdition
                                 drs = dtElm.Select(strFilter);
                                 if (drs.Length > 0)
                                 {
-                                    dValeur = ((decimal)drs[0]["Valeur"] / dDes) * (dDes - dAbs);
+                                    dValeur = dDes == 0 ? (decimal)drs[0]["Valeur"] : ((decimal)drs[0]["Valeur"] / dDes) * (dDes - dAbs);
                                     dr["S09"] = Math.Abs((dValeur));
                                     ValeurTot = ValeurTot + Math.Abs((dValeur));
                                     dr["D09"] = dDes;
@@ -388,7 +388,7 @@ namespace torrizo.PEdition
                                 drs = dtElm.Select(strFilter);
                                 if (drs.Length > 0)
                                 {
-                                    dValeur = (Math.Abs((decimal)drs[0]["Valeur"]) / (dDes)) * (dDes - dAbs);
+                                    dValeur = dDes == 0 ? Math.Abs((decimal)drs[0]["Valeur"]) : (Math.Abs((decimal)drs[0]["Valeur"]) / (dDes)) * (dDes - dAbs);
                                     dr["I09"] = Math.Abs((decimal)drs[0]["ValeurAbs"]);
                                     ValeurAbsTot = ValeurAbsTot + Math.Abs((decimal)drs[0]["ValeurAbs"]);
                                 }
@@ -399,7 +399,7 @@ namespace torrizo.PEdition
                                 drs = dtElm.Select(strFilter);
                                 if (drs.Length > 0)
                                 {
-                                    dValeur = ((decimal)drs[0]["Valeur"] / dDes) * (dDes - dAbs);
+                                    dValeur = dDes == 0 ? (decimal)drs[0]["Valeur"] : ((decimal)drs[0]["Valeur"] / dDes) * (dDes - dAbs);
                                     dr["S10"] = Math.Abs((dValeur));
                                     ValeurTot = ValeurTot + Math.Abs((dValeur));
                                     dr["D10"] = dDes;
@@ -419,7 +419,7 @@ namespace torrizo.PEdition
                                 drs = dtElm.Select(strFilter);
                                 if (drs.Length > 0)
                                 {
-                                    dValeur = ((decimal)drs[0]["Valeur"] / dDes) * (dDes - dAbs);
+                                    dValeur = dDes == 0 ? (decimal)drs[0]["Valeur"] : ((decimal)drs[0]["Valeur"] / dDes) * (dDes - dAbs);
                                     dr["S11"] = Math.Abs((dValeur));
                                     ValeurTot = ValeurTot + Math.Abs((dValeur));
                                     dr["D11"] = dDes;
@@ -439,7 +439,7 @@ namespace torrizo.PEdition
                                 drs = dtElm.Select(strFilter);
                                 if (drs.Length > 0)
                                 {
-                                    dValeur = ((decimal)drs[0]["Valeur"] / dDes) * (dDes - dAbs);
+                                    dValeur = dDes == 0 ? (decimal)drs[0]["Valeur"] : ((decimal)drs[0]["Valeur"] / dDes) * (dDes - dAbs);
                                     dr["S12"] = Math.Abs((dValeur));
                                     ValeurTot = ValeurTot + Math.Abs((dValeur));
                                     dr["D12"] = dDes;
