@@ -65,8 +65,8 @@ namespace torrizo.PEdition
                     UniteId = (this.MesParams["UniteId"] != null ? int.Parse(this.MesParams["UniteId"].ToString()) : -1);
                 }
 
-                // Only PaieId decides whether the report loads. UniteId can stay -1 and is still
-                // passed to the query as a filter.
+                // Only PaieId decides whether the report loads. UniteId can stay -1, and then the
+                // query covers all units.
                 if (PaieId != -1)
                 {                    
                     this.Params.Clear();
@@ -91,7 +91,7 @@ namespace torrizo.PEdition
             // UniteId relies on.
             string sql = "SELECT * , dbo.V_EnteteEtat[TypePaie], dbo.V_EnteteEtat[MoisEtat], dbo.V_EnteteEtat[SemaineEtat] from V_DeclarationIrgCalcul_AR"
                + " Where PaieId = " + Convert.ToInt32(this.Params["PaieId"]).ToString()
-               + " AND UniteId = " + Convert.ToInt32(this.Params["UniteId"]).ToString()
+               + (Convert.ToInt32(this.Params["UniteId"]) != -1 ? " AND UniteId = " + Convert.ToInt32(this.Params["UniteId"]).ToString() : "")
                + " ORDER BY UniteId, trim(Matricule)";
 
             SqlConnection cn = new SqlConnection(EntCom.ConnectStringEnASCII);
