@@ -240,7 +240,7 @@ namespace torrizo.PEdition
                                     // example, 60000 / 22 * (22 - 2) = 54545.45. Days and absences
                                     // come from the HistoriqueEmployes row found for the same
                                     // month above.
-                                    decMontantCol = ((decimal)dtr0[0]["Valeur"] / decJour) * (decJour - decAbsence);
+                                    decMontantCol = decJour == 0 ? (decimal)dtr0[0]["Valeur"] : ((decimal)dtr0[0]["Valeur"] / decJour) * (decJour - decAbsence);
                                     // The absolute value is shown, and TOTS adds absolute values
                                     // too, so a negative base amount still adds to the yearly
                                     // total.
@@ -267,7 +267,7 @@ namespace torrizo.PEdition
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
-                                    decMontantCol = ((decimal)dtr0[0]["Valeur"] / decJour) * (decJour - decAbsence);
+                                    decMontantCol = decJour == 0 ? (decimal)dtr0[0]["Valeur"] : ((decimal)dtr0[0]["Valeur"] / decJour) * (decJour - decAbsence);
                                     dtr["S02"] = Math.Abs(decMontantCol);
                                     decMontantColTotal = decMontantColTotal + Math.Abs(decMontantCol);
 
@@ -289,7 +289,7 @@ namespace torrizo.PEdition
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
-                                    decMontantCol = ((decimal)dtr0[0]["Valeur"] / decJour) * (decJour - decAbsence);
+                                    decMontantCol = decJour == 0 ? (decimal)dtr0[0]["Valeur"] : ((decimal)dtr0[0]["Valeur"] / decJour) * (decJour - decAbsence);
                                     dtr["S03"] = Math.Abs(decMontantCol);
                                     decMontantColTotal = decMontantColTotal + Math.Abs(decMontantCol);
 
@@ -311,7 +311,7 @@ namespace torrizo.PEdition
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
-                                    decMontantCol = ((decimal)dtr0[0]["Valeur"] / decJour) * (decJour - decAbsence);
+                                    decMontantCol = decJour == 0 ? (decimal)dtr0[0]["Valeur"] : ((decimal)dtr0[0]["Valeur"] / decJour) * (decJour - decAbsence);
                                     dtr["S04"] = Math.Abs(decMontantCol);
                                     decMontantColTotal = decMontantColTotal + Math.Abs(decMontantCol);
 
@@ -333,7 +333,7 @@ namespace torrizo.PEdition
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
-                                    decMontantCol = ((decimal)dtr0[0]["Valeur"] / decJour) * (decJour - decAbsence);
+                                    decMontantCol = decJour == 0 ? (decimal)dtr0[0]["Valeur"] : ((decimal)dtr0[0]["Valeur"] / decJour) * (decJour - decAbsence);
                                     dtr["S05"] = Math.Abs(decMontantCol);
                                     decMontantColTotal = decMontantColTotal + Math.Abs(decMontantCol);
 
@@ -356,7 +356,7 @@ namespace torrizo.PEdition
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
-                                    decMontantCol = ((decimal)dtr0[0]["Valeur"] / decJour) * (decJour - decAbsence);
+                                    decMontantCol = decJour == 0 ? (decimal)dtr0[0]["Valeur"] : ((decimal)dtr0[0]["Valeur"] / decJour) * (decJour - decAbsence);
                                     dtr["S06"] = Math.Abs(decMontantCol);
                                     decMontantColTotal = decMontantColTotal + Math.Abs(decMontantCol);
 
@@ -379,7 +379,7 @@ namespace torrizo.PEdition
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
-                                    decMontantCol = ((decimal)dtr0[0]["Valeur"] / decJour) * (decJour - decAbsence);
+                                    decMontantCol = decJour == 0 ? (decimal)dtr0[0]["Valeur"] : ((decimal)dtr0[0]["Valeur"] / decJour) * (decJour - decAbsence);
                                     dtr["S07"] = Math.Abs(decMontantCol);
                                     decMontantColTotal = decMontantColTotal + Math.Abs(decMontantCol);
 
@@ -402,7 +402,7 @@ namespace torrizo.PEdition
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
-                                    decMontantCol = ((decimal)dtr0[0]["Valeur"] / decJour) * (decJour - decAbsence);
+                                    decMontantCol = decJour == 0 ? (decimal)dtr0[0]["Valeur"] : ((decimal)dtr0[0]["Valeur"] / decJour) * (decJour - decAbsence);
                                     dtr["S08"] = Math.Abs(decMontantCol);
                                     decMontantColTotal = decMontantColTotal + Math.Abs(decMontantCol);
 
@@ -425,7 +425,7 @@ namespace torrizo.PEdition
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
-                                    decMontantCol = ((decimal)dtr0[0]["Valeur"] / decJour) * (decJour - decAbsence);
+                                    decMontantCol = decJour == 0 ? (decimal)dtr0[0]["Valeur"] : ((decimal)dtr0[0]["Valeur"] / decJour) * (decJour - decAbsence);
                                     dtr["S09"] = Math.Abs(decMontantCol);
                                     decMontantColTotal = decMontantColTotal + Math.Abs(decMontantCol);
 
@@ -439,7 +439,7 @@ namespace torrizo.PEdition
                                 if (dtr0.Length > 0)
                                 {
                                     decMontant = Math.Abs((decimal)dtr0[0]["Valeur"]);
-                                    decMontantCol = (decMontant / decJour) * (decJour - decAbsence);
+                                    decMontantCol = decJour == 0 ? decMontant : (decMontant / decJour) * (decJour - decAbsence);
 
                                     dtr["I09"] = Math.Abs((decimal)dtr0[0]["ValeurAbs"]);
                                     montantIrgTotal = montantIrgTotal + Math.Abs((decimal)dtr0[0]["ValeurAbs"]);
@@ -451,7 +451,7 @@ namespace torrizo.PEdition
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
-                                    decMontantCol = ((decimal)dtr0[0]["Valeur"] / decJour) * (decJour - decAbsence);
+                                    decMontantCol = decJour == 0 ? (decimal)dtr0[0]["Valeur"] : ((decimal)dtr0[0]["Valeur"] / decJour) * (decJour - decAbsence);
                                     dtr["S10"] = Math.Abs(decMontantCol);
                                     decMontantColTotal = decMontantColTotal + Math.Abs(decMontantCol);
 
@@ -473,7 +473,7 @@ namespace torrizo.PEdition
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
-                                    decMontantCol = ((decimal)dtr0[0]["Valeur"] / decJour) * (decJour - decAbsence);
+                                    decMontantCol = decJour == 0 ? (decimal)dtr0[0]["Valeur"] : ((decimal)dtr0[0]["Valeur"] / decJour) * (decJour - decAbsence);
                                     dtr["S11"] = Math.Abs(decMontantCol);
                                     decMontantColTotal = decMontantColTotal + Math.Abs(decMontantCol);
 
@@ -495,7 +495,7 @@ namespace torrizo.PEdition
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
-                                    decMontantCol = ((decimal)dtr0[0]["Valeur"] / decJour) * (decJour - decAbsence);
+                                    decMontantCol = decJour == 0 ? (decimal)dtr0[0]["Valeur"] : ((decimal)dtr0[0]["Valeur"] / decJour) * (decJour - decAbsence);
                                     dtr["S12"] = Math.Abs(decMontantCol);
                                     decMontantColTotal = decMontantColTotal + Math.Abs(decMontantCol);
 
