@@ -536,7 +536,7 @@ namespace torrizo.PEdition
             this.groupHeader1.DataField = "Folio";
             this.groupHeader1.Height = 0F;
             this.groupHeader1.Name = "groupHeader1";
-            this.groupHeader1.NewPage = DataDynamics.ActiveReports.NewPage.After;
+            this.groupHeader1.NewPage = DataDynamics.ActiveReports.NewPage.None;
             this.groupHeader1.RepeatStyle = DataDynamics.ActiveReports.RepeatStyle.OnPage;
             // 
             // label8

@@ -479,6 +479,9 @@ namespace torrizo.PEdition
             TTrim2 += (decimal)Fields["Trim2Sal"].Value;
             TTrim3 += (decimal)Fields["Trim3Sal"].Value;
             TTrim4 += (decimal)Fields["Trim4Sal"].Value;
+            // A folio that more employees of the fund follow ends its page, so that the next folio
+            // starts a page under its own number.
+            groupFooter1.NewPage = indx < nbrEmp ? NewPage.After : NewPage.None;
 		}
 	}
 }
