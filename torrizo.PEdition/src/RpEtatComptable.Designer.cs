@@ -479,7 +479,7 @@ namespace torrizo.PEdition
                 "al-align: middle";
             this.textBox4.SummaryGroup = "GHUnite";
             this.textBox4.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
-            this.textBox4.SummaryType = DataDynamics.ActiveReports.SummaryType.PageTotal;
+            this.textBox4.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
             this.textBox4.Text = null;
             this.textBox4.Top = 0F;
             this.textBox4.Width = 1.2F;
@@ -503,7 +503,7 @@ namespace torrizo.PEdition
                 "al-align: middle";
             this.textBox5.SummaryGroup = "GHUnite";
             this.textBox5.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
-            this.textBox5.SummaryType = DataDynamics.ActiveReports.SummaryType.PageTotal;
+            this.textBox5.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
             this.textBox5.Text = null;
             this.textBox5.Top = 0F;
             this.textBox5.Width = 1.2F;
