@@ -220,9 +220,9 @@ namespace torrizo.PEdition
         /// </summary>
         private void GHUnite_Format(object sender, System.EventArgs e)
         {
-            // The unit id comes from the report's UniteId property rather than from the current
-            // data row, so every group header receives the same unit.
-            this.currentUnite = this.UniteId;
+            // The unit id comes from the current data row, so each group header receives its own
+            // unit.
+            this.currentUnite = Convert.ToInt32(this.Fields["UniteId"].Value);
             if (this.ImprimerLogo == true)
             {
                 this.objHeaderSubReport = new BaseHeaderReport0(this.currentUnite);
