@@ -104,11 +104,12 @@ namespace torrizo.PEdition
                     SqlStr += @"SELECT DISTINCT HistoriqueElements.UniteId, HistoriqueElements.Mois, HistoriqueElements.Matr, HistoriqueEmployes.Name, HistoriqueEmployes.Prenom, HistoriqueEmployes.DirId, ";
                     SqlStr += "HistoriqueEmployes.DepId, HistoriqueEmployes.BanqueId, HistoriqueEmployes.SerId, HistoriqueEmployes.CorpId,HistoriqueEmployes.FonctionId,Fonctions.Name as Fonction, HistoriqueEmployes.CaisseId, HistoriqueEmployes.GrilleId, ";
                     SqlStr += "HistoriqueEmployes.SituationFamille, HistoriqueEmployes.TypeSB, HistoriqueEmployes.NbrEnfant, HistoriqueEmployes.BM, HistoriqueEmployes.NumSS, ";
-                    SqlStr += "HistoriqueEmployes.AB, HistoriqueEmployes.CP, HistoriqueEmployes.EX, HistoriqueElements.RubId, Rubriques.Name AS RubName, HistoriqueElements.Valeur, HistoriqueElements.NombreDecimales, Rubriques.IsAutoCalculable ";
+                    SqlStr += "HistoriqueEmployes.AB, HistoriqueEmployes.CP, HistoriqueEmployes.EX, HistoriqueElements.RubId, Rubriques.Name AS RubName, HistoriqueElements.Valeur, HistoriqueElements.NombreDecimales, Rubriques.IsAutoCalculable, ";
+                    SqlStr += "Services.Name as SerName, Directions.Name as DirName,Departements.Name as DepName, Corps.Name as CorpsName ";
                     SqlStr += "FROM Corps INNER JOIN (Services INNER JOIN (Departements INNER JOIN (Directions INNER JOIN ((Rubriques INNER JOIN (HistoriqueElements INNER JOIN HistoriqueEmployes ON ";
                     SqlStr += "HistoriqueElements.Matr = HistoriqueEmployes.Id) ON Rubriques.Id = HistoriqueElements.RubId) INNER JOIN Fonctions ON HistoriqueEmployes.FonctionId = Fonctions.Id) ON ";
                     SqlStr += "Directions.Id = HistoriqueEmployes.DirId) ON Departements.Id = HistoriqueEmployes.DepId) ON Services.Id = HistoriqueEmployes.SerId) ON Corps.Id = HistoriqueEmployes.CorpId ";
-                    SqlStr += "WHERE (HistoriqueElements.AnneMois = '" + SqlText(this.AnneMois) + "') AND (Rubriques.Type=8))";
+                    SqlStr += "WHERE (HistoriqueElements.AnneMois = '" + SqlText(this.AnneMois) + "') AND (Rubriques.Type=8)";
 
                      // The ORDER BY must start with UniteId and then Rubriques.Name. The report
                      // breaks into groups whenever GHUnite's or GHRub's value changes, so unsorted
@@ -893,7 +894,7 @@ namespace torrizo.PEdition
     " Serif; vertical-align: middle; ";
             this.textBox3.SummaryGroup = "GHRub";
             this.textBox3.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
-            this.textBox3.SummaryType = DataDynamics.ActiveReports.SummaryType.PageTotal;
+            this.textBox3.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
             this.textBox3.Text = null;
             this.textBox3.Top = 0F;
             this.textBox3.Width = 1.114583F;
