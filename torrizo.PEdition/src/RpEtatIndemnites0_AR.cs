@@ -317,6 +317,7 @@ namespace torrizo.PEdition
 			// GHUnite
 			//
 			this.GHUnite.CanShrink = true;
+			this.GHUnite.DataField = "UniteId";
 			this.GHUnite.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
 																						  this.HeaderSubReport});
 			this.GHUnite.Height = 0.4F;
@@ -464,7 +465,7 @@ namespace torrizo.PEdition
 				"s Serif; vertical-align: middle; ";
 			this.textBox3.SummaryGroup = "GHRub";
 			this.textBox3.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
-			this.textBox3.SummaryType = DataDynamics.ActiveReports.SummaryType.PageTotal;
+			this.textBox3.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
 			this.textBox3.Text = null;
 			this.textBox3.Top = 0F;
 			this.textBox3.Width = 1.114583F;
@@ -704,7 +705,7 @@ namespace torrizo.PEdition
 
 					// Only allowance-type rubrics (Type=8) are kept, and only for the chosen
 					// month.
-					Query += "WHERE (HistoriqueElements.AnneMois = '"+SqlText(AnneMois)+"') AND (Rubriques.Type=8) ";
+					Query += "WHERE (HistoriqueElements.AnneMois = '"+SqlText(AnneMois)+"') AND (HistoriqueEmployes.AnneMois = '"+SqlText(AnneMois)+"') AND (Rubriques.Type=8) ";
 					if(IsGroupByFonction)
 					{
 						// The first two ORDER BY keys must stay UniteId then Rubriques.ArName.
