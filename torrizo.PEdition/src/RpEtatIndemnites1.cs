@@ -15,7 +15,7 @@ namespace torrizo.PEdition
     {
         private IHeader objHeaderSubReport;
         /// <summary>
-        /// Updated only by GHUnite_Format. It stays 0 until the first unit header is formatted.
+        /// Updated by GHUnite_Format and GHeader_Format from the current record's UniteId.
         /// </summary>
         private int currentUnite;
         /// <summary>
@@ -144,12 +144,13 @@ namespace torrizo.PEdition
                     strSql = strSql + "SELECT DISTINCT HistoriqueElements.UniteId, HistoriqueElements.Mois, HistoriqueElements.Matr, HistoriqueEmployes.Name, HistoriqueEmployes.Prenom, HistoriqueEmployes.DirId, ";
                     strSql += "HistoriqueEmployes.DepId, HistoriqueEmployes.BanqueId, HistoriqueEmployes.SerId, HistoriqueEmployes.CorpId,HistoriqueEmployes.FonctionId,Fonctions.Name as Fonction, HistoriqueEmployes.CaisseId, HistoriqueEmployes.GrilleId, ";
                     strSql += "HistoriqueEmployes.SituationFamille, HistoriqueEmployes.TypeSB, HistoriqueEmployes.NbrEnfant, HistoriqueEmployes.BM, HistoriqueEmployes.NumSS, ";
-                    strSql += "HistoriqueEmployes.AB, HistoriqueEmployes.CP, HistoriqueEmployes.EX, HistoriqueElements.RubId, Rubriques.Name AS RubName, HistoriqueElements.Valeur, HistoriqueElements.NombreDecimales, Rubriques.IsAutoCalculable ";
+                    strSql += "HistoriqueEmployes.AB, HistoriqueEmployes.CP, HistoriqueEmployes.EX, HistoriqueElements.RubId, Rubriques.Name AS RubName, HistoriqueElements.Valeur, HistoriqueElements.NombreDecimales, Rubriques.IsAutoCalculable, ";
+                    strSql += "Services.Name as SerName, Directions.Name as DirName,Departements.Name as DepName, Corps.Name as CorpsName ";
                     strSql += "FROM Corps INNER JOIN (Services INNER JOIN (Departements INNER JOIN (Directions INNER JOIN ((Rubriques INNER JOIN (HistoriqueElements INNER JOIN HistoriqueEmployes ON ";
                     strSql += "HistoriqueElements.Matr = HistoriqueEmployes.Id) ON Rubriques.Id = HistoriqueElements.RubId) INNER JOIN Fonctions ON HistoriqueEmployes.FonctionId = Fonctions.Id) ON ";
                     strSql += "Directions.Id = HistoriqueEmployes.DirId) ON Departements.Id = HistoriqueEmployes.DepId) ON Services.Id = HistoriqueEmployes.SerId) ON Corps.Id = HistoriqueEmployes.CorpId ";
                     // Only rubriques of Type 8 are selected in every mode.
-                    strSql = strSql + "WHERE (HistoriqueElements.AnneMois = '" + EscapeSql(AnneMois) + "') AND (Rubriques.Type=8))";
+                    strSql = strSql + "WHERE ((HistoriqueElements.AnneMois = '" + EscapeSql(AnneMois) + "') AND (Rubriques.Type=8))";
                     // The ORDER BY must follow the section nesting: unit, then allowance name,
                     // then month, then optionally function, then employee. A group section breaks
                     // each time its DataField value changes, so unsorted rows would split one
@@ -577,6 +578,7 @@ namespace torrizo.PEdition
         /// </summary>
         private void GHeader_Format(object sender, EventArgs e)
         {
+            currentUnite = (int)Fields["UniteId"].Value;
             if (ImprimerLogo)
             {
                 objHeaderSubReport = new BaseHeaderReport0(currentUnite);
