@@ -413,7 +413,7 @@ namespace torrizo.PEdition
     " Serif; vertical-align: middle; ";
             this.txtTotalEmp.SummaryGroup = "GHEmploye";
             this.txtTotalEmp.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
-            this.txtTotalEmp.SummaryType = DataDynamics.ActiveReports.SummaryType.PageTotal;
+            this.txtTotalEmp.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
             this.txtTotalEmp.Text = null;
             this.txtTotalEmp.Top = 0F;
             this.txtTotalEmp.Width = 1.1625F;
@@ -884,7 +884,7 @@ namespace torrizo.PEdition
                     strSql += "INNER JOIN Fonctions ON HistoriqueEmployes.FonctionId = Fonctions.Id ";
                     // Every value embedded in the SQL goes through SqlText, which doubles single
                     // quotes so a value cannot close the literal early.
-                    strSql = strSql + "WHERE ((HistoriqueElements.AnneMois = '" + SqlText(this.AnneMois) + "')  AND (Rubriques.Type=8))";
+                    strSql = strSql + "WHERE ((HistoriqueElements.AnneMois = '" + SqlText(this.AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(this.AnneMois) + "')  AND (Rubriques.Type=8))";
 
                     // The ORDER BY must follow the order of the group sections: unit first, then
                     // any grouping level, then job when grouping by job, then employee, then
