@@ -777,14 +777,14 @@ namespace torrizo.PEdition
                     sSQL += "HistoriqueEmployes.SituationFamille, HistoriqueEmployes.TypeSB, HistoriqueEmployes.NbrEnfant, HistoriqueEmployes.BM, HistoriqueEmployes.NumSS, ";
                     sSQL += "HistoriqueEmployes.AB, HistoriqueEmployes.CP, HistoriqueEmployes.EX, HistoriqueElements.RubId, Rubriques.ArName AS RubName, HistoriqueElements.Valeur, HistoriqueElements.NombreDecimales, Rubriques.IsAutoCalculable, ";
                     sSQL += "Services.ArName as SerName, Directions.ArName as DirName,Departements.ArName as DepName, Corps.ArName as CorpsName ";
-                    // All joins here are INNER, so an employee missing any of direction,
-                    // department, service, body or function drops out of this selection.
-                    sSQL += "FROM Corps INNER JOIN (Services INNER JOIN (Departements INNER JOIN (Directions INNER JOIN ((Rubriques INNER JOIN (HistoriqueElements INNER JOIN HistoriqueEmployes ON ";
-                    sSQL += "HistoriqueElements.Matr = HistoriqueEmployes.Id) ON Rubriques.Id = HistoriqueElements.RubId) INNER JOIN Fonctions ON HistoriqueEmployes.FonctionId = Fonctions.Id) ON ";
+                    // The RIGHT and LEFT joins keep employees missing any of direction,
+                    // department, service, body or function in this selection.
+                    sSQL += "FROM Corps RIGHT JOIN (Services RIGHT JOIN (Departements RIGHT JOIN (Directions RIGHT JOIN ((Rubriques INNER JOIN (HistoriqueElements INNER JOIN HistoriqueEmployes ON ";
+                    sSQL += "HistoriqueElements.Matr = HistoriqueEmployes.Id) ON Rubriques.Id = HistoriqueElements.RubId) LEFT JOIN Fonctions ON HistoriqueEmployes.FonctionId = Fonctions.Id) ON ";
                     sSQL += "Directions.Id = HistoriqueEmployes.DirId) ON Departements.Id = HistoriqueEmployes.DepId) ON Services.Id = HistoriqueEmployes.SerId) ON Corps.Id = HistoriqueEmployes.CorpId ";
-                    // Unlike the other branches, this one does not filter on UniteId or on the
-                    // month of HistoriqueEmployes, so it spans every unit.
-                    sSQL += "WHERE ((HistoriqueElements.AnneMois = '" + EscapeSql(AnneMois) + "') AND (Rubriques.Type=8))";
+                    // Unlike the other branches, this one does not filter on UniteId, so it
+                    // spans every unit.
+                    sSQL += "WHERE ((HistoriqueElements.AnneMois = '" + EscapeSql(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + EscapeSql(AnneMois) + "') AND (Rubriques.Type=8))";
                     if (IsGroupByFonction)
                     {
                         // The sort must start with UniteId and then Rubriques.ArName so that the
