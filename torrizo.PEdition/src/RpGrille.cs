@@ -293,7 +293,7 @@ namespace torrizo.PEdition
 			this.NumPageTxt.Left = 6.754167F;
 			this.NumPageTxt.Name = "NumPageTxt";
 			this.NumPageTxt.Style = "text-align: right; vertical-align: middle; ";
-			this.NumPageTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Page;
+			this.NumPageTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.All;
 			this.NumPageTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.PageCount;
 			this.NumPageTxt.Text = null;
 			this.NumPageTxt.Top = 0.03333333F;
