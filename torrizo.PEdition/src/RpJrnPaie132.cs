@@ -1452,6 +1452,7 @@ namespace torrizo.PEdition
                     jpRowSet.Add(objJpRow);
                 }
 
+                dt.Reset();
                 dt.Columns.Add("UniteId", typeof(int));
                 dt.Columns.Add("Mois", typeof(string));
                 dt.Columns.Add("MoisName", typeof(string));
