@@ -105,21 +105,21 @@ namespace torrizo.PEdition
 				case EnumEtatObjectSelection.Direction:
 					szCmdText += "SELECT DISTINCT HistoriqueElements.UniteId, HistoriqueElements.Mois,HistoriqueElements.Matr, HistoriqueEmployes.ArName as Name, HistoriqueEmployes.ArPrenom as Prenom, HistoriqueEmployes.NumSS, HistoriqueElements.RubId, Rubriques.ArName as RubName,Rubriques.Name as RbName, HistoriqueElements.Valeur, Rubriques.IsAutoCalculable ";
 					szCmdText += "FROM Rubriques INNER JOIN (HistoriqueElements INNER JOIN HistoriqueEmployes ON HistoriqueEmployes.Id=HistoriqueElements.Matr) ON Rubriques.Id=HistoriqueElements.RubId ";
-					szCmdText += "WHERE ((HistoriqueElements.UniteId= " + UniteId + ") AND (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') and (Employes.DirId  BetWeen '" + SqlText(this.debut) + "' and '" + SqlText(fin) + "')) ";
+					szCmdText += "WHERE ((HistoriqueElements.UniteId= " + UniteId + ") AND (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.DirId  BetWeen '" + SqlText(this.debut) + "' and '" + SqlText(fin) + "')) ";
 					szCmdText += "ORDER BY HistoriqueElements.UniteId, HistoriqueElements.Mois, HistoriqueElements.Matr, HistoriqueElements.RubId; ";
 					break;
 
 				case EnumEtatObjectSelection.Departement:
 					szCmdText += "SELECT DISTINCT HistoriqueElements.UniteId, HistoriqueElements.Mois,HistoriqueElements.Matr, HistoriqueEmployes.ArName as Name, HistoriqueEmployes.ArPrenom as Prenom, HistoriqueEmployes.NumSS, HistoriqueElements.RubId, Rubriques.ArName as RubName,Rubriques.Name as RbName, HistoriqueElements.Valeur, Rubriques.IsAutoCalculable ";
 					szCmdText += "FROM Rubriques INNER JOIN (HistoriqueElements INNER JOIN HistoriqueEmployes ON HistoriqueEmployes.Id=HistoriqueElements.Matr) ON Rubriques.Id=HistoriqueElements.RubId ";
-					szCmdText += "WHERE ((HistoriqueElements.UniteId= " + UniteId + ") AND (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') and (Employes.DepId  BetWeen '" + SqlText(this.debut) + "' and '" + SqlText(fin) + "')) ";
+					szCmdText += "WHERE ((HistoriqueElements.UniteId= " + UniteId + ") AND (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.DepId  BetWeen '" + SqlText(this.debut) + "' and '" + SqlText(fin) + "')) ";
 					szCmdText += "ORDER BY HistoriqueElements.UniteId, HistoriqueElements.Mois, HistoriqueElements.Matr, HistoriqueElements.RubId; ";
 					break;
 
 				case EnumEtatObjectSelection.Service:
 					szCmdText += "SELECT DISTINCT HistoriqueElements.UniteId, HistoriqueElements.Mois,HistoriqueElements.Matr, HistoriqueEmployes.ArName as Name, HistoriqueEmployes.ArPrenom as Prenom, HistoriqueEmployes.NumSS, HistoriqueElements.RubId, Rubriques.ArName as RubName,Rubriques.Name as RbName, HistoriqueElements.Valeur, Rubriques.IsAutoCalculable ";
 					szCmdText += "FROM Rubriques INNER JOIN (HistoriqueElements INNER JOIN HistoriqueEmployes ON HistoriqueEmployes.Id=HistoriqueElements.Matr) ON Rubriques.Id=HistoriqueElements.RubId ";
-					szCmdText += "WHERE ((HistoriqueElements.UniteId= " + UniteId + ") AND (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') and (Employes.SerId  BetWeen '" + SqlText(this.debut) + "' and '" + SqlText(fin) + "')) ";
+					szCmdText += "WHERE ((HistoriqueElements.UniteId= " + UniteId + ") AND (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.SerId  BetWeen '" + SqlText(this.debut) + "' and '" + SqlText(fin) + "')) ";
 					szCmdText += "ORDER BY HistoriqueElements.UniteId, HistoriqueElements.Mois, HistoriqueElements.Matr, HistoriqueElements.RubId; ";
 					break;
 
