@@ -374,7 +374,7 @@ namespace torrizo.PEdition
                 case EnumEtatObjectSelection.ToutUnite:
                     strQuery += "SELECT Rubriques.Compte, HistoriqueElements.RubId, Rubriques.Name, Sum(HistoriqueElements.Valeur) AS Valeur, Rubriques.Sens, HistoriqueElements.UniteId ";
                     strQuery += "FROM Rubriques INNER JOIN (HistoriqueEmployes INNER JOIN HistoriqueElements ON HistoriqueEmployes.Id = HistoriqueElements.Matr) ON Rubriques.Id = HistoriqueElements.RubId ";
-                    strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') ";
+                    strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueElements.UniteId=" + UniteId + ") ";
                     strQuery += "GROUP BY Rubriques.Compte, HistoriqueElements.RubId, Rubriques.Name, Rubriques.Sens, HistoriqueElements.UniteId, HistoriqueElements.MoisAnne ";
                     strQuery += "ORDER BY HistoriqueElements.UniteId,HistoriqueElements.RubId ";
 
@@ -508,7 +508,7 @@ namespace torrizo.PEdition
 			nbrPers = 0;
 			currentUnite = (int)this.Fields["UniteId"].Value;
 			torrizo.PBiz.GlobalDml bd = new torrizo.PBiz.GlobalDml();
-			nbrPers = (Convert.ToInt32(bd.GetObjectValue(strQuery1)));
+			nbrPers = (Convert.ToInt32(bd.GetObjectValue(strQuery1 + "AND (HistoriqueEmployes.UniteId=" + currentUnite + ") ")));
             EffectifLbl.Text = resourceManager.GetString("NombreEmploye", cultureInfo) + " : " + nbrPers;
             
             if (ImprimerLogo)
