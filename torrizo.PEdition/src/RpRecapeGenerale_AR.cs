@@ -252,9 +252,8 @@ namespace torrizo.PEdition
 			{
 				strQuery1 = string.Empty;
 				strQuery1 += "SELECT Count(*) AS nombre FROM HistoriqueEmployes ";
-				// This filter uses the Mois column and the mois value, not AnneMois as the other
-				// headcount queries do.
-				strQuery1 +="Where ((HistoriqueEmployes.UniteId=" + currentUnite + ") and (HistoriqueEmployes.Mois='" + SqlText(System.Convert.ToString(mois)) + "')) ";
+				// This filter uses AnneMois, as the other headcount queries do.
+				strQuery1 +="Where ((HistoriqueEmployes.UniteId=" + currentUnite + ") and (HistoriqueEmployes.AnneMois='" + SqlText(AnneMois) + "')) ";
 			}
 
 			torrizo.PBiz.GlobalDml NbrEmpObj = new torrizo.PBiz.GlobalDml();
