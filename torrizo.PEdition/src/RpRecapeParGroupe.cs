@@ -741,11 +741,11 @@ namespace torrizo.PEdition
             nbrPers = 0;
             int _GroupeSociale = (int)this.Fields["GroupeSociale"].Value;
 
-            // strQuery1 is extended with this category's filter only for this call. It is restored
+            // strQuery1 is extended with this establishment's and category's filter only for this call. It is restored
             // right after the query, so the next group header appends to the base query and not to
             // clauses left by earlier groups.
             string strQuery2 = strQuery1;
-            strQuery1 += " and (GroupeSociale = " + _GroupeSociale + ")";
+            strQuery1 += " and (UniteId = " + (int)this.Fields["UniteId"].Value + ") and (GroupeSociale = " + _GroupeSociale + ")";
             GlobalDml dml2 = new GlobalDml();
             // Convert.ToInt32 accepts whatever numeric type the COUNT(*) scalar comes back as.
             nbrPers = Convert.ToInt32(dml2.GetObjectValue(strQuery1));
