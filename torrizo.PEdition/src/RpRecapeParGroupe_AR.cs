@@ -499,8 +499,8 @@ namespace torrizo.PEdition
                     // for the same reason.
                     strQuery += "ORDER BY HistoriqueEmployes.UniteId, HistoriqueEmployes.GroupeSociale, HistoriqueElements.RubId ";
 
-                    // strQuery1 holds only the base filter for the count. The category condition
-                    // is added per header in GhGroupe_Format.
+                    // strQuery1 holds only the base filter for the count. The unit and category
+                    // conditions are added per header in GhGroupe_Format.
                     strQuery1 += "SELECT Count(*) AS nombre FROM HistoriqueEmployes ";
                     strQuery1 += "Where (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') ";
                     #endregion
@@ -743,10 +743,10 @@ namespace torrizo.PEdition
             nbrPers = 0;
             Int32 gr = (Int32)Fields["GroupeSociale"].Value;
             string s = strQuery1;
-            // The category filter is added to the count query only for this call, and line 701
+            // The unit and category filters are added to the count query only for this call, and line 701
             // puts the saved text back. Without that restore, each new category would stack
             // another "GroupeSociale =" condition on top of the previous ones.
-            strQuery1 += " and (GroupeSociale = " + gr + ")";
+            strQuery1 += " and (UniteId = " + (Int32)Fields["UniteId"].Value + ") and (GroupeSociale = " + gr + ")";
             torrizo.PBiz.GlobalDml gb = new torrizo.PBiz.GlobalDml();
             // The employee count comes from its own query on HistoriqueEmployes, separate from the
             // pay-item totals. It is run once per category header, so it is repeated on each page
