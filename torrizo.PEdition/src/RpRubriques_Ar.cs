@@ -149,7 +149,7 @@ namespace torrizo.PEdition
             // Sens is read as a number: 1 prints "+", 2 prints "-", and any other value, including
             // zero, prints nothing. A null from the database converts to 0 and so stays blank,
             // while non-numeric text makes Convert.ToInt32 throw.
-            int _sens = Convert.ToInt32(this.Fields["Sens"].Value);
+            int _sens = this.Fields["Sens"].Value is DBNull ? 0 : Convert.ToInt32(this.Fields["Sens"].Value);
             if (_sens == 1)
             {
                 SensTxt.Text = "+";
