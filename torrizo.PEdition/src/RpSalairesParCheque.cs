@@ -637,7 +637,7 @@ namespace torrizo.PEdition {
             this.TotMantantTxt.Style = "ddo-char-set: 0; text-align: right; font-size: 9pt; font-family: 'Verdana'; vertical-align: middle; ";
             this.TotMantantTxt.SummaryGroup = "GHUnite";
             this.TotMantantTxt.SummaryRunning = SummaryRunning.Group;
-            this.TotMantantTxt.SummaryType = SummaryType.PageTotal;
+            this.TotMantantTxt.SummaryType = SummaryType.SubTotal;
             this.TotMantantTxt.Text = null;
             this.TotMantantTxt.Top = 0F;
             this.TotMantantTxt.Width = 1.2F;
