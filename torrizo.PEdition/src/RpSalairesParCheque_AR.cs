@@ -144,7 +144,7 @@ namespace torrizo.PEdition
                     break;
                 case EnumEtatObjectSelection.Departement:
                     strQuery += "SELECT DISTINCT HistoriqueEmployes.UniteId, HistoriqueEmployes.Mois,'" + SqlText(moisName) + "' as MoisName, HistoriqueElements.Matr, ";
-                    strQuery += "HistoriqueEmployes.Name as Nom, HistoriqueEmployes.ArPrenom as Prenom, HistoriqueElements.RubId, ";
+                    strQuery += "HistoriqueEmployes.ArName as Nom, HistoriqueEmployes.ArPrenom as Prenom, HistoriqueElements.RubId, ";
                     strQuery += "Rubriques.ArName AS RubName, HistoriqueElements.Valeur as Valeur, HistoriqueEmployes.ModePaiement, HistoriqueEmployes.BanqueId, Banques.ArName as BanqueName,Banques.AgenceId ,Banques.ArVille as BanqueVille, HistoriqueEmployes.CompteBanque as Compte ";
                     strQuery += "FROM Rubriques INNER JOIN ((HistoriqueEmployes LEFT JOIN Banques ON HistoriqueEmployes.BanqueId = Banques.Id) INNER JOIN HistoriqueElements ON HistoriqueEmployes.Id = HistoriqueElements.Matr) ON Rubriques.Id = HistoriqueElements.RubId ";
                     strQuery += "WHERE ((HistoriqueEmployes.UniteId=" + UniteId + ") AND (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueElements.RubId='G0002') AND (HistoriqueEmployes.ModePaiement=2) and (HistoriqueEmployes.DepId  BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "')) ";
