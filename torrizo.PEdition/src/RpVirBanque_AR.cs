@@ -542,7 +542,7 @@ namespace torrizo.PEdition
 				"mily: \'Verdana\'; vertical-align: middle; ";
 			this.TotalValeurTxt.SummaryGroup = "GHBanque";
 			this.TotalValeurTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
-			this.TotalValeurTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.PageTotal;
+			this.TotalValeurTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
 			this.TotalValeurTxt.Text = null;
 			this.TotalValeurTxt.Top = 0F;
 			this.TotalValeurTxt.Width = 1.2F;
