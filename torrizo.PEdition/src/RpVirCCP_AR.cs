@@ -793,7 +793,7 @@ namespace torrizo.PEdition
             this.TotalValeurTxt.Style = "ddo-char-set: 0; text-align: right; font-weight: bold; font-size: 8.25pt; font-family: 'Verdana'; vertical-align: middle; ";
             this.TotalValeurTxt.SummaryGroup = "GHBanque";
             this.TotalValeurTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
-            this.TotalValeurTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.PageTotal;
+            this.TotalValeurTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
             this.TotalValeurTxt.Text = null;
             this.TotalValeurTxt.Top = 0F;
             this.TotalValeurTxt.Width = 1.2F;
