@@ -168,7 +168,7 @@ namespace torrizo.PUI
                 objDataGrid.Columns["Name"].ReadOnly = true; 
 
                 objDataGrid.Columns["AgenceId"].HeaderText = DrarezaString.CodeAgence;
-                objDataGrid.Columns["Agence"].ReadOnly = true;
+                objDataGrid.Columns["AgenceId"].ReadOnly = true;
                
 
                 objDataGrid.Columns["Ville"].HeaderText = DrarezaString.Ville;
@@ -218,7 +218,7 @@ namespace torrizo.PUI
                 objDataGrid.Columns["ArName"].ReadOnly = true;
 
                 objDataGrid.Columns["AgenceId"].HeaderText = DrarezaString.CodeAgence;
-                objDataGrid.Columns["Agence"].ReadOnly = true;
+                objDataGrid.Columns["AgenceId"].ReadOnly = true;
                 
                 objDataGrid.Columns["ArVille"].HeaderText = DrarezaString.Ville;
                 objDataGrid.Columns["ArVille"].ReadOnly = true;
@@ -355,7 +355,6 @@ namespace torrizo.PUI
                 case Keys.F3:
                     objDataGrid.CancelEdit();
                     bindingNavigatorMovePreviousItem.PerformClick();
-                    MovePrevious();
                     isKeyDataHaveAction = true;
                     break;
 
@@ -665,7 +664,7 @@ namespace torrizo.PUI
 
                 if (this.objBindingSource.Count > 0)
                 {
-                    objDataDml.objData.Id = objDataGrid.dt.Rows[this.objBindingSource.Position]["ID"].ToString();
+                    objDataDml.objData.Id = ((DataRowView)this.objBindingSource.Current)["ID"].ToString();
                 }
 
                 // The employee lookup uses whatever code is in objData.Id, which is only refreshed
@@ -688,7 +687,7 @@ namespace torrizo.PUI
                         {
                             // The code is read again after the confirmation, and the table is
                             // cleared and refilled so the deleted row disappears from the grid.
-                            objDataDml.objData.Id = objDataGrid.dt.Rows[this.objBindingSource.Position]["ID"].ToString();
+                            objDataDml.objData.Id = ((DataRowView)this.objBindingSource.Current)["ID"].ToString();
                             objDataDml.Delete();
                             this.objDataGrid.dt.Clear();
                             this.objDataGrid.da.Fill(this.objDataGrid.dt);
@@ -721,7 +720,7 @@ namespace torrizo.PUI
                     FrmEditBanque frm = new FrmEditBanque();
                     frm.ParentUC = this;
                     DBTools.SetRighToLeft(frm);
-                    frm.ID = objDataGrid.dt.Rows[this.objBindingSource.Position]["ID"].ToString();
+                    frm.ID = ((DataRowView)this.objBindingSource.Current)["ID"].ToString();
 
 					frm.EditType = TypeOfEdit.Modification;					
                     frm.ShowDialog(this);
