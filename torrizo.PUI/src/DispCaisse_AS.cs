@@ -308,7 +308,6 @@ namespace torrizo.PUI
                 case Keys.F3:
                     this.objDataGrid.CancelEdit();
                     this.bindingNavigatorMovePreviousItem.PerformClick();
-                    MovePrevious();
                     result = true;
                     break;
                 case Keys.F4:
@@ -453,12 +452,12 @@ namespace torrizo.PUI
 
             if (SearchTypeIndex == 0)
             {
-                // Returns the first match in dt.Rows order, which is the load order and not the
-                // grid's sorted order. The match is case-insensitive and on prefix only. -1 means
+                // Returns the first match in the BindingSource order, which is the grid's sorted
+                // order. The match is case-insensitive and on prefix only. -1 means
                 // nothing matched: a message is shown and the current row is left where it was.
-                foreach (DataRow Row in this.objDataGrid.dt.Rows)
+                foreach (DataRowView Row in this.objBindingSource)
                 {
-                    string tmp = Row.ItemArray[idIndex].ToString();
+                    string tmp = Row.Row.ItemArray[idIndex].ToString();
                     IsFind = tmp.StartsWith(sTxt, StringComparison.CurrentCultureIgnoreCase);
                     if (IsFind)
                     {
@@ -470,9 +469,9 @@ namespace torrizo.PUI
             }
             else
             {
-                foreach (DataRow Row in this.objDataGrid.dt.Rows)
+                foreach (DataRowView Row in this.objBindingSource)
                 {
-                    string tmp = Row.ItemArray[nameIndex].ToString();
+                    string tmp = Row.Row.ItemArray[nameIndex].ToString();
                     IsFind = tmp.StartsWith(sTxt, StringComparison.CurrentCultureIgnoreCase);
                     if (IsFind)
                     {
