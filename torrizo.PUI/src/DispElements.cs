@@ -190,30 +190,29 @@ namespace torrizo.PUI
                 {
                     row.Activation = Activation.ActivateOnly;
                 }
-                // Zero amounts are set to DBNull so those cells show blank. This only works on
-                // freshly bound rows: Convert.ToDecimal throws on a cell that already holds
-                // DBNull.
-                if (Convert.ToDecimal(row.Cells["Base"].Value) == 0)
+                // Zero amounts are set to DBNull so those cells show blank. Cells that already
+                // hold DBNull are skipped.
+                if (row.Cells["Base"].Value != DBNull.Value && Convert.ToDecimal(row.Cells["Base"].Value) == 0)
                 {
                     row.Cells["Base"].Value = DBNull.Value;
                 }
-                if (Convert.ToDecimal(row.Cells["Taux"].Value) == 0)
+                if (row.Cells["Taux"].Value != DBNull.Value && Convert.ToDecimal(row.Cells["Taux"].Value) == 0)
                 {
                     row.Cells["Taux"].Value = DBNull.Value;
                 }
-                if (Convert.ToDecimal(row.Cells["Gain"].Value) == 0)
+                if (row.Cells["Gain"].Value != DBNull.Value && Convert.ToDecimal(row.Cells["Gain"].Value) == 0)
                 {
                     row.Cells["Gain"].Value = DBNull.Value;
                 }
-                if (Convert.ToDecimal(row.Cells["Retenue"].Value) == 0)
+                if (row.Cells["Retenue"].Value != DBNull.Value && Convert.ToDecimal(row.Cells["Retenue"].Value) == 0)
                 {
                     row.Cells["Retenue"].Value = DBNull.Value;
                 }
-                if (Convert.ToDecimal(row.Cells["GainAbs"].Value) == 0)
+                if (row.Cells["GainAbs"].Value != DBNull.Value && Convert.ToDecimal(row.Cells["GainAbs"].Value) == 0)
                 {
                     row.Cells["GainAbs"].Value = DBNull.Value;
                 }
-                if (Convert.ToDecimal(row.Cells["RetenueAbs"].Value) == 0)
+                if (row.Cells["RetenueAbs"].Value != DBNull.Value && Convert.ToDecimal(row.Cells["RetenueAbs"].Value) == 0)
                 {
                     row.Cells["RetenueAbs"].Value = DBNull.Value;
                 }
@@ -404,7 +403,7 @@ namespace torrizo.PUI
 
             // Exceptional absences and paid leave are always labelled in days, whatever TypeSB is.
             AbsExLbl.Text = AbsExLbl.Text + "(" + DrarezaString.Jours + ")";
-            CpLbl.Text = CpLbl.Text + "(" + DrarezaString.Jours + ")";
+            CpLbl.Text = DrarezaString.CongePaye + "(" + DrarezaString.Jours + ")";
 
             AbsenceDML objDalAbsence = new AbsenceDML();
             objDalAbsence.FillObject(CurrentEmploye);
