@@ -313,9 +313,9 @@ namespace torrizo.PUI
             int i = 0;
             if (SearchTypeIndex == 0)//Recherche par Id
             {
-                foreach (UltraGridRow Row in objDataGrid.Rows)
+                foreach (DataRowView Row in objBindingSource)
                 {
-                    string recName = Row.Cells[idIndex].Value.ToString();
+                    string recName = Row[idIndex].ToString();
                     Found = recName.StartsWith(SearchText, StringComparison.CurrentCultureIgnoreCase);
                     if (Found == true)
                     {
@@ -327,9 +327,9 @@ namespace torrizo.PUI
             }
             else
             {
-                foreach (UltraGridRow Row in objDataGrid.Rows)
+                foreach (DataRowView Row in objBindingSource)
                 {
-                    string recName = Row.Cells[idIndex].Value.ToString();
+                    string recName = Row[torrizo.Tools.DBTools.currentLang == LanguageTypes.Frensh ? "Name" : "ArName"].ToString();
                     Found = recName.StartsWith(SearchText, StringComparison.CurrentCultureIgnoreCase);
                     if (Found == true)
                     {
