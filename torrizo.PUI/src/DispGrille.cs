@@ -301,7 +301,7 @@ namespace torrizo.PUI
 
                 foreach (DataGridViewColumn col in objDataGrid.Columns)
                 {
-                    if (col.Name != "UniteArName" && col.Name != "GrilleId" && col.Name != "Cat" && col.Name != "Sect" && col.Name != "Echelon" && col.Name != "IndiceMin" && col.Name != "Valeur")
+                    if (col.Name != "UniteArName" && col.Name != "IEP" && col.Name != "GrilleId" && col.Name != "Cat" && col.Name != "Sect" && col.Name != "Echelon" && col.Name != "IndiceMin" && col.Name != "Valeur")
                     {
                         col.Visible = false;
                     }
@@ -444,7 +444,6 @@ namespace torrizo.PUI
                 case Keys.F3:
                     objDataGrid.CancelEdit();
                     bindingNavigatorMovePreviousItem.PerformClick();
-                    MovePrevious();
                     handle = true;
                     break;
                 case Keys.F4:
