@@ -311,7 +311,6 @@ namespace torrizo.PUI
                 case Keys.F3:
                     this.objDataGrid.CancelEdit();
                     this.bindingNavigatorMovePreviousItem.PerformClick();
-                    MovePrevious();
                     flag = true;
                     break;
 
@@ -460,10 +459,10 @@ namespace torrizo.PUI
             int CurrentPosition = objBindingSource.Position;
             if (SearchTypeIndex == 0)
             {
-                // These are the DataTable's rows in storage order, not the grid's sorted order.
-                foreach (DataRow dr in objDataGrid.dt.Rows)
+                // These are the BindingSource's rows in the grid's displayed (sorted) order.
+                foreach (DataRowView dr in objBindingSource)
                 {
-                    String strData = dr.ItemArray[idIndex].ToString();
+                    String strData = dr.Row.ItemArray[idIndex].ToString();
                     flag = strData.StartsWith(strSearch, StringComparison.CurrentCultureIgnoreCase);
                     if (flag)
                     {
@@ -475,9 +474,9 @@ namespace torrizo.PUI
             }
             else
             {
-                foreach (DataRow dr in objDataGrid.dt.Rows)
+                foreach (DataRowView dr in objBindingSource)
                 {
-                    String strData = dr.ItemArray[nameIndex].ToString();
+                    String strData = dr.Row.ItemArray[nameIndex].ToString();
                     flag = strData.StartsWith(strSearch, StringComparison.CurrentCultureIgnoreCase);
                     if (flag)
                     {
