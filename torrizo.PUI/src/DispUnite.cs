@@ -339,7 +339,6 @@ namespace torrizo.PUI
                 case Keys.F3:
                     objDataGrid.CancelEdit();
                     bindingNavigatorMovePreviousItem.PerformClick();
-                    MovePrevious();
                     isProcessed = true;
                     break;
 
