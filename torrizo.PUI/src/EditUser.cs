@@ -591,7 +591,7 @@ namespace torrizo.PUI
                     DialogResult dr = MessageBox.Show(DrarezaMessage.DeleteYesOrNot, DrarezaString.SupprimerTooltip, MessageBoxButtons.YesNo);
                     if (dr == DialogResult.Yes && objBindingSource.Count > 0)
                     {
-                        objDataDml.objData.Id = Convert.ToInt32(objDataGrid.dt.Rows[objBindingSource.Position]["ID"]);
+                        objDataDml.objData.Id = Convert.ToInt32(((DataRowView)objBindingSource.Current)["ID"]);
                         objDataDml.Delete();
                         objDataGrid.dt.Clear();
                         objDataGrid.da.Fill(objDataGrid.dt);
@@ -609,7 +609,7 @@ namespace torrizo.PUI
                 {
                     FrmEditUser _FrmEditUser = new FrmEditUser();
                     DBTools.SetRighToLeft(_FrmEditUser);
-                    _FrmEditUser.ID = (int)objDataGrid.dt.Rows[objBindingSource.Position]["ID"];
+                    _FrmEditUser.ID = (int)((DataRowView)objBindingSource.Current)["ID"];
                     _FrmEditUser.EditType = TypeOfEdit.Modification;
                     _FrmEditUser.ParentUC = this;
                     _FrmEditUser.ShowDialog(this);
@@ -822,6 +822,7 @@ namespace torrizo.PUI
             this.SearchTxt.Name = "SearchTxt";
             this.SearchTxt.Size = new Size(474, 21);
             this.SearchTxt.TabIndex = 2;
+            this.SearchTxt.TextChanged += new EventHandler(this.SearchTxt_TextChanged);
             // 
             // panelTop
             // 
