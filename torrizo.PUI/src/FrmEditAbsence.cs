@@ -200,8 +200,8 @@ namespace torrizo.PUI
                 BaseMensLbl.Text = torrizo.ElbeRel.Properties.DrarezaString.NombreDeJoursParMois;
                 AbsenceLbl.Text = torrizo.ElbeRel.Properties.DrarezaString.Absence + "(" + torrizo.ElbeRel.Properties.DrarezaString.Jours + ")";
             }
-            // Exceptional absences are labelled in days even for hourly pay, though Valider adds
-            // them to the hours without conversion.
+            // Exceptional absences are labelled in days even for hourly pay; Valider converts
+            // them to hours with HPJ.
             AbsExLbl.Text = torrizo.ElbeRel.Properties.DrarezaString.AbsencesExceptionnelles + "(" + torrizo.ElbeRel.Properties.DrarezaString.Jours + ")";
             CongeLbl.Text = torrizo.ElbeRel.Properties.DrarezaString.NombreDeJoursDeConge;
             if (this.EditType == TypeOfEdit.Creation)
@@ -258,6 +258,7 @@ namespace torrizo.PUI
                     ParentUC.RefreshData();
                     ExitDossier();
                 }
+                this.DialogResult = DialogResult.OK;
             }
         }
         private bool Valider()
@@ -287,7 +288,7 @@ namespace torrizo.PUI
                 _err++;
             }
             else if (objDataDml.objData.TypeSB == 0 &&
-                (objDataDml.objData.AB + objDataDml.objData.EX + objDataDml.objData.CP * objDataDml.objData.UniteObject.HPJ) > objDataDml.objData.UniteObject.HPM)
+                (objDataDml.objData.AB + objDataDml.objData.EX * objDataDml.objData.UniteObject.HPJ + objDataDml.objData.CP * objDataDml.objData.UniteObject.HPJ) > objDataDml.objData.UniteObject.HPM)
             {
                 errorProvider1.SetError(AbsencesTxt, strErreur);
                 errorProvider1.SetError(AbsExTxt, strErreur);
@@ -311,10 +312,8 @@ namespace torrizo.PUI
 
         private void OkBtn_Click(object sender, EventArgs e)
         {
+            // InsertUpdate sets DialogResult to OK only when Valider succeeded.
             InsertUpdate();
-            // DialogResult is set even when Valider failed, so callers cannot rely on OK alone to
-            // mean the values were saved.
-            this.DialogResult = DialogResult.OK;
         }
 
         private void CancelBtn_Click(object sender, EventArgs e)
