@@ -181,6 +181,9 @@ namespace torrizo.PUI
             objDataDml.objData.ArName = string.Empty;
             objDataDml.objData.Ville = string.Empty;
             objDataDml.objData.ArVille = string.Empty;
+            objDataDml.objData.AgenceId = string.Empty;
+            objDataDml.objData.Agence = string.Empty;
+            objDataDml.objData.ArAgence = string.Empty;
           
         }
 
