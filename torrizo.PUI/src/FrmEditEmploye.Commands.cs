@@ -916,9 +916,9 @@ namespace torrizo.PUI
                 string Champ = string.Empty;
                 if (System.Globalization.CultureInfo.CurrentUICulture.Name == FRENCH)
                 {
-                    // The cash-office combo is keyed by NumAgence, not ID. The search form,
-                    // however, lists ID, so an ID returned from the search goes into the combo as
-                    // text.
+                    // The cash-office combo is keyed by NumAgence, not ID. The search form
+                    // lists ID, so the ID it returns is turned into its NumAgence before it goes
+                    // into the combo as text.
                     Champ = "SELECT NumAgence,Name From Caisses ORDER BY ID";
                 }
                 else
@@ -959,7 +959,7 @@ namespace torrizo.PUI
             PopulateCaisseSS();
             if (idFind != string.Empty)
             {
-                ((Control)CmbCaisseSS).Text = idFind;
+                ((Control)CmbCaisseSS).Text = new CaisseDML().GetAgenceNum(idFind);
             }
             else
             {
