@@ -33,7 +33,7 @@ namespace torrizo.PUI
                     // After deleting the active entry, the employee's status is rebuilt from the
                     // latest remaining history entry, found by GetLastId on the same Matr. That
                     // entry's SortieId becomes both the stored status and the combo value.
-                    if (DataDML.objData.SortieId != 0 || DataDML.objData.SortieId == null)
+                    if (DataDML.objData.SortieId.GetValueOrDefault() != 0)
                     {
                         // A non-zero status is written with that entry's exit and planned return
                         // dates. The in-memory DateSortie and DateReprise are then cleared.
@@ -47,14 +47,14 @@ namespace torrizo.PUI
                         // With status 0, UpdateStatus is called with null dates. The entry's dates
                         // are instead copied into DateSortie and DateReprise on the in-memory
                         // record.
-                        objDataDml.UpdateStatus(objDataDml.objData.Id, DataDML.objData.SortieId.Value, null, null);
+                        objDataDml.UpdateStatus(objDataDml.objData.Id, DataDML.objData.SortieId.GetValueOrDefault(), null, null);
                         objDataDml.objData.DateSortie = DataDML.objData.DtEntreSortie;
                         objDataDml.objData.DateReprise = DataDML.objData.DtReprisePrevu;
                     }
                     // Status and CmbStatus are set only after UpdateStatus has run, so the combo
                     // reflects the state already sent to UpdateStatus.
-                    objDataDml.objData.Status = DataDML.objData.SortieId.Value;
-                    CmbStatus.Value = DataDML.objData.SortieId.Value;
+                    objDataDml.objData.Status = DataDML.objData.SortieId.GetValueOrDefault();
+                    CmbStatus.Value = DataDML.objData.SortieId.GetValueOrDefault();
 
                     // The status history grid is reloaded so the deleted row disappears and the
                     // new last entry is shown.
