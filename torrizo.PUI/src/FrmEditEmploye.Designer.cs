@@ -166,8 +166,8 @@ namespace torrizo.PUI
             this.EmailLbl.Text = DrarezaString.AdresseEmailEmploye;
             this.NameLbl.Text = resourceManager.GetString("Name", cultureInfoFr);
             this.PrenomLbl.Text = resourceManager.GetString("Prenom", cultureInfoFr);
-            this.ArNameLbl.Text = resourceManager.GetString("Prenom", cultureInfoAr);
-            this.ArPrenomLbl.Text = resourceManager.GetString("Name", cultureInfoAr);
+            this.ArNameLbl.Text = resourceManager.GetString("Name", cultureInfoAr);
+            this.ArPrenomLbl.Text = resourceManager.GetString("Prenom", cultureInfoAr);
             this.PhotoAddBtn.Image = DrarezaImg.AddImage;
             this.PhotoAddBtn.Text = " (" + DrarezaString.f8 + ")";
             this.PhotoDeleteBtn.Image = DrarezaImg.DeleteImage;
