@@ -527,9 +527,10 @@ namespace torrizo.PUI
 
         private void IndiceTxt_Enter(object sender, EventArgs e)
         {
-            // Each time the field gets focus its value is reset to 0. Through the binding this
-            // also sets ValIndiceMin to 0, so leaving the field without typing saves 0.
-            IndiceTxt.NumericValue = 0;
+            // For a new entry, each time the field gets focus its value is reset to 0. Through the
+            // binding this also sets ValIndiceMin to 0. In update mode the stored value is kept.
+            if (EditType == TypeOfEdit.Creation)
+                IndiceTxt.NumericValue = 0;
         }
 
         #region Windows Form Designer generated code
