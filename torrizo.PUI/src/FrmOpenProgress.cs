@@ -40,13 +40,15 @@ namespace torrizo.PUI
             Dossier = torrizo.Tools.DBTools.currentDossierName;
             // Traitement runs on the UI thread, because Invoke marshals it there and blocks this
             // worker thread until it returns. The current file is therefore fully processed before
-            // the system file starts. An exception from Traitement is rethrown here by Invoke;
-            // only the Close call below sits inside a try.
-            this.Invoke(new TraitementCallback(this.Traitement), new object[] { Dossier,false});
+            // the system file starts. An exception from Traitement is rethrown here by Invoke and
+            // caught, so that the form still closes.
+            try { this.Invoke(new TraitementCallback(this.Traitement), new object[] { Dossier,false}); }
+            catch { }
        
             Dossier = torrizo.Tools.DBTools.SystemDossierName;
             // The system file is processed second, with issystem true.
-            this.Invoke(new TraitementCallback(this.Traitement), new object[] { Dossier, true });
+            try { this.Invoke(new TraitementCallback(this.Traitement), new object[] { Dossier, true }); }
+            catch { }
             
             try
             {
@@ -434,6 +436,24 @@ namespace torrizo.PUI
             b = objGlbDml.IsExist_Columns("Employes", "CorpId");
             if (!b)
             {
+                if (!objGlbDml.IsExist_Columns("Rubriques", "IsUpdated2"))
+                {
+                    s = "ALTER TABLE Rubriques ADD IsUpdated2 YESNO Default NO";
+                    objGlbDml.InsertUpdateDelete(s);
+
+                    s = "UPDATE Rubriques SET IsUpdated2 = NO";
+                    objGlbDml.InsertUpdateDelete(s);
+                }
+
+                if (!objGlbDml.IsExist_Columns("Rubriques", "IsUpdated1"))
+                {
+                    s = "ALTER TABLE Rubriques ADD IsUpdated1 YESNO Default NO";
+                    objGlbDml.InsertUpdateDelete(s);
+
+                    s = "UPDATE Rubriques SET IsUpdated1 = NO";
+                    objGlbDml.InsertUpdateDelete(s);
+                }
+
                 // If the query fails (ok is false) or returns no rows, the formula loop is
                 // skipped. The rest of the block still runs.
                 s = "SELECT * From Rubriques where IsUpdated2 = FALSE";
@@ -833,7 +853,7 @@ namespace torrizo.PUI
                 s = "ALTER TABLE HistoriqueElements ADD UniteId INTEGER  NOT NULL DEFAULT 0";
                 objGlbDml.InsertUpdateDelete(s);
 
-                s = "UPDATE Employes INNER JOIN Elements ON Employes.Id = Elements.Matr SET HistoriqueElements.UniteId = [Employes].[UniteId]";
+                s = "UPDATE Employes INNER JOIN HistoriqueElements ON Employes.Id = HistoriqueElements.Matr SET HistoriqueElements.UniteId = [Employes].[UniteId]";
                 objGlbDml.InsertUpdateDelete(s);
             }
 
@@ -882,10 +902,10 @@ namespace torrizo.PUI
             // The exercise year fills any missing period bounds. For example, "2023" gives
             // 01/01/2023 to 31/12/2023.
             string Exercice= objGlbDml.GetExercice();
-            s = "UPDATE Dossier SET PeriodeDebut = '01/01/" + Exercice + "' where ( PeriodeDebut = null)";
+            s = "UPDATE Dossier SET PeriodeDebut = '01/01/" + Exercice + "' where ( PeriodeDebut IS NULL)";
             objGlbDml.InsertUpdateDelete(s);
 
-            s = "UPDATE Dossier SET PeriodeFin = '31/12/" + Exercice  + "' where ( PeriodeFin = null)";
+            s = "UPDATE Dossier SET PeriodeFin = '31/12/" + Exercice  + "' where ( PeriodeFin IS NULL)";
             objGlbDml.InsertUpdateDelete(s);
             b = objGlbDml.IsExist_Columns("Unites", "TypeDAS");
             if (!b)
