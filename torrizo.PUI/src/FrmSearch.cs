@@ -1069,6 +1069,8 @@ namespace torrizo.PUI
             private void SelectItem()
             {
                 // Acquisition du DataGridView
+                if (this.objDataGrid.CurrentRow == null || this.objDataGrid.CurrentRow.IsNewRow)
+                    return;
                 ID = this.objDataGrid.CurrentRow.Cells["ID"].Value.ToString();  
             }
 
