@@ -807,8 +807,8 @@ namespace torrizo.UI
         }
 
         /// <summary>
-        /// Prefix match, case-insensitive under the current culture, over the underlying table
-        /// rows. SearchTypeIndex 0 searches by code; any other value searches by name. An empty
+        /// Prefix match, case-insensitive under the current culture, over the rows in display
+        /// order. SearchTypeIndex 0 searches by code; any other value searches by name. An empty
         /// SearchTxt matches the first row. When nothing matches, a not-found message is shown and
         /// the position is left unchanged.
         /// </summary>
@@ -825,9 +825,9 @@ namespace torrizo.UI
             if (SearchTypeIndex == 0)
             {
 
-                foreach (DataRow row in objDataGrid.dt.Rows)
+                foreach (DataRowView row in objBindingSource)
                 {
-                    s = row.ItemArray[this.idIndex].ToString();
+                    s = row.Row.ItemArray[this.idIndex].ToString();
                     found = s.StartsWith(str, System.StringComparison.CurrentCultureIgnoreCase);
                     if (found)
                     {
@@ -840,9 +840,9 @@ namespace torrizo.UI
             }
             else
             {
-                foreach (DataRow row in objDataGrid.dt.Rows)
+                foreach (DataRowView row in objBindingSource)
                 {
-                    s = row.ItemArray[this.nameIndex].ToString();
+                    s = row.Row.ItemArray[this.nameIndex].ToString();
                     found = s.StartsWith(str, System.StringComparison.CurrentCultureIgnoreCase);
                     if (found)
                     {
@@ -1104,11 +1104,11 @@ namespace torrizo.UI
                     string s;
                     foreach (DataGridViewRow row in objDataGrid.Rows)
                     {
-                        // Takes the first row, in display order, whose Id starts with the clicked
+                        // Takes the first row, in display order, whose Id equals the clicked
                         // Id. The row count walked so far becomes the binding source position.
                         s = row.Cells["Id"].Value.ToString();
 
-                        if (s.StartsWith(clickedId, System.StringComparison.CurrentCultureIgnoreCase))
+                        if (s == clickedId)
                         {
                             if (foundIndex == -1)
                                 break;
