@@ -423,7 +423,7 @@ namespace torrizo.UI
             }
         }
         /// <summary>
-        /// Walks dt.Rows in table order and moves to the first row whose code or name starts with
+        /// Walks the rows in displayed order and moves to the first row whose code or name starts with
         /// the text, ignoring case. SearchTypeIndex 0 means code and any other value means name.
         /// When nothing matches it shows a message and leaves the position unchanged.
         /// </summary>
@@ -438,7 +438,7 @@ namespace torrizo.UI
 
             if (SearchTypeIndex == 0)
             {
-                foreach (DataRow row in objDataGrid.dt.Rows)
+                foreach (DataRow row in objBindingSource.Cast<DataRowView>().Select(v => v.Row))
                 {
                     string SearchField = row.ItemArray[idIndex].ToString();
                     found = SearchField.StartsWith(strSearch, StringComparison.CurrentCultureIgnoreCase);
@@ -452,7 +452,7 @@ namespace torrizo.UI
             }
             else
             {
-                foreach (DataRow row in objDataGrid.dt.Rows)
+                foreach (DataRow row in objBindingSource.Cast<DataRowView>().Select(v => v.Row))
                 {
                     string SearchField = row.ItemArray[nameIndex].ToString();
                     found = SearchField.StartsWith(strSearch, StringComparison.CurrentCultureIgnoreCase);
@@ -701,7 +701,7 @@ namespace torrizo.UI
                             // The lookup by "Id" reaches the "ID" column because column names are
                             // matched without regard to case.
                             string SearchField = row.Cells["Id"].Value.ToString();
-                            if (SearchField.StartsWith(strSearch, StringComparison.CurrentCultureIgnoreCase))
+                            if (SearchField.Equals(strSearch, StringComparison.CurrentCultureIgnoreCase))
                             {
                                 if (foundPosition == -1)
                                 {
