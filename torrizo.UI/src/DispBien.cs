@@ -518,7 +518,7 @@ namespace torrizo.UI
             }
             else
             {
-                objBindingSource.Position = foundIndex;
+                objBindingSource.Position = objBindingSource.Find("ID", objDataGrid.dt.Rows[foundIndex]["ID"]);
             }
         }
 
@@ -620,7 +620,7 @@ namespace torrizo.UI
                         // check if current record is present
                         if (objBindingSource.Count > 0)
                         {
-                            objDataDml.objData.Id = objDataGrid.dt.Rows[objBindingSource.Position]["ID"].ToString();
+                            objDataDml.objData.Id = ((DataRowView)objBindingSource.Current)["ID"].ToString();
                             objDataDml.Delete();
 
                             // Refresh datagrid
@@ -640,7 +640,7 @@ namespace torrizo.UI
         {
             string qry = string.Empty;
 
-            string idTier = objDataGrid.dt.Rows[objBindingSource.Position]["ID"].ToString();
+            string idTier = ((DataRowView)objBindingSource.Current)["ID"].ToString();
 
             // The asset counts as in use when any Ecritures row has TypeTier equal to the Bien
             // tier type and TierId equal to its code. Quotes are doubled so an apostrophe stays
@@ -828,55 +828,56 @@ namespace torrizo.UI
                 // check if current record is present
                 if (objBindingSource.Count > 0)
                 {
-                    objDataDml.objData.InitialId = objDataGrid.dt.Rows[objBindingSource.Position]["ID"].ToString();
-                    objDataDml.objData.Id = objDataGrid.dt.Rows[objBindingSource.Position]["ID"].ToString();
-                    objDataDml.objData.Name = objDataGrid.dt.Rows[objBindingSource.Position]["Name"].ToString();
-                    objDataDml.objData.DossierId = (int)objDataGrid.dt.Rows[objBindingSource.Position]["DossierId"];
-                    objDataDml.objData.NoSerie = objDataGrid.dt.Rows[objBindingSource.Position]["NoSerie"].ToString();
-                    objDataDml.objData.DateAchat = (DateTime)objDataGrid.dt.Rows[objBindingSource.Position]["DateAchat"];
-                    objDataDml.objData.DateDebutAmort = (DateTime)objDataGrid.dt.Rows[objBindingSource.Position]["DateDebutAmort"];
-                    objDataDml.objData.DateFinAmort = (DateTime)objDataGrid.dt.Rows[objBindingSource.Position]["DateFinAmort"];
+                    DataRow row = ((DataRowView)objBindingSource.Current).Row;
+                    objDataDml.objData.InitialId = row["ID"].ToString();
+                    objDataDml.objData.Id = row["ID"].ToString();
+                    objDataDml.objData.Name = row["Name"].ToString();
+                    objDataDml.objData.DossierId = (int)row["DossierId"];
+                    objDataDml.objData.NoSerie = row["NoSerie"].ToString();
+                    objDataDml.objData.DateAchat = (DateTime)row["DateAchat"];
+                    objDataDml.objData.DateDebutAmort = (DateTime)row["DateDebutAmort"];
+                    objDataDml.objData.DateFinAmort = (DateTime)row["DateFinAmort"];
 
-                    objDataDml.objData.IsBienCompose = (bool)objDataGrid.dt.Rows[objBindingSource.Position]["IsBienCompose"];
-                    objDataDml.objData.ComposantId = objDataGrid.dt.Rows[objBindingSource.Position]["ComposantId"].ToString();
+                    objDataDml.objData.IsBienCompose = (bool)row["IsBienCompose"];
+                    objDataDml.objData.ComposantId = row["ComposantId"].ToString();
 
-                    objDataDml.objData.Type = (int)objDataGrid.dt.Rows[objBindingSource.Position]["Type"];
-                    objDataDml.objData.TypeAcquisID = (int)objDataGrid.dt.Rows[objBindingSource.Position]["TypeAcquisID"];
-                    objDataDml.objData.NoPieceAcquis = objDataGrid.dt.Rows[objBindingSource.Position]["NoPieceAcquis"].ToString();
-                    objDataDml.objData.Localisation = objDataGrid.dt.Rows[objBindingSource.Position]["Localisation"].ToString();
-                    objDataDml.objData.Quantite = (int)objDataGrid.dt.Rows[objBindingSource.Position]["Quantite"];
-                    objDataDml.objData.AchatHt = (decimal)objDataGrid.dt.Rows[objBindingSource.Position]["AchatHt"];
-                    objDataDml.objData.AchatTva = (decimal)objDataGrid.dt.Rows[objBindingSource.Position]["AchatTva"];
-                    objDataDml.objData.AchatTTC = (decimal)objDataGrid.dt.Rows[objBindingSource.Position]["AchatTTC"];
-                    objDataDml.objData.AchatFraisDivers = (decimal)objDataGrid.dt.Rows[objBindingSource.Position]["AchatFraisDivers"];
-                    objDataDml.objData.AchatPrixRevient = (decimal)objDataGrid.dt.Rows[objBindingSource.Position]["AchatPrixRevient"];
-                    objDataDml.objData.TauxTva = (decimal)objDataGrid.dt.Rows[objBindingSource.Position]["TauxTva"];
-                    objDataDml.objData.ValAmort = (decimal)objDataGrid.dt.Rows[objBindingSource.Position]["ValAmort"];
+                    objDataDml.objData.Type = (int)row["Type"];
+                    objDataDml.objData.TypeAcquisID = (int)row["TypeAcquisID"];
+                    objDataDml.objData.NoPieceAcquis = row["NoPieceAcquis"].ToString();
+                    objDataDml.objData.Localisation = row["Localisation"].ToString();
+                    objDataDml.objData.Quantite = (int)row["Quantite"];
+                    objDataDml.objData.AchatHt = (decimal)row["AchatHt"];
+                    objDataDml.objData.AchatTva = (decimal)row["AchatTva"];
+                    objDataDml.objData.AchatTTC = (decimal)row["AchatTTC"];
+                    objDataDml.objData.AchatFraisDivers = (decimal)row["AchatFraisDivers"];
+                    objDataDml.objData.AchatPrixRevient = (decimal)row["AchatPrixRevient"];
+                    objDataDml.objData.TauxTva = (decimal)row["TauxTva"];
+                    objDataDml.objData.ValAmort = (decimal)row["ValAmort"];
 
-                    objDataDml.objData.CatID = objDataGrid.dt.Rows[objBindingSource.Position]["CatID"].ToString();
-                    objDataDml.objData.UniteId = objDataGrid.dt.Rows[objBindingSource.Position]["UniteId"].ToString();
-                    objDataDml.objData.FrnID = objDataGrid.dt.Rows[objBindingSource.Position]["FrnID"].ToString();
-                    objDataDml.objData.SectionID = objDataGrid.dt.Rows[objBindingSource.Position]["SectionID"].ToString();
+                    objDataDml.objData.CatID = row["CatID"].ToString();
+                    objDataDml.objData.UniteId = row["UniteId"].ToString();
+                    objDataDml.objData.FrnID = row["FrnID"].ToString();
+                    objDataDml.objData.SectionID = row["SectionID"].ToString();
 
-                    objDataDml.objData.Status = (int)objDataGrid.dt.Rows[objBindingSource.Position]["Status"];
-                    objDataDml.objData.IsVehicule = (bool)objDataGrid.dt.Rows[objBindingSource.Position]["IsVehicule"];
-                    objDataDml.objData.VehiculeMarque = objDataGrid.dt.Rows[objBindingSource.Position]["VehiculeMarque"].ToString();
-                    objDataDml.objData.VehiculeImmat = objDataGrid.dt.Rows[objBindingSource.Position]["VehiculeImmat"].ToString();
-                    objDataDml.objData.VehiculeType = objDataGrid.dt.Rows[objBindingSource.Position]["VehiculeType"].ToString();
-                    objDataDml.objData.VehiculePuissance = objDataGrid.dt.Rows[objBindingSource.Position]["VehiculePuissance"].ToString();
-                    objDataDml.objData.VehiculeSerie = objDataGrid.dt.Rows[objBindingSource.Position]["VehiculeSerie"].ToString();
-                    objDataDml.objData.CodeBarre = objDataGrid.dt.Rows[objBindingSource.Position]["CodeBarre"].ToString();
+                    objDataDml.objData.Status = (int)row["Status"];
+                    objDataDml.objData.IsVehicule = (bool)row["IsVehicule"];
+                    objDataDml.objData.VehiculeMarque = row["VehiculeMarque"].ToString();
+                    objDataDml.objData.VehiculeImmat = row["VehiculeImmat"].ToString();
+                    objDataDml.objData.VehiculeType = row["VehiculeType"].ToString();
+                    objDataDml.objData.VehiculePuissance = row["VehiculePuissance"].ToString();
+                    objDataDml.objData.VehiculeSerie = row["VehiculeSerie"].ToString();
+                    objDataDml.objData.CodeBarre = row["CodeBarre"].ToString();
 
-                    objDataDml.objData.ModeAmort = (int)objDataGrid.dt.Rows[objBindingSource.Position]["ModeAmort"];
-                    objDataDml.objData.AnneAmort = (int)objDataGrid.dt.Rows[objBindingSource.Position]["AnneAmort"];
-                    objDataDml.objData.MoisAmort = (int)objDataGrid.dt.Rows[objBindingSource.Position]["MoisAmort"];
-                    objDataDml.objData.TauxAmort = (decimal)objDataGrid.dt.Rows[objBindingSource.Position]["TauxAmort"];
-                    objDataDml.objData.Coeff = (decimal)objDataGrid.dt.Rows[objBindingSource.Position]["Coeff"];
-                    objDataDml.objData.CompteDotationID = objDataGrid.dt.Rows[objBindingSource.Position]["CompteBienID"].ToString();
-                    objDataDml.objData.CompteAmortID = objDataGrid.dt.Rows[objBindingSource.Position]["CompteAmortID"].ToString();
-                    objDataDml.objData.CompteDotationID = objDataGrid.dt.Rows[objBindingSource.Position]["CompteDotationID"].ToString();
-                    objDataDml.objData.LastUpdated = (DateTime)objDataGrid.dt.Rows[objBindingSource.Position]["LastUpdated"];
-                    objDataDml.objData.Updater = objDataGrid.dt.Rows[objBindingSource.Position]["Updater"].ToString();
+                    objDataDml.objData.ModeAmort = (int)row["ModeAmort"];
+                    objDataDml.objData.AnneAmort = (int)row["AnneAmort"];
+                    objDataDml.objData.MoisAmort = (int)row["MoisAmort"];
+                    objDataDml.objData.TauxAmort = (decimal)row["TauxAmort"];
+                    objDataDml.objData.Coeff = (decimal)row["Coeff"];
+                    objDataDml.objData.CompteBienID = row["CompteBienID"].ToString();
+                    objDataDml.objData.CompteAmortID = row["CompteAmortID"].ToString();
+                    objDataDml.objData.CompteDotationID = row["CompteDotationID"].ToString();
+                    objDataDml.objData.LastUpdated = (DateTime)row["LastUpdated"];
+                    objDataDml.objData.Updater = row["Updater"].ToString();
 
                 }
             }
@@ -909,7 +910,7 @@ namespace torrizo.UI
 
                 // Shows the credit-bail button only for rows whose Type equals
                 // BienTypes.CreditBail. Convert.ToInt32 throws if Type is DBNull.
-                if (Convert.ToInt32(objDataGrid.dt.Rows[e.RowIndex]["Type"]) == (int)BienTypes.CreditBail)
+                if (Convert.ToInt32(objDataGrid.Rows[e.RowIndex].Cells["Type"].Value) == (int)BienTypes.CreditBail)
                 {
                     this.BtnCreditBail.Visible = true;
                 }
@@ -954,7 +955,7 @@ namespace torrizo.UI
                         foreach (DataGridViewRow R in objDataGrid.Rows)
                         {
                             string val = R.Cells["Id"].Value.ToString();
-                            bool found = val.StartsWith(idToFind, StringComparison.CurrentCultureIgnoreCase);
+                            bool found = val == idToFind;
                             if (found)
                             {
                                 if (rowIndex == -1)
