@@ -459,24 +459,16 @@ namespace torrizo.Biz
             WriteData(objAmortSet, objBien);
         }
 
-        private void DeleteAllAmort(string ParentId)
-        {
-            string queries;
-            queries = "DELETE FROM " + TableName + " WHERE (ParentID = '" + EscapeQuote(ParentId) + "')";
-            InsertUpdateDelete(queries);
-
-        }
-
         /// <summary>
         /// Replaces the whole stored schedule of the asset: all its rows are deleted first, then
-        /// one insert is built per generated row. When the list is empty, the asset is left with no
-        /// rows.
+        /// one insert is built per generated row, all in one batch. When the list is empty, the
+        /// asset is left with no rows.
         /// </summary>
         private void WriteData(List<Bien_Amort> objAmortSet, Bien objBien)
         {
             List<string> queries = new List<string>();
             //Delete All
-            DeleteAllAmort(objBien.Id);
+            queries.Add("DELETE FROM " + TableName + " WHERE (ParentID = '" + EscapeQuote(objBien.Id) + "')");
             //Write all
             Bien_Amort OldObjData = new Bien_Amort();
             // GetInsertQry reads objData, so objData is pointed at each row in turn and restored
