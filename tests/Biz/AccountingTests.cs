@@ -130,6 +130,64 @@ namespace torrizo.Tests.Biz
             Assert.Equal(280m, new GlobalDml().GetBenefice());
         }
 
+        [Fact]
+        public void LetteringByAmount_PairsEachInvoiceWithItsOwnPayment()
+        {
+            JrnDML vt = new JrnDML();
+            vt.objData.Id = "VT";
+            vt.objData.Number = 3;
+            vt.objData.Name = "Ventes";
+            vt.objData.Type = (int)TypeJrn.Ventes;
+            vt.Insert();
+            JrnDML bq = new JrnDML();
+            bq.objData.Id = "BQ";
+            bq.objData.Number = 4;
+            bq.objData.Name = "Banque";
+            bq.objData.Type = (int)TypeJrn.Banques;
+            bq.Insert();
+            // Two invoices of 100 to the same client, and two payments of 100 from it.
+            for (int piece = 1; piece <= 2; piece++)
+            {
+                foreach (string jrn in new[] { "VT", "BQ" })
+                {
+                    Ecriture line = Line("4110000", jrn == "VT" ? EnumSens.Debit : EnumSens.Credit, 100m, 1, piece);
+                    line.JrnId = jrn;
+                    line.TierId = "C001";
+                    EcritureDML dml = new EcritureDML();
+                    dml.EcritureSet.Add(line);
+                    dml.WriteDetailsData(jrn, piece);
+                }
+            }
+
+            new EcritureDML().Lettrage("C001", EnumTypeLettrage.Montant, EnumTierSelection.client);
+
+            DataTable payments = new DataTable();
+            new GlobalDml().GetDataTable("SELECT LettrageId FROM Ecritures WHERE JrnId = 'BQ' ORDER BY ID", ref payments);
+            Assert.NotEqual("", payments.Rows[1]["LettrageId"].ToString());
+            Assert.NotEqual(payments.Rows[0]["LettrageId"].ToString(), payments.Rows[1]["LettrageId"].ToString());
+        }
+
+        [Fact]
+        public void SectionRenamed_KeepsItsEntries()
+        {
+            SectionDML section = new SectionDML();
+            section.objData.Id = "S1";
+            section.objData.Name = "Atelier";
+            section.Insert();
+            Ecriture line = Line("6010000", EnumSens.Debit, 50m, 1, 1);
+            line.SectionId = "S1";
+            Post(1, line, Line("4010000", EnumSens.Credit, 50m, 2, 1));
+
+            section.objData.InitialId = "S1";
+            section.objData.Id = "S2";
+            section.Update();
+
+            DataTable rows = new DataTable();
+            new GlobalDml().GetDataTable("SELECT SectionId FROM Ecritures WHERE CompteId = '6010000'", ref rows);
+            Assert.Equal("S2", rows.Rows[0]["SectionId"]);
+            Assert.Equal(1, Convert.ToInt32(new GlobalDml().GetObjectValue("SELECT COUNT(*) FROM Sections WHERE ID = 'S2'")));
+        }
+
         static AchatVenteDML Invoice(TypeSaisie saisie, string jrn, string compte, string tier, AchatVente_Details line)
         {
             JrnDML journal = new JrnDML();
