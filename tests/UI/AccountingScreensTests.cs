@@ -304,6 +304,7 @@ namespace torrizo.Tests.UI
             Find<TextBox>(edit, "CompteTxt").Text = "7000000";
             Find<TextBox>(edit, "MontantHTTxt").Text = "500000";
             Find<TextBox>(edit, "TauxTVATxt").Text = "19";
+            Find<TextBox>(edit, "CompteTvaTxt").Text = "4457100";
             Find<ComboBox>(edit, "TvaCmb").SelectedValue = "E3B11";
             ComboBox tap = Find<ComboBox>(edit, "TapCmb");
             tap.SelectedIndex = tap.FindStringExact("Affaires bénéficiant d'une réfaction de 30%");
