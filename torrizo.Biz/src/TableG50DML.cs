@@ -100,7 +100,7 @@ namespace torrizo.Biz
             string SqlQry = string.Empty;
             if (!string.IsNullOrEmpty(DebutId) && !string.IsNullOrEmpty(FinId))
             {
-                SqlQry = "SELECT * From " + TableName + " WHERE (ID BETWEEN '" + DebutId.Replace("'", "''") + "' AND '" + FinId.Replace("'", "''") + "') ORDER BY ID";
+                SqlQry = "SELECT * From " + TableName + " WHERE (ID BETWEEN " + Convert.ToInt32(DebutId) + " AND " + Convert.ToInt32(FinId) + ") ORDER BY ID";
             }
             return SqlQry;
         }

@@ -99,9 +99,7 @@ namespace torrizo.Biz
             var vReturn = string.Empty;
             if (!string.IsNullOrEmpty(this.Limit0) && !string.IsNullOrEmpty(this.Limit1))
             {
-                // The bounds are quoted as text, with single quotes doubled so a value like O'B
-                // stays inside its literal.
-                vReturn = "SELECT * From " + TableName + " WHERE (ID BETWEEN '" + this.Limit0.Replace("'", "''") + "' AND '" + this.Limit1.Replace("'", "''") + "') ORDER BY ID";
+                vReturn = "SELECT * From " + TableName + " WHERE (ID BETWEEN " + Convert.ToInt32(this.Limit0) + " AND " + Convert.ToInt32(this.Limit1) + ") ORDER BY ID";
             }
             else
             {
@@ -119,7 +117,7 @@ namespace torrizo.Biz
             var vReturn = string.Empty;
             if (!string.IsNullOrEmpty(DebutId) && !string.IsNullOrEmpty(FinId))
             {
-                vReturn = "SELECT * From " + TableName + " WHERE (ID BETWEEN '" + DebutId.Replace("'", "''") + "' AND '" + FinId.Replace("'", "''") + "') ORDER BY ID";
+                vReturn = "SELECT * From " + TableName + " WHERE (ID BETWEEN " + Convert.ToInt32(DebutId) + " AND " + Convert.ToInt32(FinId) + ") ORDER BY ID";
             }
             return vReturn;
         }

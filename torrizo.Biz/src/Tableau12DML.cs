@@ -109,7 +109,7 @@ namespace torrizo.Biz
             if (!string.IsNullOrEmpty(Limit0) && !string.IsNullOrEmpty(Limit1))
             {
                 strQry = "SELECT * From " + TableName;
-                strQry +=" WHERE (ID BETWEEN '" + Limit0.Replace("'", "''") + "' AND " + "'" + Limit1.Replace("'", "''") + "') ORDER BY ID";
+                strQry +=" WHERE (ID BETWEEN " + Convert.ToInt32(Limit0) + " AND " + Convert.ToInt32(Limit1) + ") ORDER BY ID";
             }
             else
             {
@@ -128,7 +128,7 @@ namespace torrizo.Biz
             if (!string.IsNullOrEmpty(DebutId) && !string.IsNullOrEmpty(FinId))
             {
                 strQry = "SELECT * From " + TableName;
-                strQry += " WHERE (ID BETWEEN '" + DebutId.Replace("'", "''") + "' AND " + "'" + FinId.Replace("'", "''") + "') ORDER BY ID";
+                strQry += " WHERE (ID BETWEEN " + Convert.ToInt32(DebutId) + " AND " + Convert.ToInt32(FinId) + ") ORDER BY ID";
             }
             return strQry;
         }

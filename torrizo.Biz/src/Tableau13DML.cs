@@ -62,8 +62,8 @@ namespace torrizo.Biz
             string Qry = string.Empty;
             if (!string.IsNullOrEmpty(this.Limit0) && !string.IsNullOrEmpty(this.Limit1))
             {
-                Qry = "SELECT * From " + this.TableName + " WHERE (ID BETWEEN '";
-                Qry = Qry + this.Limit0.Replace("'", "''") + "' AND '" + this.Limit1.Replace("'", "''") + "') ORDER BY ID";
+                Qry = "SELECT * From " + this.TableName + " WHERE (ID BETWEEN ";
+                Qry = Qry + Convert.ToInt32(this.Limit0) + " AND " + Convert.ToInt32(this.Limit1) + ") ORDER BY ID";
             }
             else
             {
@@ -79,8 +79,8 @@ namespace torrizo.Biz
             string Qry = string.Empty;
             if (!string.IsNullOrEmpty(DebutId) && !string.IsNullOrEmpty(FinId))
             {
-                Qry = "SELECT * From " + this.TableName + " WHERE (ID BETWEEN '";
-                Qry = Qry + DebutId.Replace("'", "''") + "' AND '" + FinId.Replace("'", "''") + "') ORDER BY ID";
+                Qry = "SELECT * From " + this.TableName + " WHERE (ID BETWEEN ";
+                Qry = Qry + Convert.ToInt32(DebutId) + " AND " + Convert.ToInt32(FinId) + ") ORDER BY ID";
             }
 
 
