@@ -72,7 +72,7 @@ namespace torrizo.UI
             trs.CompteName = dml.GetCompteName(trs.CompteId);
             trs.TypeTier = dml.TresorerieType == TypeEcritureStand.Encaissement_Client ? (int)TypeTier.Client
                 : dml.TresorerieType == TypeEcritureStand.Reglement_Frn ? (int)TypeTier.Fournisseur : (int)TypeTier.Tous;
-            trs.TotalTTC = trs.TotalHT + trs.MontantTVA;
+            trs.TotalTTC = trs.TotalHT + trs.MontantTVA + trs.MontantTVA1;
             trs.TotalTVA = trs.MontantTVA;
             trs.DateCustom = Utils.GetyyyymmjjValue(trs.Date);
             if (update)
