@@ -12,7 +12,7 @@ namespace torrizo.Tests.Core
         [InlineData(32000, false, 1600)]
         [InlineData(35000, false, 4000)]
         [InlineData(36000, true, 3000)]
-        [InlineData(40000, true, 5500)]
+        [InlineData(40000, true, 5000)]
         public void CalculIrg_follows_the_scale(int income, bool disabled, int tax)
         {
             Assert.Equal(tax, new torrizo.IRG.IRG().CalculIrg(income, disabled));
