@@ -118,7 +118,7 @@ namespace torrizo.Edition
             {
                 strQuery = "SELECT budgets.*, Sections.Name as ParentName FROM Sections " +
                            "INNER JOIN budgets ON Sections.ID = budgets.ParentID " +
-                           "ORDER BY budgets.ID";
+                           "ORDER BY budgets.ParentID, budgets.Exercice, budgets.Periode, budgets.ID";
             }
             else if (TypeSelection == EnumPrintSelection.Selection1)
             {
