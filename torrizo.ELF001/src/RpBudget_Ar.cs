@@ -425,6 +425,7 @@ namespace torrizo.Edition
             this.Field1,
             this.Field2,
             this.SectionLbl});
+            this.GHSection.DataField = "ParentID";
             this.GHSection.Height = 0.45F;
             this.GHSection.Name = "GHSection";
             this.GHSection.RepeatStyle = DataDynamics.ActiveReports.RepeatStyle.OnPage;
