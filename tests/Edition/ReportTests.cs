@@ -297,6 +297,24 @@ namespace torrizo.Tests.Edition
         }
 
         [Fact]
+        public void Budgets_ThroughTheCostCentresDialog_TotalEachCentresYear()
+        {
+            GlobalDml dml = new GlobalDml();
+            dml.InsertUpdateDelete("INSERT INTO Sections (ID, Name, ArName) VALUES ('S1', 'Atelier', 'Atelier'), ('S2', 'Bureau', 'Bureau')");
+            dml.InsertUpdateDelete("INSERT INTO budgets (ID, ParentID, Exercice, Periode, Prevision, Realise) VALUES ('6010000', 'S1', 2024, '1', 100, 80), ('6010000', 'S2', 2024, '1', 50, 40), ('6020000', 'S1', 2024, '2', 200, 150)");
+            using (L.FrmListSelectOther form = new L.FrmListSelectOther(L.EnumObjectListToPrint.Sections))
+            {
+                form.Show();
+                Click(form, "PreviewBtn");
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                string[] lines = Lines(form.ArDocument);
+                Assert.Single(lines, "Centre de couts | S1 | Atelier");
+                Assert.Contains(lines, l => l.StartsWith("Total |") && l.Contains("| 230.00 |"));
+                Assert.Contains(lines, l => l.StartsWith("Total |") && l.Contains("| 40.00 |"));
+            }
+        }
+
+        [Fact]
         public void ChartOfAccounts_ThroughItsDialog_ListsTheChosenKindOfAccounts()
         {
             PostYear();
