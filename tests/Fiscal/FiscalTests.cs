@@ -135,6 +135,16 @@ namespace torrizo.Tests.Fiscal
         }
 
         [Fact]
+        public void ArabicBalanceSheetCountsASupplierAdvanceAsAReceivable()
+        {
+            PostYear();
+            Post(5, "4090000", "5120000", 100m);
+            DBTools.currentLang = LanguageTypes.Arabic;
+            string text = Preview(F.EnumObjectEtatFiscToPrint.bilanFisc);
+            Assert.Contains("0.00 | 5,800.00 | 0.00 | 5,800.00 | TOTAL GENERAL ACTIF", text);
+        }
+
+        [Fact]
         public void FiscalTcrPrintsItsHeader()
         {
             string text = Preview(F.EnumObjectEtatFiscToPrint.tcrFisc);
