@@ -223,9 +223,6 @@ namespace torrizo.PUI
             foreach (Infragistics.Win.UltraWinGrid.UltraGridRow objRow in objDataGrid.Rows)
             {
                 isAuto = false;
-                // Must run on freshly loaded rows. Once a cell has been set to DBNull below,
-                // Convert.ToDecimal on it throws, which is why RefreshData calls GetData before
-                // this method.
                 isAuto = PBiz.TorrizoTools.ElementsAutomaticList.Contains(objRow.Cells["RubId"].Value.ToString());
                 if (!isAuto && objRow.Cells["RubId"].Value.ToString() == PBiz.TorrizoTools.SBRubId)
                 {
@@ -240,31 +237,32 @@ namespace torrizo.PUI
                 }
 
                 // Zero amounts are replaced by DBNull so those cells show blank instead of 0.00.
-                if (Convert.ToDecimal(objRow.Cells["Base"].Value) == 0)
+                // Cells that already hold DBNull are skipped.
+                if (objRow.Cells["Base"].Value != System.DBNull.Value && Convert.ToDecimal(objRow.Cells["Base"].Value) == 0)
                 {
                     objRow.Cells["Base"].Value = System.DBNull.Value;
                 }
 
-                if (Convert.ToDecimal(objRow.Cells["Taux"].Value) == 0)
+                if (objRow.Cells["Taux"].Value != System.DBNull.Value && Convert.ToDecimal(objRow.Cells["Taux"].Value) == 0)
                 {
                     objRow.Cells["Taux"].Value = System.DBNull.Value;
                 }
 
-                if (Convert.ToDecimal(objRow.Cells["Gain"].Value) == 0)
+                if (objRow.Cells["Gain"].Value != System.DBNull.Value && Convert.ToDecimal(objRow.Cells["Gain"].Value) == 0)
                 {
                     objRow.Cells["Gain"].Value = System.DBNull.Value;
                 }
-                if (Convert.ToDecimal(objRow.Cells["Retenue"].Value) == 0)
+                if (objRow.Cells["Retenue"].Value != System.DBNull.Value && Convert.ToDecimal(objRow.Cells["Retenue"].Value) == 0)
                 {
                     objRow.Cells["Retenue"].Value = System.DBNull.Value;
                 }
                 // GainAbs and RetenueAbs are hidden in the grid but must still be present in the
                 // loaded rows, or this lookup fails.
-                if (Convert.ToDecimal(objRow.Cells["GainAbs"].Value) == 0)
+                if (objRow.Cells["GainAbs"].Value != System.DBNull.Value && Convert.ToDecimal(objRow.Cells["GainAbs"].Value) == 0)
                 {
                     objRow.Cells["GainAbs"].Value = System.DBNull.Value;
                 }
-                if (Convert.ToDecimal(objRow.Cells["RetenueAbs"].Value) == 0)
+                if (objRow.Cells["RetenueAbs"].Value != System.DBNull.Value && Convert.ToDecimal(objRow.Cells["RetenueAbs"].Value) == 0)
                 {
                     objRow.Cells["RetenueAbs"].Value = System.DBNull.Value;
                 }
