@@ -119,7 +119,6 @@ namespace torrizo.UI
                 case Keys.F3:
                     this.objDataGrid.CancelEdit();
                     this.bindingNavigatorMovePreviousItem.PerformClick();
-                    MovePrevious();
                     procesCmdKey = true;
                     break;
 

@@ -346,7 +346,6 @@ namespace torrizo.UI
                 case Keys.F3:
                     this.objDataGrid.CancelEdit();
                     this.bindingNavigatorMovePreviousItem.PerformClick();
-                    MovePrevious();
                     cancel = true;
                     break;
                 case Keys.F4:
