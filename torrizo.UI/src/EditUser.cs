@@ -911,6 +911,7 @@ namespace torrizo.UI
             this.SearchTxt.Name = "SearchTxt";
             this.SearchTxt.Size = new System.Drawing.Size(474, 21);
             this.SearchTxt.TabIndex = 2;
+            this.SearchTxt.TextChanged += new System.EventHandler(this.SearchTxt_TextChanged);
             // 
             // panelTop
             // 
