@@ -199,6 +199,48 @@ namespace torrizo.Tests.PUI
         }
 
         [Fact]
+        public void SalaryGrid_ARowUpdatedWithoutRetypingItsIndex_KeepsTheIndex()
+        {
+            GrilleDML grille = new GrilleDML();
+            grille.objData.Id = 1;
+            grille.objData.UniteId = 1;
+            grille.objData.GrilleId = 1;
+            grille.objData.Categorie = 10;
+            grille.objData.Section = 2;
+            grille.objData.Echelon = 3;
+            grille.objData.ValIndiceMin = 350;
+            grille.objData.Valeur = 20000;
+            grille.Insert();
+            using (FrmEditGrille update = new FrmEditGrille { EditType = TypeOfEdit.Modification, ID = 1, ParentUC = Factory.GetObjectInstance(EnumObjectToDisp.GrilleDesSalaires) })
+            {
+                update.Show();
+                typeof(Control).GetMethod("OnEnter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Field<torrizo.UC.NumericTextBox>(update, "IndiceTxt"), new object[] { EventArgs.Empty });
+                Field<torrizo.UC.NumericTextBox>(update, "ValeurTxt").Text = "21000";
+                Field<Button>(update, "OkBtn").PerformClick();
+            }
+            DataRow row = Rows("SELECT * FROM Grille WHERE ID = 1").Rows.Cast<DataRow>().Single();
+            Assert.Equal(21000m, Convert.ToDecimal(row["Valeur"]));
+            Assert.Equal(350m, Convert.ToDecimal(row["IndiceMin"]));
+        }
+
+        [Fact]
+        public void Users_TheUserPickedInTheListSortedByName_IsTheOneDeleted()
+        {
+            Exec("INSERT INTO Users (Id, Name, ArName, Pwd, Type) VALUES (2, 'Aaron', 'Aaron', 'a', 1)");
+            Control list = (Control)Factory.GetObjectInstance(EnumObjectToDisp.Users);
+            using (Form screen = new Form())
+            {
+                screen.Controls.Add(list);
+                screen.Show();
+                DataGridView grid = ((torrizo.PUI.IBase)list).objGrid;
+                Assert.Equal("Aaron", grid.Rows[0].Cells["Name"].Value);
+                grid.CurrentCell = grid.Rows[0].Cells["Name"];
+                Answering(() => ((ToolStripButton)typeof(EditUser).GetField("BtnDelete", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(list)).PerformClick());
+            }
+            Assert.Equal(1, Convert.ToInt32(Rows("SELECT Id FROM Users").Rows.Cast<DataRow>().Single()[0]));
+        }
+
+        [Fact]
         public void PayElementsByBatch_AModificationReplacesTheAmount()
         {
             Employe("E001");
