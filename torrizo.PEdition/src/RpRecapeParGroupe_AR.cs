@@ -311,7 +311,7 @@ namespace torrizo.PEdition
             this.NumPageTxt.Name = "NumPageTxt";
             this.NumPageTxt.RightToLeft = true;
             this.NumPageTxt.Style = "text-align: right; vertical-align: middle; ";
-            this.NumPageTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Page;
+            this.NumPageTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.All;
             this.NumPageTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.PageCount;
             this.NumPageTxt.Text = null;
             this.NumPageTxt.Top = 0.002083331F;
