@@ -145,7 +145,7 @@ namespace torrizo.Edition
 			this.NumPageTxt.Left = 0F;
 			this.NumPageTxt.Name = "NumPageTxt";
 			this.NumPageTxt.Style = "text-align: right; vertical-align: middle; ";
-			this.NumPageTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Report;
+			this.NumPageTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.All;
 			this.NumPageTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.PageCount;
 			this.NumPageTxt.Text = null;
 			this.NumPageTxt.Top = 0F;

@@ -450,7 +450,7 @@ namespace torrizo.PEdition
 			this.NumPageTxt.Name = "NumPageTxt";
 			this.NumPageTxt.RightToLeft = true;
 			this.NumPageTxt.Style = "text-align: left; vertical-align: middle; ";
-			this.NumPageTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Report;
+			this.NumPageTxt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.All;
 			this.NumPageTxt.SummaryType = DataDynamics.ActiveReports.SummaryType.PageCount;
 			this.NumPageTxt.Text = null;
 			this.NumPageTxt.Top = 0F;
