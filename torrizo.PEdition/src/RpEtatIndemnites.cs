@@ -780,6 +780,7 @@ namespace torrizo.PEdition
             this.PageCountTxt.Top = 0F;
             this.PageCountTxt.Width = 0.3958335F;
             this.GHUnite.CanShrink = true;
+            this.GHUnite.DataField = "UniteId";
             this.GHUnite.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
                     this.HeaderSubReport});
             this.GHUnite.Height = 0.4F;

@@ -683,6 +683,7 @@ namespace torrizo.PEdition
             // GHUnite
             // 
             this.GHUnite.CanShrink = true;
+            this.GHUnite.DataField = "UniteId";
             this.GHUnite.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
             this.HeaderSubReport});
             this.GHUnite.Height = 0.4F;
