@@ -124,10 +124,10 @@ namespace torrizo.PEdition
                     cmdText += "HistoriqueEmployes.SituationFamille, HistoriqueEmployes.TypeSB, HistoriqueEmployes.NbrEnfant, HistoriqueEmployes.BM, HistoriqueEmployes.NumSS, ";
                     cmdText += "HistoriqueEmployes.AB, HistoriqueEmployes.CP, HistoriqueEmployes.EX, HistoriqueElements.RubId, Rubriques.Name AS RubName, HistoriqueElements.Valeur, HistoriqueElements.NombreDecimales, Rubriques.IsAutoCalculable, ";
                     cmdText += "Services.Name as SerName, Directions.Name as DirName,Departements.Name as DepName, Corps.Name as CorpsName ";
-                    cmdText += "FROM Corps INNER JOIN (Services INNER JOIN (Departements INNER JOIN (Directions INNER JOIN ((Rubriques INNER JOIN (HistoriqueElements INNER JOIN HistoriqueEmployes ON ";
-                    cmdText += "HistoriqueElements.Matr = HistoriqueEmployes.Id) ON Rubriques.Id = HistoriqueElements.RubId) INNER JOIN Fonctions ON HistoriqueEmployes.FonctionId = Fonctions.Id) ON ";
+                    cmdText += "FROM Corps RIGHT JOIN (Services RIGHT JOIN (Departements RIGHT JOIN (Directions RIGHT JOIN ((Rubriques INNER JOIN (HistoriqueElements INNER JOIN HistoriqueEmployes ON ";
+                    cmdText += "HistoriqueElements.Matr = HistoriqueEmployes.Id) ON Rubriques.Id = HistoriqueElements.RubId) LEFT JOIN Fonctions ON HistoriqueEmployes.FonctionId = Fonctions.Id) ON ";
                     cmdText += "Directions.Id = HistoriqueEmployes.DirId) ON Departements.Id = HistoriqueEmployes.DepId) ON Services.Id = HistoriqueEmployes.SerId) ON Corps.Id = HistoriqueEmployes.CorpId ";
-                    cmdText += "WHERE (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') AND (Rubriques.Type=8)";
+                    cmdText += "WHERE (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (Rubriques.Type=8)";
                     if (IsGroupByFonction)
                     {
                         // The sort starts with UniteId and then Rubriques.Name because the unit

@@ -99,17 +99,17 @@ namespace torrizo.PEdition
             switch (TypeEtatSelection)
             {
                 case EnumEtatObjectSelection.Tout:
-                    // All units. Every join here is an inner join, so an employee with no matching
-                    // direction, department, service, body or job drops out of this mode entirely.
+                    // All units. The right joins, and the left join on Fonctions, keep employees
+                    // whose direction, department, service, body or job rows are missing.
                     SqlStr += @"SELECT DISTINCT HistoriqueElements.UniteId, HistoriqueElements.Mois, HistoriqueElements.Matr, HistoriqueEmployes.Name, HistoriqueEmployes.Prenom, HistoriqueEmployes.DirId, ";
                     SqlStr += "HistoriqueEmployes.DepId, HistoriqueEmployes.BanqueId, HistoriqueEmployes.SerId, HistoriqueEmployes.CorpId,HistoriqueEmployes.FonctionId,Fonctions.Name as Fonction, HistoriqueEmployes.CaisseId, HistoriqueEmployes.GrilleId, ";
                     SqlStr += "HistoriqueEmployes.SituationFamille, HistoriqueEmployes.TypeSB, HistoriqueEmployes.NbrEnfant, HistoriqueEmployes.BM, HistoriqueEmployes.NumSS, ";
                     SqlStr += "HistoriqueEmployes.AB, HistoriqueEmployes.CP, HistoriqueEmployes.EX, HistoriqueElements.RubId, Rubriques.Name AS RubName, HistoriqueElements.Valeur, HistoriqueElements.NombreDecimales, Rubriques.IsAutoCalculable, ";
                     SqlStr += "Services.Name as SerName, Directions.Name as DirName,Departements.Name as DepName, Corps.Name as CorpsName ";
-                    SqlStr += "FROM Corps INNER JOIN (Services INNER JOIN (Departements INNER JOIN (Directions INNER JOIN ((Rubriques INNER JOIN (HistoriqueElements INNER JOIN HistoriqueEmployes ON ";
-                    SqlStr += "HistoriqueElements.Matr = HistoriqueEmployes.Id) ON Rubriques.Id = HistoriqueElements.RubId) INNER JOIN Fonctions ON HistoriqueEmployes.FonctionId = Fonctions.Id) ON ";
+                    SqlStr += "FROM Corps RIGHT JOIN (Services RIGHT JOIN (Departements RIGHT JOIN (Directions RIGHT JOIN ((Rubriques INNER JOIN (HistoriqueElements INNER JOIN HistoriqueEmployes ON ";
+                    SqlStr += "HistoriqueElements.Matr = HistoriqueEmployes.Id) ON Rubriques.Id = HistoriqueElements.RubId) LEFT JOIN Fonctions ON HistoriqueEmployes.FonctionId = Fonctions.Id) ON ";
                     SqlStr += "Directions.Id = HistoriqueEmployes.DirId) ON Departements.Id = HistoriqueEmployes.DepId) ON Services.Id = HistoriqueEmployes.SerId) ON Corps.Id = HistoriqueEmployes.CorpId ";
-                    SqlStr += "WHERE (HistoriqueElements.AnneMois = '" + SqlText(this.AnneMois) + "') AND (Rubriques.Type=8)";
+                    SqlStr += "WHERE (HistoriqueElements.AnneMois = '" + SqlText(this.AnneMois) + "') AND (HistoriqueEmployes.AnneMois = '" + SqlText(this.AnneMois) + "') AND (Rubriques.Type=8)";
 
                      // The ORDER BY must start with UniteId and then Rubriques.Name. The report
                      // breaks into groups whenever GHUnite's or GHRub's value changes, so unsorted

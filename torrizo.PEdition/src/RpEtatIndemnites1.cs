@@ -146,11 +146,11 @@ namespace torrizo.PEdition
                     strSql += "HistoriqueEmployes.SituationFamille, HistoriqueEmployes.TypeSB, HistoriqueEmployes.NbrEnfant, HistoriqueEmployes.BM, HistoriqueEmployes.NumSS, ";
                     strSql += "HistoriqueEmployes.AB, HistoriqueEmployes.CP, HistoriqueEmployes.EX, HistoriqueElements.RubId, Rubriques.Name AS RubName, HistoriqueElements.Valeur, HistoriqueElements.NombreDecimales, Rubriques.IsAutoCalculable, ";
                     strSql += "Services.Name as SerName, Directions.Name as DirName,Departements.Name as DepName, Corps.Name as CorpsName ";
-                    strSql += "FROM Corps INNER JOIN (Services INNER JOIN (Departements INNER JOIN (Directions INNER JOIN ((Rubriques INNER JOIN (HistoriqueElements INNER JOIN HistoriqueEmployes ON ";
-                    strSql += "HistoriqueElements.Matr = HistoriqueEmployes.Id) ON Rubriques.Id = HistoriqueElements.RubId) INNER JOIN Fonctions ON HistoriqueEmployes.FonctionId = Fonctions.Id) ON ";
+                    strSql += "FROM Corps RIGHT JOIN (Services RIGHT JOIN (Departements RIGHT JOIN (Directions RIGHT JOIN ((Rubriques INNER JOIN (HistoriqueElements INNER JOIN HistoriqueEmployes ON ";
+                    strSql += "HistoriqueElements.Matr = HistoriqueEmployes.Id) ON Rubriques.Id = HistoriqueElements.RubId) LEFT JOIN Fonctions ON HistoriqueEmployes.FonctionId = Fonctions.Id) ON ";
                     strSql += "Directions.Id = HistoriqueEmployes.DirId) ON Departements.Id = HistoriqueEmployes.DepId) ON Services.Id = HistoriqueEmployes.SerId) ON Corps.Id = HistoriqueEmployes.CorpId ";
                     // Only rubriques of Type 8 are selected in every mode.
-                    strSql = strSql + "WHERE ((HistoriqueElements.AnneMois = '" + EscapeSql(AnneMois) + "') AND (Rubriques.Type=8))";
+                    strSql = strSql + "WHERE ((HistoriqueElements.AnneMois = '" + EscapeSql(AnneMois) + "') AND (HistoriqueEmployes.AnneMois = '" + EscapeSql(AnneMois) + "') AND (Rubriques.Type=8))";
                     // The ORDER BY must follow the section nesting: unit, then allowance name,
                     // then month, then optionally function, then employee. A group section breaks
                     // each time its DataField value changes, so unsorted rows would split one
