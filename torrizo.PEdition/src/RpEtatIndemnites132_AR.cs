@@ -992,6 +992,9 @@ namespace torrizo.PEdition
         /// </summary>
         private void RpJrnPaie132_ReportStart(object sender, EventArgs e)
         {
+            GHFonction.DataField = IsGroupByFonction ? "FonctionId" : string.Empty;
+            GHFonction.Visible = IsGroupByFonction;
+            GFFonction.Visible = IsGroupByFonction;
             FillData();
             CreateControls();
         }

@@ -1201,6 +1201,9 @@ namespace torrizo.PEdition
                     {
                         sqlText += "ORDER BY HistoriqueElements.UniteId, HistoriqueElements.Mois, HistoriqueElements.Matr, HistoriqueElements.RubId; ";
                         sqlText2 += "ORDER BY HistoriqueEmployes.UniteId, HistoriqueEmployes.Mois, HistoriqueEmployes.Id ";
+                        GHFonction.DataField = string.Empty;
+                        GHFonction.Visible = false;
+                        GFFonction.Visible = false;
                     }
                     // No location filter applies here, so the direction, department, service and
                     // corps bands are all hidden.
