@@ -385,7 +385,7 @@ namespace torrizo.PEdition
                 case EnumEtatObjectSelection.Selection:
                     strQuery += "SELECT Rubriques.Compte, HistoriqueElements.RubId, Rubriques.Name, Sum(HistoriqueElements.Valeur) AS Valeur, Rubriques.Sens, HistoriqueElements.UniteId ";
                     strQuery += "FROM Rubriques INNER JOIN (HistoriqueEmployes INNER JOIN HistoriqueElements ON HistoriqueEmployes.Id = HistoriqueElements.Matr) ON Rubriques.Id = HistoriqueElements.RubId ";
-                    strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueElements.Matr  BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "') ";
+                    strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueElements.Matr  BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "') and (HistoriqueElements.UniteId=" + UniteId + ") ";
                     strQuery += "GROUP BY Rubriques.Compte, HistoriqueElements.RubId, Rubriques.Name, Rubriques.Sens, HistoriqueElements.UniteId, HistoriqueElements.MoisAnne ";
                     strQuery += "ORDER BY HistoriqueElements.UniteId,HistoriqueElements.RubId ";
 
@@ -396,7 +396,7 @@ namespace torrizo.PEdition
                 case EnumEtatObjectSelection.Direction:
                     strQuery += "SELECT Rubriques.Compte, HistoriqueElements.RubId, Rubriques.Name, Sum(HistoriqueElements.Valeur) AS Valeur, Rubriques.Sens, HistoriqueElements.UniteId ";
                     strQuery += "FROM Rubriques INNER JOIN (HistoriqueEmployes INNER JOIN HistoriqueElements ON HistoriqueEmployes.Id = HistoriqueElements.Matr) ON Rubriques.Id = HistoriqueElements.RubId ";
-                    strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.DirId  BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "') ";
+                    strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.DirId  BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "') and (HistoriqueElements.UniteId=" + UniteId + ") ";
                     strQuery += "GROUP BY Rubriques.Compte, HistoriqueElements.RubId, Rubriques.Name, Rubriques.Sens, HistoriqueElements.UniteId, HistoriqueElements.MoisAnne ";
                     strQuery += "ORDER BY HistoriqueElements.UniteId,HistoriqueElements.RubId ";
 
@@ -407,7 +407,7 @@ namespace torrizo.PEdition
                 case EnumEtatObjectSelection.Departement:
                     strQuery += "SELECT Rubriques.Compte, HistoriqueElements.RubId, Rubriques.Name, Sum(HistoriqueElements.Valeur) AS Valeur, Rubriques.Sens, HistoriqueElements.UniteId ";
                     strQuery += "FROM Rubriques INNER JOIN (HistoriqueEmployes INNER JOIN HistoriqueElements ON HistoriqueEmployes.Id = HistoriqueElements.Matr) ON Rubriques.Id = HistoriqueElements.RubId ";
-                    strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.DepId BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "') ";
+                    strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.DepId BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "') and (HistoriqueElements.UniteId=" + UniteId + ") ";
                     strQuery += "GROUP BY Rubriques.Compte, HistoriqueElements.RubId, Rubriques.Name, Rubriques.Sens, HistoriqueElements.UniteId, HistoriqueElements.MoisAnne ";
                     strQuery += "ORDER BY HistoriqueElements.UniteId,HistoriqueElements.RubId ";
 
@@ -418,7 +418,7 @@ namespace torrizo.PEdition
                 case EnumEtatObjectSelection.Service:
                     strQuery += "SELECT Rubriques.Compte, HistoriqueElements.RubId, Rubriques.Name, Sum(HistoriqueElements.Valeur) AS Valeur, Rubriques.Sens, HistoriqueElements.UniteId ";
                     strQuery += "FROM Rubriques INNER JOIN (HistoriqueEmployes INNER JOIN HistoriqueElements ON HistoriqueEmployes.Id = HistoriqueElements.Matr) ON Rubriques.Id = HistoriqueElements.RubId ";
-                    strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.SerId  BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "') ";
+                    strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.SerId  BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "') and (HistoriqueElements.UniteId=" + UniteId + ") ";
                     strQuery += "GROUP BY Rubriques.Compte, HistoriqueElements.RubId, Rubriques.Name, Rubriques.Sens, HistoriqueElements.UniteId, HistoriqueElements.MoisAnne ";
                     strQuery += "ORDER BY HistoriqueElements.UniteId, HistoriqueElements.RubId ";
 
@@ -429,7 +429,7 @@ namespace torrizo.PEdition
                 case EnumEtatObjectSelection.Corps:
                     strQuery += "SELECT Rubriques.Compte, HistoriqueElements.RubId, Rubriques.Name, Sum(HistoriqueElements.Valeur) AS Valeur, Rubriques.Sens, HistoriqueElements.UniteId ";
                     strQuery += "FROM Rubriques INNER JOIN (HistoriqueEmployes INNER JOIN HistoriqueElements ON HistoriqueEmployes.Id = HistoriqueElements.Matr) ON Rubriques.Id = HistoriqueElements.RubId ";
-                    strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.CorpId  BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "') ";
+                    strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.CorpId  BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "') and (HistoriqueElements.UniteId=" + UniteId + ") ";
                     strQuery += "GROUP BY Rubriques.Compte, HistoriqueElements.RubId, Rubriques.Name, Rubriques.Sens, HistoriqueElements.UniteId, HistoriqueElements.MoisAnne ";
                     strQuery += "ORDER BY HistoriqueElements.UniteId, HistoriqueElements.RubId ";
 

@@ -74,13 +74,11 @@ namespace torrizo.PEdition
 				case EnumEtatObjectSelection.ToutUnite:
 					strQuery += "SELECT Rubriques.Compte, HistoriqueElements.RubId, Rubriques.ArName as Name, Sum(HistoriqueElements.Valeur) AS Valeur, Rubriques.Sens, HistoriqueEmployes.UniteId ";
 					strQuery += "FROM Rubriques INNER JOIN (HistoriqueEmployes INNER JOIN HistoriqueElements ON HistoriqueEmployes.Id = HistoriqueElements.Matr) ON Rubriques.Id = HistoriqueElements.RubId ";
-					strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') ";
+					strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueElements.UniteId=" + UniteId + ") ";
 					strQuery += "GROUP BY Rubriques.Compte, HistoriqueElements.RubId, Rubriques.ArName, Rubriques.Sens, HistoriqueEmployes.UniteId, HistoriqueElements.MoisAnne ";
 					strQuery += "ORDER BY HistoriqueEmployes.UniteId,HistoriqueElements.RubId ";
 
 					strQuery1 += "SELECT Count(*) AS nombre FROM HistoriqueEmployes ";
-					// The headcount is limited to the single UniteId passed in, while the pay item
-					// query above covers every unit of the month.
 					strQuery1 += "Where ((UniteId=" + UniteId + ") and (AnneMois = '" + SqlText(AnneMois) +  "')) ";
 
 					break;
@@ -90,7 +88,7 @@ namespace torrizo.PEdition
 					strQuery += "FROM Rubriques INNER JOIN (HistoriqueEmployes INNER JOIN HistoriqueElements ON HistoriqueEmployes.Id = HistoriqueElements.Matr) ON Rubriques.Id = HistoriqueElements.RubId ";
 					// The employee ID bounds are compared as quoted text, so the range follows
 					// string ordering of the IDs.
-					strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueElements.Matr  BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "') ";
+					strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueElements.Matr  BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "') and (HistoriqueElements.UniteId=" + UniteId + ") ";
 					strQuery += "GROUP BY Rubriques.Compte, HistoriqueElements.RubId, Rubriques.ArName, Rubriques.Sens, HistoriqueEmployes.UniteId, HistoriqueElements.MoisAnne ";
 					strQuery += "ORDER BY HistoriqueEmployes.UniteId,HistoriqueElements.RubId ";
 
@@ -101,7 +99,7 @@ namespace torrizo.PEdition
 				case EnumEtatObjectSelection.Direction:
 					strQuery += "SELECT Rubriques.Compte, HistoriqueElements.RubId, Rubriques.ArName as Name, Sum(HistoriqueElements.Valeur) AS Valeur, Rubriques.Sens, HistoriqueEmployes.UniteId ";
 					strQuery += "FROM Rubriques INNER JOIN (HistoriqueEmployes INNER JOIN HistoriqueElements ON HistoriqueEmployes.Id = HistoriqueElements.Matr) ON Rubriques.Id = HistoriqueElements.RubId ";
-					strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.DirId  BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "') ";
+					strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.DirId  BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "') and (HistoriqueElements.UniteId=" + UniteId + ") ";
 					strQuery += "GROUP BY Rubriques.Compte, HistoriqueElements.RubId, Rubriques.ArName, Rubriques.Sens, HistoriqueEmployes.UniteId, HistoriqueElements.MoisAnne ";
 					strQuery += "ORDER BY HistoriqueEmployes.UniteId,HistoriqueElements.RubId ";
 
@@ -112,7 +110,7 @@ namespace torrizo.PEdition
 				case EnumEtatObjectSelection.Departement:
 					strQuery += "SELECT Rubriques.Compte, HistoriqueElements.RubId, Rubriques.ArName as Name, Sum(HistoriqueElements.Valeur) AS Valeur, Rubriques.Sens, HistoriqueEmployes.UniteId ";
 					strQuery += "FROM Rubriques INNER JOIN (HistoriqueEmployes INNER JOIN HistoriqueElements ON HistoriqueEmployes.Id = HistoriqueElements.Matr) ON Rubriques.Id = HistoriqueElements.RubId ";
-					strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.DepId BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "') ";
+					strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.DepId BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "') and (HistoriqueElements.UniteId=" + UniteId + ") ";
 					strQuery += "GROUP BY Rubriques.Compte, HistoriqueElements.RubId, Rubriques.ArName, Rubriques.Sens, HistoriqueEmployes.UniteId, HistoriqueElements.MoisAnne ";
 					strQuery += "ORDER BY HistoriqueEmployes.UniteId,HistoriqueElements.RubId ";
 
@@ -123,7 +121,7 @@ namespace torrizo.PEdition
 				case EnumEtatObjectSelection.Service:
 					strQuery += "SELECT Rubriques.Compte, HistoriqueElements.RubId, Rubriques.ArName as Name, Sum(HistoriqueElements.Valeur) AS Valeur, Rubriques.Sens, HistoriqueEmployes.UniteId ";
 					strQuery += "FROM Rubriques INNER JOIN (HistoriqueEmployes INNER JOIN HistoriqueElements ON HistoriqueEmployes.Id = HistoriqueElements.Matr) ON Rubriques.Id = HistoriqueElements.RubId ";
-					strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.SerId  BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "') ";
+					strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.SerId  BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "') and (HistoriqueElements.UniteId=" + UniteId + ") ";
 					strQuery += "GROUP BY Rubriques.Compte, HistoriqueElements.RubId, Rubriques.ArName, Rubriques.Sens, HistoriqueEmployes.UniteId, HistoriqueElements.MoisAnne ";
 					strQuery += "ORDER BY HistoriqueEmployes.UniteId, HistoriqueElements.RubId ";
 
@@ -134,7 +132,7 @@ namespace torrizo.PEdition
 				case EnumEtatObjectSelection.Corps:
 					strQuery += "SELECT Rubriques.Compte, HistoriqueElements.RubId, Rubriques.ArName as Name, Sum(HistoriqueElements.Valeur) AS Valeur, Rubriques.Sens, HistoriqueEmployes.UniteId ";
 					strQuery += "FROM Rubriques INNER JOIN (HistoriqueEmployes INNER JOIN HistoriqueElements ON HistoriqueEmployes.Id = HistoriqueElements.Matr) ON Rubriques.Id = HistoriqueElements.RubId ";
-					strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.CorpId  BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "') ";
+					strQuery += "where (HistoriqueElements.AnneMois = '" + SqlText(AnneMois) + "') and (HistoriqueEmployes.AnneMois = '" + SqlText(AnneMois) + "') AND (HistoriqueEmployes.CorpId  BetWeen '" + SqlText(debut) + "' and '" + SqlText(fin) + "') and (HistoriqueElements.UniteId=" + UniteId + ") ";
 					strQuery += "GROUP BY Rubriques.Compte, HistoriqueElements.RubId, Rubriques.ArName, Rubriques.Sens, HistoriqueEmployes.UniteId, HistoriqueElements.MoisAnne ";
 					strQuery += "ORDER BY HistoriqueEmployes.UniteId, HistoriqueElements.RubId ";
 
