@@ -2211,8 +2211,7 @@ namespace torrizo.PEdition
 			strFilter = "Id = '" + currentmatr + "'";
 			DataRow[] drrows = objDt0.Select(strFilter);
 
-			// If the employee is missing from objDt0, the personal fields keep the values from the
-			// previous employee, and SFamille and ModePaiement stay 0, so list entry 0 is shown.
+			// If the employee is missing from objDt0, the personal fields are cleared.
 			if (drrows.Length > 0)
 			{
 				// The casts require non-null integer and decimal columns. A DBNull in any of them
@@ -2243,8 +2242,8 @@ namespace torrizo.PEdition
 				{
 					ABLbl.Text = DrarezaString.Absence + "(" + DrarezaString.Jours + ")";
 				}
-				// Only TypeSB above 2 has a grid position. Any failure while loading it leaves the
-				// three boxes as they were and is ignored.
+				// Only TypeSB above 2 has a grid position. Any failure while loading it clears the
+				// three boxes.
 				if (TypeSB>2)
 				{
 					try
@@ -2258,6 +2257,9 @@ namespace torrizo.PEdition
 					}
 					catch
 					{
+						CategorieTxt.Text = "";
+						SectionTxt.Text = "";
+						EchelonTxt.Text = "";
 					}
 				}
 				else
@@ -2266,6 +2268,23 @@ namespace torrizo.PEdition
 					SectionTxt.Text = "";
 					EchelonTxt.Text = "";
 				}
+			}
+			else
+			{
+				MatrTxt.Value = currentmatr;
+				NomTxt.Value = "";
+				PrenomTxt.Value = "";
+				FonctionTxt.Value = "";
+				NbrEnfantTxt.Value = null;
+				SSIdTxt.Value = "";
+				MutIdTxt.Value = "";
+				CompteIdTxt.Value = "";
+				ABTxt.Value = null;
+				CETxt.Value = null;
+				CPTxt.Value = null;
+				CategorieTxt.Text = "";
+				SectionTxt.Text = "";
+				EchelonTxt.Text = "";
 			}
 	
 			// The unit's address comes from objUniteDml, which GhUnite_Format fills. Because
@@ -2283,8 +2302,8 @@ namespace torrizo.PEdition
 			sfList = torrizo.Tools.UnboundObjectDML.GetPaieSFEmploye(cultureInfo);
 			// SFamille and ModePaiement are used directly as list indexes. A stored value outside
 			// the list range throws here.
-			SfTxt.Text = sfList[SFamille].Name;
-			MpIdTxt.Text = mpList[ModePaiement].Name;
+			SfTxt.Text = drrows.Length > 0 ? sfList[SFamille].Name : "";
+			MpIdTxt.Text = drrows.Length > 0 ? mpList[ModePaiement].Name : "";
 		}
 		
 		/// <summary>
@@ -2339,14 +2358,15 @@ namespace torrizo.PEdition
 		private void GfEmp_Format(object sender, EventArgs e)
 		{
 			// The net to pay is taken from the stored G0002 row, not computed from the printed
-			// lines. If no such row exists for the employee, NetTxt keeps whatever value the
-			// previous employee left in it.
+			// lines. If no such row exists for the employee, NetTxt is cleared.
 			strFilter = "Matr = '" + currentmatr + "' and RubId = 'G0002'";
 			DataRow[] drrows = objDt.Select(strFilter); 
 			if (drrows.Length > 0)
 			{
 				NetTxt.Text = string.Format("{0:0,0.00}", Convert.ToDouble(drrows[0]["Valeur"]));
 			}
+			else
+				NetTxt.Text = "";
 		}
 
 		/// <summary>

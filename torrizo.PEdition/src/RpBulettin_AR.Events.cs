@@ -290,7 +290,7 @@ namespace torrizo.PEdition
             this.Multilang();
             this.strFilter = "Id = '" + Quote(this.currentmatr) + "'";
             // Only the first matching employee row is used. If none matches, the employee fields
-            // keep the values from the previous employee, and situat/modpaie fall back to index 0.
+            // are cleared.
             DataRow[] Dr = objDt0.Select(strFilter);
             if (Dr.Length > 0)
             {
@@ -320,8 +320,7 @@ namespace torrizo.PEdition
                     this.ABLbl.Text =  this.ABLbl.Text = this.resourceManager.GetString("Absence", cultureInfo) + "(" + this.resourceManager.GetString("Jours", cultureInfo) + ")";
                 }
                 // Category, section and grade come from the pay grid only when TypeSB is above 2.
-                // If any step of the lookup fails, the exception is swallowed and the fields keep
-                // whatever they showed before.
+                // If any step of the lookup fails, the fields are cleared.
                 if (modtsb > 2)
                 {
                     try
@@ -335,7 +334,9 @@ namespace torrizo.PEdition
                     }
                     catch
                     {
-
+                        this.CategorieTxt.Text = "";
+                        this.SectionTxt.Text = "";
+                        this.EchelonTxt.Text = "";
                     }
                 }
                 else {
@@ -343,6 +344,23 @@ namespace torrizo.PEdition
                     this.SectionTxt.Text = "";
                     this.EchelonTxt.Text = "";
                 }
+            }
+            else
+            {
+                this.MatrTxt.Value = this.currentmatr;
+                this.NomTxt.Value = "";
+                this.PrenomTxt.Value = "";
+                this.FonctionTxt.Value = "";
+                this.NbrEnfantTxt.Value = null;
+                this.SSIdTxt.Value = "";
+                this.MutIdTxt.Value = "";
+                this.CompteIdTxt.Value = "";
+                this.ABTxt.Value = null;
+                this.CETxt.Value = null;
+                this.CPTxt.Value = null;
+                this.CategorieTxt.Text = "";
+                this.SectionTxt.Text = "";
+                this.EchelonTxt.Text = "";
             }
             // The employer block is read from objUniteDml, which is filled by GhUnite_Format. The
             // unit group header therefore has to format before the employee header.
@@ -358,8 +376,8 @@ namespace torrizo.PEdition
 
             // situat and modpaie index straight into the lookup lists. A stored value outside a
             // list's range throws ArgumentOutOfRangeException while the page is being formatted.
-            this.SfTxt.Text = sfEmployeSet[situat].Name;
-            this.MpIdTxt.Text = modePaiementEmployeSet[modpaie].Name;
+            this.SfTxt.Text = Dr.Length > 0 ? sfEmployeSet[situat].Name : "";
+            this.MpIdTxt.Text = Dr.Length > 0 ? modePaiementEmployeSet[modpaie].Name : "";
         }
 
         private void detail_Format(object sender, EventArgs e)
@@ -442,6 +460,8 @@ namespace torrizo.PEdition
                 // 05.00.
                 this.NetTxt.Text = string.Format("{0:0,0.00}", Convert.ToDouble(Dr[0]["Valeur"]));
             }
+            else
+                this.NetTxt.Text = "";
         }
 
         private void GhUnite_Format(object sender, EventArgs e)

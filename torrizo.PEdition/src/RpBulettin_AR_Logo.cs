@@ -388,9 +388,7 @@ namespace torrizo.PEdition
 			// matricule would break the filter expression.
 			strFilter="Id = '"+currentmatr+"'";
 			DataRow[] mybase=objDt0.Select(strFilter);
-			// When no employee row matches, the employee fields keep the values of the previous
-			// employee. SituationFamille and ModePaiement stay 0, so the first list entries are
-			// shown.
+			// When no employee row matches, the employee fields are cleared.
 			if(mybase.Length>0)
 			{
                 int uniteId = (int)mybase[0]["UniteId"];
@@ -429,12 +427,32 @@ namespace torrizo.PEdition
 						EchelonTxt.Text=grilleAe.objData.Echelon.ToString();
 					}
 					catch {
+						CategorieTxt.Text = "";
+						SectionTxt.Text = "";
+						EchelonTxt.Text = "";
                     }
 				}else{
 					CategorieTxt.Text = "";
 					SectionTxt.Text = "";
 					EchelonTxt.Text = "";
 				}
+			}
+			else
+			{
+				MatrTxt.Value = currentmatr;
+				NomTxt.Value = "";
+				PrenomTxt.Value = "";
+				FonctionTxt.Value = "";
+				NbrEnfantTxt.Value = null;
+				SSIdTxt.Value = "";
+				MutIdTxt.Value = "";
+				CompteIdTxt.Value = "";
+				ABTxt.Value = null;
+				CETxt.Value = null;
+				CPTxt.Value = null;
+				CategorieTxt.Text = "";
+				SectionTxt.Text = "";
+				EchelonTxt.Text = "";
 			}
 
             
@@ -445,8 +463,8 @@ namespace torrizo.PEdition
 			RegionTxt.Text=objUniteDml.objData.ArRegion;
 			PaysTxt.Text=objUniteDml.objData.ArPays;
 			SocieteSSTxt.Text=objUniteDml.objData.NumSS;
-            // The logo is optional. A missing or unreadable image leaves the picture as it was and
-            // does not stop the report.
+            // The logo is optional. A missing or unreadable image clears the picture and does not
+            // stop the report.
             try
             {
                 MemoryStream msLogo = new MemoryStream(objUniteDml.objData.Logo);
@@ -455,13 +473,14 @@ namespace torrizo.PEdition
             }
             catch
             {
+                Logo.Image = null;
             }
 		// SituationFamille and ModePaiement are used directly as list indexes, so the stored codes
 		// must start at 0 and stay within the list sizes. Otherwise an index exception is thrown.
 		System.Collections.Generic.List<TypeObject> lstModePaiement = UnboundObjectDML.GetPaieModePaiementEmploye(cultureInfo);
             System.Collections.Generic.List<TypeObject> lstTypeSF = UnboundObjectDML.GetPaieSFEmploye(cultureInfo);
-            SfTxt.Text = lstTypeSF[SituationFamille].Name;
-			MpIdTxt.Text = lstModePaiement[ModePaiement].Name ;
+            SfTxt.Text = mybase.Length > 0 ? lstTypeSF[SituationFamille].Name : "";
+			MpIdTxt.Text = mybase.Length > 0 ? lstModePaiement[ModePaiement].Name : "";
 		}
 
 		private void detail_Format(object sender, System.EventArgs eArgs)
@@ -516,11 +535,13 @@ namespace torrizo.PEdition
 		{
 			// The net amount is the Valeur of the G0002 row, read from the unfiltered objDt
 			// because those rows never reach the data source. If there is no such row, NetTxt
-			// keeps the text it had for the previous employee.
+			// is cleared.
 			strFilter="Matr = '"+currentmatr+"' and RubId = 'G0002'";
 			DataRow[] myrow=objDt.Select(strFilter);
 			if(myrow.Length>0)
                 NetTxt.Text = string.Format("{0:0,0.00}", Convert.ToDouble(myrow[0]["Valeur"]));
+			else
+				NetTxt.Text = "";
 		}
 
 		private void GhUnite_Format(object sender, EventArgs eArgs)
