@@ -282,6 +282,45 @@ namespace torrizo.Tests.PEdition
         }
 
         [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void IrgDeclaration_OfAMonthWithoutWorkedTime(bool arabe)
+        {
+            Execute("UPDATE HistoriqueEmployes SET NPM = ?", 0m);
+
+            Assert.Contains("37,900.00", Print(new FrmEtatSelectAnnuel(EnumObjectEtatToPrint.DeclarationAnuelleIRG), 1, arabe));
+        }
+        [Theory]
+        [InlineData(EnumObjectEtatToPrint.EtatDesIndemnites, false)]
+        [InlineData(EnumObjectEtatToPrint.EtatDesIndemnites, true)]
+        [InlineData(EnumObjectEtatToPrint.EtatDesIndemnites0, false)]
+        [InlineData(EnumObjectEtatToPrint.EtatDesIndemnites0, true)]
+        public void AllowancesOfAllUnits_ListTheEmployeeWithoutDirection(EnumObjectEtatToPrint etat, bool arabe)
+        {
+            FrmEtatSelect dialog = new FrmEtatSelect(etat);
+
+            Assert.Contains("1,500.00", Print(dialog, 3, arabe, delegate { dialog.SelectionCmb.SelectedItem = EnumEtatObjectSelection.Tout; }));
+        }
+        [Theory]
+        [InlineData(false, false)]
+        [InlineData(false, true)]
+        [InlineData(true, false)]
+        [InlineData(true, true)]
+        public void Payslips_NoNetLineGivesNoOtherEmployeesNet(bool arabe, bool logo)
+        {
+            Execute("INSERT INTO HistoriqueEmployes (ID, UniteId, FonctionId, Name, Prenom, ArName, Mois, Anne, MoisAnne, AnneMois, TypeSB, SituationFamille) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)",
+                "E002", 1, 1, "Haddad", "Omar", "حداد", "03", "2024", "032024", "202403", (int)EnumTypeSb.SalBase, 1);
+            Execute("INSERT INTO HistoriqueElements (ID, UniteId, Matr, RubId, Mois, Anne, AnneMois, Base, Valeur, ValeurAbs) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)",
+                "A0000E002", 1, "E002", "A0000", "03", "2024", "202403", 30000m, 30000m, 30000m);
+            FrmEtatSelect dialog = new FrmEtatSelect(EnumObjectEtatToPrint.Bulletins);
+
+            string text = Print(dialog, 3, arabe, delegate { dialog.LogoChk.Checked = logo; });
+
+            Assert.Contains(arabe ? "حداد" : "Haddad", text);
+            Assert.Single(text.Split('\n'), l => l.Contains("35,900.00"));
+        }
+
+        [Theory]
         [InlineData(EnumObjectEtatToPrint.VirementCCP, 1)]
         [InlineData(EnumObjectEtatToPrint.PaiementParCheque, 2)]
         [InlineData(EnumObjectEtatToPrint.PaiementParEspece, 3)]
