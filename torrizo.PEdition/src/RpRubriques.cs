@@ -511,7 +511,7 @@ namespace torrizo.PEdition
 		private void detail_Format(object sender, System.EventArgs eArgs)
 		{
 			// 0:aucun; 1:debit; 2:credit
-			int iSens = System.Convert.ToInt32(this.Fields["Sens"].Value);
+			int iSens = this.Fields["Sens"].Value is DBNull ? 0 : System.Convert.ToInt32(this.Fields["Sens"].Value);
 			if( iSens == 1)
 				this.SensTxt.Text = "+" ;
 			else if(iSens == 2)
