@@ -366,6 +366,17 @@ namespace torrizo.Tests.PEdition
             Assert.Contains("2.00", text);
         }
         [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void AbsencesStatement_TotalsTheHoursOfTheUnit(bool arabe)
+        {
+            Execute("INSERT INTO HistoriqueEmployes (ID, UniteId, FonctionId, Name, Prenom, Mois, Anne, MoisAnne, AnneMois, TypeSB, AB) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)",
+                "E002", 1, 1, "Haddad", "Omar", "03", "2024", "032024", "202403", (int)EnumTypeSb.HeurPM, 3m);
+            Execute("UPDATE HistoriqueEmployes SET AB = ?, TypeSB = ? WHERE ID = ?", 2m, (int)EnumTypeSb.HeurPM, "E001");
+
+            Assert.Contains("5.00", Print(new FrmEtatSelect(EnumObjectEtatToPrint.EtatDesAbsences), 3, arabe));
+        }
+        [Theory]
         [InlineData(EnumObjectListToPrint.Directions, "D1 | Direction générale")]
         [InlineData(EnumObjectListToPrint.Banques, "B1 | BNA | Oran centre")]
         [InlineData(EnumObjectListToPrint.Grille, "3 | 25,000.00")]
