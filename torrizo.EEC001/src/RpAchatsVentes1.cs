@@ -264,8 +264,8 @@ namespace torrizo.Edition
         }
 
         /// <summary>
-        /// Fills the column headers. The third-party headers are set only for AchatsSimple and
-        /// VentesSimple; any other type leaves them as the designer set them.
+        /// Fills the column headers. The third-party headers are set for the purchase and the
+        /// sales types; any other type leaves them as the designer set them.
         /// </summary>
         public void MultiLang()
         {
@@ -275,6 +275,7 @@ namespace torrizo.Edition
             switch (this.TypeEtatToPrint)
             {
                 case EnumTypeEtatToPrint.AchatsSimple:
+                case EnumTypeEtatToPrint.AchatsParMois:
  
 
                     this.TierIdLbl.Text = resourceManager.GetString("FournisseurNo", cultureInfo);
@@ -282,6 +283,7 @@ namespace torrizo.Edition
                     break;
 
               case EnumTypeEtatToPrint.VentesSimple:
+              case EnumTypeEtatToPrint.VentesParMois:
 
                     this.TierIdLbl.Text = resourceManager.GetString("ClientNo", cultureInfo);
                     this.TierNameLbl.Text = resourceManager.GetString("ClientNom", cultureInfo);
