@@ -215,13 +215,13 @@ namespace torrizo.Edition
                     SQL += "WHERE (Not Ecritures.IsFictive and (Ecritures.DateCustom  BetWeen " + mindt + " and " + maxdt + " or (Ecritures.IsOuverture = true and Ecritures.Exercice = '" + (TorrizoTools.objDossierDML.objData.Exercice - 1).ToString() + "')) ) ORDER BY Ecritures.CompteId;";
             }
 
-            // The grouping query carries no WHERE clause, so it lists every account that has
-            // entries at all. Accounts with no entry in the filtered set come out with four zero
-            // columns.
+            // The grouping query carries the entries' WHERE clause, so it lists every account
+            // that has entries in the selection.
             SQLgroup += "SELECT Ecritures.CompteId as Id, pcn.Name," +
                         "Left(Ecritures.CompteId,1) AS ID1, '' AS Name1, Left(Ecritures.CompteId,2) AS ID2, '' AS Name2, Left(Ecritures.CompteId,3) AS ID3, '' AS Name3, " +
                         "CDbl('0') AS dbouv, CDbl('0') AS crouv, CDbl('0') AS dbex, CDbl('0') AS crex, CDbl('0') AS soldeDebit, CDbl('0') AS soldeCredit ";
             SQLgroup += "FROM pcn INNER JOIN Ecritures ON pcn.ID = Ecritures.CompteId ";
+            SQLgroup += SQL.Substring(SQL.IndexOf("WHERE "), SQL.LastIndexOf("ORDER BY") - SQL.IndexOf("WHERE "));
             SQLgroup += "GROUP BY Ecritures.CompteId, pcn.Name, pcn.Classe, pcn.Cpt2, pcn.Cpt3 ";
 
             GlobalDml objGlobalDml = new GlobalDml();
