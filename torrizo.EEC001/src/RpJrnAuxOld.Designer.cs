@@ -1109,6 +1109,7 @@ namespace torrizo.Edition
             this.GFJrn.KeepTogether = true;
             this.GFJrn.Name = "GFJrn";
             this.GFJrn.Format += new System.EventHandler(this.GFJrn_Format);
+            this.GFJrn.Format += new System.EventHandler(this.groupFooter1_Format);
             // 
             // GhMois
             // 
