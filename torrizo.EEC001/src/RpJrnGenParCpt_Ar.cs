@@ -1427,6 +1427,7 @@ namespace torrizo.Edition
                 this.ReportTxt.Visible = true;
                 this.ReportDebit.Visible = true;
                 this.ReportCredit.Visible = true;
+                this.pageHeader1.Height = 2.614583F;
             }
             this.ReportTxt.Text = this.resourceManager.GetString("Report", this.cultureInfo);
             this.ReportDebit.Value = this.reportDeb;
