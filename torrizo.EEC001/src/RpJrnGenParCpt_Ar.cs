@@ -995,10 +995,10 @@ namespace torrizo.Edition
 			_periode2 = torrizo.Tools.Utils.GetyyyymmjjValue(PeriodeFin);
 
 			// Entries are those dated in the period, plus the opening entries of the previous
-			// year. The journal filter below is appended after this OR, which is wrapped in outer
-			// brackets so the filter applies to both branches.
+			// year. The fictive test and the journal filter below follow this OR, which is
+			// wrapped in outer brackets so they apply to both branches.
 			_Where = " WHERE ((Ecritures.DateCustom>=" + _periode1 + " And Ecritures.DateCustom<= " + _periode2 + ") " +
-				"or (Ecritures.IsOuverture = true and Ecritures.Exercice = '"+(torrizo.Biz.TorrizoTools.objDossierDML.objData.Exercice-1)+"'  and not Ecritures.IsFictive)) ";
+				"or (Ecritures.IsOuverture = true and Ecritures.Exercice = '"+(torrizo.Biz.TorrizoTools.objDossierDML.objData.Exercice-1)+"')) and not Ecritures.IsFictive ";
 	
 
 			// The IN list is added only when items were chosen; an empty selection adds no journal
