@@ -1067,6 +1067,7 @@ namespace torrizo.Edition
 				ReportTxt.Visible = true;
 				ReportDebit.Visible = true;
 				ReportCredit.Visible = true;
+				pageHeader1.Height = 2.614583F;
 			}
 			ReportTxt.Text = resourceManager.GetString("Report", cultureInfo);
 			ReportDebit.Value = tot_A_ReportDeb;
