@@ -1267,6 +1267,8 @@ namespace torrizo.Edition
 
 		private void SubRpJrnGenParCpt_ReportStart(object sender, System.EventArgs eArgs)
 		{
+			reportDeb = 0;
+			reportCre = 0;
 			// The header subreport is built only once per report instance. The logo flag chooses
 			// which of the two header types is used.
 			if (this.ImprimerLogo)
