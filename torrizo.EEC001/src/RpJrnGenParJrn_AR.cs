@@ -1034,8 +1034,8 @@ namespace torrizo.Edition
 
         private void Detail_Format(object sender, EventArgs e)
         {
-            // reportDeb and reportCre accumulate across every detail row of the run and are never
-            // reset, so they hold the grand total so far, not the month's total.
+            // reportDeb and reportCre accumulate across every detail row of the run and are only
+            // reset when a run starts, so they hold the grand total so far, not the month's total.
             this.reportDeb += Convert.ToDecimal(this.Fields["Debit"].Value);
             this.reportCre += Convert.ToDecimal(this.Fields["Credit"].Value);
 
@@ -1085,6 +1085,10 @@ namespace torrizo.Edition
                
         private void SubRpJrnGenParJrn_ReportStart(object sender, EventArgs e)
         {
+            this.reportDeb = 0;
+            this.reportCre = 0;
+            this.tot_A_ReportDeb = 0;
+            this.tot_A_ReportCre = 0;
             // The header subreport is built once per run; the null check keeps a repeated
             // ReportStart from replacing an instance that is already attached.
             if(this.ImprimerLogo)
@@ -1185,8 +1189,8 @@ namespace torrizo.Edition
 
             this.ReportTxt.Text = resourceManager.GetString("Report", cultureInfo);
 
-            // On pages after the first, the carried-over amount is the grand total as of the last
-            // printed month footer, not as of the last detail row on the previous page.
+            // On pages after the first, the carried-over amount is the grand total as of the end
+            // of the previous page, set by its page footer.
             this.ReportDebit.Value = this.tot_A_ReportDeb;
             this.ReportCredit.Value = this.tot_A_ReportCre;
         }
@@ -1194,6 +1198,8 @@ namespace torrizo.Edition
         private void pageFooter1_Format(object sender, EventArgs e)
         {
             this.EditedLbl.Text = resourceManager.GetString("EditeLe", cultureInfo) + " : " + DateTime.Now.ToString("dd-MM-yyyy");
+            this.tot_A_ReportDeb = this.reportDeb;
+            this.tot_A_ReportCre = this.reportCre;
         }
 
         private void reportFooter1_Format(object sender, EventArgs e)
