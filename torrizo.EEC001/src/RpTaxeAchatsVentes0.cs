@@ -1250,7 +1250,7 @@ namespace torrizo.Edition
                         if (i > 1)
                         {
                             NewRow = DTEtat.NewRow();
-                            NewRow["Cle"] = "";
+                            NewRow["Cle"] = JrnId + "#Total";
                             NewRow["Id"] = JrnId;
                             // The sub-total's order value is the party ID plus the next index. For
                             // example, party "C7" with rows "C71" and "C72" gets "C73", so it
