@@ -908,6 +908,9 @@ namespace torrizo.Edition
         /// </summary>
         private void RpAchatsVentes0_ReportStart(object sender, EventArgs e)
         {
+            totHT = 0;
+            totTVA = 0;
+            totTTC = 0;
             if (this.ImprimerLogo == true)
             {
                 if (this.objHeaderSubReport == null)
