@@ -313,6 +313,12 @@ namespace torrizo.Edition
                         dvDoc[0]["TierId"] = "";
                     id = dvDoc[0]["TierId"].ToString();
                 }
+                else if (TypeSelection != torrizo.Tools.EnumPrintSelection.tout)
+                {
+                    // The document is outside the party range, so its line is left out.
+                    dvDoc.RowFilter = "";
+                    continue;
+                }
                 dvDoc.RowFilter = "";
                 #endregion
 
