@@ -342,10 +342,10 @@ namespace torrizo.Edition
 
                 #endregion
 
-                // The key is the party id followed by the rate with three decimals. Party "F01" at
-                // rate 19 gives "F0119.000", so all lines with that party and rate add into one
-                // row.
-                cle = id + string.Format("{0:F3}",Taux);
+                // The key is the party id, a "|" separator, then the rate with three decimals.
+                // Party "F01" at rate 19 gives "F01|19.000", so all lines with that party and rate
+                // add into one row.
+                cle = id + "|" + string.Format("{0:F3}",Taux);
               
                 if (dtImprime.Rows.Count > 0)
                 {
@@ -367,7 +367,7 @@ namespace torrizo.Edition
                         {
                             dr = dtImprime.NewRow();
 
-                            dr["Cle"] = id + string.Format("{0:F3}",Taux);
+                            dr["Cle"] = id + "|" + string.Format("{0:F3}",Taux);
                             dr["Id"] = id;
                             dr["Name"] = name;
                             dr["RcId"] = RcId;
@@ -387,7 +387,7 @@ namespace torrizo.Edition
                 else
                 {
                     dr = dtImprime.NewRow();
-                    dr["Cle"] = id + string.Format("{0:F3}",Taux);
+                    dr["Cle"] = id + "|" + string.Format("{0:F3}",Taux);
                     dr["Id"] = id;
                     dr["Name"] = name;
                     dr["RcId"] = RcId;
