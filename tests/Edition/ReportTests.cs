@@ -196,7 +196,7 @@ namespace torrizo.Tests.Edition
             string[] lines = Preview(new E.FrmAutresEtatSelect(E.EnumObjectEtatToPrint.JournalAuxiliaire));
             Assert.Contains("Journal : OD   Journal OD", lines);
             Assert.Contains("20/03/2024 | 6010000 | Compte 6010000 | Standard | 400 | 0 | 400 | 0", lines);
-            Assert.Contains("Total du journal | 6600 | 6600 | 0", lines);
+            Assert.Contains("Total du journal | 6600 | 6600 | 0 | 0", lines);
         }
 
         [Fact]
