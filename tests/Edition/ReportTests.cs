@@ -186,6 +186,8 @@ namespace torrizo.Tests.Edition
             string[] lines = Preview(new E.FrmEtatSelect(E.EnumObjectEtatToPrint.GrandLivre));
             Assert.Contains("20/03/2024 | OD | Journal OD | 2 | P2 | 1,200.00 | 1,200.00", lines);
             Assert.Contains("20/03/2024 | OD | Journal OD | 3 | P3 | 400.00 | 800.00", lines);
+            // 6010000 follows accounts whose balances do not cancel out: its balance is its own.
+            Assert.Contains("20/03/2024 | OD | Journal OD | 3 | P3 | 400.00 | 400.00", lines);
             Assert.Contains(lines, l => l.StartsWith("Total du compte  5120000") && l.EndsWith("| 1,200.00 | 400.00"));
         }
 
@@ -245,6 +247,16 @@ namespace torrizo.Tests.Edition
         }
 
         [Fact]
+        public void SalesRegisterByMonth_NamesDecember()
+        {
+            Sale(12, 1000m);
+            E.FrmAutresEtatSelectAVT form = new E.FrmAutresEtatSelectAVT(E.EnumObjectEtatToPrint.Ventes);
+            ((ComboBox)form.Controls.Find("TypeCmb", true)[0]).SelectedItem = E.EnumTypeEtatToPrint.VentesParMois;
+            string[] lines = Preview(form);
+            Assert.Contains("Sous total pour  Décembre | 1000.00 | 190.00 | 1190.00", lines);
+        }
+
+        [Fact]
         public void CustomerLedger_TotalsEachCustomer()
         {
             Invoice(TypeSaisie.Ventes, "VT", "4110000", "C001", "7000000");
@@ -253,6 +265,29 @@ namespace torrizo.Tests.Edition
             string[] lines = Preview(form);
             Assert.Contains("Date | Journal no | Journal nom | Compte no | Référence | Débit | Crédit | Solde", lines);
             Assert.Contains("Total  C001 | 1,190.00 | 0.00 | 1,190.00", lines);
+        }
+
+        [Fact]
+        public void CustomerLedger_RunsEachCustomersOwnBalance()
+        {
+            Sale(5, 1000m);
+            new GlobalDml().InsertUpdateDelete(new DataSqlParameters(), "INSERT INTO Clients (ID, Name, Adresse) VALUES ('C002', 'Tiers C002', 'Alger')");
+            AchatVenteDML dml = new AchatVenteDML(TypeSaisie.Ventes);
+            dml.objData.Id = dml.GetNewId();
+            dml.objData.JrnId = "VT";
+            dml.objData.Date = new DateTime(2024, 6, 10);
+            dml.objData.CompteId = "4110000";
+            dml.objData.TierId = "C002";
+            dml.objData.DocumentName = "F2";
+            dml.objData.TotalHT = 500m;
+            dml.objData.TotalTVA = 95m;
+            dml.objData.TotalTTC = 595m;
+            dml.AchatVenteDetailsSet.Add(new AchatVente_Details { CompteId = "7000000", MontantHT = 500m, TauxTVA = 19m, CompteTvaId = "4456600", MontantTVA = 95m, MontantTTC = 595m });
+            dml.Insert();
+            E.FrmEtatSelect form = new E.FrmEtatSelect(E.EnumObjectEtatToPrint.GrandLivre);
+            ((ComboBox)form.Controls.Find("TypeCmb", true)[0]).SelectedItem = E.EnumTypeEtatToPrint.Clients;
+            string[] lines = Preview(form);
+            Assert.Contains(lines, l => l.EndsWith("| 4110000 | 595.00 | 0.00 | 595.00"));
         }
 
         [Fact]
