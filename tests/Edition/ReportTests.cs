@@ -317,6 +317,35 @@ namespace torrizo.Tests.Edition
         }
 
         [Fact]
+        public void VatDeclarationWithRates_SubtotalsEachSupplierOfSeveralRates()
+        {
+            PurchaseInvoice();
+            new GlobalDml().InsertUpdateDelete(new DataSqlParameters(), "INSERT INTO Frns (ID, Name, Adresse) VALUES ('F002', 'Tiers F002', 'Alger')");
+            foreach (string tier in new[] { "F001", "F002" })
+            {
+                AchatVenteDML dml = new AchatVenteDML(TypeSaisie.Achats);
+                dml.objData.Id = dml.GetNewId();
+                dml.objData.JrnId = "AC";
+                dml.objData.Date = new DateTime(2024, 5, 20);
+                dml.objData.CompteId = "4010000";
+                dml.objData.TierId = tier;
+                dml.objData.DocumentName = "G" + tier;
+                dml.objData.TotalHT = 200m;
+                dml.objData.TotalTVA = 28m;
+                dml.objData.TotalTTC = 228m;
+                foreach (decimal taux in new[] { 9m, 19m })
+                    dml.AchatVenteDetailsSet.Add(new AchatVente_Details { CompteId = "6010000", MontantHT = 100m, TauxTVA = taux, CompteTvaId = "4456600", MontantTVA = taux, MontantTTC = 100m + taux });
+                dml.Insert();
+            }
+            using (E.FrmTaxeEtatSelect form = PreviewVat(true))
+            {
+                string[] lines = Lines(form.ArDocument);
+                Assert.Contains("Total | 1200.00 | 218.00 | 1418.00", lines);
+                Assert.Contains("Total | 200.00 | 28.00 | 228.00", lines);
+            }
+        }
+
+        [Fact]
         public void JournalList_ThroughTheListDialog()
         {
             PostYear();
