@@ -106,7 +106,7 @@ namespace torrizo.Tests.UI
         }
 
         /// <summary>Runs the code while a timer answers the message box it shows with its first button (Yes).</summary>
-        static void AnsweringYes(Action code)
+        internal static void AnsweringYes(Action code)
         {
             using (Timer timer = new Timer { Interval = 100 })
             {

@@ -138,5 +138,19 @@ namespace torrizo.Tests.UI
             Assert.Equal("Chiffre d'affaires hors taxes.", note["Annotation"]);
             Assert.Equal(note["Id"], note["ArId"]);
         }
+
+        [Fact]
+        public void Assets_SortedByName_TheFirstShownIsTheOneDeleted()
+        {
+            new GlobalDml().InsertUpdateDelete("INSERT INTO Biens (ID, Name, ArName) VALUES ('B1', 'Zeta', 'Zeta')");
+            new GlobalDml().InsertUpdateDelete("INSERT INTO Biens (ID, Name, ArName) VALUES ('B2', 'Alpha', 'Alpha')");
+            IBase list = Open(EnumObjectToDisp.Biens);
+            Find<RadioButton>(list.VisualComponent(), "radioButtonName").Checked = true;
+            list.objGrid.CurrentCell = list.objGrid.Rows[0].Cells["ID"];
+
+            EntriesTests.AnsweringYes(() => Find<ToolStrip>(list.VisualComponent(), "bindingNavigator").Items["BtnDelete"].PerformClick());
+
+            Assert.Equal(new[] { "B1" }, Table("SELECT ID FROM Biens").Rows.Cast<DataRow>().Select(r => (string)r["ID"]));
+        }
     }
 }
