@@ -500,9 +500,8 @@ namespace torrizo.PUI
         #region Searching
         /// <summary>
         /// Moves to the first row whose code (type 0) or name column starts with the text, ignoring
-        /// case in the current culture. Rows are scanned in the DataTable's own order, not the
-        /// grid's sorted order. When nothing matches, a message is shown and the position is left
-        /// as is.
+        /// case in the current culture. Rows are scanned in the grid's display order. When nothing
+        /// matches, a message is shown and the position is left as is.
         /// </summary>
         public void Search(String SearchTxt, int SearchTypeIndex)
         {
@@ -514,9 +513,9 @@ namespace torrizo.PUI
             String tempString;
             if (SearchTypeIndex == 0)
             {
-                foreach (DataRow row in objDataGrid.dt.Rows)
+                foreach (DataRowView row in objBindingSource)
                 {
-                    tempString = row.ItemArray[idIndex].ToString();
+                    tempString = row.Row.ItemArray[idIndex].ToString();
                     foundone = tempString.StartsWith(Key, StringComparison.CurrentCultureIgnoreCase);
                     if (foundone)
                     {
@@ -529,9 +528,9 @@ namespace torrizo.PUI
             }
             else
             {
-                foreach (DataRow row in objDataGrid.dt.Rows)
+                foreach (DataRowView row in objBindingSource)
                 {
-                    tempString = row.ItemArray[nameIndex].ToString();
+                    tempString = row.Row.ItemArray[nameIndex].ToString();
                     foundone = tempString.StartsWith(Key, StringComparison.CurrentCultureIgnoreCase);
                     if (foundone)
                     {

@@ -434,10 +434,10 @@ namespace torrizo.UI
         #endregion
         
         /// <summary>
-        /// Scans objDataGrid.dt.Rows in table order and moves to the first row whose value starts
+        /// Scans the rows in display order and moves to the first row whose value starts
         /// with the text, ignoring case. SearchTypeIndex 0 searches the ID column and any other
         /// value searches the name column. For example, "12" stops on the first of "120" or "12" in
-        /// table order. An empty text matches the first row, because StartsWith("") is true.
+        /// display order. An empty text matches the first row, because StartsWith("") is true.
         /// </summary>
         public void Search(String SearchTxt, Int32 SearchTypeIndex)
         {
@@ -450,9 +450,9 @@ namespace torrizo.UI
             {
                 // ID
                 case 0:
-                    foreach (DataRow r in objDataGrid.dt.Rows)
+                    foreach (DataRowView r in objBindingSource)
                     {
-                        Value = r.ItemArray[this.idIndex].ToString();
+                        Value = r.Row.ItemArray[this.idIndex].ToString();
                         ok = Value.StartsWith(Txt, StringComparison.CurrentCultureIgnoreCase);
                         if (ok == true)
                         {
@@ -463,9 +463,9 @@ namespace torrizo.UI
                      break;
                 // NAME
                 default:
-                    foreach (DataRow r in objDataGrid.dt.Rows)
+                    foreach (DataRowView r in objBindingSource)
                     {
-                        Value = r.ItemArray[this.nameIndex].ToString();
+                        Value = r.Row.ItemArray[this.nameIndex].ToString();
                         ok = Value.StartsWith(Txt, StringComparison.CurrentCultureIgnoreCase);
                         if (ok == true)
                         {

@@ -811,9 +811,9 @@ namespace torrizo.UI
             int bindexPossition = objBindingSource.Position;
             if (SearchTypeIndex == 0)
             {
-                foreach (DataRow row in objDataGrid.dt.Rows)
+                foreach (DataRowView row in objBindingSource)
                 {
-                    string code = row.ItemArray[idIndex].ToString();
+                    string code = row.Row.ItemArray[idIndex].ToString();
                     // The match is a case-insensitive prefix match in the current culture, and the
                     // first row wins. With "12", a row "120" listed before "12" is the one chosen.
                     // An empty text matches the first row.
@@ -828,9 +828,9 @@ namespace torrizo.UI
             }
             else
             {
-                foreach (DataRow row in objDataGrid.dt.Rows)
+                foreach (DataRowView row in objBindingSource)
                 {
-                    string name = row.ItemArray[nameIndex].ToString();
+                    string name = row.Row.ItemArray[nameIndex].ToString();
                     contains = name.StartsWith(txt, StringComparison.CurrentCultureIgnoreCase);
                     if (contains)
                     {

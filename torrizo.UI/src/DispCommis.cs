@@ -538,12 +538,12 @@ namespace torrizo.UI
             int i = objBindingSource.Position;
             if (SearchTypeIndex == 0)
             {
-                // Rows are walked in table order, and foundIndex counts rows in that order. An
+                // Rows are walked in display order, and foundIndex counts rows in that order. An
                 // empty searchStr matches the first row, because StartsWith("") is true.
                 // SearchTypeIndex 0 searches by code; any other value searches by name.
-                foreach (DataRow row in objDataGrid.dt.Rows)
+                foreach (DataRowView row in objBindingSource)
                 {
-                    string id = row.ItemArray[idIndex].ToString();
+                    string id = row.Row.ItemArray[idIndex].ToString();
                     found = id.StartsWith(searchStr, StringComparison.CurrentCultureIgnoreCase);
                     if (found)
                     {
@@ -555,9 +555,9 @@ namespace torrizo.UI
             }
             else
             {
-                foreach (DataRow row in objDataGrid.dt.Rows)
+                foreach (DataRowView row in objBindingSource)
                 {
-                    string name = row.ItemArray[nameIndex].ToString();
+                    string name = row.Row.ItemArray[nameIndex].ToString();
                     found = name.StartsWith(searchStr, StringComparison.CurrentCultureIgnoreCase);
                     if (found)
                     {

@@ -512,11 +512,11 @@ namespace torrizo.UI
                 case 0:
                     DataRow dr;
                     string str;
-                    // This scans the DataTable in its stored row order and uses that row number as
-                    // the BindingSource position.
+                    // This scans the rows in display order and uses that row number as the
+                    // BindingSource position.
                     for (int i = 0; i < objDataGrid.dt.Rows.Count; i++)
                     {
-                        dr = objDataGrid.dt.Rows[i];
+                        dr = ((DataRowView)objBindingSource[i]).Row;
                         str = dr.ItemArray[idIndex].ToString();
                         result = str.StartsWith(searchStrig, StringComparison.CurrentCultureIgnoreCase);
                         if ((result == true))
@@ -536,7 +536,7 @@ namespace torrizo.UI
                     string strr;
                     for (int i = 0; i < objDataGrid.dt.Rows.Count; i++)
                     {
-                        drr = objDataGrid.dt.Rows[i];
+                        drr = ((DataRowView)objBindingSource[i]).Row;
                         strr = drr.ItemArray[nameIndex].ToString();
                         result = strr.StartsWith(searchStrig, StringComparison.CurrentCultureIgnoreCase);
                         if ((result == true))

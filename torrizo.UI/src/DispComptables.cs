@@ -469,9 +469,9 @@ namespace torrizo.UI
 
       if (SearchTypeIndex == 0)
       {
-        foreach (DataRow row in objDataGrid.dt.Rows)
+        foreach (DataRowView row in objBindingSource)
         {
-          string idVar = row.ItemArray[idIndex].ToString();
+          string idVar = row.Row.ItemArray[idIndex].ToString();
           find = idVar.StartsWith(txtSearchTmp, StringComparison.CurrentCultureIgnoreCase);
           if (find)
           {
@@ -483,9 +483,9 @@ namespace torrizo.UI
       }
       else
       {
-        foreach (DataRow row in objDataGrid.dt.Rows)
+        foreach (DataRowView row in objBindingSource)
         {
-          string nameVar = row.ItemArray[nameIndex].ToString();
+          string nameVar = row.Row.ItemArray[nameIndex].ToString();
           find = nameVar.StartsWith(txtSearchTmp, StringComparison.CurrentCultureIgnoreCase);
           if (find)
           {

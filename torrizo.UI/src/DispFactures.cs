@@ -465,9 +465,9 @@ namespace torrizo.UI
             int current = objBindingSource.Position;
             if (SearchTypeIndex == 0)
             {
-                foreach (System.Data.DataRow row in objDataGrid.dt.Rows)
+                foreach (DataRowView row in objBindingSource)
                 {
-                    string item = row.ItemArray[idIndex].ToString();
+                    string item = row.Row.ItemArray[idIndex].ToString();
                     match = item.StartsWith(str, StringComparison.CurrentCultureIgnoreCase);
                     if (match)
                     {
@@ -479,9 +479,9 @@ namespace torrizo.UI
             }
             else
             {
-                foreach (System.Data.DataRow row in objDataGrid.dt.Rows)
+                foreach (DataRowView row in objBindingSource)
                 {
-                    string item = row.ItemArray[nameIndex].ToString(); ;
+                    string item = row.Row.ItemArray[nameIndex].ToString(); ;
                     match = item.StartsWith(str, StringComparison.CurrentCultureIgnoreCase);
                     if (match)
                     {

@@ -433,15 +433,14 @@ namespace torrizo.UI
             bool IsFound = false;
             int index = -1;
             int rowIndex = 0;
-            // The match is counted in DataTable row order and then used as a BindingSource
-            // position. The two line up only while the bound view lists rows in table order. An
-            // empty search text matches the first row, because StartsWith("") is true.
+            // The match is counted in display order and then used as a BindingSource
+            // position. An empty search text matches the first row, because StartsWith("") is true.
             int selectedIndex = this.objBindingSource.Position;
             if (SearchTypeIndex == 0) // this if search by ID
             {
-                foreach (DataRow dr in this.objDataGrid.dt.Rows)
+                foreach (DataRowView dr in this.objBindingSource)
                 {
-                    string name = dr.ItemArray[idIndex].ToString();
+                    string name = dr.Row.ItemArray[idIndex].ToString();
                     IsFound = name.StartsWith(searchInfo, StringComparison.CurrentCultureIgnoreCase);
                     if (IsFound == true)
                     {
@@ -453,9 +452,9 @@ namespace torrizo.UI
             }
             else
             {
-                foreach (DataRow dr in this.objDataGrid.dt.Rows)
+                foreach (DataRowView dr in this.objBindingSource)
                 {
-                    string name = dr.ItemArray[nameIndex].ToString();
+                    string name = dr.Row.ItemArray[nameIndex].ToString();
                     IsFound = name.StartsWith(searchInfo, StringComparison.CurrentCultureIgnoreCase);
                     if (IsFound == true)
                     {

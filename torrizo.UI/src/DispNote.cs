@@ -404,13 +404,13 @@ namespace torrizo.UI
             // miss shows an error message.
             if (SearchTypeIndex == 0)//id
             {
-                foreach (DataRow dr in objDataGrid.dt.Rows)
+                foreach (DataRowView dr in objBindingSource)
                 {
                     // idIndex is a grid column index used here as a DataRow column index. This
                     // holds only while the grid columns follow the table columns in the same
-                    // order. Rows are scanned in table order, and the first value that starts with
+                    // order. Rows are scanned in display order, and the first value that starts with
                     // the text wins. An empty text matches the first row.
-                    string val = dr.ItemArray[idIndex].ToString();
+                    string val = dr.Row.ItemArray[idIndex].ToString();
                     rs = val.StartsWith(searchtext, StringComparison.CurrentCultureIgnoreCase);
                     if (rs)
                     {
@@ -423,9 +423,9 @@ namespace torrizo.UI
             }
             else
             {
-                foreach (DataRow dr in objDataGrid.dt.Rows)
+                foreach (DataRowView dr in objBindingSource)
                 {
-                    string val = dr.ItemArray[nameIndex].ToString();
+                    string val = dr.Row.ItemArray[nameIndex].ToString();
                     rs = val.StartsWith(searchtext, StringComparison.CurrentCultureIgnoreCase);
                     if (rs)
                     {
@@ -442,8 +442,7 @@ namespace torrizo.UI
             }
             else
             {
-                // matchedRow counts table rows. It lands on the found row only while the binding
-                // source keeps the table order.
+                // matchedRow counts rows in display order, the binding source's positions.
                 objBindingSource.Position = matchedRow;
             }
         }

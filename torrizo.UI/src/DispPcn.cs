@@ -745,8 +745,8 @@ namespace torrizo.UI
         }
 
         /// <summary>
-        /// This scans the data table, not the grid. The DataRow index becomes the binding position,
-        /// which only matches the grid while the binding source is neither sorted nor filtered. An
+        /// This scans the rows in the grid's display order; the row's index there becomes the
+        /// binding position. An
         /// empty text matches the first row, because every string starts with "". When nothing
         /// matches, a message is shown and the position is unchanged.
         /// </summary>
@@ -760,9 +760,9 @@ namespace torrizo.UI
             if (SearchTypeIndex == 0)
             {
 
-                foreach (DataRow dataRow in objDataGrid.dt.Rows)
+                foreach (DataRowView dataRow in objBindingSource)
                 {
-                    string curVal = dataRow.ItemArray[idIndex].ToString();
+                    string curVal = dataRow.Row.ItemArray[idIndex].ToString();
                     found = curVal.StartsWith(s, StringComparison.CurrentCultureIgnoreCase);
                     if (found == true)
                     {
@@ -777,9 +777,9 @@ namespace torrizo.UI
             }
             else
             {
-                foreach (DataRow dataRow in objDataGrid.dt.Rows)
+                foreach (DataRowView dataRow in objBindingSource)
                 {
-                    string curVal = dataRow.ItemArray[nameIndex].ToString();
+                    string curVal = dataRow.Row.ItemArray[nameIndex].ToString();
                     found = curVal.StartsWith(s, StringComparison.CurrentCultureIgnoreCase);
                     if (found == true)
                     {

@@ -439,7 +439,7 @@ namespace torrizo.UI
         #region Data Methods
         /// <summary>
         /// Moves to the first row whose code or name starts with the text, ignoring case under the
-        /// current culture. Rows are walked in dt table order, not the grid's sorted order. Any
+        /// current culture. Rows are walked in the grid's display order. Any
         /// SearchTypeIndex other than searchOnIndex.idIndex searches the name column. An empty text
         /// matches the first row. With no match, ErrorInexistant is shown and the position is kept.
         /// </summary>
@@ -453,9 +453,9 @@ namespace torrizo.UI
 
             if (SearchTypeIndex == (int)searchOnIndex.idIndex)
             {
-                foreach (DataRow Row in objDataGrid.dt.Rows)
+                foreach (DataRowView Row in objBindingSource)
                 {
-                    string strTest = Row.ItemArray[idIndex].ToString();
+                    string strTest = Row.Row.ItemArray[idIndex].ToString();
                     Searchexp = strTest.StartsWith(SearchString, StringComparison.CurrentCultureIgnoreCase);
                     if (Searchexp)
                     {
@@ -467,9 +467,9 @@ namespace torrizo.UI
             }
             else
             {
-                foreach (DataRow Row in objDataGrid.dt.Rows)
+                foreach (DataRowView Row in objBindingSource)
                 {
-                    string strTest = Row.ItemArray[nameIndex].ToString();
+                    string strTest = Row.Row.ItemArray[nameIndex].ToString();
                     Searchexp = strTest.StartsWith(SearchString, StringComparison.CurrentCultureIgnoreCase);
                     if (Searchexp)
                     {

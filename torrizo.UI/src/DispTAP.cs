@@ -657,7 +657,7 @@ namespace torrizo.UI
         }
 
         /// <summary>
-        /// This searches in DataTable row order and stops at the first case-insensitive prefix
+        /// This searches in display order and stops at the first case-insensitive prefix
         /// match in the current culture. SearchTypeIndex 0 means code, and any other value means
         /// name. An empty SearchTxt matches the first row. When nothing matches, a message is shown
         /// and the position is left unchanged.
@@ -676,9 +676,9 @@ namespace torrizo.UI
             {
                 // Here idIndex is used as a DataTable column index, but it was taken from the grid
                 // column collection.
-                foreach (System.Data.DataRow row in objDataGrid.dt.Rows)
+                foreach (DataRowView row in objBindingSource)
                 {
-                    strId = row.ItemArray[idIndex].ToString();
+                    strId = row.Row.ItemArray[idIndex].ToString();
                     found = strId.StartsWith(_inputStr, StringComparison.CurrentCultureIgnoreCase);
 
                     if (found)
@@ -692,9 +692,9 @@ namespace torrizo.UI
             }
             else
             {
-                foreach (System.Data.DataRow row in objDataGrid.dt.Rows)
+                foreach (DataRowView row in objBindingSource)
                 {
-                    strName = row.ItemArray[nameIndex].ToString();
+                    strName = row.Row.ItemArray[nameIndex].ToString();
                     found = strName.StartsWith(_inputStr, StringComparison.CurrentCultureIgnoreCase);
 
                     if (found)

@@ -509,10 +509,10 @@ namespace torrizo.UI
             if (SearchTypeIndex == 0)
             {
 
-                foreach (DataRow dr in objDataGrid.dt.Rows)
+                foreach (DataRowView dr in objBindingSource)
                 {
                     //Finding the value o f the Specific Column
-                    string fcolumn = dr.ItemArray[idIndex].ToString();
+                    string fcolumn = dr.Row.ItemArray[idIndex].ToString();
 
                     Find = fcolumn.StartsWith(strText, StringComparison.CurrentCultureIgnoreCase);
 
@@ -527,10 +527,10 @@ namespace torrizo.UI
             }
             else
             {
-                foreach (DataRow dr in objDataGrid.dt.Rows)
+                foreach (DataRowView dr in objBindingSource)
                 {
                     //Finding the value o f the Specific Column
-                    string fcolumn = dr.ItemArray[nameIndex].ToString();
+                    string fcolumn = dr.Row.ItemArray[nameIndex].ToString();
 
                     Find = fcolumn.StartsWith(strText, StringComparison.CurrentCultureIgnoreCase);
 

@@ -468,7 +468,7 @@ namespace torrizo.UI
         #region Fonction Pour Methode Surchargée
         /// <summary>
         /// SearchTypeIndex 0 searches the code column and any other value searches the name column.
-        /// The match is the first table row whose value starts with the text, ignoring case under
+        /// The match is the first displayed row whose value starts with the text, ignoring case under
         /// the current culture; "kg" matches "KG10". An empty text matches the first row. With no
         /// match a message is shown and the position is left unchanged.
         /// </summary>
@@ -482,11 +482,11 @@ namespace torrizo.UI
             int position = objBindingSource.Position;
             if (SearchTypeIndex == 0)
             {
-                foreach (DataRow dr in objDataGrid.dt.Rows)
+                foreach (DataRowView dr in objBindingSource)
                 {
-                    // Rows are read in table order, and the resulting index is used as the binding
+                    // Rows are read in display order, and the resulting index is used as the binding
                     // position.
-                    string val = dr.ItemArray[idIndex].ToString();
+                    string val = dr.Row.ItemArray[idIndex].ToString();
                     tmpBool = val.StartsWith(src, StringComparison.CurrentCultureIgnoreCase);
                     if (tmpBool)
                     {
@@ -498,9 +498,9 @@ namespace torrizo.UI
             }
             else
             {
-                foreach (DataRow dr in objDataGrid.dt.Rows)
+                foreach (DataRowView dr in objBindingSource)
                 {
-                    string val = dr.ItemArray[nameIndex].ToString();
+                    string val = dr.Row.ItemArray[nameIndex].ToString();
                     tmpBool = val.StartsWith(src, StringComparison.CurrentCultureIgnoreCase);
                     if (tmpBool)
                     {

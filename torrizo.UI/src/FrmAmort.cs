@@ -589,7 +589,7 @@ namespace torrizo.UI
 
         #region Search
         /// <summary>
-        /// Finds the first table row whose text in column 1, or in column nameIndex, starts with
+        /// Finds the first displayed row whose text in column 1, or in column nameIndex, starts with
         /// the given text, ignoring case. For example, "201" matches "2015". When nothing matches,
         /// a message is shown and the position is kept.
         /// </summary>
@@ -604,10 +604,10 @@ namespace torrizo.UI
 
             if (SearchTypeIndex == 0) //'ID
             {
-                foreach (DataRow dr in objDataGrid.dt.Rows)
+                foreach (DataRowView dr in objBindingSource)
                 {
 
-                    cellText = dr.ItemArray[1].ToString();
+                    cellText = dr.Row.ItemArray[1].ToString();
                     found = cellText.StartsWith(search, StringComparison.CurrentCultureIgnoreCase);
                     if (found)
                     {
@@ -620,10 +620,10 @@ namespace torrizo.UI
             }
             else //'NOM
             {
-                foreach (DataRow dr in objDataGrid.dt.Rows)
+                foreach (DataRowView dr in objBindingSource)
                 {
 
-                    cellText = dr.ItemArray[nameIndex].ToString();
+                    cellText = dr.Row.ItemArray[nameIndex].ToString();
                     found = cellText.StartsWith(search, StringComparison.CurrentCultureIgnoreCase);
                     if (found)
                     {
