@@ -897,10 +897,7 @@ namespace torrizo.PUI
             {
                 DataTable dt = new DataTable();
                 ElementDML objElementDML = new ElementDML();
-                // The bound position is used as an index into `dt.Rows`. This only picks the right
-                // row while the view is neither sorted nor filtered, which is why every column is
-                // made NotSortable in `Traitement` and `TraitementAr`.
-                objElementDML.GetDataTable(objElementDML.GetSelectByPretIdQry(objDataGrid.dt.Rows[objBindingSource.Position]["ID"].ToString()), ref dt);
+                objElementDML.GetDataTable(objElementDML.GetSelectByPretIdQry(((DataRowView)objBindingSource.Current)["ID"].ToString()), ref dt);
                 if (dt.Rows.Count > 0)
                 {
                     bIsValid = false;
@@ -912,7 +909,7 @@ namespace torrizo.PUI
                     {
                         if (objBindingSource.Count > 0)
                         {
-                            objDataDml.objData.Id = objDataGrid.dt.Rows[objBindingSource.Position]["ID"].ToString();
+                            objDataDml.objData.Id = ((DataRowView)objBindingSource.Current)["ID"].ToString();
                             objDataDml.Delete();
                             // After a delete the table is refilled through the stored adapter, and
                             // the position is not restored. Compare `UpdateRow` and `CreateRow`,
@@ -937,7 +934,7 @@ namespace torrizo.PUI
                 {
                     FrmEditPret frmPret = new FrmEditPret();
                     DBTools.SetRighToLeft(frmPret);
-                    frmPret.ID = objDataGrid.dt.Rows[objBindingSource.Position]["ID"].ToString();
+                    frmPret.ID = ((DataRowView)objBindingSource.Current)["ID"].ToString();
                     frmPret.Matr = this.CurrentEmploye;
                     frmPret.EditType = TypeOfEdit.Modification;
                     frmPret.ParentUC = this;

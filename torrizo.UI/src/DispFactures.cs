@@ -562,10 +562,10 @@ namespace torrizo.UI
                     // is deleted.
                     if (objBindingSource.Count > 0)
                     {
-                        // The key is read from the table row at the binding position, and the
+                        // The key is read from the current row of the binding source, and the
                         // table is then reloaded from the adapter so the grid reflects the
                         // database.
-                        objDataDml.objData.Id = (int)this.objDataGrid.dt.Rows[objBindingSource.Position]["ID"];
+                        objDataDml.objData.Id = (int)((DataRowView)objBindingSource.Current)["ID"];
                         objDataDml.Delete();
                         this.objDataGrid.dt.Clear();
                         this.objDataGrid.da.Fill(this.objDataGrid.dt);

@@ -659,9 +659,8 @@ namespace torrizo.UI
                 if (dRes == DialogResult.Yes)
                     if (this.objBindingSource.Count > 0)
                     {
-                        // The binding position is used as an index into the table rows. This holds
-                        // only while the binding source has no sort or filter on it.
-                        objDataDml.objData.Id = (int)objDataGrid.dt.Rows[objBindingSource.Position]["ID"];
+                        // The key is read from the current row of the binding source.
+                        objDataDml.objData.Id = (int)((DataRowView)objBindingSource.Current)["ID"];
                         objDataDml.Delete();
 
                         // Reloads from the database so the grid reflects the delete.
@@ -687,8 +686,7 @@ namespace torrizo.UI
                 {
                     FrmEditPassage fEditlign = new FrmEditPassage();
                     DBTools.SetRighToLeft(fEditlign);
-                    // Same position-to-row rule as in DeleteRow.
-                    fEditlign.ID = (int)objDataGrid.dt.Rows[objBindingSource.Position]["ID"];
+                    fEditlign.ID = (int)((DataRowView)objBindingSource.Current)["ID"];
                     fEditlign.EditType = TypeOfEdit.Modification;
                     fEditlign.ParentUC = this;
                     fEditlign.ShowDialog(this);

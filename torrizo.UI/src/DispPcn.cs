@@ -897,9 +897,9 @@ namespace torrizo.UI
 
 
         /// <summary>
-        /// The row to delete is found in the table by binding position, with the same index
-        /// assumption as Search(). A referenced account is never deleted. After a delete the table
-        /// is refilled from the adapter. Exceptions end the operation without a message.
+        /// The row to delete is the binding source's current row. A referenced account is never
+        /// deleted. After a delete the table is refilled from the adapter. Exceptions end the
+        /// operation without a message.
         /// </summary>
         private void DeleteRow()
         {
@@ -909,11 +909,11 @@ namespace torrizo.UI
 
                 if (result == DialogResult.Yes)
                 {
-                    if (!objDataDml.IsReferensed(objDataGrid.dt.Rows[objBindingSource.Position]["ID"].ToString()))
+                    if (!objDataDml.IsReferensed(((DataRowView)objBindingSource.Current)["ID"].ToString()))
                     {
                         if (objBindingSource.Count > 0)
                         {
-                            objDataDml.objData.Id = objDataGrid.dt.Rows[objBindingSource.Position]["ID"].ToString();
+                            objDataDml.objData.Id = ((DataRowView)objBindingSource.Current)["ID"].ToString();
                             objDataDml.Delete();
                             objDataGrid.dt.Clear();
                             objDataGrid.da.Fill(objDataGrid.dt);

@@ -623,7 +623,7 @@ namespace torrizo.UI
                     // Position is -1 on an empty source, so there is no row to read.
                     if (objBindingSource.Count > 0)
                     {
-                        objDataDml.objData.Id = objDataGrid.dt.Rows[objBindingSource.Position]["ID"].ToString();
+                        objDataDml.objData.Id = ((DataRowView)objBindingSource.Current)["ID"].ToString();
                         objDataDml.Delete();
                         // The whole table is reloaded from the database instead of one row being
                         // removed, so the grid shows the stored state.
@@ -644,7 +644,7 @@ namespace torrizo.UI
         private bool ValidDelete()
         {
             string strQuery = string.Empty;
-            string id = objDataGrid.dt.Rows[objBindingSource.Position]["ID"].ToString();
+            string id = ((DataRowView)objBindingSource.Current)["ID"].ToString();
             // Single quotes in the id are doubled so it stays inside the SQL string literal. An id
             // of O'B is sent as SectionId = 'O''B'.
             strQuery = "Select * from Ecritures Where (SectionId = '" + id.Replace("'", "''") + "')";

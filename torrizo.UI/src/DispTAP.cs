@@ -802,7 +802,7 @@ namespace torrizo.UI
                 // IsEditable must hold a bool. A DBNull value makes the cast throw, and the catch
                 // turns the command into a silent no-op. On an empty table the row lookup throws
                 // before the count check is reached, with the same result.
-                if ((bool)objDataGrid.dt.Rows[objBindingSource.Position]["IsEditable"])
+                if ((bool)((DataRowView)objBindingSource.Current)["IsEditable"])
                 {
 
                     DialogResult r;
@@ -812,7 +812,7 @@ namespace torrizo.UI
                     {
                         if (objBindingSource.Count > 0)
                         {
-                            objDataDml.objData.Id = (int)objDataGrid.dt.Rows[objBindingSource.Position]["ID"];
+                            objDataDml.objData.Id = (int)((DataRowView)objBindingSource.Current)["ID"];
                             objDataDml.Delete();
                             // After a delete the grid is reloaded but the position is not
                             // restored, unlike in create and update.

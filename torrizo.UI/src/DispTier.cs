@@ -668,7 +668,7 @@ namespace torrizo.UI
                         // The row code is read only when at least one row is bound.
                         if (objBindingSource.Count > 0)
                         {
-                            objDataDml.objData.Id = objDataGrid.dt.Rows[objBindingSource.Position]["ID"].ToString();
+                            objDataDml.objData.Id = ((DataRowView)objBindingSource.Current)["ID"].ToString();
                             objDataDml.Delete();
                             // The table is cleared and refilled through the grid's adapter, so the
                             // grid shows the database state after the delete rather than removing
@@ -690,7 +690,7 @@ namespace torrizo.UI
             string strQuery = string.Empty;
             int type = 0;
 
-            string Id = objDataGrid.dt.Rows[objBindingSource.Position]["ID"].ToString();
+            string Id = ((DataRowView)objBindingSource.Current)["ID"].ToString();
             switch (TypeTier)
             {
                 case EnumTierSelection.Fournisseur:

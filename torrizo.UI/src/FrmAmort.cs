@@ -751,7 +751,7 @@ namespace torrizo.UI
                 // at an existing row.
                 if (result == DialogResult.Yes && objBindingSource.Count > 0)
                 {
-                    objDataDml.objData.Id = objDataGrid.dt.Rows[objBindingSource.Position]["ID"].ToString();
+                    objDataDml.objData.Id = ((DataRowView)objBindingSource.Current)["ID"].ToString();
                     objDataDml.Delete();
                     objDataGrid.dt.Clear();
                     objDataGrid.da.Fill(objDataGrid.dt);
@@ -851,20 +851,19 @@ namespace torrizo.UI
         {
             try
             {
-                // The columns are read by name from the table row at the binding position. That
-                // row matches the grid only while the view is in table order.
+                // The columns are read by name from the current row of the binding source.
                 if (objBindingSource.Count > 0)
                 {
-                    objDataDml.objData.Id = objDataGrid.dt.Rows[objBindingSource.Position]["ID"].ToString();
-                    objDataDml.objData.ParentId= objDataGrid.dt.Rows[objBindingSource.Position]["ParentId"].ToString();
-                    objDataDml.objData.DossierId = (int)objDataGrid.dt.Rows[objBindingSource.Position]["DossierId"];
-                    objDataDml.objData.Anne = objDataGrid.dt.Rows[objBindingSource.Position]["Anne"].ToString();
-                    objDataDml.objData.Revision = (decimal)objDataGrid.dt.Rows[objBindingSource.Position]["Revision"];
-                    objDataDml.objData.VOR = (decimal)objDataGrid.dt.Rows[objBindingSource.Position]["VOR"];
-                    objDataDml.objData.DotAmort = (decimal)objDataGrid.dt.Rows[objBindingSource.Position]["DotAmort"];
-                    objDataDml.objData.CumulDot = (decimal)objDataGrid.dt.Rows[objBindingSource.Position]["CumulDot"];
-                    objDataDml.objData.VCN = (decimal)objDataGrid.dt.Rows[objBindingSource.Position]["VCN"];
-                    objDataDml.objData.AnneProlong = (int)objDataGrid.dt.Rows[objBindingSource.Position]["AnneProlong"];
+                    objDataDml.objData.Id = ((DataRowView)objBindingSource.Current)["ID"].ToString();
+                    objDataDml.objData.ParentId= ((DataRowView)objBindingSource.Current)["ParentId"].ToString();
+                    objDataDml.objData.DossierId = (int)((DataRowView)objBindingSource.Current)["DossierId"];
+                    objDataDml.objData.Anne = ((DataRowView)objBindingSource.Current)["Anne"].ToString();
+                    objDataDml.objData.Revision = (decimal)((DataRowView)objBindingSource.Current)["Revision"];
+                    objDataDml.objData.VOR = (decimal)((DataRowView)objBindingSource.Current)["VOR"];
+                    objDataDml.objData.DotAmort = (decimal)((DataRowView)objBindingSource.Current)["DotAmort"];
+                    objDataDml.objData.CumulDot = (decimal)((DataRowView)objBindingSource.Current)["CumulDot"];
+                    objDataDml.objData.VCN = (decimal)((DataRowView)objBindingSource.Current)["VCN"];
+                    objDataDml.objData.AnneProlong = (int)((DataRowView)objBindingSource.Current)["AnneProlong"];
                 }
             }
             catch (Exception ex)
