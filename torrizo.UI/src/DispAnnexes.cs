@@ -714,7 +714,7 @@ namespace torrizo.UI
                         foreach (DataGridViewRow dr in this.objDataGrid.Rows)
                         {
                             string S2 = dr.Cells["Id"].Value.ToString();
-                            bool flag = S2.StartsWith(idToFind, StringComparison.CurrentCultureIgnoreCase);
+                            bool flag = S2.Equals(idToFind, StringComparison.CurrentCultureIgnoreCase);
                             if (flag)
                             {
                                 if (i == -1)

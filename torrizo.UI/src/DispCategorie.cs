@@ -762,7 +762,7 @@ namespace torrizo.UI
         /// <summary>
         /// On a right-click over a cell that is not selected, the position moves to that row first.
         /// The context-menu actions then apply to the row under the cursor. It chooses the first
-        /// row, in display order, whose Id starts with the clicked Id.
+        /// row, in display order, whose Id equals the clicked Id.
         /// </summary>
         private void objDataGrid_MouseDown(object sender, MouseEventArgs e)
         {
@@ -779,7 +779,7 @@ namespace torrizo.UI
                         foreach (DataGridViewRow r in this.objDataGrid.Rows)
                         {
                             String Value = r.Cells["Id"].Value.ToString();
-                            if (Value.StartsWith(Id, StringComparison.CurrentCultureIgnoreCase))
+                            if (Value.Equals(Id, StringComparison.CurrentCultureIgnoreCase))
                             {
                                 if (i == -1) break;
                                 this.objBindingSource.Position = i;

@@ -865,12 +865,12 @@ namespace torrizo.UI
                 {
                     // DataGridView looks up columns by name without regard to case, so "Id" finds
                     // the ID column. The walk stops at the first row, in display order, whose Id
-                    // starts with the clicked row's Id.
+                    // equals the clicked row's Id.
                     string Prefix = objDataGrid.Rows[hitTest.RowIndex].Cells["Id"].Value.ToString();
                     foreach (DataGridViewRow row in objDataGrid.Rows)
                     {
                         string id = row.Cells["Id"].Value.ToString();
-                        if (id.StartsWith(Prefix, StringComparison.CurrentCultureIgnoreCase))
+                        if (id.Equals(Prefix, StringComparison.CurrentCultureIgnoreCase))
                         {
                             if (i != -1)
                             {

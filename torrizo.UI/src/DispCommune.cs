@@ -944,7 +944,7 @@ namespace torrizo.UI
                     foreach (DataGridViewRow dr in objDataGrid.Rows)
                     {
                         string str = dr.Cells["Id"].Value.ToString();
-                        bool result = str.StartsWith(searchStrig, StringComparison.CurrentCultureIgnoreCase);
+                        bool result = str.Equals(searchStrig, StringComparison.CurrentCultureIgnoreCase);
                         if ((result == true))
                         {
 

@@ -745,8 +745,7 @@ namespace torrizo.UI
 
     /// <summary>
     /// A right click on a row that is not selected first moves the current record to that row, so
-    /// the context menu acts on it. The row is found by matching the Id prefix, and the first hit
-    /// wins.
+    /// the context menu acts on it. The row is found by matching the Id, and the first hit wins.
     /// </summary>
     private void objDataGrid_MouseDown(object sender, MouseEventArgs e)
     {
@@ -760,7 +759,7 @@ namespace torrizo.UI
           foreach (DataGridViewRow row in objDataGrid.Rows)
           {
             var Val = row.Cells["Id"].Value.ToString();
-            if (Val.StartsWith(idToFind, StringComparison.CurrentCultureIgnoreCase))
+            if (Val.Equals(idToFind, StringComparison.CurrentCultureIgnoreCase))
             {
               if (index == -1)
               {

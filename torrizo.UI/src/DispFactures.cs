@@ -699,13 +699,13 @@ namespace torrizo.UI
                 if (hit.Type == DataGridViewHitTestType.Cell)
                     if (!objDataGrid.Rows[hit.RowIndex].Selected)
                     {
-                        // Moves to the first row whose Id starts with the clicked row's Id, which
-                        // is the clicked row itself when no earlier row shares that prefix.
+                        // Moves to the first row whose Id equals the clicked row's Id, which is the
+                        // clicked row itself.
                         string str = objDataGrid.Rows[hit.RowIndex].Cells["Id"].Value.ToString();
                         foreach (DataGridViewRow row in objDataGrid.Rows)
                         {
                             string strrow = row.Cells["Id"].Value.ToString();
-                            if (strrow.StartsWith(str, StringComparison.CurrentCultureIgnoreCase))
+                            if (strrow.Equals(str, StringComparison.CurrentCultureIgnoreCase))
                             {
                                 if (order == -1)
                                 {

@@ -689,7 +689,7 @@ namespace torrizo.UI
                         foreach (DataGridViewRow dr in objDataGrid.Rows)
                         {
                             string id = dr.Cells["Id"].Value.ToString();
-                             if (id.StartsWith(searchInfo, StringComparison.CurrentCultureIgnoreCase)==true)
+                             if (id.Equals(searchInfo, StringComparison.CurrentCultureIgnoreCase)==true)
                             {
                                 if (index == -1){break;}
                                  this.objBindingSource.Position = index;

@@ -602,13 +602,12 @@ namespace torrizo.UI
                 {
                     // A right-click on a cell of a row that is not yet selected makes that row
                     // current before the context menu opens, so Update acts on the clicked row.
-                    // The row is found as the first one whose Id starts with the clicked Id: with
-                    // Ids 10 then 1 in that order, clicking 1 selects the row 10.
+                    // The row is found as the first one whose Id equals the clicked Id.
                     string val = objDataGrid.Rows[hit.RowIndex].Cells["Id"].Value.ToString();
                     foreach (DataGridViewRow dr in objDataGrid.Rows)
                     {
                         string valGrid = dr.Cells["Id"].Value.ToString();
-                        if (valGrid.StartsWith(val, StringComparison.CurrentCultureIgnoreCase))
+                        if (valGrid.Equals(val, StringComparison.CurrentCultureIgnoreCase))
                         {
                             if (matchedRow == -1)
                                 return;

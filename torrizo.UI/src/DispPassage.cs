@@ -777,7 +777,7 @@ namespace torrizo.UI
                         foreach (DataGridViewRow row in objDataGrid.Rows)
                         {
                             string idCurrent = row.Cells["Id"].Value.ToString();
-                            if (idCurrent.StartsWith(idFind, StringComparison.CurrentCultureIgnoreCase))
+                            if (idCurrent.Equals(idFind, StringComparison.CurrentCultureIgnoreCase))
                             {
                                 if (i == -1)
                                     break;

@@ -1122,7 +1122,7 @@ namespace torrizo.UI
 
         /// <summary>
         /// A right-click on an unselected cell moves the current row to the first grid row whose Id
-        /// starts with the clicked row's Id. The context menu's update and delete then act on that
+        /// equals the clicked row's Id. The context menu's update and delete then act on that
         /// row. The clicked row matches itself, so the loop stops at or before it.
         /// </summary>
         private void objDataGrid_MouseDown(object sender, MouseEventArgs e)
@@ -1141,7 +1141,7 @@ namespace torrizo.UI
                         foreach (DataGridViewRow curRow in objDataGrid.Rows)
                         {
                             curVal = curRow.Cells["Id"].Value.ToString();
-                            if (curVal.StartsWith(s, StringComparison.CurrentCultureIgnoreCase))
+                            if (curVal.Equals(s, StringComparison.CurrentCultureIgnoreCase))
                             {
                                 if (foundAtPosition == -1)
                                 {

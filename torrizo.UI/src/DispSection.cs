@@ -799,7 +799,7 @@ namespace torrizo.UI
         private void objDataGrid_MouseDown(object sender, MouseEventArgs e)
         {
             // On a right click over a cell that is not yet selected, moves the binding position to
-            // the first grid row whose Id starts with the clicked Id, so the context menu acts on
+            // the first grid row whose Id equals the clicked Id, so the context menu acts on
             // that row. Other buttons and clicks outside cells are ignored.
             if (e.Button == MouseButtons.Right)
             {
@@ -813,7 +813,7 @@ namespace torrizo.UI
                         foreach (DataGridViewRow Row in objDataGrid.Rows)
                         {
                             string strTest = Row.Cells["Id"].Value.ToString();
-                            bool Searchexp = strTest.StartsWith(id, StringComparison.CurrentCultureIgnoreCase);
+                            bool Searchexp = strTest.Equals(id, StringComparison.CurrentCultureIgnoreCase);
                             if (Searchexp)
                             {
                                 if (RowIndex == -1)

@@ -968,7 +968,7 @@ namespace torrizo.UI
         /// <summary>
         /// Right-clicking a cell that is not selected moves the binding position onto that row
         /// before the context menu opens, so New/Edit/Delete act on it. The clicked row's "Id" is
-        /// used as a prefix and the first row that starts with it is taken.
+        /// matched and the first row that equals it is taken.
         /// </summary>
         private void objDataGrid_MouseDown(object sender, MouseEventArgs e)
         {
@@ -987,7 +987,7 @@ namespace torrizo.UI
                         {
                             // Try to find in Id column.
                             strId = row.Cells["Id"].Value.ToString();
-                            bool found = strId.StartsWith(_inputStr, StringComparison.CurrentCultureIgnoreCase);
+                            bool found = strId.Equals(_inputStr, StringComparison.CurrentCultureIgnoreCase);
 
                             if (found)
                             {

@@ -885,7 +885,7 @@ namespace torrizo.UI
                 if (hit.Type == DataGridViewHitTestType.Cell)
                 {
                     // Applies only to a right-click on a row that is not already selected. It
-                    // moves the position to the first row whose Id starts with the clicked row's
+                    // moves the position to the first row whose Id equals the clicked row's
                     // Id, so the context menu actions act on that row.
                     if (!objDataGrid.Rows[hit.RowIndex].Selected)
                     {
@@ -893,7 +893,7 @@ namespace torrizo.UI
                         foreach (DataGridViewRow dr in objDataGrid.Rows)
                         {
                             string colValue = dr.Cells["Id"].Value.ToString();
-                            if (colValue.StartsWith(tempString, StringComparison.CurrentCultureIgnoreCase))
+                            if (colValue.Equals(tempString, StringComparison.CurrentCultureIgnoreCase))
                             {
                                 if (YourRowIndex == -1)
                                 {

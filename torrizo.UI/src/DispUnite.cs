@@ -750,7 +750,7 @@ namespace torrizo.UI
         /// <summary>
         /// On a right click over a row that isn't selected, the current record moves to a row
         /// matching its Id so that the context menu actions apply there. The match is the first
-        /// row, in displayed order, whose Id starts with the clicked Id.
+        /// row, in displayed order, whose Id equals the clicked Id.
         /// </summary>
         private void objDataGrid_MouseDown(object sender, MouseEventArgs e)
         {
@@ -767,7 +767,7 @@ namespace torrizo.UI
                         foreach (DataGridViewRow dr in objDataGrid.Rows)
                         {
                             string val = dr.Cells["Id"].Value.ToString();
-                            if (val.StartsWith(myID, StringComparison.CurrentCultureIgnoreCase))
+                            if (val.Equals(myID, StringComparison.CurrentCultureIgnoreCase))
                             {
                                 if (position == -1)
                                     break;
