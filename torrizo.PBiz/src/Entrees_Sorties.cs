@@ -353,7 +353,8 @@ namespace torrizo.PBiz
             {
                 objData.Id = (int)dt.Rows[0]["ID"];
                 objData.Matr = dt.Rows[0]["Matr"].ToString();
-                objData.SortieId = (int?)dt.Rows[0]["SortieId"];
+                objData.SortieId = dt.Rows[0]["SortieId"] != System.DBNull.Value ? (int?)dt.Rows[0]["SortieId"] : null;
+                objData.DtEntreSortie = objData.DtFrom = objData.DtTo = objData.DtReprisePrevu = objData.DtReprise = null;
                 if (dt.Rows[0]["DtEntreSortie"] != System.DBNull.Value)
                 {
                     objData.DtEntreSortie = (DateTime?)dt.Rows[0]["DtEntreSortie"];
@@ -392,7 +393,8 @@ namespace torrizo.PBiz
             {
                 objData.Id = (int)dt.Rows[0]["ID"];
                 objData.Matr = dt.Rows[0]["Matr"].ToString();
-                objData.SortieId = (int?)dt.Rows[0]["SortieId"];
+                objData.SortieId = dt.Rows[0]["SortieId"] != System.DBNull.Value ? (int?)dt.Rows[0]["SortieId"] : null;
+                objData.DtEntreSortie = objData.DtFrom = objData.DtTo = objData.DtReprisePrevu = objData.DtReprise = null;
                 if (dt.Rows[0]["DtEntreSortie"] != System.DBNull.Value)
                 {
                     objData.DtEntreSortie = (DateTime?)dt.Rows[0]["DtEntreSortie"];
