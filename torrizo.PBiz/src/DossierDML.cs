@@ -159,8 +159,8 @@ namespace torrizo.PBiz
 			oleqry = oleqry +    objData.RaisonSociale.Replace("'","''") +  "','";
 			oleqry = oleqry +    objData.ArRaisonSociale.Replace("'","''") +  "',";
 			oleqry = oleqry +    objData.Exercice +  ",'";
-			oleqry = oleqry +    objData.PeriodeDebut +  "','";
-			oleqry = oleqry +    objData.PeriodeFin +  "','";
+			oleqry = oleqry +    objData.PeriodeDebut.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) +  "','";
+			oleqry = oleqry +    objData.PeriodeFin.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) +  "','";
 			oleqry = oleqry +    DateTime.Now.ToString("yyyy-MM-dd") +  "','";
 			oleqry = oleqry +    TorrizoTools.currentUser.Name.Replace("'","''") + "')";
 			
