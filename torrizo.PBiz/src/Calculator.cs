@@ -34,7 +34,7 @@ namespace torrizo.PBiz
             pvh.Parameters["ushort"]=new Parameter(typeof(ushort));
             pvh.Parameters["int"]=new Parameter(typeof(int));
             pvh.Parameters["uint"]=new Parameter(typeof(uint));
-            pvh.Parameters["long"]=new Parameter(typeof(String));
+            pvh.Parameters["long"]=new Parameter(typeof(long));
             pvh.Parameters["ulong"]=new Parameter(typeof(ulong));
             pvh.Parameters["float"]=new Parameter(typeof(float));
             pvh.Parameters["double"]=new Parameter(typeof(double));
