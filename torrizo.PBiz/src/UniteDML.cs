@@ -161,8 +161,8 @@ namespace torrizo.PBiz
             // The placeholder for the Logo parameter bound in Update.
             strQry += ", Logo = ?";
             strQry += ", TypeDAS = " + objData.TypeDAS;
-            strQry += ", PeriodeDebut = '" + objData.PeriodeDebut + "'";
-            strQry += ", PeriodeFin = '" + objData.PeriodeFin + "'";
+            strQry += ", PeriodeDebut = '" + objData.PeriodeDebut.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + "'";
+            strQry += ", PeriodeFin = '" + objData.PeriodeFin.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + "'";
             // The date is written in yyyy-MM-dd form. The updater name comes from the current
             // user, which must already be set.
             strQry += ", LastUpdated = '" + DateTime.Now.ToString("yyyy-MM-dd") + "'";
@@ -289,8 +289,8 @@ namespace torrizo.PBiz
 			strQry += objData.HPQ.ToString ().Replace (",",".")  + "," ;
 			strQry += objData.HPS.ToString ().Replace (",",".")  + "," ;
             strQry += objData.TypeDAS + ",'";
-            strQry += objData.PeriodeDebut + "','" ;
-            strQry += objData.PeriodeFin + "','" ;
+            strQry += objData.PeriodeDebut.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + "','" ;
+            strQry += objData.PeriodeFin.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + "','" ;
             strQry += DateTime.Now.ToString("yyyy-MM-dd") + "','";
             strQry += TorrizoTools.currentUser.Name.Replace("'", "''") + "')";
 			return strQry;
