@@ -103,7 +103,7 @@ namespace torrizo.PBiz
             //ArCertifieA  VARCHAR(30) NOT NULL Default ''
             szSql = szSql + ",ArCertifieA = '" + Sql(objData.ArCertifieA) + "'";
             //CertifieLe  DATE not null
-            szSql = szSql + ",CertifieLe = '" + objData.CertifieLe + "'";
+            szSql = szSql + ",CertifieLe = '" + objData.CertifieLe.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + "'";
             //AgenceId VARCHAR(15) NOT NULL Default ''
             szSql = szSql + ",AgenceId = '" + Sql(objData.AgenceId) + "'";
             //AgenceInfo1  VARCHAR(30) NOT NULL Default ''
@@ -191,7 +191,7 @@ namespace torrizo.PBiz
             szSql = szSql + Sql(objData.ArClasse) + "','";
             szSql = szSql + Sql(objData.CertifieA) + "','";
             szSql = szSql + Sql(objData.ArCertifieA) + "','";
-            szSql = szSql + objData.CertifieLe + "','";
+            szSql = szSql + objData.CertifieLe.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + "','";
             szSql = szSql + Sql(objData.AgenceId) + "','";
             szSql = szSql + Sql(objData.AgenceInfo1) + "','";
             szSql = szSql + Sql(objData.ArAgenceInfo1) + "','";
