@@ -65,8 +65,8 @@ namespace torrizo.PBiz
 
         public override string GetDeleteQry()
         {
-            string qry = ("DELETE FROM " + TableName + " WHERE (ID = '"
-                        + objData.Id + "')");
+            string qry = ("DELETE FROM " + TableName + " WHERE (ID = "
+                        + objData.Id + ")");
             return qry;
         }
 
