@@ -88,8 +88,7 @@ namespace torrizo.PBiz
             // literal early.
             ls_result += ",Updater = '" + TorrizoTools.currentUser.Name.Replace("'", "''") + "'";
 
-            // The Id is quoted here but unquoted in the SET clause and in GetDeleteQry.
-            ls_result = ls_result + " WHERE (ID = '" + objData.Id + "')";
+            ls_result = ls_result + " WHERE (ID = " + objData.Id + ")";
 
             return ls_result;
         }
