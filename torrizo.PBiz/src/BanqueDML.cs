@@ -83,7 +83,7 @@ namespace torrizo.PBiz
             int next = 1;
             try
             {
-                next = Convert.ToInt32(GetObjectValue("SELECT MAX(ID) FROM " + TableName)) + 1;
+                next = Convert.ToInt32(GetObjectValue("SELECT MAX(CLng(ID)) FROM " + TableName)) + 1;
             }
             catch { }
             return next.ToString();

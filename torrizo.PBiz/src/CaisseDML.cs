@@ -211,7 +211,7 @@ namespace torrizo.PBiz
             int li_result = 0;
             try
             {
-                string ls_sql = "SELECT MAX(ID) AS MaxValue FROM " + TableName;
+                string ls_sql = "SELECT MAX(CLng(ID)) AS MaxValue FROM " + TableName;
                 li_result = Convert.ToInt32(GetObjectValue(ls_sql)) + 1;
             }
             catch { li_result = 1; }
