@@ -74,9 +74,7 @@ namespace torrizo.PBiz
         #region Requêtes
         public override string GetDeleteQry()
         {
-            // The Id is quoted here, while the UPDATE and SELECT queries compare ID against an
-            // unquoted number.
-            string Qry = "DELETE FROM " + TableName + " WHERE (" + "ID" + " = '" + objData.Id + "')";
+            string Qry = "DELETE FROM " + TableName + " WHERE (" + "ID" + " = " + objData.Id + ")";
             return Qry;
         }
 
