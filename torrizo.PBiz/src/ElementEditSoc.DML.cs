@@ -56,7 +56,7 @@ namespace torrizo.PBiz
 
         public override string GetDeleteQry()
         {
-            string szSql = "DELETE FROM " + TableName + " WHERE (ID = '" + objData.Id + "')";
+            string szSql = "DELETE FROM " + TableName + " WHERE (ID = " + objData.Id + ")";
             return szSql;
         }
 
