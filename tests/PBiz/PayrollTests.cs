@@ -283,6 +283,98 @@ namespace torrizo.Tests.PBiz
             Assert.Equal(3750m, row["Montant"]);
             Assert.Equal(1, row["Effectif"]);
         }
+
+        [Fact]
+        public void CnasDeclaration_OfAMonth_CountsTheHiresOfTheUnitOnly()
+        {
+            string file = DBTools.currentDossierName;
+            new HistoriqueCnasDML().CreateTableau();
+            Execute(file, "SELECT * INTO ElementsCNAS FROM ElementsEntreprise");
+            Execute(file, "ALTER TABLE ElementsCNAS ADD Choix INTEGER NOT NULL DEFAULT 0");
+            ElementSocDML cnas = new ElementSocDML(1);
+            cnas.objData.Id = "1";
+            cnas.objData.Code = "C1";
+            cnas.objData.UniteId = 1;
+            cnas.objData.RubId = "C0001";
+            cnas.objData.Taux = 26;
+            cnas.Insert();
+            History(file, "202403", "B0000", 44000m);
+            Execute(file, "INSERT INTO Employes (ID, UniteId, Name, IsSoumisSS, DateRecrutement) VALUES ('E002', 2, 'Other', 1, ?)", new DateTime(2024, 3, 4));
+
+            DataTable declaration = new HistoriqueCnasDML().GetCotisData(1, "03", "2024", new DateTime(2024, 1, 1), new DateTime(2024, 12, 31), true, 1);
+
+            Assert.Equal(0, declaration.Rows.Cast<DataRow>().Single()["Entre"]);
+        }
+
+        [Fact]
+        public void PayItem_LoadedEditedAndSaved_IsSavedWithItsUnit()
+        {
+            RubriqueDML rubrique = new RubriqueDML();
+            rubrique.objData.Id = "A0020";
+            rubrique.objData.Name = "Prime";
+            rubrique.objData.UniteId = 1;
+            rubrique.objData.Formule1 = "V";
+            rubrique.Insert();
+
+            RubriqueDML edit = new RubriqueDML();
+            edit.FillObject("A0020", ref edit.objData);
+            edit.objData.Name = "Prime de panier";
+            edit.Update();
+
+            Assert.Equal("Prime de panier", edit.GetObjectValue("SELECT Name FROM Rubriques WHERE ID = 'A0020'"));
+            Assert.Equal(1, Convert.ToInt32(edit.GetObjectValue("SELECT UniteId FROM Rubriques WHERE ID = 'A0020'")));
+            Assert.Equal(1, Convert.ToInt32(edit.GetObjectValue("SELECT DossierId FROM Rubriques WHERE ID = 'A0020'")));
+        }
+
+        [Fact]
+        public void GridRow_SavedAfterAnotherWasLoaded_KeepsItsKeyAndMinimumIndex()
+        {
+            GrilleDML grille = new GrilleDML();
+            foreach (int id in new[] { 1, 2 })
+            {
+                grille.objData.Id = id;
+                grille.objData.Cle = "C" + id;
+                grille.objData.ValIndiceMin = 100 * id;
+                grille.Insert();
+            }
+
+            GrilleDML edit = new GrilleDML();
+            edit.GetDataById(1);
+            edit.GetDataById(2);
+            edit.objData.Valeur = 5;
+            edit.Update();
+
+            DataTable rows = new DataTable();
+            edit.GetDataTable("SELECT Cle, IndiceMin FROM Grille WHERE ID = 2", ref rows);
+            Assert.Equal("C2", rows.Rows[0]["Cle"]);
+            Assert.Equal(200m, rows.Rows[0]["IndiceMin"]);
+        }
+
+        [Fact]
+        public void Directions_AreNumberedPastNine()
+        {
+            EmplacementDML direction = new EmplacementDML(EnumTypeEmplacement.Direction);
+            for (int i = 1; i <= 10; i++)
+            {
+                direction.objData.Id = direction.GetNextId();
+                direction.objData.Name = "Direction " + i;
+                direction.Insert();
+            }
+
+            Assert.Equal("11", direction.GetNextId());
+        }
+
+        [Fact]
+        public void LoanTypes_MadeWhenTheFileOpens_AreLoaded()
+        {
+            PretLibDML lib = new PretLibDML();
+            lib.CreateTable();
+
+            PretLib type = new PretLib();
+            lib.FillObject("1", ref type);
+
+            Assert.Equal("Pret Social", type.Name);
+        }
         [Fact]
         public void LanguageChoice_IsKeptAsTheOnlyDefault()
         {
