@@ -151,19 +151,19 @@ namespace torrizo.PBiz {
             szSql = szSql + ",RubId = '" + Sql(objData.RubId) + "'";
             szSql = szSql + ",Mois = '" + Sql(objData.Mois) + "'";
             szSql = szSql + ",Anne = '" + Sql(objData.Anne) + "'";
-            szSql = szSql + ",AB = '" + objData.AB + "'";
-            szSql = szSql + ",CP = '" + objData.CP + "'";
-            szSql = szSql + ",EX = '" + objData.EX + "'";
-            szSql = szSql + ",Base = '" + objData.Base + "'";
-            szSql = szSql + ",Taux = '" + objData.Taux + "'";
-            szSql = szSql + ",TauxReduction = '" + objData.TauxReduction + "'";
-            szSql = szSql + ",Gain = '" + objData.Gain + "'";
-            szSql = szSql + ",Retenue = '" + objData.Retenue + "'";
-            szSql = szSql + ",Valeur = '" + objData.Valeur + "'";
-            szSql = szSql + ",GainAbs = '" + objData.GainAbs + "'";
-            szSql = szSql + ",RetenueAbs = '" + objData.RetenueAbs + "'";
-            szSql = szSql + ",ValeurAbs = '" + objData.ValeurAbs + "'";
-            szSql = szSql + ",Difference = '" + objData.Difference + "'";
+            szSql = szSql + ",AB = '" + objData.AB.ToString(CultureInfo.InvariantCulture) + "'";
+            szSql = szSql + ",CP = '" + objData.CP.ToString(CultureInfo.InvariantCulture) + "'";
+            szSql = szSql + ",EX = '" + objData.EX.ToString(CultureInfo.InvariantCulture) + "'";
+            szSql = szSql + ",Base = '" + objData.Base.ToString(CultureInfo.InvariantCulture) + "'";
+            szSql = szSql + ",Taux = '" + objData.Taux.ToString(CultureInfo.InvariantCulture) + "'";
+            szSql = szSql + ",TauxReduction = '" + objData.TauxReduction.ToString(CultureInfo.InvariantCulture) + "'";
+            szSql = szSql + ",Gain = '" + objData.Gain.ToString(CultureInfo.InvariantCulture) + "'";
+            szSql = szSql + ",Retenue = '" + objData.Retenue.ToString(CultureInfo.InvariantCulture) + "'";
+            szSql = szSql + ",Valeur = '" + objData.Valeur.ToString(CultureInfo.InvariantCulture) + "'";
+            szSql = szSql + ",GainAbs = '" + objData.GainAbs.ToString(CultureInfo.InvariantCulture) + "'";
+            szSql = szSql + ",RetenueAbs = '" + objData.RetenueAbs.ToString(CultureInfo.InvariantCulture) + "'";
+            szSql = szSql + ",ValeurAbs = '" + objData.ValeurAbs.ToString(CultureInfo.InvariantCulture) + "'";
+            szSql = szSql + ",Difference = '" + objData.Difference.ToString(CultureInfo.InvariantCulture) + "'";
             if (string.IsNullOrEmpty(objData.PretId))
                 szSql = szSql + ",PretId = null";
             else
