@@ -218,12 +218,12 @@ namespace torrizo.Edition
 
 					// The reference query only lists each id once and gives it a name. Every
 					// amount column starts as a zero double (CDbl) and is overwritten row by row
-					// below. It ignores the date range and the debut to fin range, so ids with no
-					// entries in the period still appear, and they are then dropped unless zero
-					// balances are requested.
+					// below. It takes the WHERE clause of the entries' query, so it lists only the
+					// ids with entries in the selection; those whose balance is zero are dropped
+					// unless zero balances are requested.
 					Requ += "SELECT Ecritures.TierId AS Id, Clients.Name as Name, CDbl('0') AS dbouv, CDbl('0') AS crouv, CDbl('0') AS dbex, CDbl('0') AS crex, CDbl('0') AS soldeDebit, CDbl('0') AS soldeCredit ";
 					Requ += "FROM Ecritures INNER JOIN Clients ON Ecritures.TierId = Clients.ID ";
-					Requ += "WHERE (Ecritures.IsFictive=False AND Ecritures.TypeTier=1 AND Ecritures.TierId<>'#') ";
+					Requ += Query.Substring(Query.IndexOf("WHERE "), Query.LastIndexOf("ORDER BY") - Query.IndexOf("WHERE "));
 					Requ += "GROUP BY Ecritures.TierId, Clients.Name";
 					break;
 					
@@ -251,7 +251,7 @@ namespace torrizo.Edition
 					
 					Requ += "SELECT Ecritures.TierId AS Id, Frns.Name as Name, CDbl('0') AS dbouv, CDbl('0') AS crouv, CDbl('0') AS dbex, CDbl('0') AS crex, CDbl('0') AS soldeDebit, CDbl('0') AS soldeCredit ";
 					Requ += "FROM Ecritures INNER JOIN Frns ON Ecritures.TierId = Frns.ID ";
-					Requ += "WHERE (Ecritures.IsFictive=False AND Ecritures.TypeTier=2 AND Ecritures.TierId<>'#') ";
+					Requ += Query.Substring(Query.IndexOf("WHERE "), Query.LastIndexOf("ORDER BY") - Query.IndexOf("WHERE "));
 					Requ += "GROUP BY Ecritures.TierId, Frns.Name ";
 					break;
 					
@@ -279,7 +279,7 @@ namespace torrizo.Edition
 
 					Requ += "SELECT Ecritures.SectionId AS Id, Sections.Name AS Name, CDbl('0') AS dbouv, CDbl('0') AS crouv, CDbl('0') AS dbex, CDbl('0') AS crex, CDbl('0') AS soldeDebit, CDbl('0') AS soldeCredit ";
 					Requ += "FROM Sections INNER JOIN Ecritures ON Sections.ID = Ecritures.SectionId ";
-					Requ += "WHERE ((Ecritures.IsFictive=False) AND (Ecritures.SectionId<>'#')) ";
+					Requ += Query.Substring(Query.IndexOf("WHERE "), Query.LastIndexOf("ORDER BY") - Query.IndexOf("WHERE "));
 					Requ += "GROUP BY Ecritures.SectionId, Sections.Name ";
 					break;
 			}

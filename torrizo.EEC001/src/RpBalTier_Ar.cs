@@ -127,13 +127,12 @@ namespace torrizo.Edition
                         else
                             Qry += "WHERE (Not Ecritures.IsFictive and  Ecritures.TypeTier = 1 and Ecritures.TierId <> '#' and (Ecritures.DateCustom  BetWeen " + DateDebut + " and " + DateFin.ToString() + " or (Ecritures.IsOuverture = true and Ecritures.Exercice = '" + (torrizo.Biz.TorrizoTools.objDossierDML.objData.Exercice - 1).ToString() + "'))) ORDER BY Ecritures.TierId ";
                     }
-                    // Qry2 returns one row per tier that has any non-fictive entry, with no date
-                    // or closing filter. The CDbl('0') columns give typed, writable placeholders
-                    // that the loop below fills from the entries in DataDt. A tier with no entries
-                    // in the period therefore still appears here and ends with zero totals.
+                    // Qry2 returns one row per tier that has entries under the WHERE clause of
+                    // Qry. The CDbl('0') columns give typed, writable placeholders that the loop
+                    // below fills from the entries in DataDt.
                     Qry2 += "SELECT Ecritures.TierId AS Id, Clients.ArName as Name, CDbl('0') AS dbouv, CDbl('0') AS crouv, CDbl('0') AS dbex, CDbl('0') AS crex, CDbl('0') AS soldeDebit, CDbl('0') AS soldeCredit ";
                     Qry2 += "FROM Ecritures INNER JOIN Clients ON Ecritures.TierId = Clients.ID ";
-                    Qry2 += "WHERE (Ecritures.IsFictive=False AND Ecritures.TypeTier=1 AND Ecritures.TierId<>'#') ";
+                    Qry2 += Qry.Substring(Qry.IndexOf("WHERE "), Qry.LastIndexOf("ORDER BY") - Qry.IndexOf("WHERE "));
                     Qry2 += "GROUP BY Ecritures.TierId, Clients.ArName ";
                     break;
                 case EnumTypeEtatToPrint.Frns:
@@ -156,7 +155,7 @@ namespace torrizo.Edition
                     }
                     Qry2 += "SELECT Ecritures.TierId AS Id, Frns.ArName as Name, CDbl('0') AS dbouv, CDbl('0') AS crouv, CDbl('0') AS dbex, CDbl('0') AS crex, CDbl('0') AS soldeDebit, CDbl('0') AS soldeCredit ";
                     Qry2 += "FROM Ecritures INNER JOIN Frns ON Ecritures.TierId = Frns.ID ";
-                    Qry2 += "WHERE (Ecritures.IsFictive=False AND Ecritures.TypeTier=2 AND Ecritures.TierId<>'#') ";
+                    Qry2 += Qry.Substring(Qry.IndexOf("WHERE "), Qry.LastIndexOf("ORDER BY") - Qry.IndexOf("WHERE "));
                     Qry2 += "GROUP BY Ecritures.TierId, Frns.ArName ";
                     break;
                 case EnumTypeEtatToPrint.Sections:
@@ -182,7 +181,7 @@ namespace torrizo.Edition
                     }
                     Qry2 += "SELECT Ecritures.SectionId AS Id, Sections.ArName AS Name, CDbl('0') AS dbouv, CDbl('0') AS crouv, CDbl('0') AS dbex, CDbl('0') AS crex, CDbl('0') AS soldeDebit, CDbl('0') AS soldeCredit ";
                     Qry2 += "FROM Sections INNER JOIN Ecritures ON Sections.ID = Ecritures.SectionId ";
-                    Qry2 += "WHERE ((Ecritures.IsFictive=False) AND (Ecritures.SectionId<>'#')) ";
+                    Qry2 += Qry.Substring(Qry.IndexOf("WHERE "), Qry.LastIndexOf("ORDER BY") - Qry.IndexOf("WHERE "));
                     Qry2 += "GROUP BY Ecritures.SectionId, Sections.ArName ";
                     break;
 
