@@ -214,21 +214,20 @@ namespace torrizo.Biz
         public void DeleteAllDetails(int ParentId)
         {
             string strQry;
-            // Removes every line of one parent; WriteData relies on this to replace a parent's
-            // lines.
+            // Removes every line of one parent.
             strQry = "DELETE FROM " + TableName + " WHERE (ParentID = " + ParentId + ")";
             InsertUpdateDelete(strQry);
         }
         /// <summary>
         /// Replaces a parent's lines: the old ones are deleted first, then one INSERT is queued per
-        /// detail.
+        /// detail, all in one batch.
         /// </summary>
         public void WriteData(List<Tresorerie_Details> objTresorerieDetailSet, int ParentId)
         {
             List<string> sqlQryList = new List<string>();
-            // The delete runs on its own before the inserts, so an empty list leaves the parent
-            // with no lines.
-            DeleteAllDetails(ParentId);
+            // The delete goes first in the batch of the inserts, so an empty list leaves the
+            // parent with no lines.
+            sqlQryList.Add("DELETE FROM " + TableName + " WHERE (ParentID = " + ParentId + ")");
             Tresorerie_Details objTresorerie = new Tresorerie_Details();
             objTresorerie = objData; //Save Current Details
             foreach (Tresorerie_Details objDetail in objTresorerieDetailSet)
