@@ -231,7 +231,7 @@ namespace DataDynamics.ActiveReports
             }
             _groupFirstPage = new int[_headers.Count];
             PageSettings settings = _report.PageSettings;
-            bool landscape = settings.Orientation == PageOrientation.Landscape || _report.Document.Printer.Landscape;
+            bool landscape = settings.Orientation == PageOrientation.Landscape || (settings.Orientation == PageOrientation.Default && _report.Document.Printer.Landscape);
             _width = landscape ? Math.Max(settings.PaperWidth, settings.PaperHeight) : settings.PaperWidth;
             _height = landscape ? Math.Min(settings.PaperWidth, settings.PaperHeight) : settings.PaperHeight;
             _left = settings.Margins.Left + settings.Gutter;
