@@ -259,6 +259,38 @@ namespace torrizo.Tests.PEdition
             Assert.Contains("Total annuel | 40,000.00", text);
         }
         [Fact]
+        public void YearlySalaryDeclaration_EachFolioOfTenOnAPageUnderItsNumber()
+        {
+            History("B0000", 40000m);
+            for (int i = 2; i <= 11; i++)
+            {
+                EmployeDML employe = new EmployeDML();
+                employe.FillObject("E001");
+                employe.objData.Id = "E" + i.ToString("000");
+                employe.objData.Name = "Nom" + i;
+                employe.SetPhotoEmpty();
+                employe.Insert();
+                employe.objData.Mois = "03";
+                employe.objData.MoisAnne = "032024";
+                HistoriqueEmployeDML historique = new HistoriqueEmployeDML();
+                historique.objData = employe.objData;
+                historique.Insert();
+                Execute("INSERT INTO HistoriqueElements (ID, UniteId, Matr, RubId, Mois, Anne, AnneMois, Base, Valeur, ValeurAbs) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)",
+                    "B0000" + employe.objData.Id, 1, employe.objData.Id, "B0000", "03", "2024", "202403", 40000m, 40000m, 40000m);
+            }
+            Execute("UPDATE HistoriqueEmployes SET AnneMois = ?, NPM = ?", "202403", 22m);
+            FrmEtatCNAS_DAS dialog = new FrmEtatCNAS_DAS();
+
+            Print(dialog, 1, false, delegate { dialog.SelectionCmb.SelectedItem = EnumEtatObjectSelection.Tout; });
+
+            string[] pages = dialog.ArDocument.Pages.Select(p => string.Join("\n", p.TextLines(" | "))).ToArray();
+            Assert.Contains("2024 | 1", pages[0]);
+            Assert.Contains("10 | Nom10", pages[0]);
+            Assert.Contains("2024 | 2", pages[1]);
+            Assert.Contains("11 | Nom11", pages[1]);
+            Assert.Contains("Certifié exact", pages[1]);
+        }
+        [Fact]
         public void EmployeesList_ARangeOfCodesLeavesOutTheOthers()
         {
             FrmListSelect dialog = new FrmListSelect(EnumObjectListToPrint.ListeEmployes);
