@@ -186,6 +186,8 @@ namespace torrizo.Tests.Edition
             string[] lines = Preview(new E.FrmEtatSelect(E.EnumObjectEtatToPrint.GrandLivre));
             Assert.Contains("20/03/2024 | OD | Journal OD | 2 | P2 | 1,200.00 | 1,200.00", lines);
             Assert.Contains("20/03/2024 | OD | Journal OD | 3 | P3 | 400.00 | 800.00", lines);
+            // 6010000 follows accounts whose balances do not cancel out: its balance is its own.
+            Assert.Contains("20/03/2024 | OD | Journal OD | 3 | P3 | 400.00 | 400.00", lines);
             Assert.Contains(lines, l => l.StartsWith("Total du compte  5120000") && l.EndsWith("| 1,200.00 | 400.00"));
         }
 
@@ -196,7 +198,7 @@ namespace torrizo.Tests.Edition
             string[] lines = Preview(new E.FrmAutresEtatSelect(E.EnumObjectEtatToPrint.JournalAuxiliaire));
             Assert.Contains("Journal : OD   Journal OD", lines);
             Assert.Contains("20/03/2024 | 6010000 | Compte 6010000 | Standard | 400 | 0 | 400 | 0", lines);
-            Assert.Contains("Total du journal | 6600 | 6600 | 0", lines);
+            Assert.Contains("Total du journal | 6600 | 6600 | 0 | 0", lines);
         }
 
         [Fact]
@@ -245,6 +247,16 @@ namespace torrizo.Tests.Edition
         }
 
         [Fact]
+        public void SalesRegisterByMonth_NamesDecember()
+        {
+            Sale(12, 1000m);
+            E.FrmAutresEtatSelectAVT form = new E.FrmAutresEtatSelectAVT(E.EnumObjectEtatToPrint.Ventes);
+            ((ComboBox)form.Controls.Find("TypeCmb", true)[0]).SelectedItem = E.EnumTypeEtatToPrint.VentesParMois;
+            string[] lines = Preview(form);
+            Assert.Contains("Sous total pour  Décembre | 1000.00 | 190.00 | 1190.00", lines);
+        }
+
+        [Fact]
         public void CustomerLedger_TotalsEachCustomer()
         {
             Invoice(TypeSaisie.Ventes, "VT", "4110000", "C001", "7000000");
@@ -253,6 +265,29 @@ namespace torrizo.Tests.Edition
             string[] lines = Preview(form);
             Assert.Contains("Date | Journal no | Journal nom | Compte no | Référence | Débit | Crédit | Solde", lines);
             Assert.Contains("Total  C001 | 1,190.00 | 0.00 | 1,190.00", lines);
+        }
+
+        [Fact]
+        public void CustomerLedger_RunsEachCustomersOwnBalance()
+        {
+            Sale(5, 1000m);
+            new GlobalDml().InsertUpdateDelete(new DataSqlParameters(), "INSERT INTO Clients (ID, Name, Adresse) VALUES ('C002', 'Tiers C002', 'Alger')");
+            AchatVenteDML dml = new AchatVenteDML(TypeSaisie.Ventes);
+            dml.objData.Id = dml.GetNewId();
+            dml.objData.JrnId = "VT";
+            dml.objData.Date = new DateTime(2024, 6, 10);
+            dml.objData.CompteId = "4110000";
+            dml.objData.TierId = "C002";
+            dml.objData.DocumentName = "F2";
+            dml.objData.TotalHT = 500m;
+            dml.objData.TotalTVA = 95m;
+            dml.objData.TotalTTC = 595m;
+            dml.AchatVenteDetailsSet.Add(new AchatVente_Details { CompteId = "7000000", MontantHT = 500m, TauxTVA = 19m, CompteTvaId = "4456600", MontantTVA = 95m, MontantTTC = 595m });
+            dml.Insert();
+            E.FrmEtatSelect form = new E.FrmEtatSelect(E.EnumObjectEtatToPrint.GrandLivre);
+            ((ComboBox)form.Controls.Find("TypeCmb", true)[0]).SelectedItem = E.EnumTypeEtatToPrint.Clients;
+            string[] lines = Preview(form);
+            Assert.Contains(lines, l => l.EndsWith("| 4110000 | 595.00 | 0.00 | 595.00"));
         }
 
         [Fact]
@@ -282,6 +317,35 @@ namespace torrizo.Tests.Edition
         }
 
         [Fact]
+        public void VatDeclarationWithRates_SubtotalsEachSupplierOfSeveralRates()
+        {
+            PurchaseInvoice();
+            new GlobalDml().InsertUpdateDelete(new DataSqlParameters(), "INSERT INTO Frns (ID, Name, Adresse) VALUES ('F002', 'Tiers F002', 'Alger')");
+            foreach (string tier in new[] { "F001", "F002" })
+            {
+                AchatVenteDML dml = new AchatVenteDML(TypeSaisie.Achats);
+                dml.objData.Id = dml.GetNewId();
+                dml.objData.JrnId = "AC";
+                dml.objData.Date = new DateTime(2024, 5, 20);
+                dml.objData.CompteId = "4010000";
+                dml.objData.TierId = tier;
+                dml.objData.DocumentName = "G" + tier;
+                dml.objData.TotalHT = 200m;
+                dml.objData.TotalTVA = 28m;
+                dml.objData.TotalTTC = 228m;
+                foreach (decimal taux in new[] { 9m, 19m })
+                    dml.AchatVenteDetailsSet.Add(new AchatVente_Details { CompteId = "6010000", MontantHT = 100m, TauxTVA = taux, CompteTvaId = "4456600", MontantTVA = taux, MontantTTC = 100m + taux });
+                dml.Insert();
+            }
+            using (E.FrmTaxeEtatSelect form = PreviewVat(true))
+            {
+                string[] lines = Lines(form.ArDocument);
+                Assert.Contains("Total | 1200.00 | 218.00 | 1418.00", lines);
+                Assert.Contains("Total | 200.00 | 28.00 | 228.00", lines);
+            }
+        }
+
+        [Fact]
         public void JournalList_ThroughTheListDialog()
         {
             PostYear();
@@ -293,6 +357,24 @@ namespace torrizo.Tests.Edition
                 string[] lines = Lines(form.ArDocument);
                 Assert.Contains("Liste des journaux", lines);
                 Assert.Contains("OD | Journal OD | OD", lines);
+            }
+        }
+
+        [Fact]
+        public void Budgets_ThroughTheCostCentresDialog_TotalEachCentresYear()
+        {
+            GlobalDml dml = new GlobalDml();
+            dml.InsertUpdateDelete("INSERT INTO Sections (ID, Name, ArName) VALUES ('S1', 'Atelier', 'Atelier'), ('S2', 'Bureau', 'Bureau')");
+            dml.InsertUpdateDelete("INSERT INTO budgets (ID, ParentID, Exercice, Periode, Prevision, Realise) VALUES ('6010000', 'S1', 2024, '1', 100, 80), ('6010000', 'S2', 2024, '1', 50, 40), ('6020000', 'S1', 2024, '2', 200, 150)");
+            using (L.FrmListSelectOther form = new L.FrmListSelectOther(L.EnumObjectListToPrint.Sections))
+            {
+                form.Show();
+                Click(form, "PreviewBtn");
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                string[] lines = Lines(form.ArDocument);
+                Assert.Single(lines, "Centre de couts | S1 | Atelier");
+                Assert.Contains(lines, l => l.StartsWith("Total |") && l.Contains("| 230.00 |"));
+                Assert.Contains(lines, l => l.StartsWith("Total |") && l.Contains("| 40.00 |"));
             }
         }
 

@@ -259,6 +259,38 @@ namespace torrizo.Tests.PEdition
             Assert.Contains("Total annuel | 40,000.00", text);
         }
         [Fact]
+        public void YearlySalaryDeclaration_EachFolioOfTenOnAPageUnderItsNumber()
+        {
+            History("B0000", 40000m);
+            for (int i = 2; i <= 11; i++)
+            {
+                EmployeDML employe = new EmployeDML();
+                employe.FillObject("E001");
+                employe.objData.Id = "E" + i.ToString("000");
+                employe.objData.Name = "Nom" + i;
+                employe.SetPhotoEmpty();
+                employe.Insert();
+                employe.objData.Mois = "03";
+                employe.objData.MoisAnne = "032024";
+                HistoriqueEmployeDML historique = new HistoriqueEmployeDML();
+                historique.objData = employe.objData;
+                historique.Insert();
+                Execute("INSERT INTO HistoriqueElements (ID, UniteId, Matr, RubId, Mois, Anne, AnneMois, Base, Valeur, ValeurAbs) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)",
+                    "B0000" + employe.objData.Id, 1, employe.objData.Id, "B0000", "03", "2024", "202403", 40000m, 40000m, 40000m);
+            }
+            Execute("UPDATE HistoriqueEmployes SET AnneMois = ?, NPM = ?", "202403", 22m);
+            FrmEtatCNAS_DAS dialog = new FrmEtatCNAS_DAS();
+
+            Print(dialog, 1, false, delegate { dialog.SelectionCmb.SelectedItem = EnumEtatObjectSelection.Tout; });
+
+            string[] pages = dialog.ArDocument.Pages.Select(p => string.Join("\n", p.TextLines(" | "))).ToArray();
+            Assert.Contains("2024 | 1", pages[0]);
+            Assert.Contains("10 | Nom10", pages[0]);
+            Assert.Contains("2024 | 2", pages[1]);
+            Assert.Contains("11 | Nom11", pages[1]);
+            Assert.Contains("Certifié exact", pages[1]);
+        }
+        [Fact]
         public void EmployeesList_ARangeOfCodesLeavesOutTheOthers()
         {
             FrmListSelect dialog = new FrmListSelect(EnumObjectListToPrint.ListeEmployes);
@@ -279,6 +311,45 @@ namespace torrizo.Tests.PEdition
         public void MonthStatement_ShowsThePayOfTheMonth(EnumObjectEtatToPrint etat, string ligne)
         {
             Assert.Contains(ligne, Print(new FrmEtatSelect(etat), 3, false));
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void IrgDeclaration_OfAMonthWithoutWorkedTime(bool arabe)
+        {
+            Execute("UPDATE HistoriqueEmployes SET NPM = ?", 0m);
+
+            Assert.Contains("37,900.00", Print(new FrmEtatSelectAnnuel(EnumObjectEtatToPrint.DeclarationAnuelleIRG), 1, arabe));
+        }
+        [Theory]
+        [InlineData(EnumObjectEtatToPrint.EtatDesIndemnites, false)]
+        [InlineData(EnumObjectEtatToPrint.EtatDesIndemnites, true)]
+        [InlineData(EnumObjectEtatToPrint.EtatDesIndemnites0, false)]
+        [InlineData(EnumObjectEtatToPrint.EtatDesIndemnites0, true)]
+        public void AllowancesOfAllUnits_ListTheEmployeeWithoutDirection(EnumObjectEtatToPrint etat, bool arabe)
+        {
+            FrmEtatSelect dialog = new FrmEtatSelect(etat);
+
+            Assert.Contains("1,500.00", Print(dialog, 3, arabe, delegate { dialog.SelectionCmb.SelectedItem = EnumEtatObjectSelection.Tout; }));
+        }
+        [Theory]
+        [InlineData(false, false)]
+        [InlineData(false, true)]
+        [InlineData(true, false)]
+        [InlineData(true, true)]
+        public void Payslips_NoNetLineGivesNoOtherEmployeesNet(bool arabe, bool logo)
+        {
+            Execute("INSERT INTO HistoriqueEmployes (ID, UniteId, FonctionId, Name, Prenom, ArName, Mois, Anne, MoisAnne, AnneMois, TypeSB, SituationFamille) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)",
+                "E002", 1, 1, "Haddad", "Omar", "حداد", "03", "2024", "032024", "202403", (int)EnumTypeSb.SalBase, 1);
+            Execute("INSERT INTO HistoriqueElements (ID, UniteId, Matr, RubId, Mois, Anne, AnneMois, Base, Valeur, ValeurAbs) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)",
+                "A0000E002", 1, "E002", "A0000", "03", "2024", "202403", 30000m, 30000m, 30000m);
+            FrmEtatSelect dialog = new FrmEtatSelect(EnumObjectEtatToPrint.Bulletins);
+
+            string text = Print(dialog, 3, arabe, delegate { dialog.LogoChk.Checked = logo; });
+
+            Assert.Contains(arabe ? "حداد" : "Haddad", text);
+            Assert.Single(text.Split('\n'), l => l.Contains("35,900.00"));
         }
 
         [Theory]
@@ -325,6 +396,17 @@ namespace torrizo.Tests.PEdition
             Assert.Contains("État des absences", text);
             Assert.Contains("Benali Ali", text);
             Assert.Contains("2.00", text);
+        }
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void AbsencesStatement_TotalsTheHoursOfTheUnit(bool arabe)
+        {
+            Execute("INSERT INTO HistoriqueEmployes (ID, UniteId, FonctionId, Name, Prenom, Mois, Anne, MoisAnne, AnneMois, TypeSB, AB) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)",
+                "E002", 1, 1, "Haddad", "Omar", "03", "2024", "032024", "202403", (int)EnumTypeSb.HeurPM, 3m);
+            Execute("UPDATE HistoriqueEmployes SET AB = ?, TypeSB = ? WHERE ID = ?", 2m, (int)EnumTypeSb.HeurPM, "E001");
+
+            Assert.Contains("5.00", Print(new FrmEtatSelect(EnumObjectEtatToPrint.EtatDesAbsences), 3, arabe));
         }
         [Theory]
         [InlineData(EnumObjectListToPrint.Directions, "D1 | Direction générale")]

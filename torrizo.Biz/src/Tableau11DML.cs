@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows;
 using torrizo.Dal;
 using torrizo.Tools;
@@ -98,9 +99,7 @@ namespace torrizo.Biz
             var vReturn = string.Empty;
             if (!string.IsNullOrEmpty(this.Limit0) && !string.IsNullOrEmpty(this.Limit1))
             {
-                // The bounds are quoted as text, with single quotes doubled so a value like O'B
-                // stays inside its literal.
-                vReturn = "SELECT * From " + TableName + " WHERE (ID BETWEEN '" + this.Limit0.Replace("'", "''") + "' AND '" + this.Limit1.Replace("'", "''") + "') ORDER BY ID";
+                vReturn = "SELECT * From " + TableName + " WHERE (ID BETWEEN " + Convert.ToInt32(this.Limit0) + " AND " + Convert.ToInt32(this.Limit1) + ") ORDER BY ID";
             }
             else
             {
@@ -118,7 +117,7 @@ namespace torrizo.Biz
             var vReturn = string.Empty;
             if (!string.IsNullOrEmpty(DebutId) && !string.IsNullOrEmpty(FinId))
             {
-                vReturn = "SELECT * From " + TableName + " WHERE (ID BETWEEN '" + DebutId.Replace("'", "''") + "' AND '" + FinId.Replace("'", "''") + "') ORDER BY ID";
+                vReturn = "SELECT * From " + TableName + " WHERE (ID BETWEEN " + Convert.ToInt32(DebutId) + " AND " + Convert.ToInt32(FinId) + ") ORDER BY ID";
             }
             return vReturn;
         }
@@ -205,9 +204,9 @@ namespace torrizo.Biz
             qry = qry + objData.Val5.ToString().Replace(",", ".") + ",";
             qry = qry + objData.Val6.ToString().Replace(",", ".") + ",";
             qry = qry + objData.Val7.ToString().Replace(",", ".") + ",'";
-            // The timestamp is formatted by the current culture, so the database must accept that
-            // text as a DATE.
-            qry = qry + DateTime.Now + "','";
+            // The timestamp is written as year-month-day whatever the current culture, so the
+            // database reads it as a DATE.
+            qry = qry + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "','";
             qry = qry + TorrizoTools.currentUser.Name.Replace("'", "''") + "')";
 
             return qry;
@@ -258,7 +257,7 @@ namespace torrizo.Biz
             qry = qry + ",Val5 = " + objData.Val5.ToString().Replace(",", ".");
             qry = qry + ",Val6 = " + objData.Val6.ToString().Replace(",", ".");
             qry = qry + ",Val7 = " + objData.Val7.ToString().Replace(",", ".");
-            qry = qry + ",LastUpdated = '" + DateTime.Now + "'";
+            qry = qry + ",LastUpdated = '" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
             qry = qry + ",Updater = '" + TorrizoTools.currentUser.Name.Replace("'", "''") + "'";
             qry = qry + " WHERE (ID = " + objData.Id + ")";
 

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace torrizo.Biz
 {
@@ -77,7 +78,7 @@ namespace torrizo.Biz
             // Column names are quoted with backticks, so the text relies on the target engine
             // accepting that quoting.
             strQry = strQry + "`ParentId` = " + objData.ParentId;
-            strQry = strQry + ",`Date` = '" + objData.Date + "'";
+            strQry = strQry + ",`Date` = '" + string.Format(CultureInfo.InvariantCulture, "{0:yyyy-MM-dd HH:mm:ss}", objData.Date) + "'";
             strQry = strQry + ",`DateCustom` = " + objData.DateCustom;
             strQry = strQry + ",`DossierID` = " + objData.DossierId;
             // Doubling single quotes keeps a text value such as O'Neil inside its literal.
@@ -126,7 +127,7 @@ namespace torrizo.Biz
             strQry += ",`Updater`) VALUES  (";
             strQry = strQry + objData.ID + ",";
             strQry = strQry + objData.ParentId + ",'";
-            strQry = strQry + objData.Date + "',";
+            strQry = strQry + string.Format(CultureInfo.InvariantCulture, "{0:yyyy-MM-dd HH:mm:ss}", objData.Date) + "',";
             strQry = strQry + objData.DateCustom + ",";
             // The dossier comes from the global current dossier and not from objData.DossierId,
             // unlike GetUpdateQry.
@@ -213,21 +214,20 @@ namespace torrizo.Biz
         public void DeleteAllDetails(int ParentId)
         {
             string strQry;
-            // Removes every line of one parent; WriteData relies on this to replace a parent's
-            // lines.
+            // Removes every line of one parent.
             strQry = "DELETE FROM " + TableName + " WHERE (ParentID = " + ParentId + ")";
             InsertUpdateDelete(strQry);
         }
         /// <summary>
         /// Replaces a parent's lines: the old ones are deleted first, then one INSERT is queued per
-        /// detail.
+        /// detail, all in one batch.
         /// </summary>
         public void WriteData(List<Tresorerie_Details> objTresorerieDetailSet, int ParentId)
         {
             List<string> sqlQryList = new List<string>();
-            // The delete runs on its own before the inserts, so an empty list leaves the parent
-            // with no lines.
-            DeleteAllDetails(ParentId);
+            // The delete goes first in the batch of the inserts, so an empty list leaves the
+            // parent with no lines.
+            sqlQryList.Add("DELETE FROM " + TableName + " WHERE (ParentID = " + ParentId + ")");
             Tresorerie_Details objTresorerie = new Tresorerie_Details();
             objTresorerie = objData; //Save Current Details
             foreach (Tresorerie_Details objDetail in objTresorerieDetailSet)

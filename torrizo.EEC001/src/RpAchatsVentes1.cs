@@ -264,8 +264,8 @@ namespace torrizo.Edition
         }
 
         /// <summary>
-        /// Fills the column headers. The third-party headers are set only for AchatsSimple and
-        /// VentesSimple; any other type leaves them as the designer set them.
+        /// Fills the column headers. The third-party headers are set for the purchase and the
+        /// sales types; any other type leaves them as the designer set them.
         /// </summary>
         public void MultiLang()
         {
@@ -275,6 +275,7 @@ namespace torrizo.Edition
             switch (this.TypeEtatToPrint)
             {
                 case EnumTypeEtatToPrint.AchatsSimple:
+                case EnumTypeEtatToPrint.AchatsParMois:
  
 
                     this.TierIdLbl.Text = resourceManager.GetString("FournisseurNo", cultureInfo);
@@ -282,6 +283,7 @@ namespace torrizo.Edition
                     break;
 
               case EnumTypeEtatToPrint.VentesSimple:
+              case EnumTypeEtatToPrint.VentesParMois:
 
                     this.TierIdLbl.Text = resourceManager.GetString("ClientNo", cultureInfo);
                     this.TierNameLbl.Text = resourceManager.GetString("ClientNom", cultureInfo);
@@ -393,10 +395,14 @@ namespace torrizo.Edition
             {
                 SQL += SelectedJournauxIds;
             }
+            else
+            {
+                SQL += ") ";
+            }
 
             // Group sections break whenever JrnId or Mois changes between consecutive rows, so
             // this sort order decides how the rows fall into groups.
-            SQL += "ORDER BY DateCustom,TierId";
+            SQL += "ORDER BY JrnId,Month([Date]),DateCustom,TierId";
             
             objJrnDML = new GlobalDml();
             objds = new DataSet();
@@ -457,7 +463,7 @@ namespace torrizo.Edition
 
 
                     mois = System.Convert.ToInt32(objDataTable.Rows[p]["Mois"]);
-                    Liste = objMoisSet[mois].Name;
+                    Liste = objMoisSet[mois - 1].Name;
 
                     objDataTable.Rows[p]["MoisName"] = Liste;
 

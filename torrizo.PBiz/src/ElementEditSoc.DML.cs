@@ -56,7 +56,7 @@ namespace torrizo.PBiz
 
         public override string GetDeleteQry()
         {
-            string szSql = "DELETE FROM " + TableName + " WHERE (ID = '" + objData.Id + "')";
+            string szSql = "DELETE FROM " + TableName + " WHERE (ID = " + objData.Id + ")";
             return szSql;
         }
 
@@ -103,7 +103,7 @@ namespace torrizo.PBiz
             //ArCertifieA  VARCHAR(30) NOT NULL Default ''
             szSql = szSql + ",ArCertifieA = '" + Sql(objData.ArCertifieA) + "'";
             //CertifieLe  DATE not null
-            szSql = szSql + ",CertifieLe = '" + objData.CertifieLe + "'";
+            szSql = szSql + ",CertifieLe = '" + objData.CertifieLe.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + "'";
             //AgenceId VARCHAR(15) NOT NULL Default ''
             szSql = szSql + ",AgenceId = '" + Sql(objData.AgenceId) + "'";
             //AgenceInfo1  VARCHAR(30) NOT NULL Default ''
@@ -191,7 +191,7 @@ namespace torrizo.PBiz
             szSql = szSql + Sql(objData.ArClasse) + "','";
             szSql = szSql + Sql(objData.CertifieA) + "','";
             szSql = szSql + Sql(objData.ArCertifieA) + "','";
-            szSql = szSql + objData.CertifieLe + "','";
+            szSql = szSql + objData.CertifieLe.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + "','";
             szSql = szSql + Sql(objData.AgenceId) + "','";
             szSql = szSql + Sql(objData.AgenceInfo1) + "','";
             szSql = szSql + Sql(objData.ArAgenceInfo1) + "','";
@@ -241,6 +241,7 @@ namespace torrizo.PBiz
                 objData.ArClasse = dt.Rows[i]["ArClasse"].ToString();
                 objData.CertifieA = dt.Rows[i]["CertifieA"].ToString();
                 objData.ArCertifieA = dt.Rows[i]["ArCertifieA"].ToString();
+                objData.CertifieLe = Convert.ToDateTime(dt.Rows[i]["CertifieLe"]);
                 objData.AgenceId = dt.Rows[i]["AgenceId"].ToString();
                 objData.AgenceInfo1 = dt.Rows[i]["AgenceInfo1"].ToString();
                 objData.ArAgenceInfo1 = dt.Rows[i]["ArAgenceInfo1"].ToString();
@@ -290,6 +291,7 @@ namespace torrizo.PBiz
                 ArClasse = row["ArClasse"].ToString(),
                 CertifieA = row["CertifieA"].ToString(),
                 ArCertifieA = row["ArCertifieA"].ToString(),
+                CertifieLe = Convert.ToDateTime(row["CertifieLe"]),
                 AgenceId = row["AgenceId"].ToString(),
                 AgenceInfo1 = row["AgenceInfo1"].ToString(),
                 ArAgenceInfo1 = row["ArAgenceInfo1"].ToString(),

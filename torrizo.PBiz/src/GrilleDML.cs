@@ -74,9 +74,7 @@ namespace torrizo.PBiz
         #region Requêtes
         public override string GetDeleteQry()
         {
-            // The Id is quoted here, while the UPDATE and SELECT queries compare ID against an
-            // unquoted number.
-            string Qry = "DELETE FROM " + TableName + " WHERE (" + "ID" + " = '" + objData.Id + "')";
+            string Qry = "DELETE FROM " + TableName + " WHERE (" + "ID" + " = " + objData.Id + ")";
             return Qry;
         }
 
@@ -233,8 +231,9 @@ namespace torrizo.PBiz
                 objData.Categorie = (int)RetValue.Rows[0]["Cat"];
                 objData.Section = (int)RetValue.Rows[0]["Sect"];
                 objData.Echelon = (int)RetValue.Rows[0]["Echelon"];
-                // IndiceMin and Cle are not read back here, so objData keeps whatever values it
-                // held before for those fields.
+                // IndiceMin and Cle are read back here as well, so objData holds the loaded row.
+                objData.Cle = RetValue.Rows[0]["Cle"].ToString();
+                objData.ValIndiceMin = Convert.ToDecimal(RetValue.Rows[0]["IndiceMin"]);
                 objData.Valeur = (decimal)RetValue.Rows[0]["Valeur"];
                 objData.IEP = (decimal)RetValue.Rows[0]["IEP"];
                 objData.LastUpdated = (DateTime)RetValue.Rows[0]["LastUpdated"];

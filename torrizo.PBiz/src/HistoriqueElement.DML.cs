@@ -2,6 +2,7 @@ namespace torrizo.PBiz {
     using System;
     using System.Collections.Generic;
     using System.Data;
+    using System.Globalization;
     using torrizo.Dal;
 
     internal class HistoriqueElementDML : BaseDML
@@ -150,19 +151,19 @@ namespace torrizo.PBiz {
             szSql = szSql + ",RubId = '" + Sql(objData.RubId) + "'";
             szSql = szSql + ",Mois = '" + Sql(objData.Mois) + "'";
             szSql = szSql + ",Anne = '" + Sql(objData.Anne) + "'";
-            szSql = szSql + ",AB = '" + objData.AB + "'";
-            szSql = szSql + ",CP = '" + objData.CP + "'";
-            szSql = szSql + ",EX = '" + objData.EX + "'";
-            szSql = szSql + ",Base = '" + objData.Base + "'";
-            szSql = szSql + ",Taux = '" + objData.Taux + "'";
-            szSql = szSql + ",TauxReduction = '" + objData.TauxReduction + "'";
-            szSql = szSql + ",Gain = '" + objData.Gain + "'";
-            szSql = szSql + ",Retenue = '" + objData.Retenue + "'";
-            szSql = szSql + ",Valeur = '" + objData.Valeur + "'";
-            szSql = szSql + ",GainAbs = '" + objData.GainAbs + "'";
-            szSql = szSql + ",RetenueAbs = '" + objData.RetenueAbs + "'";
-            szSql = szSql + ",ValeurAbs = '" + objData.ValeurAbs + "'";
-            szSql = szSql + ",Difference = '" + objData.Difference + "'";
+            szSql = szSql + ",AB = '" + objData.AB.ToString(CultureInfo.InvariantCulture) + "'";
+            szSql = szSql + ",CP = '" + objData.CP.ToString(CultureInfo.InvariantCulture) + "'";
+            szSql = szSql + ",EX = '" + objData.EX.ToString(CultureInfo.InvariantCulture) + "'";
+            szSql = szSql + ",Base = '" + objData.Base.ToString(CultureInfo.InvariantCulture) + "'";
+            szSql = szSql + ",Taux = '" + objData.Taux.ToString(CultureInfo.InvariantCulture) + "'";
+            szSql = szSql + ",TauxReduction = '" + objData.TauxReduction.ToString(CultureInfo.InvariantCulture) + "'";
+            szSql = szSql + ",Gain = '" + objData.Gain.ToString(CultureInfo.InvariantCulture) + "'";
+            szSql = szSql + ",Retenue = '" + objData.Retenue.ToString(CultureInfo.InvariantCulture) + "'";
+            szSql = szSql + ",Valeur = '" + objData.Valeur.ToString(CultureInfo.InvariantCulture) + "'";
+            szSql = szSql + ",GainAbs = '" + objData.GainAbs.ToString(CultureInfo.InvariantCulture) + "'";
+            szSql = szSql + ",RetenueAbs = '" + objData.RetenueAbs.ToString(CultureInfo.InvariantCulture) + "'";
+            szSql = szSql + ",ValeurAbs = '" + objData.ValeurAbs.ToString(CultureInfo.InvariantCulture) + "'";
+            szSql = szSql + ",Difference = '" + objData.Difference.ToString(CultureInfo.InvariantCulture) + "'";
             if (string.IsNullOrEmpty(objData.PretId))
                 szSql = szSql + ",PretId = null";
             else
@@ -203,19 +204,19 @@ namespace torrizo.PBiz {
             szSql = szSql + Sql(objData.RubId) + "','";
             szSql = szSql + Sql(objData.Mois) + "','";
             szSql = szSql + Sql(objData.Anne) + "','";
-            szSql = szSql + objData.AB + "','";
-            szSql = szSql + objData.CP + "','";
-            szSql = szSql + objData.EX + "','";
-            szSql = szSql + objData.Base + "','";
-            szSql = szSql + objData.Taux + "','";
-            szSql = szSql + objData.TauxReduction + "','";
-            szSql = szSql + objData.Gain + "','";
-            szSql = szSql + objData.Retenue + "','";
-            szSql = szSql + objData.Valeur + "','";
-            szSql = szSql + objData.GainAbs + "','";
-            szSql = szSql + objData.RetenueAbs + "','";
-            szSql = szSql + objData.ValeurAbs + "','";
-            szSql = szSql + objData.Difference + "',";
+            szSql = szSql + objData.AB.ToString(CultureInfo.InvariantCulture) + "','";
+            szSql = szSql + objData.CP.ToString(CultureInfo.InvariantCulture) + "','";
+            szSql = szSql + objData.EX.ToString(CultureInfo.InvariantCulture) + "','";
+            szSql = szSql + objData.Base.ToString(CultureInfo.InvariantCulture) + "','";
+            szSql = szSql + objData.Taux.ToString(CultureInfo.InvariantCulture) + "','";
+            szSql = szSql + objData.TauxReduction.ToString(CultureInfo.InvariantCulture) + "','";
+            szSql = szSql + objData.Gain.ToString(CultureInfo.InvariantCulture) + "','";
+            szSql = szSql + objData.Retenue.ToString(CultureInfo.InvariantCulture) + "','";
+            szSql = szSql + objData.Valeur.ToString(CultureInfo.InvariantCulture) + "','";
+            szSql = szSql + objData.GainAbs.ToString(CultureInfo.InvariantCulture) + "','";
+            szSql = szSql + objData.RetenueAbs.ToString(CultureInfo.InvariantCulture) + "','";
+            szSql = szSql + objData.ValeurAbs.ToString(CultureInfo.InvariantCulture) + "','";
+            szSql = szSql + objData.Difference.ToString(CultureInfo.InvariantCulture) + "',";
             if (string.IsNullOrEmpty(objData.PretId))
                 szSql = szSql + "null,'";
             else

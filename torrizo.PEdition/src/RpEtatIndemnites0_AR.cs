@@ -317,6 +317,7 @@ namespace torrizo.PEdition
 			// GHUnite
 			//
 			this.GHUnite.CanShrink = true;
+			this.GHUnite.DataField = "UniteId";
 			this.GHUnite.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
 																						  this.HeaderSubReport});
 			this.GHUnite.Height = 0.4F;
@@ -464,7 +465,7 @@ namespace torrizo.PEdition
 				"s Serif; vertical-align: middle; ";
 			this.textBox3.SummaryGroup = "GHRub";
 			this.textBox3.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
-			this.textBox3.SummaryType = DataDynamics.ActiveReports.SummaryType.PageTotal;
+			this.textBox3.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
 			this.textBox3.Text = null;
 			this.textBox3.Top = 0F;
 			this.textBox3.Width = 1.114583F;
@@ -698,13 +699,13 @@ namespace torrizo.PEdition
 					Query += "HistoriqueEmployes.SituationFamille, HistoriqueEmployes.TypeSB, HistoriqueEmployes.NbrEnfant, HistoriqueEmployes.BM, HistoriqueEmployes.NumSS, ";
 					Query += "HistoriqueEmployes.AB, HistoriqueEmployes.CP, HistoriqueEmployes.EX, HistoriqueElements.RubId, Rubriques.ArName AS RubName, HistoriqueElements.Valeur, HistoriqueElements.NombreDecimales, Rubriques.IsAutoCalculable, ";
 					Query += "Services.Name as SerName, Directions.Name as DirName,Departements.Name as DepName, Corps.Name as CorpsName ";
-					Query += "FROM Corps INNER JOIN (Services INNER JOIN (Departements INNER JOIN (Directions INNER JOIN ((Rubriques INNER JOIN (HistoriqueElements INNER JOIN HistoriqueEmployes ON ";
-					Query += "HistoriqueElements.Matr = HistoriqueEmployes.Id) ON Rubriques.Id = HistoriqueElements.RubId) INNER JOIN Fonctions ON HistoriqueEmployes.FonctionId = Fonctions.Id) ON ";
+					Query += "FROM Corps RIGHT JOIN (Services RIGHT JOIN (Departements RIGHT JOIN (Directions RIGHT JOIN ((Rubriques INNER JOIN (HistoriqueElements INNER JOIN HistoriqueEmployes ON ";
+					Query += "HistoriqueElements.Matr = HistoriqueEmployes.Id) ON Rubriques.Id = HistoriqueElements.RubId) LEFT JOIN Fonctions ON HistoriqueEmployes.FonctionId = Fonctions.Id) ON ";
 					Query += "Directions.Id = HistoriqueEmployes.DirId) ON Departements.Id = HistoriqueEmployes.DepId) ON Services.Id = HistoriqueEmployes.SerId) ON Corps.Id = HistoriqueEmployes.CorpId ";
 
 					// Only allowance-type rubrics (Type=8) are kept, and only for the chosen
 					// month.
-					Query += "WHERE (HistoriqueElements.AnneMois = '"+SqlText(AnneMois)+"') AND (Rubriques.Type=8) ";
+					Query += "WHERE (HistoriqueElements.AnneMois = '"+SqlText(AnneMois)+"') AND (HistoriqueEmployes.AnneMois = '"+SqlText(AnneMois)+"') AND (Rubriques.Type=8) ";
 					if(IsGroupByFonction)
 					{
 						// The first two ORDER BY keys must stay UniteId then Rubriques.ArName.

@@ -434,10 +434,10 @@ namespace torrizo.UI
         #endregion
         
         /// <summary>
-        /// Scans objDataGrid.dt.Rows in table order and moves to the first row whose value starts
+        /// Scans the rows in display order and moves to the first row whose value starts
         /// with the text, ignoring case. SearchTypeIndex 0 searches the ID column and any other
         /// value searches the name column. For example, "12" stops on the first of "120" or "12" in
-        /// table order. An empty text matches the first row, because StartsWith("") is true.
+        /// display order. An empty text matches the first row, because StartsWith("") is true.
         /// </summary>
         public void Search(String SearchTxt, Int32 SearchTypeIndex)
         {
@@ -450,9 +450,9 @@ namespace torrizo.UI
             {
                 // ID
                 case 0:
-                    foreach (DataRow r in objDataGrid.dt.Rows)
+                    foreach (DataRowView r in objBindingSource)
                     {
-                        Value = r.ItemArray[this.idIndex].ToString();
+                        Value = r.Row.ItemArray[this.idIndex].ToString();
                         ok = Value.StartsWith(Txt, StringComparison.CurrentCultureIgnoreCase);
                         if (ok == true)
                         {
@@ -463,9 +463,9 @@ namespace torrizo.UI
                      break;
                 // NAME
                 default:
-                    foreach (DataRow r in objDataGrid.dt.Rows)
+                    foreach (DataRowView r in objBindingSource)
                     {
-                        Value = r.ItemArray[this.nameIndex].ToString();
+                        Value = r.Row.ItemArray[this.nameIndex].ToString();
                         ok = Value.StartsWith(Txt, StringComparison.CurrentCultureIgnoreCase);
                         if (ok == true)
                         {
@@ -762,7 +762,7 @@ namespace torrizo.UI
         /// <summary>
         /// On a right-click over a cell that is not selected, the position moves to that row first.
         /// The context-menu actions then apply to the row under the cursor. It chooses the first
-        /// row, in display order, whose Id starts with the clicked Id.
+        /// row, in display order, whose Id equals the clicked Id.
         /// </summary>
         private void objDataGrid_MouseDown(object sender, MouseEventArgs e)
         {
@@ -779,7 +779,7 @@ namespace torrizo.UI
                         foreach (DataGridViewRow r in this.objDataGrid.Rows)
                         {
                             String Value = r.Cells["Id"].Value.ToString();
-                            if (Value.StartsWith(Id, StringComparison.CurrentCultureIgnoreCase))
+                            if (Value.Equals(Id, StringComparison.CurrentCultureIgnoreCase))
                             {
                                 if (i == -1) break;
                                 this.objBindingSource.Position = i;

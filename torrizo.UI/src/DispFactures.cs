@@ -465,9 +465,9 @@ namespace torrizo.UI
             int current = objBindingSource.Position;
             if (SearchTypeIndex == 0)
             {
-                foreach (System.Data.DataRow row in objDataGrid.dt.Rows)
+                foreach (DataRowView row in objBindingSource)
                 {
-                    string item = row.ItemArray[idIndex].ToString();
+                    string item = row.Row.ItemArray[idIndex].ToString();
                     match = item.StartsWith(str, StringComparison.CurrentCultureIgnoreCase);
                     if (match)
                     {
@@ -479,9 +479,9 @@ namespace torrizo.UI
             }
             else
             {
-                foreach (System.Data.DataRow row in objDataGrid.dt.Rows)
+                foreach (DataRowView row in objBindingSource)
                 {
-                    string item = row.ItemArray[nameIndex].ToString(); ;
+                    string item = row.Row.ItemArray[nameIndex].ToString(); ;
                     match = item.StartsWith(str, StringComparison.CurrentCultureIgnoreCase);
                     if (match)
                     {
@@ -562,10 +562,10 @@ namespace torrizo.UI
                     // is deleted.
                     if (objBindingSource.Count > 0)
                     {
-                        // The key is read from the table row at the binding position, and the
+                        // The key is read from the current row of the binding source, and the
                         // table is then reloaded from the adapter so the grid reflects the
                         // database.
-                        objDataDml.objData.Id = (int)this.objDataGrid.dt.Rows[objBindingSource.Position]["ID"];
+                        objDataDml.objData.Id = (int)((DataRowView)objBindingSource.Current)["ID"];
                         objDataDml.Delete();
                         this.objDataGrid.dt.Clear();
                         this.objDataGrid.da.Fill(this.objDataGrid.dt);
@@ -699,13 +699,13 @@ namespace torrizo.UI
                 if (hit.Type == DataGridViewHitTestType.Cell)
                     if (!objDataGrid.Rows[hit.RowIndex].Selected)
                     {
-                        // Moves to the first row whose Id starts with the clicked row's Id, which
-                        // is the clicked row itself when no earlier row shares that prefix.
+                        // Moves to the first row whose Id equals the clicked row's Id, which is the
+                        // clicked row itself.
                         string str = objDataGrid.Rows[hit.RowIndex].Cells["Id"].Value.ToString();
                         foreach (DataGridViewRow row in objDataGrid.Rows)
                         {
                             string strrow = row.Cells["Id"].Value.ToString();
-                            if (strrow.StartsWith(str, StringComparison.CurrentCultureIgnoreCase))
+                            if (strrow.Equals(str, StringComparison.CurrentCultureIgnoreCase))
                             {
                                 if (order == -1)
                                 {

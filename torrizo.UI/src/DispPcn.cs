@@ -745,8 +745,8 @@ namespace torrizo.UI
         }
 
         /// <summary>
-        /// This scans the data table, not the grid. The DataRow index becomes the binding position,
-        /// which only matches the grid while the binding source is neither sorted nor filtered. An
+        /// This scans the rows in the grid's display order; the row's index there becomes the
+        /// binding position. An
         /// empty text matches the first row, because every string starts with "". When nothing
         /// matches, a message is shown and the position is unchanged.
         /// </summary>
@@ -760,9 +760,9 @@ namespace torrizo.UI
             if (SearchTypeIndex == 0)
             {
 
-                foreach (DataRow dataRow in objDataGrid.dt.Rows)
+                foreach (DataRowView dataRow in objBindingSource)
                 {
-                    string curVal = dataRow.ItemArray[idIndex].ToString();
+                    string curVal = dataRow.Row.ItemArray[idIndex].ToString();
                     found = curVal.StartsWith(s, StringComparison.CurrentCultureIgnoreCase);
                     if (found == true)
                     {
@@ -777,9 +777,9 @@ namespace torrizo.UI
             }
             else
             {
-                foreach (DataRow dataRow in objDataGrid.dt.Rows)
+                foreach (DataRowView dataRow in objBindingSource)
                 {
-                    string curVal = dataRow.ItemArray[nameIndex].ToString();
+                    string curVal = dataRow.Row.ItemArray[nameIndex].ToString();
                     found = curVal.StartsWith(s, StringComparison.CurrentCultureIgnoreCase);
                     if (found == true)
                     {
@@ -897,9 +897,9 @@ namespace torrizo.UI
 
 
         /// <summary>
-        /// The row to delete is found in the table by binding position, with the same index
-        /// assumption as Search(). A referenced account is never deleted. After a delete the table
-        /// is refilled from the adapter. Exceptions end the operation without a message.
+        /// The row to delete is the binding source's current row. A referenced account is never
+        /// deleted. After a delete the table is refilled from the adapter. Exceptions end the
+        /// operation without a message.
         /// </summary>
         private void DeleteRow()
         {
@@ -909,11 +909,11 @@ namespace torrizo.UI
 
                 if (result == DialogResult.Yes)
                 {
-                    if (!objDataDml.IsReferensed(objDataGrid.dt.Rows[objBindingSource.Position]["ID"].ToString()))
+                    if (!objDataDml.IsReferensed(((DataRowView)objBindingSource.Current)["ID"].ToString()))
                     {
                         if (objBindingSource.Count > 0)
                         {
-                            objDataDml.objData.Id = objDataGrid.dt.Rows[objBindingSource.Position]["ID"].ToString();
+                            objDataDml.objData.Id = ((DataRowView)objBindingSource.Current)["ID"].ToString();
                             objDataDml.Delete();
                             objDataGrid.dt.Clear();
                             objDataGrid.da.Fill(objDataGrid.dt);
@@ -1122,7 +1122,7 @@ namespace torrizo.UI
 
         /// <summary>
         /// A right-click on an unselected cell moves the current row to the first grid row whose Id
-        /// starts with the clicked row's Id. The context menu's update and delete then act on that
+        /// equals the clicked row's Id. The context menu's update and delete then act on that
         /// row. The clicked row matches itself, so the loop stops at or before it.
         /// </summary>
         private void objDataGrid_MouseDown(object sender, MouseEventArgs e)
@@ -1141,7 +1141,7 @@ namespace torrizo.UI
                         foreach (DataGridViewRow curRow in objDataGrid.Rows)
                         {
                             curVal = curRow.Cells["Id"].Value.ToString();
-                            if (curVal.StartsWith(s, StringComparison.CurrentCultureIgnoreCase))
+                            if (curVal.Equals(s, StringComparison.CurrentCultureIgnoreCase))
                             {
                                 if (foundAtPosition == -1)
                                 {

@@ -119,7 +119,6 @@ namespace torrizo.UI
                 case Keys.F3:
                     this.objDataGrid.CancelEdit();
                     this.bindingNavigatorMovePreviousItem.PerformClick();
-                    MovePrevious();
                     procesCmdKey = true;
                     break;
 
@@ -440,7 +439,7 @@ namespace torrizo.UI
         #region Data Methods
         /// <summary>
         /// Moves to the first row whose code or name starts with the text, ignoring case under the
-        /// current culture. Rows are walked in dt table order, not the grid's sorted order. Any
+        /// current culture. Rows are walked in the grid's display order. Any
         /// SearchTypeIndex other than searchOnIndex.idIndex searches the name column. An empty text
         /// matches the first row. With no match, ErrorInexistant is shown and the position is kept.
         /// </summary>
@@ -454,9 +453,9 @@ namespace torrizo.UI
 
             if (SearchTypeIndex == (int)searchOnIndex.idIndex)
             {
-                foreach (DataRow Row in objDataGrid.dt.Rows)
+                foreach (DataRowView Row in objBindingSource)
                 {
-                    string strTest = Row.ItemArray[idIndex].ToString();
+                    string strTest = Row.Row.ItemArray[idIndex].ToString();
                     Searchexp = strTest.StartsWith(SearchString, StringComparison.CurrentCultureIgnoreCase);
                     if (Searchexp)
                     {
@@ -468,9 +467,9 @@ namespace torrizo.UI
             }
             else
             {
-                foreach (DataRow Row in objDataGrid.dt.Rows)
+                foreach (DataRowView Row in objBindingSource)
                 {
-                    string strTest = Row.ItemArray[nameIndex].ToString();
+                    string strTest = Row.Row.ItemArray[nameIndex].ToString();
                     Searchexp = strTest.StartsWith(SearchString, StringComparison.CurrentCultureIgnoreCase);
                     if (Searchexp)
                     {
@@ -624,7 +623,7 @@ namespace torrizo.UI
                     // Position is -1 on an empty source, so there is no row to read.
                     if (objBindingSource.Count > 0)
                     {
-                        objDataDml.objData.Id = objDataGrid.dt.Rows[objBindingSource.Position]["ID"].ToString();
+                        objDataDml.objData.Id = ((DataRowView)objBindingSource.Current)["ID"].ToString();
                         objDataDml.Delete();
                         // The whole table is reloaded from the database instead of one row being
                         // removed, so the grid shows the stored state.
@@ -645,7 +644,7 @@ namespace torrizo.UI
         private bool ValidDelete()
         {
             string strQuery = string.Empty;
-            string id = objDataGrid.dt.Rows[objBindingSource.Position]["ID"].ToString();
+            string id = ((DataRowView)objBindingSource.Current)["ID"].ToString();
             // Single quotes in the id are doubled so it stays inside the SQL string literal. An id
             // of O'B is sent as SectionId = 'O''B'.
             strQuery = "Select * from Ecritures Where (SectionId = '" + id.Replace("'", "''") + "')";
@@ -800,7 +799,7 @@ namespace torrizo.UI
         private void objDataGrid_MouseDown(object sender, MouseEventArgs e)
         {
             // On a right click over a cell that is not yet selected, moves the binding position to
-            // the first grid row whose Id starts with the clicked Id, so the context menu acts on
+            // the first grid row whose Id equals the clicked Id, so the context menu acts on
             // that row. Other buttons and clicks outside cells are ignored.
             if (e.Button == MouseButtons.Right)
             {
@@ -814,7 +813,7 @@ namespace torrizo.UI
                         foreach (DataGridViewRow Row in objDataGrid.Rows)
                         {
                             string strTest = Row.Cells["Id"].Value.ToString();
-                            bool Searchexp = strTest.StartsWith(id, StringComparison.CurrentCultureIgnoreCase);
+                            bool Searchexp = strTest.Equals(id, StringComparison.CurrentCultureIgnoreCase);
                             if (Searchexp)
                             {
                                 if (RowIndex == -1)

@@ -657,7 +657,7 @@ namespace torrizo.UI
         }
 
         /// <summary>
-        /// This searches in DataTable row order and stops at the first case-insensitive prefix
+        /// This searches in display order and stops at the first case-insensitive prefix
         /// match in the current culture. SearchTypeIndex 0 means code, and any other value means
         /// name. An empty SearchTxt matches the first row. When nothing matches, a message is shown
         /// and the position is left unchanged.
@@ -676,9 +676,9 @@ namespace torrizo.UI
             {
                 // Here idIndex is used as a DataTable column index, but it was taken from the grid
                 // column collection.
-                foreach (System.Data.DataRow row in objDataGrid.dt.Rows)
+                foreach (DataRowView row in objBindingSource)
                 {
-                    strId = row.ItemArray[idIndex].ToString();
+                    strId = row.Row.ItemArray[idIndex].ToString();
                     found = strId.StartsWith(_inputStr, StringComparison.CurrentCultureIgnoreCase);
 
                     if (found)
@@ -692,9 +692,9 @@ namespace torrizo.UI
             }
             else
             {
-                foreach (System.Data.DataRow row in objDataGrid.dt.Rows)
+                foreach (DataRowView row in objBindingSource)
                 {
-                    strName = row.ItemArray[nameIndex].ToString();
+                    strName = row.Row.ItemArray[nameIndex].ToString();
                     found = strName.StartsWith(_inputStr, StringComparison.CurrentCultureIgnoreCase);
 
                     if (found)
@@ -802,7 +802,7 @@ namespace torrizo.UI
                 // IsEditable must hold a bool. A DBNull value makes the cast throw, and the catch
                 // turns the command into a silent no-op. On an empty table the row lookup throws
                 // before the count check is reached, with the same result.
-                if ((bool)objDataGrid.dt.Rows[objBindingSource.Position]["IsEditable"])
+                if ((bool)((DataRowView)objBindingSource.Current)["IsEditable"])
                 {
 
                     DialogResult r;
@@ -812,7 +812,7 @@ namespace torrizo.UI
                     {
                         if (objBindingSource.Count > 0)
                         {
-                            objDataDml.objData.Id = (int)objDataGrid.dt.Rows[objBindingSource.Position]["ID"];
+                            objDataDml.objData.Id = (int)((DataRowView)objBindingSource.Current)["ID"];
                             objDataDml.Delete();
                             // After a delete the grid is reloaded but the position is not
                             // restored, unlike in create and update.
@@ -968,7 +968,7 @@ namespace torrizo.UI
         /// <summary>
         /// Right-clicking a cell that is not selected moves the binding position onto that row
         /// before the context menu opens, so New/Edit/Delete act on it. The clicked row's "Id" is
-        /// used as a prefix and the first row that starts with it is taken.
+        /// matched and the first row that equals it is taken.
         /// </summary>
         private void objDataGrid_MouseDown(object sender, MouseEventArgs e)
         {
@@ -987,7 +987,7 @@ namespace torrizo.UI
                         {
                             // Try to find in Id column.
                             strId = row.Cells["Id"].Value.ToString();
-                            bool found = strId.StartsWith(_inputStr, StringComparison.CurrentCultureIgnoreCase);
+                            bool found = strId.Equals(_inputStr, StringComparison.CurrentCultureIgnoreCase);
 
                             if (found)
                             {

@@ -509,10 +509,10 @@ namespace torrizo.UI
             if (SearchTypeIndex == 0)
             {
 
-                foreach (DataRow dr in objDataGrid.dt.Rows)
+                foreach (DataRowView dr in objBindingSource)
                 {
                     //Finding the value o f the Specific Column
-                    string fcolumn = dr.ItemArray[idIndex].ToString();
+                    string fcolumn = dr.Row.ItemArray[idIndex].ToString();
 
                     Find = fcolumn.StartsWith(strText, StringComparison.CurrentCultureIgnoreCase);
 
@@ -527,10 +527,10 @@ namespace torrizo.UI
             }
             else
             {
-                foreach (DataRow dr in objDataGrid.dt.Rows)
+                foreach (DataRowView dr in objBindingSource)
                 {
                     //Finding the value o f the Specific Column
-                    string fcolumn = dr.ItemArray[nameIndex].ToString();
+                    string fcolumn = dr.Row.ItemArray[nameIndex].ToString();
 
                     Find = fcolumn.StartsWith(strText, StringComparison.CurrentCultureIgnoreCase);
 
@@ -668,7 +668,7 @@ namespace torrizo.UI
                         // The row code is read only when at least one row is bound.
                         if (objBindingSource.Count > 0)
                         {
-                            objDataDml.objData.Id = objDataGrid.dt.Rows[objBindingSource.Position]["ID"].ToString();
+                            objDataDml.objData.Id = ((DataRowView)objBindingSource.Current)["ID"].ToString();
                             objDataDml.Delete();
                             // The table is cleared and refilled through the grid's adapter, so the
                             // grid shows the database state after the delete rather than removing
@@ -690,7 +690,7 @@ namespace torrizo.UI
             string strQuery = string.Empty;
             int type = 0;
 
-            string Id = objDataGrid.dt.Rows[objBindingSource.Position]["ID"].ToString();
+            string Id = ((DataRowView)objBindingSource.Current)["ID"].ToString();
             switch (TypeTier)
             {
                 case EnumTierSelection.Fournisseur:
@@ -885,7 +885,7 @@ namespace torrizo.UI
                 if (hit.Type == DataGridViewHitTestType.Cell)
                 {
                     // Applies only to a right-click on a row that is not already selected. It
-                    // moves the position to the first row whose Id starts with the clicked row's
+                    // moves the position to the first row whose Id equals the clicked row's
                     // Id, so the context menu actions act on that row.
                     if (!objDataGrid.Rows[hit.RowIndex].Selected)
                     {
@@ -893,7 +893,7 @@ namespace torrizo.UI
                         foreach (DataGridViewRow dr in objDataGrid.Rows)
                         {
                             string colValue = dr.Cells["Id"].Value.ToString();
-                            if (colValue.StartsWith(tempString, StringComparison.CurrentCultureIgnoreCase))
+                            if (colValue.Equals(tempString, StringComparison.CurrentCultureIgnoreCase))
                             {
                                 if (YourRowIndex == -1)
                                 {

@@ -346,7 +346,6 @@ namespace torrizo.UI
                 case Keys.F3:
                     this.objDataGrid.CancelEdit();
                     this.bindingNavigatorMovePreviousItem.PerformClick();
-                    MovePrevious();
                     cancel = true;
                     break;
                 case Keys.F4:
@@ -469,7 +468,7 @@ namespace torrizo.UI
         #region Fonction Pour Methode Surchargée
         /// <summary>
         /// SearchTypeIndex 0 searches the code column and any other value searches the name column.
-        /// The match is the first table row whose value starts with the text, ignoring case under
+        /// The match is the first displayed row whose value starts with the text, ignoring case under
         /// the current culture; "kg" matches "KG10". An empty text matches the first row. With no
         /// match a message is shown and the position is left unchanged.
         /// </summary>
@@ -483,11 +482,11 @@ namespace torrizo.UI
             int position = objBindingSource.Position;
             if (SearchTypeIndex == 0)
             {
-                foreach (DataRow dr in objDataGrid.dt.Rows)
+                foreach (DataRowView dr in objBindingSource)
                 {
-                    // Rows are read in table order, and the resulting index is used as the binding
+                    // Rows are read in display order, and the resulting index is used as the binding
                     // position.
-                    string val = dr.ItemArray[idIndex].ToString();
+                    string val = dr.Row.ItemArray[idIndex].ToString();
                     tmpBool = val.StartsWith(src, StringComparison.CurrentCultureIgnoreCase);
                     if (tmpBool)
                     {
@@ -499,9 +498,9 @@ namespace torrizo.UI
             }
             else
             {
-                foreach (DataRow dr in objDataGrid.dt.Rows)
+                foreach (DataRowView dr in objBindingSource)
                 {
-                    string val = dr.ItemArray[nameIndex].ToString();
+                    string val = dr.Row.ItemArray[nameIndex].ToString();
                     tmpBool = val.StartsWith(src, StringComparison.CurrentCultureIgnoreCase);
                     if (tmpBool)
                     {
@@ -751,7 +750,7 @@ namespace torrizo.UI
         /// <summary>
         /// On a right click over a row that isn't selected, the current record moves to a row
         /// matching its Id so that the context menu actions apply there. The match is the first
-        /// row, in displayed order, whose Id starts with the clicked Id.
+        /// row, in displayed order, whose Id equals the clicked Id.
         /// </summary>
         private void objDataGrid_MouseDown(object sender, MouseEventArgs e)
         {
@@ -768,7 +767,7 @@ namespace torrizo.UI
                         foreach (DataGridViewRow dr in objDataGrid.Rows)
                         {
                             string val = dr.Cells["Id"].Value.ToString();
-                            if (val.StartsWith(myID, StringComparison.CurrentCultureIgnoreCase))
+                            if (val.Equals(myID, StringComparison.CurrentCultureIgnoreCase))
                             {
                                 if (position == -1)
                                     break;
