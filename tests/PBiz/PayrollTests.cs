@@ -246,6 +246,7 @@ namespace torrizo.Tests.PBiz
             History(file, "202403", "B0000", 44000m);
             History(file, "202403", "G0000", 44000m);
             History(file, "202404", "B0000", 50000m);
+            Execute(file, "INSERT INTO Employes (ID, UniteId, Name, IsSoumisSS, DateRecrutement) VALUES ('E002', 2, 'Other', 1, ?)", new DateTime(2024, 3, 4));
 
             DataTable declaration = new HistoriqueCnasDML().GetCotisData(1, "03", "2024", new DateTime(2024, 1, 1), new DateTime(2024, 12, 31), true, 1);
 
@@ -254,6 +255,7 @@ namespace torrizo.Tests.PBiz
             Assert.Equal(44000m, row["Assiette"]);
             Assert.Equal(11440m, row["Montant"]);
             Assert.Equal(1, row["Effectif"]);
+            Assert.Equal(0, row["Entre"]);
         }
 
         [Fact]
@@ -282,28 +284,6 @@ namespace torrizo.Tests.PBiz
             Assert.Equal(30000m, row["Assiette"]);
             Assert.Equal(3750m, row["Montant"]);
             Assert.Equal(1, row["Effectif"]);
-        }
-
-        [Fact]
-        public void CnasDeclaration_OfAMonth_CountsTheHiresOfTheUnitOnly()
-        {
-            string file = DBTools.currentDossierName;
-            new HistoriqueCnasDML().CreateTableau();
-            Execute(file, "SELECT * INTO ElementsCNAS FROM ElementsEntreprise");
-            Execute(file, "ALTER TABLE ElementsCNAS ADD Choix INTEGER NOT NULL DEFAULT 0");
-            ElementSocDML cnas = new ElementSocDML(1);
-            cnas.objData.Id = "1";
-            cnas.objData.Code = "C1";
-            cnas.objData.UniteId = 1;
-            cnas.objData.RubId = "C0001";
-            cnas.objData.Taux = 26;
-            cnas.Insert();
-            History(file, "202403", "B0000", 44000m);
-            Execute(file, "INSERT INTO Employes (ID, UniteId, Name, IsSoumisSS, DateRecrutement) VALUES ('E002', 2, 'Other', 1, ?)", new DateTime(2024, 3, 4));
-
-            DataTable declaration = new HistoriqueCnasDML().GetCotisData(1, "03", "2024", new DateTime(2024, 1, 1), new DateTime(2024, 12, 31), true, 1);
-
-            Assert.Equal(0, declaration.Rows.Cast<DataRow>().Single()["Entre"]);
         }
 
         [Fact]
