@@ -648,7 +648,7 @@ namespace torrizo.UI
             }
 
             //Type et style de colonnes
-            objDataGrid.DisplayLayout.Bands[gridBand].Columns["CompteId"].Style = UltraWinGrid.ColumnStyle.DateTimeWithSpin;
+            objDataGrid.DisplayLayout.Bands[gridBand].Columns["CompteId"].Style = UltraWinGrid.ColumnStyle.Default;
             // The ID column comes from ecritures.* and must be present, or the column indexer
             // throws.
             objDataGrid.DisplayLayout.Bands[gridBand].Columns["ID"].Nullable = UltraWinGrid.Nullable.EmptyString;
@@ -927,6 +927,7 @@ namespace torrizo.UI
             // Totals cover every loaded row except those with ExerciceOuverture equal to 2. This
             // filter replaces the month and type filter on the default view, so the totals ignore
             // whatever the grid is currently filtered to.
+            string previousFilter = objDt.DefaultView.RowFilter;
             objDt.DefaultView.RowFilter = "ExerciceOuverture <> 2";
             for (int Ix = 0; Ix < objDt.DefaultView.Count; Ix++)
             {
@@ -979,9 +980,8 @@ namespace torrizo.UI
             CreditTxt.NumericValue = credit;
             DebitTxt.NumericValue = debit;
             SoldeTxt.NumericValue = sum;
-            // Clears the default view's row filter on return, so whatever filter was set before
-            // this call is not restored.
-            objDt.DefaultView.RowFilter = "";
+            // Puts back the default view's row filter that was set before this call.
+            objDt.DefaultView.RowFilter = previousFilter;
         }
 
         /// <summary>
