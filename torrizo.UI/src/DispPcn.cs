@@ -265,7 +265,7 @@ namespace torrizo.UI
                 objDataDml.objData.Cpt2 = objDataGrid.CurrentRow.Cells["Cpt2"].Value.ToString();
                 objDataDml.objData.Cpt3 = objDataGrid.CurrentRow.Cells["Cpt3"].Value.ToString();
                 objDataDml.objData.Name = objDataGrid.CurrentRow.Cells["Name"].Value.ToString();
-                objDataDml.objData.ArName = objDataGrid.CurrentRow.Cells["Name"].Value.ToString();
+                objDataDml.objData.ArName = objDataGrid.CurrentRow.Cells["ArName"].Value.ToString();
                 objDataDml.objData.Type = Convert.ToInt32(objDataGrid.CurrentRow.Cells["Type"].Value.ToString());
                 if (objDataGrid.CurrentRow.Cells["LastUpdated"].Value != System.DBNull.Value)
                 {
@@ -663,7 +663,7 @@ namespace torrizo.UI
                 {
                     using (Pen gridLinePen = new Pen(GridColorBrush))
                     {
-                        if (e.Value.ToString().Length < 7)
+                        if (e.Value != null && e.Value.ToString().Length < 7)
                         {
                             e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(196, 221, 231)), e.CellBounds);
                         }
