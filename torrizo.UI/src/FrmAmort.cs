@@ -411,7 +411,7 @@ namespace torrizo.UI
                         && (dg.Name != "VOR")
                         && (dg.Name != "DotAmort")
                         && (dg.Name != "CumulDot")
-                        && (dg.Name != "Vcn")
+                        && (dg.Name != "VCN")
                         && (dg.Name != "IsDeductible"))
                     {
                         dg.Visible = false;
@@ -868,6 +868,8 @@ namespace torrizo.UI
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
+                throw;
                 
             }
         }
