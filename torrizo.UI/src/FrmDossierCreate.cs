@@ -145,9 +145,9 @@ namespace torrizo.UI
 		{}
 		private void FileExist()
 		{
-			// Only names longer than three characters build a path. For two or three characters,
-			// txtInit_TextChanged still calls this method, so txtDossier and btnOk keep their
-			// previous state.
+			// Only names longer than three characters build a path. For shorter names,
+			// txtInit_TextChanged clears txtDossier and disables btnOk instead of calling this
+			// method.
 			if (_initial.Length > 3)
 			{
                 // The configured folder is used only when it is set and exists; otherwise the
@@ -485,13 +485,14 @@ namespace torrizo.UI
 		}
 
 		/// <summary>
-		/// Hides the template controls but leaves GabariTxt as it is. btnOk_Click reads GabariTxt,
+		/// Hides the template controls and clears GabariTxt. btnOk_Click reads GabariTxt,
 		/// not this option.
 		/// </summary>
 		private void OptCreate1_CheckedChanged(object sender, System.EventArgs e)
 		{
 			if (OptCreate1.Checked) 
 			{
+				GabariTxt.Text = string.Empty;
 				label2.Visible = false;
 				label3.Visible = false;
 				GabariTxt.Visible = false;
@@ -543,8 +544,8 @@ namespace torrizo.UI
 		private void txtInit_TextChanged(object sender, EventArgs e)
 		{ 
 			_initial = txtInit.Text;
-			// Fewer than two characters clears the target path and disables OK.
-			if (_initial.Length > 1)
+			// Fewer than four characters clears the target path and disables OK.
+			if (_initial.Length > 3)
 			{
 				FileExist();
 			}
