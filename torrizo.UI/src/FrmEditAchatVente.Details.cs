@@ -387,6 +387,7 @@ namespace torrizo.UI {
                     AVobjDataGrid.Rows[i].Cells["TapCode"].Value = objAchatVente_Details.TapCode;
                     AVobjDataGrid.Rows[i].Cells["TauxTap"].Value = objAchatVente_Details.TauxTap;
                     AVobjDataGrid.Rows[i].Cells["MontantTap"].Value = objAchatVente_Details.MontantTap;
+                    AVobjDataGrid.Rows[i].Cells["OptionsSaisie"].Value = objAchatVente_Details.OptionsSaisie;
                     AVobjDataGrid.Rows[i].Cells["CommuneId"].Value = objAchatVente_Details.CommuneId;
                     AVobjDataGrid.Rows[i].Cells["Rubrique"].Value = objAchatVente_Details.Rubrique;
                     AVobjDataGrid.Rows[i].Cells["CompteId"].Value = objAchatVente_Details.CompteId;
@@ -547,9 +548,8 @@ namespace torrizo.UI {
 
             AVMontantTimbreTxt.NumericValue = Math.Round(decTotal, TorrizoTools.objDossierDML.objData.NombreDecimales);
                        
-            // Adds objData.TimbreMontant, which is only reassigned on the next line, so this total
-            // uses the value stored before this pass.
-            AVTotalTxt.NumericValue = Math.Round(decTTC + AVobjDataDml.objData.TimbreMontant, TorrizoTools.objDossierDML.objData.NombreDecimales);
+            // Adds the stamp amount computed in this pass.
+            AVTotalTxt.NumericValue = Math.Round(decTTC + decTotal, TorrizoTools.objDossierDML.objData.NombreDecimales);
             // Stores the rounded stamp amount on the document so that TotalTTC on the following
             // lines includes it.
             AVobjDataDml.objData.TimbreMontant = Convert.ToDecimal(AVMontantTimbreTxt.NumericValue);
