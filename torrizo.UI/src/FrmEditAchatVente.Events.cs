@@ -80,6 +80,7 @@ namespace torrizo.UI
             AVobjData_DetailsDML.objData.TauxTVA = (decimal)AVobjDataGrid.ActiveRow.Cells["TauxTVA"].Value;
             AVobjData_DetailsDML.objData.MontantHT = (decimal)AVobjDataGrid.ActiveRow.Cells["MontantHT"].Value;
             AVobjData_DetailsDML.objData.MontantTVA = (decimal)AVobjDataGrid.ActiveRow.Cells["MontantTVA"].Value;
+            AVobjData_DetailsDML.objData.MontantTTC = (decimal)AVobjDataGrid.ActiveRow.Cells["MontantTTC"].Value;
 
             // A line with no VAT account, or an exempt line, keeps no VAT. Rate and VAT amount are
             // forced to 0 whatever the grid shows, for example HT 1000, rate 19, VAT 190 becomes
@@ -95,7 +96,6 @@ namespace torrizo.UI
             AVobjData_DetailsDML.objData.CompteTva1Id = AVobjDataGrid.ActiveRow.Cells["CompteTva1Id"].Value.ToString();
             AVobjData_DetailsDML.objData.TauxTVA1 = (decimal)AVobjDataGrid.ActiveRow.Cells["TauxTVA1"].Value;
             AVobjData_DetailsDML.objData.MontantTVA1 = (decimal)AVobjDataGrid.ActiveRow.Cells["MontantTVA1"].Value;
-            AVobjData_DetailsDML.objData.MontantTTC = (decimal)AVobjDataGrid.ActiveRow.Cells["MontantTTC"].Value;
 
             // The second VAT component follows the same rule: with no account, both its rate and
             // its amount are zeroed.
@@ -294,7 +294,7 @@ namespace torrizo.UI
         /// </summary>
         private void AVBtnCptTimbreFind_Click(object sender, EventArgs e)
         {
-            string currCompteTxt = AVCmbCompte.Text;
+            string currCompteTxt = AVCompteTimbreTxt.Text;
             string requet = string.Empty;
 
             // Lists only chart-of-accounts entries of Type 1 for the stamp duty account, with the
@@ -322,8 +322,7 @@ namespace torrizo.UI
             }
             else
             {
-                // The restored value comes from AVCmbCompte while the target is AVCompteTimbreTxt,
-                // so the two fields must hold compatible text.
+                // The restored value is the text AVCompteTimbreTxt held before the search.
                 AVCompteTimbreTxt.Text = currCompteTxt;
             }
         }
