@@ -442,8 +442,13 @@ namespace torrizo.UI
                     ClearObject();
                     DataBind();
                     IDTxt.Focus();
-                    // Starting the worker while a previous run is still busy throws
-                    // InvalidOperationException, so two quick saves in a row fail here.
+                    // A worker still busy with a previous run cannot be started again, so a
+                    // fresh worker takes this chequebook.
+                    if (backgroundWorker1.IsBusy)
+                    {
+                        backgroundWorker1 = new BackgroundWorker();
+                        backgroundWorker1.DoWork += backgroundWorker1_DoWork;
+                    }
                     backgroundWorker1.RunWorkerAsync(chequeSet);
 
                 }
