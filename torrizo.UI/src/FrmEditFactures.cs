@@ -176,6 +176,7 @@ namespace torrizo.UI
 
                 case Keys.F11:
                     action = true;
+                    objDataDml.objData.Periode = Periode;
                     InsertUpdate();
                     break;
                 case Keys.F12:
@@ -307,7 +308,7 @@ namespace torrizo.UI
         #region CmbTaux_SelectedIndexChanged
         private void CmbTaux_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            string s = CmbTaux.SelectedValue.ToString();
+            string s = Convert.ToString(CmbTaux.SelectedValue);
             // Recalculates tax and total only when the selected entry has a value.
             if (s != string.Empty)
             {
