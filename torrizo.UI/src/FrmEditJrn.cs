@@ -474,14 +474,15 @@ namespace torrizo.UI
                 icount += 1;
             }
 
-            // The counterpart is checked against the text of the combo, not objData.ContrePartie,
-            // so a typed value that is not empty or "#" passes.
+            // The counterpart is checked against both the text of the combo and
+            // objData.ContrePartie, so a typed value that was not picked from the list fails.
             if ((TypeObject)this.TypeCmb.SelectedItem != null)
             {
                 int type = ((TypeObject)this.TypeCmb.SelectedItem ).ID;
                 if (type == 2 || type == 3) // tresor ou banque
                 {
-                    if (this.CompteCmb.Text == string.Empty || this.CompteCmb .Text == "#")
+                    if (this.CompteCmb.Text == string.Empty || this.CompteCmb .Text == "#"
+                        || string.IsNullOrEmpty(this.objDataDml.objData.ContrePartie) || this.objDataDml.objData.ContrePartie == "#")
                     {
                         this.errorProvider1.SetError(this.CompteCmb , torrizo.ElbeRel.Properties.DrarezaMessage.ErrorNomVide);
                         icount += 1;
