@@ -180,6 +180,7 @@ namespace torrizo.UI
                 CptIfrsCmb.Text = objDataDml.objData.Ifrs_Id.ToString();
                 MontanTxt.Text = objDataDml.objData.Montant.ToString();
                 CmbSens.Text = objDataDml.objData.Sens.ToString();
+                CmbDate.Value = objDataDml.objData.Periode;
             }
             catch (System.Exception) { }
 
@@ -190,6 +191,7 @@ namespace torrizo.UI
         {
             // Validation runs before the debit/credit split, and the split still happens when
             // validation fails. Only the Insert or Update call depends on the result.
+            objDataDml.objData.Periode = CmbDate.Value;
             bool Valid = Valider();
 
             // Debit and Credit are cleared and rebuilt from Montant and Sens on every save. A
@@ -323,8 +325,8 @@ namespace torrizo.UI
             objDataDml.objData.RubCap_Id = 0;
             objDataDml.objData.RubFlux_Id = 0;
 
-            // Periode is copied once from the picker here. The picker is not data-bound to Periode
-            // anywhere in this form.
+            // Periode is copied from the picker here and again on each save. The picker is not
+            // data-bound to Periode anywhere in this form.
             objDataDml.objData.Periode = CmbDate.Value;
 
             objDataDml.objData.LastUpdated = DateTime.Now;
@@ -383,9 +385,9 @@ namespace torrizo.UI
                 else
                     objDataDml.objData.Montant = 0;
 
-                // SetTier depends on the Nature field. Nature is only assigned in
-                // CmbCompte_SelectedIndexChanged, so on load it reflects whatever account
-                // selection last fired that event.
+                // SetTier depends on the Nature field, so Nature is computed here from the
+                // stored account before it runs.
+                Nature = objDataDml.GetCompteNature(objDataDml.objData.Ifrs_Id);
                 SetTier(objDataDml.objData.Ifrs_Id);
                 // SetTierCombovalue resets TierId to "#" when the stored third party is not found
                 // in the matching table.
