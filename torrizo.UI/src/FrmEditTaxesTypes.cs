@@ -153,6 +153,10 @@ namespace torrizo.UI
                     // ParentUC must be set by the caller before an update, or line 498 fails.
                     objDataDml.Insert();
                     ClearObject();
+                    if (CmbTauxTva.Items.Count > 0)
+                    {
+                        CmbTauxTva.SelectedIndex = 0;
+                    }
                     ClearError();
                     DataBind();
                     IDTxt.Focus();
