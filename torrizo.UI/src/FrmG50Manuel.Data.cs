@@ -216,9 +216,9 @@ namespace torrizo.UI
             } //end
 
             // Treasury rows of Type 37 that have an activity code are added into the same eight
-            // slots as the sales lines. They use TotalHT instead of MontantHT, and this query has
-            // no date condition.
-            strSql = "SELECT * FROM Tresorerie where Type = 37 and Trim(TapCode) <>''";
+            // slots as the sales lines. They use TotalHT instead of MontantHT, and this query uses
+            // the same period condition as the sales query.
+            strSql = "SELECT * FROM Tresorerie " + (condition != "" ? condition + " and Type = 37" : "where Type = 37 and Trim(TapCode) <>''");
             // A new table is created so the sales rows are not mixed with the treasury rows. Taux
             // is not reset here, so it carries over from the last sales row.
             dt2 = new DataTable();
@@ -1088,14 +1088,10 @@ namespace torrizo.UI
                     listTimbre.Add(t);
                 }
             }
-            // Only index 0 gets past the break. The row fields and both totals therefore reflect
-            // just the first group; any further rates are counted in listTimbre but never shown or
-            // added to the totals.
+            // Only index 0 fills the row fields, so they reflect just the first group; every group
+            // is added to the totals.
             for (int i = 0; i < listTimbre.Count; i++)
             {
-                if (i > 0)
-                    break;
-
                 switch (i)
                 {
                     case 0: 
@@ -1114,8 +1110,8 @@ namespace torrizo.UI
                 Tab4_Mont1_Value += listTimbre[i].MontTimbre;
             }
 
-            // The totals are always written, even as 0 when no sale matched, and they equal the
-            // first group only.
+            // The totals are always written, even as 0 when no sale matched, and they cover all
+            // groups.
             this.Tab4_Total_Rev.NumericValue = Tab4_Rev1_Value;
             this.Tab4_Total_Mont.NumericValue = Tab4_Mont1_Value;
 
