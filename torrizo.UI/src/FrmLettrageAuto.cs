@@ -861,6 +861,11 @@ namespace torrizo.UI
 		#region events
 			private void OkBtn_Click(object sender, System.EventArgs e)
 			{
+				this.errorProvider1.Clear();
+				if (!Valider())
+				{
+					return;
+				}
 				switch (this.LettrageDelettrage)
 				{
 
