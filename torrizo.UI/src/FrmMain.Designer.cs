@@ -447,12 +447,12 @@ namespace torrizo.UI
             SaisieMenu.ForeColor = System.Drawing.Color.Black;
             SaisieMenu.Name = "SaisieMenu";
             resources.ApplyResources(SaisieMenu, "SaisieMenu");
-            SaisieMenu.Click += new System.EventHandler(saisieMenuItem_Click);
             // 
             // saisieMenuItem
             // 
             saisieMenuItem.Name = "saisieMenuItem";
             resources.ApplyResources(saisieMenuItem, "saisieMenuItem");
+            saisieMenuItem.Click += new System.EventHandler(saisieMenuItem_Click);
             // 
             // saisieStandardMenuItem
             // 
