@@ -60,14 +60,16 @@ namespace torrizo.UI
                         }
                         else
                         {
-                            // Application.Exit does not stop this method. The code after the if
-                            // block still runs with an empty SystemDossierName.
+                            // Application.Exit does not stop this method. It returns here so the
+                            // code after the if block never runs with an empty SystemDossierName.
                             Application.Exit();
+                            return;
                         }
                     }
                     else
                     {
                         Application.Exit();
+                        return;
                     }
                 }
             }
