@@ -408,11 +408,14 @@ namespace torrizo.UI {
 
         #region Evenements Grid
         /// <summary>
-        /// This handler runs before every grid action. It reads ActiveRow first, so it expects a
-        /// row to be active whenever an action fires.
+        /// This handler runs before every grid action. It returns at once when no row is
+        /// active, and otherwise reads ActiveRow first.
         /// </summary>
         private void ultraGridEcriture_BeforePerformAction(object sender, BeforeUltraGridPerformActionEventArgs e) {
 
+            if (objDataGrid.ActiveRow == null) {
+                return;
+            }
             DataRowView drv = (DataRowView)objDataGrid.ActiveRow.ListObject;
             if ((e.UltraGridAction == UltraGridAction.DeleteRows)
                 || e.UltraGridAction == UltraGridAction.DeleteSelectedRows) {
