@@ -612,12 +612,12 @@ namespace torrizo.UI
             row.Cells["OrderId"].Value = orderId;
 
             row.Cells["PieceId"].Value = _piece.PieceId;
-            // Names are stored with single quotes doubled, the same escaping used when they are
-            // embedded in SQL text.
-            row.Cells["PieceName"].Value = _piece.DocName.Replace("'", "''");
-            row.Cells["DocumentName"].Value = _piece.DocName.Replace("'", "''");
-            row.Cells["ArPieceName"].Value = _piece.ArDocName.Replace("'", "''");
-            row.Cells["ArDocumentName"].Value = _piece.ArDocName.Replace("'", "''");
+            // Names are stored as typed, the same values the name Validated handlers write to
+            // the other lines.
+            row.Cells["PieceName"].Value = _piece.DocName;
+            row.Cells["DocumentName"].Value = _piece.DocName;
+            row.Cells["ArPieceName"].Value = _piece.ArDocName;
+            row.Cells["ArDocumentName"].Value = _piece.ArDocName;
 
             row.Cells["DocumentId"].Value = _piece.DocId;
             row.Cells["DocumentDate"].Value = _piece.Date;
@@ -672,9 +672,8 @@ namespace torrizo.UI
             row.Cells["TvaId"].Value = "#";
 
             // Only the first digit of the account is tested. Classes 6 and above on an opening
-            // line are marked fictive. This throws on an empty CompteId, because Substring runs
-            // before the empty check further down.
-            if (Convert.ToInt32(row.Cells["CompteId"].Value.ToString().Substring(0, 1)) > 5 && (bool)row.Cells["IsOuverture"].Value)
+            // line are marked fictive. A line with an empty CompteId is not fictive.
+            if (row.Cells["CompteId"].Value.ToString() != string.Empty && Convert.ToInt32(row.Cells["CompteId"].Value.ToString().Substring(0, 1)) > 5 && (bool)row.Cells["IsOuverture"].Value)
                 row.Cells["IsFictive"].Value = true;
             else
                 row.Cells["IsFictive"].Value = false;
@@ -763,7 +762,8 @@ namespace torrizo.UI
 
             // Accepting changes after the "#" clean-up keeps that clean-up from counting as an
             // unsaved edit, which would make CloseForm warn on every close.
-            _dtEcrt.AcceptChanges();
+            if (EditType != TypeOfEdit.Duplication)
+                _dtEcrt.AcceptChanges();
 
             PieceObjBindSrc.DataSource = _dtEcrt;
             PieceBindNav.BindingSource = PieceObjBindSrc;
