@@ -150,7 +150,7 @@ namespace torrizo.UI
         /// Everything held in components, such as the binding source, error provider and filter
         /// provider, goes with it.
         /// </summary>
-        protected void Dispose(bool disposing)
+        protected override void Dispose(bool disposing)
         {
             // Managed components are released only on an explicit Dispose, never from the
             // finalizer, where they may already be collected.
