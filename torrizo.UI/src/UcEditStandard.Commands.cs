@@ -605,6 +605,10 @@ namespace torrizo.UI
                 _dtEcrt = new DtSet.EcrituresDataTable();
                 foreach (DtSet.EcrituresRow sourceRow in copiedTable.Rows)
                 {
+                    if (sourceRow.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     DtSet.EcrituresRow newRow = _dtEcrt.NewEcrituresRow();
                     for (int columnIndex = 0; columnIndex < copiedTable.Columns.Count; columnIndex++)
                     {
@@ -624,7 +628,7 @@ namespace torrizo.UI
 
         /// <summary>
         /// Builds the ledger entry list from the grid rows that are not deleted. Any exception
-        /// stops the build silently and leaves the list with the entries made so far.
+        /// stops the build and is passed on to the caller, so no partial piece is written.
         /// </summary>
         private void PieceFillDetailsList()
         {
@@ -753,6 +757,7 @@ namespace torrizo.UI
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
