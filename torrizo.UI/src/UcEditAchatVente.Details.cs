@@ -232,6 +232,9 @@ namespace torrizo.UI
                     AVobjDataGrid.Rows[i].Cells["ParentId"].Value = objAchatVente_Details.ParentId;
                     AVobjDataGrid.Rows[i].Cells["TapId"].Value = objAchatVente_Details.TapId;
                     AVobjDataGrid.Rows[i].Cells["TapCode"].Value = objAchatVente_Details.TapCode;
+                    AVobjDataGrid.Rows[i].Cells["TauxTap"].Value = objAchatVente_Details.TauxTap;
+                    AVobjDataGrid.Rows[i].Cells["MontantTap"].Value = objAchatVente_Details.MontantTap;
+                    AVobjDataGrid.Rows[i].Cells["OptionsSaisie"].Value = objAchatVente_Details.OptionsSaisie;
                     AVobjDataGrid.Rows[i].Cells["CommuneId"].Value = objAchatVente_Details.CommuneId;
                     AVobjDataGrid.Rows[i].Cells["Rubrique"].Value = objAchatVente_Details.Rubrique;
                     AVobjDataGrid.Rows[i].Cells["CompteId"].Value = objAchatVente_Details.CompteId;
@@ -317,8 +320,8 @@ namespace torrizo.UI
             row.Cells["IsExported"].Value = objAchatVente_Details.IsExported;
             row.Cells["TypeDoc"].Value = AVobjDataDml.objData.TypeDoc;
             row.Cells["OptionsSaisie"].Value = objAchatVente_Details.OptionsSaisie;
-            row.Cells["Date"].Value = DateTime.Now;
-            row.Cells["DateCustom"].Value = Utils.GetyyyymmjjValue(DateTime.Now);
+            row.Cells["Date"].Value = AVobjDataDml.objData.Date;
+            row.Cells["DateCustom"].Value = Utils.GetyyyymmjjValue(AVobjDataDml.objData.Date);
             row.Cells["DossierId"].Value = AVobjDataDml.objData.DossierId;
             row.Cells["Updater"].Value = TorrizoTools.currentUser.Name;
             row.Cells["LastUpdated"].Value = DateTime.Now;
@@ -373,10 +376,8 @@ namespace torrizo.UI
                 TotalTimbre = 0;
             }
             AVMontantTimbreTxt.NumericValue = Math.Round(TotalTimbre, TorrizoTools.objDossierDML.objData.NombreDecimales);
-            // The grand total adds TimbreMontant as it stood before this call, since the new stamp
-            // value is only written back two lines further down; the grid total therefore uses the
-            // duty from the previous recalculation.
-            AVTotalTxt.NumericValue = Math.Round(TotalTTC + AVobjDataDml.objData.TimbreMontant, TorrizoTools.objDossierDML.objData.NombreDecimales);
+            // The grand total adds the stamp duty computed in this call.
+            AVTotalTxt.NumericValue = Math.Round(TotalTTC + TotalTimbre, TorrizoTools.objDossierDML.objData.NombreDecimales);
 
             // The stored stamp amount is read back from the text box, so it is the rounded figure
             // shown to the user and not the raw result.
@@ -525,7 +526,7 @@ namespace torrizo.UI
 
         private void AVBtnCptTimbreFind_Click(object sender, EventArgs e)
         {
-            string filter = AVCmbCompte.Text;
+            string filter = AVCompteTimbreTxt.Text;
             string sql = string.Empty;
 
             // The account lookup lists Type 1 accounts, showing the French name under the French
