@@ -169,9 +169,8 @@ namespace torrizo.UI
             decimal val = TotalAchat_VentesValue * AVobjDataDml.objData.TimbreTaux / 100;
 
             AVMontantTimbreTxt.NumericValue = val;
-            // The displayed total adds the TimbreMontant held in objData, not the local val
-            // computed above.
-            AVTotalTxt.NumericValue = TotalAchat_VentesValue + AVobjDataDml.objData.TimbreMontant;
+            // The displayed total adds the stamp amount val computed above.
+            AVTotalTxt.NumericValue = TotalAchat_VentesValue + val;
         }
 
         private void AVTauxTimbreTxt_Validated(object sender, EventArgs e)
@@ -322,7 +321,7 @@ namespace torrizo.UI
             AVobjDataGrid.DisplayLayout.Bands[0].Columns["MontantTTC"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
             AVobjDataGrid.DisplayLayout.Bands[0].Columns["MontantTTC"].CellActivation = Activation.AllowEdit;
 
-            AVobjDataGrid.DisplayLayout.Bands[0].Columns["TauxTVA"].Style = ColumnStyle.IntegerNonNegativeWithSpin;
+            AVobjDataGrid.DisplayLayout.Bands[0].Columns["TauxTVA"].Style = ColumnStyle.Double;
             AVobjDataGrid.DisplayLayout.Bands[0].Columns["TauxTVA"].MaskInput = @"{LOC} -nn.nn";
             AVobjDataGrid.DisplayLayout.Bands[0].Columns["TauxTVA"].PromptChar = ' ';
             // The VAT rate is limited to ±99.99, consistent with its mask of two integer and two
@@ -332,7 +331,7 @@ namespace torrizo.UI
             AVobjDataGrid.DisplayLayout.Bands[0].Columns["TauxTVA"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
             AVobjDataGrid.DisplayLayout.Bands[0].Columns["TauxTVA"].CellActivation = Activation.AllowEdit;
 
-            AVobjDataGrid.DisplayLayout.Bands[0].Columns["MontantTVA"].Style = ColumnStyle.IntegerNonNegativeWithSpin;
+            AVobjDataGrid.DisplayLayout.Bands[0].Columns["MontantTVA"].Style = ColumnStyle.Double;
             AVobjDataGrid.DisplayLayout.Bands[0].Columns["MontantTVA"].MaskInput = @"{LOC} -nnnnnnnnnnnnnn.nn";
             AVobjDataGrid.DisplayLayout.Bands[0].Columns["MontantTVA"].PromptChar = ' ';
             AVobjDataGrid.DisplayLayout.Bands[0].Columns["MontantTVA"].MinValue = Convert.ToDouble(-99999999999999.99);
