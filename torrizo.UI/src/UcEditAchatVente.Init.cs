@@ -222,7 +222,8 @@ namespace torrizo.UI
             {
                 if ((int)row.Cells["OrderId"].Value == orderId)
                 {
-                    this.AVobjDataGrid.ActiveRow.Selected = false;
+                    if (this.AVobjDataGrid.ActiveRow != null)
+                        this.AVobjDataGrid.ActiveRow.Selected = false;
                     this.AVobjDataGrid.ActiveRow = row;
                     break;
                 }
@@ -308,8 +309,9 @@ namespace torrizo.UI
                 }
                 AVCmbDate.Select();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         private void AVPreparUpdateAchatVente()
