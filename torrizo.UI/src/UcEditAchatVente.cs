@@ -108,6 +108,10 @@ namespace torrizo.UI
             {
                 if (AVobjBindingSource.Count > 0)
                 {
+                    // Every typed read is done before any field is assigned, so a bad row leaves
+                    // the object as it was.
+                    DataRow row = objDt.Rows[AVobjBindingSource.Position];
+                    object[] typedValues = { (int)row["ID"], (int)row["DossierId"], (DateTime)row["Date"], (int)row["Echeance"], (decimal)row["TotalHT"], (decimal)row["TotalTVA"], (decimal)row["TotalTTC"], (decimal)row["TimbreTaux"], (decimal)row["TimbreMontant"], (bool)row["IsDroitTimbre"], (int)row["TypeDoc"] };
                     AVobjDataDml.objData.JrnId = _piece.JrnId;
                     // Every field is read from the row at the binding source's current position,
                     // which assumes objDt rows are in the same order as the binding source.
