@@ -332,6 +332,8 @@ namespace torrizo.UI
             decimal dcRow1 = 0;
             foreach (DtSet.EcrituresRow dr in _dtEcrt)
             {
+                if (dr.RowState == System.Data.DataRowState.Deleted)
+                    continue;
                 if (dr.Sens == 0)
                 {
                     dcRow1 += dr.Montant;
@@ -519,6 +521,8 @@ namespace torrizo.UI
             // on an individual line.
             foreach (DtSet.EcrituresRow objRow in this._dtEcrt)
             {
+                if (objRow.RowState == System.Data.DataRowState.Deleted)
+                    continue;
                 objRow.SectionId = this.objDataDml.objData.SectionId;
             }
         }
