@@ -405,8 +405,10 @@ namespace torrizo.UI
         /// </summary>
         private void ultraGridEcriture_BeforePerformAction(object sender, BeforeUltraGridPerformActionEventArgs e)
         {
-            // The row view is read before the action type is checked, so this handler relies on an
-            // active row existing whenever the grid performs an action.
+            // The row view is read before the action type is checked; without an active row there
+            // is nothing to handle.
+            if (objDataGrid.ActiveRow == null)
+                return;
             var rowView = (DataRowView)objDataGrid.ActiveRow.ListObject;
             if (e.UltraGridAction == UltraGridAction.PrevCell
                 || e.UltraGridAction == UltraGridAction.PrevCellByTab)
