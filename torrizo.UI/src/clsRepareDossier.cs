@@ -1301,6 +1301,19 @@ namespace torrizo.UI
                     }
                 }
             }
+            // The rounding, prefixes, dates and id rebuild run before the entries are read back
+            // below.
+            if (qryLst.Count > 0)
+            {
+                try
+                {
+                    InsertUpdateDelete(qryLst);
+                }
+                catch
+                { }
+            }
+            qryLst.Clear();
+
             //2020_08_06: Update Option
             dtLst = new System.Data.DataTable();
             // Option1 and Option2 are recomputed only for Type 0 entries. Every row must have
@@ -1393,6 +1406,10 @@ namespace torrizo.UI
                         {
                             option2 = optionsSaisie;
                         }
+                        else
+                        {
+                            option2 = 0;
+                        }
                     }
                     else if (Cpt2 == "28")
                     {
@@ -1460,9 +1477,8 @@ namespace torrizo.UI
                 }
             }
 
-            // Everything queued since the ID repair (rounding, dates, ids, options and third
-            // parties) runs as one list. An exception is swallowed so the remaining repairs still
-            // run.
+            // The option and third-party updates queued above run as one list. An exception is
+            // swallowed so the remaining repairs still run.
             if (qryLst.Count > 0)
             {
                 try
@@ -1869,7 +1885,7 @@ namespace torrizo.UI
                     objPcn.objData.Id = "4457100";
                     objPcn.objData.Classe = "4";
                     objPcn.objData.Cpt2 = "44";
-                    objPcn.objData.Cpt2 = "445";
+                    objPcn.objData.Cpt3 = "445";
                     objPcn.objData.Name = "TVA collectée";
                     objPcn.objData.ArName = "TVA collectée";
                     objPcn.InsertUpdateDelete(objPcn.GetInsertQry());
@@ -1888,7 +1904,7 @@ namespace torrizo.UI
                     objPcn.objData.Id = "4456200";
                     objPcn.objData.Classe = "4";
                     objPcn.objData.Cpt2 = "44";
-                    objPcn.objData.Cpt2 = "445";
+                    objPcn.objData.Cpt3 = "445";
                     objPcn.objData.Name = "TVA déductible sur immobilisations";
                     objPcn.objData.ArName = "TVA déductible sur immobilisations";
                     objPcn.InsertUpdateDelete(objPcn.GetInsertQry());
@@ -1908,7 +1924,7 @@ namespace torrizo.UI
                     objPcn.objData.Id = "4456600";
                     objPcn.objData.Classe = "4";
                     objPcn.objData.Cpt2 = "44";
-                    objPcn.objData.Cpt2 = "445";
+                    objPcn.objData.Cpt3 = "445";
                     objPcn.objData.Name = "TVA déductible sur autres biens et serv.";
                     objPcn.objData.ArName = "TVA déductible sur autres biens et serv.";
                     objPcn.InsertUpdateDelete(objPcn.GetInsertQry());
