@@ -332,14 +332,15 @@ namespace torrizo.Biz
                     objData = listObjData[i];
                     listQuery.Add(GetInsertQry());
                 }
-                // Insert failures are swallowed, so a partly built grid is only detected by the
-                // row count on the next call.
+                // Insert failures are passed on to the caller; a partly built grid is also
+                // detected by the row count on the next call.
                 try
                 {
                     InsertUpdateDelete(listQuery);
                 }
                 catch
                 {
+                    throw;
                 }                
             }
         }
