@@ -483,14 +483,13 @@ namespace torrizo.UI
                 MessageBox.Show(DrarezaMessage.ErrorInexistant);
                 return;
             }
-            // j counts rows of the DataTable itself, and it becomes the binding source position as
-            // is.
+            // i counts rows in display order, so it is the binding source position.
             this.objBindingSource.Position = i;
 
         }
 
         /// <summary>
-        /// Incremental search that runs on every keystroke. Unlike Search, it walks the grid rows
+        /// Incremental search that runs on every keystroke. Like Search, it walks the grid rows
         /// in their displayed, sorted order, so j lines up with the binding source position. An
         /// empty box does nothing, and when nothing matches the position stays put with no message.
         /// </summary>
@@ -571,7 +570,7 @@ namespace torrizo.UI
         private void bindingNavigatorMoveLastItem_Click(object sender, EventArgs e)
         {
             this.objDataGrid.CancelEdit();
-            this.MoveFirst();
+            this.MoveLast();
         }
 
         
