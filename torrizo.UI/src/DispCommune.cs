@@ -132,8 +132,6 @@ namespace torrizo.UI
 
                     bindingNavigatorMovePreviousItem.PerformClick();
 
-                    MovePrevious();
-
                     cmdKey = true;
 
                     break;
@@ -514,7 +512,7 @@ namespace torrizo.UI
                     string str;
                     // This scans the rows in display order and uses that row number as the
                     // BindingSource position.
-                    for (int i = 0; i < objDataGrid.dt.Rows.Count; i++)
+                    for (int i = 0; i < objBindingSource.Count; i++)
                     {
                         dr = ((DataRowView)objBindingSource[i]).Row;
                         str = dr.ItemArray[idIndex].ToString();
@@ -534,7 +532,7 @@ namespace torrizo.UI
                 default:
                     DataRow drr;
                     string strr;
-                    for (int i = 0; i < objDataGrid.dt.Rows.Count; i++)
+                    for (int i = 0; i < objBindingSource.Count; i++)
                     {
                         drr = ((DataRowView)objBindingSource[i]).Row;
                         strr = drr.ItemArray[nameIndex].ToString();
@@ -657,7 +655,7 @@ namespace torrizo.UI
         private void bindingNavigatorMoveLastItem_Click(object sender, EventArgs e)
         {
             objDataGrid.CancelEdit();
-            MoveFirst();
+            MoveLast();
         }
 
         private void MoveNext()
