@@ -452,7 +452,7 @@ namespace torrizo.UI
             }
         }
         /// <summary>
-        /// Case-insensitive prefix match in the current culture over the DataTable's own row order.
+        /// Case-insensitive prefix match in the current culture over the rows in display order.
         /// The first hit wins. An empty text matches the first row, and no hit shows a message and
         /// leaves the position unchanged.
         /// </summary>
