@@ -283,7 +283,7 @@ namespace torrizo.UI
                     }
                 }
                 idIndex = ((DataGridView)objDataGrid).Columns["ID"].Index;
-                nameIndex = ((DataGridView)objDataGrid).Columns["Name"].Index;
+                nameIndex = ((DataGridView)objDataGrid).Columns[DBTools.currentLang == LanguageTypes.Frensh ? "Name" : "ArName"].Index;
 
                 return true;
             }
