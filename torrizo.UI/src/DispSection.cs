@@ -576,7 +576,7 @@ namespace torrizo.UI
         private void bindingNavigatorMoveLastItem_Click(object sender, System.EventArgs e)
         {
             this.objDataGrid.CancelEdit();
-            MoveFirst();
+            MoveLast();
         }
         private void MoveNext()
         {
