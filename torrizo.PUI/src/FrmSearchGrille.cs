@@ -401,7 +401,6 @@ namespace torrizo.PUI
                 case Keys.F3:
                     this.objDataGrid.CancelEdit(); 
                     bindingNavigatorMovePreviousItem.PerformClick(); 
-                    MovePrevious(); 
                     handled = true; break;
                 case Keys.F4:
                     this.objDataGrid.CancelEdit();
