@@ -152,5 +152,20 @@ namespace torrizo.Tests.UI
 
             Assert.Equal(new[] { "B1" }, Table("SELECT ID FROM Biens").Rows.Cast<DataRow>().Select(r => (string)r["ID"]));
         }
+
+        [Fact]
+        public void Communes_F3OnTheLast_MovesBackOneRow()
+        {
+            new clsRepareDossier().CreateTables(DBTools.currentDossierName);
+            foreach (string id in new[] { "1", "2", "3" })
+                new GlobalDml().InsertUpdateDelete("INSERT INTO Communes (Id, Name, ArName, LastUpdated, Updater) VALUES (" + id + ", 'Commune " + id + "', '', Date(), 'Admin')");
+            IBase list = Open(EnumObjectToDisp.Communes);
+            list.objGrid.bindingSource.Position = 2;
+
+            Message f3 = Message.Create(list.VisualComponent().Handle, 0x0100, (IntPtr)Keys.F3, IntPtr.Zero);
+            list.VisualComponent().PreProcessMessage(ref f3);
+
+            Assert.Equal(1, list.objGrid.bindingSource.Position);
+        }
     }
 }
