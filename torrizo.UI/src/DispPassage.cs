@@ -643,8 +643,8 @@ namespace torrizo.UI
             string sqlQuery = string.Empty;
 
             sqlQuery += "UPDATE Passage SET ";
-            sqlQuery += "Debit = '" + (decimal)row["Debit"] + "'";
-            sqlQuery += ",Credit = '" + (decimal)row["Credit"] + "'";
+            sqlQuery += "Debit = '" + ((decimal)row["Debit"]).ToString(CultureInfo.InvariantCulture) + "'";
+            sqlQuery += ",Credit = '" + ((decimal)row["Credit"]).ToString(CultureInfo.InvariantCulture) + "'";
             sqlQuery += ",LastUpdated = '" + DateTime.Now + "'";
             sqlQuery += ",Updater = '" + TorrizoTools.currentUser.Name.Replace("'", "''") + "'";
             sqlQuery += " WHERE (ID = " + (int)row["Id"] + ")";
