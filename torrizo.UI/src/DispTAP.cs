@@ -479,9 +479,9 @@ namespace torrizo.UI
                 }
 
                 idIndex = this.objDataGrid.Columns["Code"].Index;
-                // This is the index of the "Name" column, not "ArName", although the loop above
-                // leaves only "ArName" visible.
-                nameIndex = this.objDataGrid.Columns["Name"].Index;
+                // This is the index of the "ArName" column, the only name column the loop above
+                // leaves visible.
+                nameIndex = this.objDataGrid.Columns["ArName"].Index;
 
                 return true;
             }
