@@ -141,6 +141,7 @@ namespace torrizo.UI
                 try { this.objDataGrid.Columns.Insert(3,dgvcbType); }
                 catch (Exception) { }
 
+                PwdTextColumn.Visible = false;
                 foreach (DataGridViewColumn col in this.objDataGrid.Columns)
                 {
                     if ((col.Name != "Pwd") && (col.Name != "Name")&&(col.Name != "Type"))
@@ -217,6 +218,7 @@ namespace torrizo.UI
                 try { this.objDataGrid.Columns.Insert(3, dgvcbType); }
                 catch (Exception) { }
 
+                PwdTextColumn.Visible = false;
                 foreach (DataGridViewColumn col in objDataGrid.Columns)
                 {
                     if ((col.Name != "Pwd") && (col.Name != "ArName") && (col.Name != "Type"))
