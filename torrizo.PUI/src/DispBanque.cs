@@ -519,9 +519,9 @@ namespace torrizo.PUI
             string columnValue;
             if (SearchTypeIndex == 0)
             {
-                foreach (DataRow dr in objDataGrid.dt.Rows)
+                foreach (DataRowView dr in objBindingSource)
                 {
-                    columnValue = dr.ItemArray[idIndex].ToString();
+                    columnValue = dr.Row.ItemArray[idIndex].ToString();
                     bSearchCompleted = columnValue.StartsWith(sPattern, StringComparison.CurrentCultureIgnoreCase);
                     if (bSearchCompleted == true)
                     {
@@ -535,9 +535,9 @@ namespace torrizo.PUI
             }
             else
             {
-                foreach (DataRow dr in objDataGrid.dt.Rows)
+                foreach (DataRowView dr in objBindingSource)
                 {
-                    columnValue = dr.ItemArray[nameIndex].ToString();
+                    columnValue = dr.Row.ItemArray[nameIndex].ToString();
                     bSearchCompleted = columnValue.StartsWith(sPattern, StringComparison.CurrentCultureIgnoreCase);
                     if (bSearchCompleted == true)
                     {

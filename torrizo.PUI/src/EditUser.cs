@@ -467,9 +467,9 @@ namespace torrizo.PUI
 
             if (SearchTypeIndex == 0)
             {
-                foreach (DataRow dr in objDataGrid.dt.Rows)
+                foreach (DataRowView dr in objBindingSource)
                 {
-                    string Stockid = dr.ItemArray[idIndex].ToString();
+                    string Stockid = dr.Row.ItemArray[idIndex].ToString();
                     blnSeached = Stockid.StartsWith(strInput, StringComparison.CurrentCultureIgnoreCase);
                     if (blnSeached)
                     {
@@ -484,9 +484,9 @@ namespace torrizo.PUI
             }
             else
             {
-                foreach (DataRow dr in objDataGrid.dt.Rows)
+                foreach (DataRowView dr in objBindingSource)
                 {
-                    string Stockid = dr.ItemArray[nameIndex].ToString();
+                    string Stockid = dr.Row.ItemArray[nameIndex].ToString();
                     blnSeached = Stockid.StartsWith(strInput, StringComparison.CurrentCultureIgnoreCase);
                     if (blnSeached)
                     {

@@ -501,9 +501,9 @@ namespace torrizo.UI
             {
                 case 0:
                     {
-                        foreach (DataRow rows in this.objDataGrid.dt.Rows)
+                        foreach (DataRowView rows in this.objBindingSource)
                         {
-                            string name = rows.ItemArray[this.idIndex].ToString();
+                            string name = rows.Row.ItemArray[this.idIndex].ToString();
                             b = name.StartsWith(SearchTxtValue, StringComparison.CurrentCultureIgnoreCase);
                             if (b == true)
                             {
@@ -516,9 +516,9 @@ namespace torrizo.UI
                     }
                 default:
                     {
-                        foreach (DataRow rows in this.objDataGrid.dt.Rows)
+                        foreach (DataRowView rows in this.objBindingSource)
                         {
-                            string FullName = rows.ItemArray[this.nameIndex].ToString();
+                            string FullName = rows.Row.ItemArray[this.nameIndex].ToString();
                             b = FullName.StartsWith(SearchTxtValue, StringComparison.CurrentCultureIgnoreCase);
                             if (b == true)
                             {
