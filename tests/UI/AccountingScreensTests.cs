@@ -127,6 +127,15 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void Users_ListShowsTheUsersButNotTheirPasswords()
+        {
+            IBase list = Open(EnumObjectToDisp.Users);
+
+            Assert.Contains(list.objGrid.dt.Rows.Cast<DataRow>(), r => (string)r["Name"] == "Admin");
+            Assert.False(list.objGrid.Columns["Pwd"].Visible);
+        }
+
+        [Fact]
         public void ChartOfAccounts_NewAccountFromItsList_IsARowOfTheFileAndTheListShowsIt()
         {
             IBase list = Open(EnumObjectToDisp.Pcn);
