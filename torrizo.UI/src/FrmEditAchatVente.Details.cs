@@ -478,10 +478,9 @@ namespace torrizo.UI {
             newRow.Cells["TypeDoc"].Value = AVobjDataDml.objData.TypeDoc;
 
             newRow.Cells["OptionsSaisie"].Value = objAchatVente_Details.OptionsSaisie;
-            // Date and DateCustom take the time of entry here, whereas an update copies the
-            // document's own dates.
-            newRow.Cells["Date"].Value = DateTime.Now;
-            newRow.Cells["DateCustom"].Value = Utils.GetyyyymmjjValue(DateTime.Now);
+            // Date and DateCustom take the document's date, as an update does.
+            newRow.Cells["Date"].Value = AVobjDataDml.objData.Date;
+            newRow.Cells["DateCustom"].Value = Utils.GetyyyymmjjValue(AVobjDataDml.objData.Date);
             newRow.Cells["DossierId"].Value = AVobjDataDml.objData.DossierId;
             newRow.Cells["Updater"].Value = torrizo.Biz.TorrizoTools.currentUser.Name;
             newRow.Cells["LastUpdated"].Value = DateTime.Now;
