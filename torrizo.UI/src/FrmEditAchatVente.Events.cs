@@ -543,10 +543,8 @@ namespace torrizo.UI
             // gives 10000 * 1 / 100 = 100.
             decimal montantTimbre = totalTTC * AVobjDataDml.objData.TimbreTaux / 100;
             AVMontantTimbreTxt.NumericValue = montantTimbre;
-            // The total adds the TimbreMontant held on the header object, not the montantTimbre
-            // just computed, so the header must already hold the amount for the total to include
-            // it.
-            AVTotalTxt.NumericValue = totalTTC + AVobjDataDml.objData.TimbreMontant;
+            // The total adds the montantTimbre just computed.
+            AVTotalTxt.NumericValue = totalTTC + montantTimbre;
         }
 
         /// <summary>
@@ -754,7 +752,7 @@ namespace torrizo.UI
             band.Columns["MontantTTC"].CellAppearance.TextHAlign = HAlign.Right;
             band.Columns["MontantTTC"].CellActivation = Activation.AllowEdit;
 
-            band.Columns["TauxTVA"].Style = ColumnStyle.IntegerNonNegativeWithSpin;
+            band.Columns["TauxTVA"].Style = ColumnStyle.Double;
             // The rate mask and limits allow -99.99 to 99.99, two decimals.
             band.Columns["TauxTVA"].MaskInput = "{LOC} -nn.nn";
             band.Columns["TauxTVA"].PromptChar = ' ';
@@ -763,7 +761,7 @@ namespace torrizo.UI
             band.Columns["TauxTVA"].CellAppearance.TextHAlign = HAlign.Right;
             band.Columns["TauxTVA"].CellActivation = Activation.AllowEdit;
 
-            band.Columns["MontantTVA"].Style = ColumnStyle.IntegerNonNegativeWithSpin;
+            band.Columns["MontantTVA"].Style = ColumnStyle.Double;
             band.Columns["MontantTVA"].MaskInput = "{LOC} -nnnnnnnnnnnnnn.nn";
             band.Columns["MontantTVA"].PromptChar = ' ';
             band.Columns["MontantTVA"].MinValue = -99999999999999.99;
