@@ -442,8 +442,8 @@ namespace torrizo.UI
             {
                 if ((int)row.Cells["OrderId"].Value == orderId)
                 {
-                    // This assumes a row is already active whenever a match is found.
-                    AVobjDataGrid.ActiveRow.Selected = false;
+                    if (AVobjDataGrid.ActiveRow != null)
+                        AVobjDataGrid.ActiveRow.Selected = false;
                     AVobjDataGrid.ActiveRow = row;
                     break;
                 }
@@ -535,8 +535,9 @@ namespace torrizo.UI
                 // The date is the first field focused, in every edit mode.
                 AVCmbDate.Select();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
