@@ -175,6 +175,24 @@ namespace torrizo.Tests.UI
             Assert.Equal(new object[] { "Loyer d'avril", "Loyer d'avril", "Loyer d'avril", "Loyer d'avril" }, Table("SELECT PieceName, ArPieceName, DocumentName, ArDocumentName FROM Ecritures WHERE OrderId = 1").Rows[0].ItemArray);
         }
 
+        [Fact]
+        public void SaleStampAccountSearch_ClosedWithoutChoice_KeepsTheStampAccountsName()
+        {
+            FrmEditAchatVente sale = new FrmEditAchatVente(TypeOfEdit.Creation, new Piece { Date = new DateTime(2024, 3, 20), JrnId = "VT" }, (jrn, piece) => { }, piece => { }) { AVAchatsOrVentes = TypeSaisie.Ventes };
+            sale.Show();
+            ((CheckBox)sale.Controls.Find("AVDroitTimbreCb", true)[0]).Checked = true;
+            sale.Controls.Find("AVCmbCompte", true)[0].Text = "4110000";
+            sale.Controls.Find("AVCmbCptTimbre", true)[0].Text = "6260000";
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate { foreach (FrmSearch search in Application.OpenForms.OfType<FrmSearch>().ToList()) search.Close(); };
+                timer.Start();
+                ((Button)sale.Controls.Find("AVBtnCptTimbreFind", true)[0]).PerformClick();
+            }
+
+            Assert.Equal("Compte 6260000", sale.Controls.Find("AVCompteTimbreTxt", true)[0].Text);
+        }
+
         static FrmEditTrs Operation(FrmEditTrs form, TypeOfEdit edit, string compte, string montant, string tier = null)
         {
             form.EditType = edit;
