@@ -463,6 +463,7 @@ namespace torrizo.UI
             AVobjData_DetailsDML.objData.TauxTVA = (decimal)AVobjDataGrid.ActiveRow.Cells["TauxTVA"].Value;
             AVobjData_DetailsDML.objData.MontantHT = (decimal)AVobjDataGrid.ActiveRow.Cells["MontantHT"].Value;
             AVobjData_DetailsDML.objData.MontantTVA = (decimal)AVobjDataGrid.ActiveRow.Cells["MontantTVA"].Value;
+            AVobjData_DetailsDML.objData.MontantTTC = (decimal)AVobjDataGrid.ActiveRow.Cells["MontantTTC"].Value;
 
             // An exempt line or one without a VAT account has its first VAT rate and amount set to
             // zero and TTC set equal to HT.
@@ -477,9 +478,6 @@ namespace torrizo.UI
             AVobjData_DetailsDML.objData.CompteTva1Id = AVobjDataGrid.ActiveRow.Cells["CompteTva1Id"].Value.ToString();
             AVobjData_DetailsDML.objData.TauxTVA1 = (decimal)AVobjDataGrid.ActiveRow.Cells["TauxTVA1"].Value;
             AVobjData_DetailsDML.objData.MontantTVA1 = (decimal)AVobjDataGrid.ActiveRow.Cells["MontantTVA1"].Value;
-            // This overwrites the TTC set in the exempt branch above with the grid value, so for
-            // exempt lines the zeroed TTC does not survive.
-            AVobjData_DetailsDML.objData.MontantTTC = (decimal)AVobjDataGrid.ActiveRow.Cells["MontantTTC"].Value;
 
             if (AVobjData_DetailsDML.objData.CompteTva1Id == string.Empty)
             {
