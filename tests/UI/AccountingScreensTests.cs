@@ -335,6 +335,22 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void G50_TapOfAMonth_TakesOnlyThatMonthsTreasuryReceipts()
+        {
+            new clsRepareDossier().CreateTables(file);
+            foreach (object[] receipt in new[] { new object[] { 1, new DateTime(2024, 3, 10), 100000m }, new object[] { 2, new DateTime(2024, 6, 10), 400000m } })
+            {
+                torrizo.Dal.DataSqlParameters values = new torrizo.Dal.DataSqlParameters();
+                foreach (object value in receipt) values.Add(new OleDbParameter("p" + values.Count, value));
+                new GlobalDml().InsertUpdateDelete(values, "INSERT INTO Tresorerie (ID, Type, Date, TotalHT, TapCode) VALUES (?, 37, ?, ?, 'C1A12')");
+            }
+            using (FrmG50Manuel g50 = new FrmG50Manuel()) g50.Compute(3);
+
+            TableG50Manuel tapLine = new TableG50ManuelDML().GetData(3).Single(r => r.TableId == 1 && r.LigneId == 4);
+            Assert.Equal(100000m, tapLine.Rev1);
+        }
+
+        [Fact]
         public void G50Manual_SavedLineOfAPeriod_IsWhatTheReportReads()
         {
             // Opening the file makes the tables the program keeps for itself, the G50's among them.
