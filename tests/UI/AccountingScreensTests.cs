@@ -351,6 +351,23 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void SupplierInvoice_SavedWithF11_IsListedInItsPeriod()
+        {
+            new clsRepareDossier().CreateTables(file);
+            new GlobalDml().InsertUpdateDelete("INSERT INTO Frns (ID, Name, ArName) VALUES ('F1', 'Fournisseur', 'Fournisseur')");
+            DispFactures list = new DispFactures { Periode = 3 };
+            FrmEditFactures edit = new FrmEditFactures { EditType = TypeOfEdit.Creation, Periode = "3", ParentUC = list };
+            edit.Show();
+            Find<ComboBox>(edit, "CmbTier").SelectedIndex = 0;
+            Find<TextBox>(edit, "FactIdTxt").Text = "FA1";
+            Find<torrizo.UC.NumericTextBox>(edit, "HTTxt").NumericValue = 1000m;
+            Message f11 = Message.Create(edit.Handle, 0x0100, (IntPtr)Keys.F11, IntPtr.Zero);
+            edit.PreProcessMessage(ref f11);
+
+            Assert.Equal("FA1", ((DataRow)Assert.Single(list.objGrid.dt.Rows))["FactId"]);
+        }
+
+        [Fact]
         public void G50Manual_SavedLineOfAPeriod_IsWhatTheReportReads()
         {
             // Opening the file makes the tables the program keeps for itself, the G50's among them.
