@@ -153,6 +153,29 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void EntriesRepair_CustomerRenamedAfterPosting_IsTheNameOfItsEntries()
+        {
+            new clsRepareDossier().CreateTables(file);
+            ClientDML client = new ClientDML();
+            client.objData.Id = "C001";
+            client.objData.Name = "Ancien nom";
+            client.Insert();
+            EcritureDML dml = new EcritureDML();
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 1, Date = new DateTime(2024, 3, 20), CompteId = "4110000", Sens = (int)EnumSens.Debit, Montant = 100m, TierId = "C001", TypeTier = 1, PieceName = "P1", ArPieceName = "P1" });
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 2, Date = new DateTime(2024, 3, 20), CompteId = "7000000", Sens = (int)EnumSens.Credit, Montant = 100m, PieceName = "P1", ArPieceName = "P1" });
+            dml.WriteDetailsData("OD", 1);
+            // Then renamed in its dialog, which writes both names.
+            client.objData.InitialId = "C001";
+            client.objData.Name = client.objData.ArName = "Nouveau nom";
+            client.Update();
+
+            // The toolbar's entries repair, which renumbers the entries before it names their parties.
+            new clsRepareDossier().ReparerEcritures(file);
+
+            Assert.Equal("Nouveau nom", Table("SELECT TierName FROM Ecritures WHERE CompteId = '4110000'").Rows[0][0]);
+        }
+
+        [Fact]
         public void Validation_OfTheJournalsOfThePeriod_ValidatesTheirEntriesAndItsCancellationUndoesIt()
         {
             Post(1, "5120000", "1010000", 5000m);
