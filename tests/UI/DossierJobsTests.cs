@@ -153,6 +153,43 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void New_TemplateChosenThenFromScratchAgain_MakesAFileWithoutTheTemplatesLists()
+        {
+            ClientDML client = new ClientDML();
+            client.objData.Id = "C001";
+            client.objData.Name = "Client du modèle";
+            client.Insert();
+            Form main = new Form();
+            main.Show();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                // Dossiers > Nouveau: this file chosen as template with its customers, then the
+                // empty creation chosen again before OK.
+                timer.Tick += delegate
+                {
+                    Form shown = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                    if (shown is FrmDossierCreate)
+                    {
+                        ((RadioButton)shown.Controls.Find("OptCreate2", true)[0]).Checked = true;
+                        shown.Controls.Find("GabariTxt", true)[0].Text = file;
+                        ((CheckBox)shown.Controls.Find("checkBoxClient", true)[0]).Checked = true;
+                        ((RadioButton)shown.Controls.Find("OptCreate1", true)[0]).Checked = true;
+                        shown.Controls.Find("txtInit", true)[0].Text = "Neuf";
+                        ((DateTimePicker)shown.Controls.Find("CmbAnne", true)[0]).Value = new DateTime(2026, 1, 1);
+                        shown.Controls.Find("txtDossier", true)[0].Text = Path.Combine(dir, "CPT_neuf_2026.torrizo");
+                        shown.Controls.Find("btnOk", true).Cast<Button>().Single().PerformClick();
+                    }
+                    else if (shown is FrmDossierUpdate) shown.Close();
+                };
+                timer.Start();
+                Assert.True(Factory.Add(main));
+            }
+
+            Assert.Equal(Path.Combine(dir, "CPT_neuf_2026.torrizo"), DBTools.currentDossierName);
+            Assert.Empty(Table("SELECT ID FROM Clients WHERE ID <> '#'").Rows);
+        }
+
+        [Fact]
         public void EntriesRepair_CustomerRenamedAfterPosting_IsTheNameOfItsEntries()
         {
             new clsRepareDossier().CreateTables(file);
