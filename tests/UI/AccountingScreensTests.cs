@@ -203,6 +203,22 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void EntriesMenu_OpenedThenItsEntriesItem_OpensTheEntriesTabOnlyOnTheItem()
+        {
+            using (FrmMain main = new FrmMain())
+            {
+                System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)typeof(FrmMain).GetField("UserTabControl", flags).GetValue(main);
+
+                ((ToolStripMenuItem)typeof(FrmMain).GetField("SaisieMenu", flags).GetValue(main)).PerformClick();
+                Assert.Empty(tabs.Tabs);
+
+                ((ToolStripMenuItem)typeof(FrmMain).GetField("saisieMenuItem", flags).GetValue(main)).PerformClick();
+                Assert.Single(tabs.Tabs);
+            }
+        }
+
+        [Fact]
         public void JournalLine_NewInItsDialog_GoesToThePieceOnItsSide()
         {
             List<Ecriture> inserted = new List<Ecriture>();
