@@ -140,6 +140,19 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void AssetSchedule_OfAnAsset_ShowsItsNetBookValue()
+        {
+            new GlobalDml().InsertUpdateDelete("INSERT INTO Biens (ID, Name, ArName) VALUES ('B1', 'Camion', 'Camion')");
+            new GlobalDml().InsertUpdateDelete("INSERT INTO Biens_Amort (ID, ParentID, DossierId, Anne, VOR, DotAmort, CumulDot, VCN) VALUES ('1', 'B1', 1, '2024', 1000, 200, 200, 800)");
+
+            // The asset list's Plan button.
+            FrmAmort schedule = new FrmAmort(new Bien { Id = "B1" });
+            schedule.Show();
+
+            Assert.True(Find<DataGridView>(schedule, "objDataGrid").Columns["VCN"].Visible);
+        }
+
+        [Fact]
         public void Assets_SortedByName_TheFirstShownIsTheOneDeleted()
         {
             new GlobalDml().InsertUpdateDelete("INSERT INTO Biens (ID, Name, ArName) VALUES ('B1', 'Zeta', 'Zeta')");
