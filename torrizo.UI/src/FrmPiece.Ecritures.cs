@@ -497,8 +497,9 @@ namespace torrizo.UI
         }
 
         /// <summary>
-        /// Returns debit total minus credit total over every row in _dtEcrt, with Montant taken as
-        /// positive on either side. Example: debits 1000 and 200 with a credit of 1000 give 200.
+        /// Returns debit total minus credit total over the rows of _dtEcrt not deleted, with
+        /// Montant taken as positive on either side. Example: debits 1000 and 200 with a credit
+        /// of 1000 give 200.
         /// Zero means the voucher is balanced. An empty table returns 0.
         /// </summary>
         private decimal GetSolde()
@@ -507,6 +508,8 @@ namespace torrizo.UI
 
             foreach (EcrituresRow item in _dtEcrt)
             {
+                if (item.RowState == System.Data.DataRowState.Deleted)
+                    continue;
                 if (item.Sens == (int)EnumSens.Credit)
                 {
                     sum2 = sum2 + item.Montant;

@@ -639,6 +639,8 @@ namespace torrizo.UI
             // lines.
             foreach (DtSet.EcrituresRow row in _dtEcrt.Rows)
             {
+                if (row.RowState == DataRowState.Deleted)
+                    continue;
 
                 if (row.OrderId > orderid)
                     orderid = row.OrderId;

@@ -475,6 +475,8 @@ namespace torrizo.UI
             int maxId = 0;
             foreach (torrizo.Biz.Dataset.DtSet.EcrituresRow row in _dtEcrt.Rows)
             {
+                if (row.RowState == DataRowState.Deleted)
+                    continue;
                 if (row.OrderId > maxId)
                 {
                     maxId = row.OrderId;
