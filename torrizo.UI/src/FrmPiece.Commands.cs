@@ -618,7 +618,7 @@ namespace torrizo.UI
                 }
             }
 
-            if (_editType == TypeOfEdit.Creation || _editType == TypeOfEdit.Duplication)
+            if ((_editType == TypeOfEdit.Creation || _editType == TypeOfEdit.Duplication) && row.RowState != DataRowState.Deleted)
             {
                 row.JrnId = _piece.JrnId;
                 // The line ID concatenates journal number, month, piece number and OrderId, then
@@ -635,7 +635,7 @@ namespace torrizo.UI
 
             // A journal change reassigns the piece number for each line. The ID is still built
             // from newPieceId, not from the row.PieceId just fetched.
-            if (_piece.JrnId != _pieceInit.JrnId)
+            if (_piece.JrnId != _pieceInit.JrnId && row.RowState != DataRowState.Deleted)
             {
                 row.PieceId = ecritureDML.GetNextPiece(_piece.JrnId);
                 _piece.PieceId = row.PieceId;
@@ -654,13 +654,14 @@ namespace torrizo.UI
         if (_editType == TypeOfEdit.Duplication)
         {
             DataTable dt;
-            // For a duplicate, every row is copied into a fresh table as newly added rows, so none
-            // keeps the Unchanged or Modified state of the source.
+            // For a duplicate, every row not deleted is copied into a fresh table as newly added
+            // rows, so none keeps the Unchanged or Modified state of the source.
             dt = _dtEcrt.Copy();
             _dtEcrt = new DtSet.EcrituresDataTable();
             foreach (DtSet.EcrituresRow row in dt.Rows)
             {
-                
+                if (row.RowState == DataRowState.Deleted)
+                    continue;
                 DtSet.EcrituresRow newRow = _dtEcrt.NewEcrituresRow();
 
                 for (int i = 0; i < _dtEcrt.Columns.Count; i++)
