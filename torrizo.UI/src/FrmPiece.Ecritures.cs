@@ -238,10 +238,10 @@ namespace torrizo.UI
                 objEcriture.Credit = 0; objEcriture.Debit = objEcriture.Montant;
             }
             objEcriture.PieceId = _piece.PieceId;
-            objEcriture.PieceName = _piece.DocName.Replace("'", "''");
-            objEcriture.DocumentName = _piece.DocName.Replace("'", "''");
-            objEcriture.ArPieceName = _piece.ArDocName.Replace("'", "''");
-            objEcriture.ArDocumentName = _piece.ArDocName.Replace("'", "''");
+            objEcriture.PieceName = _piece.DocName;
+            objEcriture.DocumentName = _piece.DocName;
+            objEcriture.ArPieceName = _piece.ArDocName;
+            objEcriture.ArDocumentName = _piece.ArDocName;
             objEcriture.DocumentId = _piece.DocId;
             objEcriture.DocumentDate = _piece.Date;
             objEcriture.SectionId = _piece.SectionId;
@@ -287,10 +287,10 @@ namespace torrizo.UI
             }
 
             rowEcriture.PieceId = _piece.PieceId;
-            rowEcriture.PieceName = _piece.DocName.Replace("'", "''");
-            rowEcriture.DocumentName = _piece.DocName.Replace("'", "''");
-            rowEcriture.ArPieceName = _piece.ArDocName.Replace("'", "''");
-            rowEcriture.ArDocumentName = _piece.ArDocName.Replace("'", "''");
+            rowEcriture.PieceName = _piece.DocName;
+            rowEcriture.DocumentName = _piece.DocName;
+            rowEcriture.ArPieceName = _piece.ArDocName;
+            rowEcriture.ArDocumentName = _piece.ArDocName;
             rowEcriture.DocumentId = _piece.DocId;
             rowEcriture.DocumentDate = _piece.Date;
             // A null, blank or "#" section is stored as an empty string, so a "no section"
@@ -411,10 +411,10 @@ namespace torrizo.UI
                     }
 
                     rowUpdate.PieceId = _piece.PieceId;
-                    rowUpdate.PieceName = _piece.DocName.Replace("'", "''");
-                    rowUpdate.DocumentName = _piece.DocName.Replace("'", "''");
-                    rowUpdate.ArPieceName = _piece.ArDocName.Replace("'", "''");
-                    rowUpdate.ArDocumentName = _piece.ArDocName.Replace("'", "''");
+                    rowUpdate.PieceName = _piece.DocName;
+                    rowUpdate.DocumentName = _piece.DocName;
+                    rowUpdate.ArPieceName = _piece.ArDocName;
+                    rowUpdate.ArDocumentName = _piece.ArDocName;
                     rowUpdate.DocumentId = _piece.DocId;
                     rowUpdate.DocumentDate = _piece.Date;
                     rowUpdate.SectionId = _piece.SectionId == null ||

@@ -86,11 +86,11 @@ namespace torrizo.UI
                 objEcriture.Debit = objEcriture.Montant;
             }
             objEcriture.PieceId = _piece.PieceId;
-            // Single quotes are doubled, so "l'achat" is stored as "l''achat".
-            objEcriture.PieceName = _piece.DocName.Replace("'", "''");
-            objEcriture.DocumentName = _piece.DocName.Replace("'", "''");
-            objEcriture.ArPieceName = _piece.ArDocName.Replace("'", "''");
-            objEcriture.ArDocumentName = _piece.ArDocName.Replace("'", "''");
+            // The names are kept as typed: the insert query doubles their single quotes.
+            objEcriture.PieceName = _piece.DocName;
+            objEcriture.DocumentName = _piece.DocName;
+            objEcriture.ArPieceName = _piece.ArDocName;
+            objEcriture.ArDocumentName = _piece.ArDocName;
 
             objEcriture.DocumentId = _piece.DocId;          
             objEcriture.DocumentDate = _piece.Date;            
@@ -132,10 +132,10 @@ namespace torrizo.UI
 
             }          
             objRow.PieceId = _piece.PieceId;
-            objRow.PieceName = _piece.DocName.Replace("'","''");
-            objRow.DocumentName = _piece.DocName.Replace("'","''");
-            objRow.ArPieceName = _piece.ArDocName.Replace("'","''");
-            objRow.ArDocumentName = _piece.ArDocName.Replace("'", "''");
+            objRow.PieceName = _piece.DocName;
+            objRow.DocumentName = _piece.DocName;
+            objRow.ArPieceName = _piece.ArDocName;
+            objRow.ArDocumentName = _piece.ArDocName;
 
             objRow.DocumentId = _piece.DocId;            
             objRow.DocumentDate = _piece.Date;
@@ -241,10 +241,10 @@ namespace torrizo.UI
                         }
                         
                         objRow.PieceId = _piece.PieceId;
-                        objRow.PieceName = _piece.DocName.Replace("'", "''");
-                        objRow.DocumentName = _piece.DocName.Replace("'", "''");
-                        objRow.ArPieceName = _piece.ArDocName.Replace("'", "''");
-                        objRow.ArDocumentName = _piece.ArDocName.Replace("'", "''");
+                        objRow.PieceName = _piece.DocName;
+                        objRow.DocumentName = _piece.DocName;
+                        objRow.ArPieceName = _piece.ArDocName;
+                        objRow.ArDocumentName = _piece.ArDocName;
 
                         objRow.DocumentId = _piece.DocId;
                         objRow.DocumentDate = _piece.Date;
