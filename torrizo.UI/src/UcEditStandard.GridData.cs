@@ -509,9 +509,8 @@ namespace torrizo.UI
             row.Cells["TvaId"].Value = "#";
 
             // The first character of the account id must be a digit here, otherwise ToInt32
-            // throws; an empty account id also throws on Substring before the later empty check
-            // turns it into "#".
-            if (System.Convert.ToInt32(row.Cells["CompteId"].Value.ToString().Substring(0, 1)) > 5 && (bool)row.Cells["IsOuverture"].Value)
+            // throws; a line with an empty account id is not fictive.
+            if (row.Cells["CompteId"].Value.ToString() != string.Empty && System.Convert.ToInt32(row.Cells["CompteId"].Value.ToString().Substring(0, 1)) > 5 && (bool)row.Cells["IsOuverture"].Value)
             {
                 row.Cells["IsFictive"].Value = true;
             }
@@ -588,13 +587,14 @@ namespace torrizo.UI
 
             // The "#" placeholder for no third party or asset is shown as blank in the grid;
             // AcceptChanges then marks the table unchanged so this cleanup alone does not count as
-            // an edit on close.
+            // an edit on close. A copy's rows stay added, to be inserted on save.
             for (int i = 0; i < _dtEcrt.Count; i++)
             {
                 if (_dtEcrt[i].TierId.ToString().Trim() == "#") _dtEcrt[i].TierId = "";
                 if (_dtEcrt[i].BienId.ToString().Trim() == "#") _dtEcrt[i].BienId = "";
             }
-            _dtEcrt.AcceptChanges();
+            if (EditType != TypeOfEdit.Duplication)
+                _dtEcrt.AcceptChanges();
 
             PieceObjBindSrc.DataSource = _dtEcrt;
             PieceBindNav.BindingSource = PieceObjBindSrc;
