@@ -193,6 +193,21 @@ namespace torrizo.Tests.UI
             Assert.Equal("Compte 6260000", sale.Controls.Find("AVCompteTimbreTxt", true)[0].Text);
         }
 
+        [Fact]
+        public void Piece_DuplicatedWithALineDeleted_IsWrittenWithoutIt()
+        {
+            Piece();
+            FrmPiece form = new FrmPiece(new EcritureDML().GetPiece(0, 1, "OD"), TypeOfEdit.Modification, (jrn, piece) => { }, piece => { });
+            form.Show();
+            ((CheckBox)typeof(FrmPiece).GetField("chkDuplicate", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Checked = true;
+            DataGridView grid = ((Control)typeof(FrmPiece).GetField("objDataGrid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Controls.OfType<DataGridView>().First();
+            grid.CurrentCell = grid.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            AnsweringYes(() => ((ToolStripButton)typeof(FrmPiece).GetField("PieceBtnDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick());
+            ((Button)typeof(FrmPiece).GetField("PieceBtnOk", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
+
+            Assert.Equal(new object[] { "6260000" }, Table("SELECT CompteId FROM Ecritures WHERE PieceId = 2").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
         static FrmEditTrs Operation(FrmEditTrs form, TypeOfEdit edit, string compte, string montant, string tier = null)
         {
             form.EditType = edit;
