@@ -208,6 +208,22 @@ namespace torrizo.Tests.UI
             Assert.Equal(new object[] { "6260000" }, Table("SELECT CompteId FROM Ecritures WHERE PieceId = 2").Rows.Cast<DataRow>().Select(r => r[0]));
         }
 
+        [Fact]
+        public void Piece_LineAddedAfterOneIsDeleted_IsSavedWithTheOthers()
+        {
+            Piece();
+            FrmPiece form = new FrmPiece(new EcritureDML().GetPiece(0, 1, "OD"), TypeOfEdit.Modification, (jrn, piece) => { }, piece => { });
+            form.Show();
+            DataGridView grid = ((Control)typeof(FrmPiece).GetField("objDataGrid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Controls.OfType<DataGridView>().First();
+            grid.CurrentCell = grid.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            AnsweringYes(() => ((ToolStripButton)typeof(FrmPiece).GetField("PieceBtnDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick());
+            // What the line dialog (FrmEditEcriture) hands back on OK.
+            form.PieceRefreshInsert(new Ecriture { CompteId = "4110000", TierId = "#", BienId = "#", ChequeId = "", Sens = (int)EnumSens.Credit, Montant = 100m });
+            ((Button)typeof(FrmPiece).GetField("PieceBtnOk", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
+
+            Assert.Equal(new object[] { "6260000", "4110000" }, Table("SELECT CompteId FROM Ecritures WHERE PieceId = 1 ORDER BY OrderId").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
         static FrmEditTrs Operation(FrmEditTrs form, TypeOfEdit edit, string compte, string montant, string tier = null)
         {
             form.EditType = edit;
