@@ -118,7 +118,7 @@ namespace torrizo.Edition
         #endregion
 
         #region Dispose
-        protected void Dispose(bool disposing)
+        protected override void Dispose(bool disposing)
         {
             if (disposing)
             {

@@ -411,7 +411,7 @@ namespace torrizo.Edition
         #endregion
 
         #region Windows.Forms events
-        protected void Dispose(bool disposing)
+        protected override void Dispose(bool disposing)
         {
 
             if (disposing && (components != null))

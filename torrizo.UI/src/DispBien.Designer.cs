@@ -4,7 +4,7 @@ namespace torrizo.UI
     {
         private System.ComponentModel.IContainer components;
 
-        protected void Dispose(bool disposing)
+        protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
             {

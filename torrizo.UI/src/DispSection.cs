@@ -837,7 +837,7 @@ namespace torrizo.UI
         /// <summary> 
         /// Clean up any resources being used.
         /// </summary>
-        protected void Dispose(bool disposing)
+        protected override void Dispose(bool disposing)
         {
             if (disposing)
             {

@@ -14,7 +14,7 @@ namespace torrizo.UI
         /// true if managed resources
         /// should be disposed; otherwise, false.
         /// </param>
-        protected void Dispose(bool disposing)
+        protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
             {

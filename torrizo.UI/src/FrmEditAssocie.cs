@@ -77,7 +77,7 @@ namespace torrizo.UI
         }
         #region Windows form designer
 
-        protected void Dispose(bool disposing)
+        protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
             {

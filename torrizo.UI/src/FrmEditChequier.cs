@@ -348,7 +348,7 @@ namespace torrizo.UI
         }
 
         #endregion
-        protected void Dispose(bool disposing)
+        protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
             {

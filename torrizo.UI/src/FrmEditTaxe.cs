@@ -60,7 +60,7 @@ namespace torrizo.UI
         /// <summary>
         /// The designer's component container is disposed here along with the form.
         /// </summary>
-        protected void Dispose(bool disposing)
+        protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
             {

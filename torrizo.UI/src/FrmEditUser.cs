@@ -356,7 +356,7 @@ namespace torrizo.UI
             InitializeComponent();
         }
 
-        protected void Dispose(bool disposing)
+        protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
             {

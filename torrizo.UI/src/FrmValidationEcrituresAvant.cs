@@ -48,7 +48,7 @@ namespace torrizo.UI
         /// Disposing the components container also releases the error provider, the timer and the
         /// date pickers created with it.
         /// </summary>
-        protected void Dispose(bool disposing)
+        protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
             {
