@@ -127,6 +127,15 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void Users_ListShowsTheUsersButNotTheirPasswords()
+        {
+            IBase list = Open(EnumObjectToDisp.Users);
+
+            Assert.Contains(list.objGrid.dt.Rows.Cast<DataRow>(), r => (string)r["Name"] == "Admin");
+            Assert.False(list.objGrid.Columns["Pwd"].Visible);
+        }
+
+        [Fact]
         public void ChartOfAccounts_NewAccountFromItsList_IsARowOfTheFileAndTheListShowsIt()
         {
             IBase list = Open(EnumObjectToDisp.Pcn);
@@ -191,6 +200,22 @@ namespace torrizo.Tests.UI
             Assert.Equal(2, saved.Rows.Count);
             Assert.Equal(250m, Convert.ToDecimal(saved.Rows[0]["Prevision"]));
             Assert.Equal(900m, Convert.ToDecimal(saved.Rows[1]["Prevision"]));
+        }
+
+        [Fact]
+        public void EntriesMenu_OpenedThenItsEntriesItem_OpensTheEntriesTabOnlyOnTheItem()
+        {
+            using (FrmMain main = new FrmMain())
+            {
+                System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)typeof(FrmMain).GetField("UserTabControl", flags).GetValue(main);
+
+                ((ToolStripMenuItem)typeof(FrmMain).GetField("SaisieMenu", flags).GetValue(main)).PerformClick();
+                Assert.Empty(tabs.Tabs);
+
+                ((ToolStripMenuItem)typeof(FrmMain).GetField("saisieMenuItem", flags).GetValue(main)).PerformClick();
+                Assert.Single(tabs.Tabs);
+            }
         }
 
         [Fact]
@@ -323,6 +348,39 @@ namespace torrizo.Tests.UI
             TableG50Manuel tapLine = g50Lines.Single(r => r.TableId == 1 && r.LigneId == 4), vatLine = g50Lines.Single(r => r.TableId == 6 && r.LigneId == 1);
             Assert.Equal(new[] { 500000m, 350000m, 7000m }, new[] { tapLine.Rev1, tapLine.Rev2, tapLine.Mont });
             Assert.Equal(new[] { 500000m, 95000m }, new[] { vatLine.Rev1, vatLine.Mont });
+        }
+
+        [Fact]
+        public void G50_TapOfAMonth_TakesOnlyThatMonthsTreasuryReceipts()
+        {
+            new clsRepareDossier().CreateTables(file);
+            foreach (object[] receipt in new[] { new object[] { 1, new DateTime(2024, 3, 10), 100000m }, new object[] { 2, new DateTime(2024, 6, 10), 400000m } })
+            {
+                torrizo.Dal.DataSqlParameters values = new torrizo.Dal.DataSqlParameters();
+                foreach (object value in receipt) values.Add(new OleDbParameter("p" + values.Count, value));
+                new GlobalDml().InsertUpdateDelete(values, "INSERT INTO Tresorerie (ID, Type, Date, TotalHT, TapCode) VALUES (?, 37, ?, ?, 'C1A12')");
+            }
+            using (FrmG50Manuel g50 = new FrmG50Manuel()) g50.Compute(3);
+
+            TableG50Manuel tapLine = new TableG50ManuelDML().GetData(3).Single(r => r.TableId == 1 && r.LigneId == 4);
+            Assert.Equal(100000m, tapLine.Rev1);
+        }
+
+        [Fact]
+        public void SupplierInvoice_SavedWithF11_IsListedInItsPeriod()
+        {
+            new clsRepareDossier().CreateTables(file);
+            new GlobalDml().InsertUpdateDelete("INSERT INTO Frns (ID, Name, ArName) VALUES ('F1', 'Fournisseur', 'Fournisseur')");
+            DispFactures list = new DispFactures { Periode = 3 };
+            FrmEditFactures edit = new FrmEditFactures { EditType = TypeOfEdit.Creation, Periode = "3", ParentUC = list };
+            edit.Show();
+            Find<ComboBox>(edit, "CmbTier").SelectedIndex = 0;
+            Find<TextBox>(edit, "FactIdTxt").Text = "FA1";
+            Find<torrizo.UC.NumericTextBox>(edit, "HTTxt").NumericValue = 1000m;
+            Message f11 = Message.Create(edit.Handle, 0x0100, (IntPtr)Keys.F11, IntPtr.Zero);
+            edit.PreProcessMessage(ref f11);
+
+            Assert.Equal("FA1", ((DataRow)Assert.Single(list.objGrid.dt.Rows))["FactId"]);
         }
 
         [Fact]

@@ -153,6 +153,66 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void New_TemplateChosenThenFromScratchAgain_MakesAFileWithoutTheTemplatesLists()
+        {
+            ClientDML client = new ClientDML();
+            client.objData.Id = "C001";
+            client.objData.Name = "Client du modèle";
+            client.Insert();
+            Form main = new Form();
+            main.Show();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                // Dossiers > Nouveau: this file chosen as template with its customers, then the
+                // empty creation chosen again before OK.
+                timer.Tick += delegate
+                {
+                    Form shown = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                    if (shown is FrmDossierCreate)
+                    {
+                        ((RadioButton)shown.Controls.Find("OptCreate2", true)[0]).Checked = true;
+                        shown.Controls.Find("GabariTxt", true)[0].Text = file;
+                        ((CheckBox)shown.Controls.Find("checkBoxClient", true)[0]).Checked = true;
+                        ((RadioButton)shown.Controls.Find("OptCreate1", true)[0]).Checked = true;
+                        shown.Controls.Find("txtInit", true)[0].Text = "Neuf";
+                        ((DateTimePicker)shown.Controls.Find("CmbAnne", true)[0]).Value = new DateTime(2026, 1, 1);
+                        shown.Controls.Find("txtDossier", true)[0].Text = Path.Combine(dir, "CPT_neuf_2026.torrizo");
+                        shown.Controls.Find("btnOk", true).Cast<Button>().Single().PerformClick();
+                    }
+                    else if (shown is FrmDossierUpdate) shown.Close();
+                };
+                timer.Start();
+                Assert.True(Factory.Add(main));
+            }
+
+            Assert.Equal(Path.Combine(dir, "CPT_neuf_2026.torrizo"), DBTools.currentDossierName);
+            Assert.Empty(Table("SELECT ID FROM Clients WHERE ID <> '#'").Rows);
+        }
+
+        [Fact]
+        public void EntriesRepair_CustomerRenamedAfterPosting_IsTheNameOfItsEntries()
+        {
+            new clsRepareDossier().CreateTables(file);
+            ClientDML client = new ClientDML();
+            client.objData.Id = "C001";
+            client.objData.Name = "Ancien nom";
+            client.Insert();
+            EcritureDML dml = new EcritureDML();
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 1, Date = new DateTime(2024, 3, 20), CompteId = "4110000", Sens = (int)EnumSens.Debit, Montant = 100m, TierId = "C001", TypeTier = 1, PieceName = "P1", ArPieceName = "P1" });
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 2, Date = new DateTime(2024, 3, 20), CompteId = "7000000", Sens = (int)EnumSens.Credit, Montant = 100m, PieceName = "P1", ArPieceName = "P1" });
+            dml.WriteDetailsData("OD", 1);
+            // Then renamed in its dialog, which writes both names.
+            client.objData.InitialId = "C001";
+            client.objData.Name = client.objData.ArName = "Nouveau nom";
+            client.Update();
+
+            // The toolbar's entries repair, which renumbers the entries before it names their parties.
+            new clsRepareDossier().ReparerEcritures(file);
+
+            Assert.Equal("Nouveau nom", Table("SELECT TierName FROM Ecritures WHERE CompteId = '4110000'").Rows[0][0]);
+        }
+
+        [Fact]
         public void Validation_OfTheJournalsOfThePeriod_ValidatesTheirEntriesAndItsCancellationUndoesIt()
         {
             Post(1, "5120000", "1010000", 5000m);

@@ -175,6 +175,55 @@ namespace torrizo.Tests.UI
             Assert.Equal(new object[] { "Loyer d'avril", "Loyer d'avril", "Loyer d'avril", "Loyer d'avril" }, Table("SELECT PieceName, ArPieceName, DocumentName, ArDocumentName FROM Ecritures WHERE OrderId = 1").Rows[0].ItemArray);
         }
 
+        [Fact]
+        public void SaleStampAccountSearch_ClosedWithoutChoice_KeepsTheStampAccountsName()
+        {
+            FrmEditAchatVente sale = new FrmEditAchatVente(TypeOfEdit.Creation, new Piece { Date = new DateTime(2024, 3, 20), JrnId = "VT" }, (jrn, piece) => { }, piece => { }) { AVAchatsOrVentes = TypeSaisie.Ventes };
+            sale.Show();
+            ((CheckBox)sale.Controls.Find("AVDroitTimbreCb", true)[0]).Checked = true;
+            sale.Controls.Find("AVCmbCompte", true)[0].Text = "4110000";
+            sale.Controls.Find("AVCmbCptTimbre", true)[0].Text = "6260000";
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate { foreach (FrmSearch search in Application.OpenForms.OfType<FrmSearch>().ToList()) search.Close(); };
+                timer.Start();
+                ((Button)sale.Controls.Find("AVBtnCptTimbreFind", true)[0]).PerformClick();
+            }
+
+            Assert.Equal("Compte 6260000", sale.Controls.Find("AVCompteTimbreTxt", true)[0].Text);
+        }
+
+        [Fact]
+        public void Piece_DuplicatedWithALineDeleted_IsWrittenWithoutIt()
+        {
+            Piece();
+            FrmPiece form = new FrmPiece(new EcritureDML().GetPiece(0, 1, "OD"), TypeOfEdit.Modification, (jrn, piece) => { }, piece => { });
+            form.Show();
+            ((CheckBox)typeof(FrmPiece).GetField("chkDuplicate", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Checked = true;
+            DataGridView grid = ((Control)typeof(FrmPiece).GetField("objDataGrid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Controls.OfType<DataGridView>().First();
+            grid.CurrentCell = grid.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            AnsweringYes(() => ((ToolStripButton)typeof(FrmPiece).GetField("PieceBtnDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick());
+            ((Button)typeof(FrmPiece).GetField("PieceBtnOk", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
+
+            Assert.Equal(new object[] { "6260000" }, Table("SELECT CompteId FROM Ecritures WHERE PieceId = 2").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
+        [Fact]
+        public void Piece_LineAddedAfterOneIsDeleted_IsSavedWithTheOthers()
+        {
+            Piece();
+            FrmPiece form = new FrmPiece(new EcritureDML().GetPiece(0, 1, "OD"), TypeOfEdit.Modification, (jrn, piece) => { }, piece => { });
+            form.Show();
+            DataGridView grid = ((Control)typeof(FrmPiece).GetField("objDataGrid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Controls.OfType<DataGridView>().First();
+            grid.CurrentCell = grid.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            AnsweringYes(() => ((ToolStripButton)typeof(FrmPiece).GetField("PieceBtnDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick());
+            // What the line dialog (FrmEditEcriture) hands back on OK.
+            form.PieceRefreshInsert(new Ecriture { CompteId = "4110000", TierId = "#", BienId = "#", ChequeId = "", Sens = (int)EnumSens.Credit, Montant = 100m });
+            ((Button)typeof(FrmPiece).GetField("PieceBtnOk", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
+
+            Assert.Equal(new object[] { "6260000", "4110000" }, Table("SELECT CompteId FROM Ecritures WHERE PieceId = 1 ORDER BY OrderId").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
         static FrmEditTrs Operation(FrmEditTrs form, TypeOfEdit edit, string compte, string montant, string tier = null)
         {
             form.EditType = edit;

@@ -140,6 +140,19 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void AssetSchedule_OfAnAsset_ShowsItsNetBookValue()
+        {
+            new GlobalDml().InsertUpdateDelete("INSERT INTO Biens (ID, Name, ArName) VALUES ('B1', 'Camion', 'Camion')");
+            new GlobalDml().InsertUpdateDelete("INSERT INTO Biens_Amort (ID, ParentID, DossierId, Anne, VOR, DotAmort, CumulDot, VCN) VALUES ('1', 'B1', 1, '2024', 1000, 200, 200, 800)");
+
+            // The asset list's Plan button.
+            FrmAmort schedule = new FrmAmort(new Bien { Id = "B1" });
+            schedule.Show();
+
+            Assert.True(Find<DataGridView>(schedule, "objDataGrid").Columns["VCN"].Visible);
+        }
+
+        [Fact]
         public void Assets_SortedByName_TheFirstShownIsTheOneDeleted()
         {
             new GlobalDml().InsertUpdateDelete("INSERT INTO Biens (ID, Name, ArName) VALUES ('B1', 'Zeta', 'Zeta')");
@@ -151,6 +164,21 @@ namespace torrizo.Tests.UI
             EntriesTests.AnsweringYes(() => Find<ToolStrip>(list.VisualComponent(), "bindingNavigator").Items["BtnDelete"].PerformClick());
 
             Assert.Equal(new[] { "B1" }, Table("SELECT ID FROM Biens").Rows.Cast<DataRow>().Select(r => (string)r["ID"]));
+        }
+
+        [Fact]
+        public void Communes_F3OnTheLast_MovesBackOneRow()
+        {
+            new clsRepareDossier().CreateTables(DBTools.currentDossierName);
+            foreach (string id in new[] { "1", "2", "3" })
+                new GlobalDml().InsertUpdateDelete("INSERT INTO Communes (Id, Name, ArName, LastUpdated, Updater) VALUES (" + id + ", 'Commune " + id + "', '', Date(), 'Admin')");
+            IBase list = Open(EnumObjectToDisp.Communes);
+            list.objGrid.bindingSource.Position = 2;
+
+            Message f3 = Message.Create(list.VisualComponent().Handle, 0x0100, (IntPtr)Keys.F3, IntPtr.Zero);
+            list.VisualComponent().PreProcessMessage(ref f3);
+
+            Assert.Equal(1, list.objGrid.bindingSource.Position);
         }
     }
 }

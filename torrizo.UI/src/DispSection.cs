@@ -576,7 +576,7 @@ namespace torrizo.UI
         private void bindingNavigatorMoveLastItem_Click(object sender, System.EventArgs e)
         {
             this.objDataGrid.CancelEdit();
-            MoveFirst();
+            MoveLast();
         }
         private void MoveNext()
         {
@@ -837,7 +837,7 @@ namespace torrizo.UI
         /// <summary> 
         /// Clean up any resources being used.
         /// </summary>
-        protected void Dispose(bool disposing)
+        protected override void Dispose(bool disposing)
         {
             if (disposing)
             {
