@@ -123,16 +123,25 @@ namespace torrizo.Tests.UI
         [Fact]
         public void New_FileMadeWithoutTemplate_HoldsTheTablesAndRowsThatOuvrirMakes()
         {
+            ClientDML client = new ClientDML();
+            client.objData.Id = "C001";
+            client.objData.Name = "Client du modèle";
+            client.Insert();
             Form main = new Form();
             main.Show();
             using (Timer timer = new Timer { Interval = 100 })
             {
-                // Dossiers > Nouveau: company "Neuf", 2026, no template, OK; then its data closed.
+                // Dossiers > Nouveau: this file chosen as template with its customers, then the empty
+                // creation chosen again: company "Neuf", 2026, OK; then its data closed.
                 timer.Tick += delegate
                 {
                     Form shown = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
                     if (shown is FrmDossierCreate)
                     {
+                        ((RadioButton)shown.Controls.Find("OptCreate2", true)[0]).Checked = true;
+                        shown.Controls.Find("GabariTxt", true)[0].Text = file;
+                        ((CheckBox)shown.Controls.Find("checkBoxClient", true)[0]).Checked = true;
+                        ((RadioButton)shown.Controls.Find("OptCreate1", true)[0]).Checked = true;
                         shown.Controls.Find("txtInit", true)[0].Text = "Neuf";
                         ((DateTimePicker)shown.Controls.Find("CmbAnne", true)[0]).Value = new DateTime(2026, 1, 1);
                         // The place that FileExist finds (shared folder or the program's Dossiers folder), here the test's.
@@ -146,47 +155,11 @@ namespace torrizo.Tests.UI
             }
 
             Assert.Equal(Path.Combine(dir, "CPT_neuf_2026.torrizo"), DBTools.currentDossierName);
+            Assert.Empty(Table("SELECT ID FROM Clients WHERE ID <> '#'").Rows);
             Assert.NotEmpty(Table("SELECT * FROM TAP").Rows);
             Assert.NotEmpty(Table("SELECT * FROM Taxes_Type").Rows);
             DataTable g50 = new DataTable();
             Assert.True(new GlobalDml().GetDataTable("SELECT * FROM FacturesG50", ref g50));
-        }
-
-        [Fact]
-        public void New_TemplateChosenThenFromScratchAgain_MakesAFileWithoutTheTemplatesLists()
-        {
-            ClientDML client = new ClientDML();
-            client.objData.Id = "C001";
-            client.objData.Name = "Client du modèle";
-            client.Insert();
-            Form main = new Form();
-            main.Show();
-            using (Timer timer = new Timer { Interval = 100 })
-            {
-                // Dossiers > Nouveau: this file chosen as template with its customers, then the
-                // empty creation chosen again before OK.
-                timer.Tick += delegate
-                {
-                    Form shown = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
-                    if (shown is FrmDossierCreate)
-                    {
-                        ((RadioButton)shown.Controls.Find("OptCreate2", true)[0]).Checked = true;
-                        shown.Controls.Find("GabariTxt", true)[0].Text = file;
-                        ((CheckBox)shown.Controls.Find("checkBoxClient", true)[0]).Checked = true;
-                        ((RadioButton)shown.Controls.Find("OptCreate1", true)[0]).Checked = true;
-                        shown.Controls.Find("txtInit", true)[0].Text = "Neuf";
-                        ((DateTimePicker)shown.Controls.Find("CmbAnne", true)[0]).Value = new DateTime(2026, 1, 1);
-                        shown.Controls.Find("txtDossier", true)[0].Text = Path.Combine(dir, "CPT_neuf_2026.torrizo");
-                        shown.Controls.Find("btnOk", true).Cast<Button>().Single().PerformClick();
-                    }
-                    else if (shown is FrmDossierUpdate) shown.Close();
-                };
-                timer.Start();
-                Assert.True(Factory.Add(main));
-            }
-
-            Assert.Equal(Path.Combine(dir, "CPT_neuf_2026.torrizo"), DBTools.currentDossierName);
-            Assert.Empty(Table("SELECT ID FROM Clients WHERE ID <> '#'").Rows);
         }
 
         [Fact]
