@@ -590,6 +590,8 @@ namespace torrizo.UI
 
         foreach (DtSet.EcrituresRow row in _dtEcrt)
         {
+            if (row.RowState == DataRowState.Deleted)
+                continue;
             // Only added or modified lines get the "#" placeholders and the debit/credit split.
             // Unchanged lines keep their stored values.
             if (row.RowState != DataRowState.Deleted && row.RowState != DataRowState.Unchanged)
@@ -618,7 +620,7 @@ namespace torrizo.UI
                 }
             }
 
-            if ((_editType == TypeOfEdit.Creation || _editType == TypeOfEdit.Duplication) && row.RowState != DataRowState.Deleted)
+            if (_editType == TypeOfEdit.Creation || _editType == TypeOfEdit.Duplication)
             {
                 row.JrnId = _piece.JrnId;
                 // The line ID concatenates journal number, month, piece number and OrderId, then
@@ -635,7 +637,7 @@ namespace torrizo.UI
 
             // A journal change reassigns the piece number for each line. The ID is still built
             // from newPieceId, not from the row.PieceId just fetched.
-            if (_piece.JrnId != _pieceInit.JrnId && row.RowState != DataRowState.Deleted)
+            if (_piece.JrnId != _pieceInit.JrnId)
             {
                 row.PieceId = ecritureDML.GetNextPiece(_piece.JrnId);
                 _piece.PieceId = row.PieceId;
