@@ -334,14 +334,7 @@ namespace torrizo.Biz
                 }
                 // Insert failures are passed on to the caller; a partly built grid is also
                 // detected by the row count on the next call.
-                try
-                {
-                    InsertUpdateDelete(listQuery);
-                }
-                catch
-                {
-                    throw;
-                }                
+                InsertUpdateDelete(listQuery);
             }
         }
         
