@@ -419,8 +419,8 @@ namespace torrizo.Biz
             if (_achatsOrVentes == TypeSaisie.Ventes && objData.TypeDoc == 0)
             {
                 TypeEcriture = TypeEcritureStand.Ventes;
-                c = 1;
-                d = 0;
+                c = (int)EnumSens.Debit;
+                d = (int)EnumSens.Credit;
                 typeName = "Facture(Vente)";
                 typeArName = "فاتورة(بيع)";
             }
@@ -428,8 +428,8 @@ namespace torrizo.Biz
             else if (_achatsOrVentes == TypeSaisie.Ventes && objData.TypeDoc == 1)
             {
                 TypeEcriture = TypeEcritureStand.Ventes;
-                c = 0;
-                d = 1;
+                c = (int)EnumSens.Credit;
+                d = (int)EnumSens.Debit;
                 typeName = "Avoir(Vente)";
                 typeArName = "دينا(بيع)";
             }
@@ -437,8 +437,8 @@ namespace torrizo.Biz
             else if (_achatsOrVentes == TypeSaisie.Achats && objData.TypeDoc == 0)
             {
                 TypeEcriture = TypeEcritureStand.Achats;
-                c = 0;
-                d = 1;
+                c = (int)EnumSens.Credit;
+                d = (int)EnumSens.Debit;
                 typeName = "Facture(Achat)";
                 typeArName = "فاتورة(شراء)";
             }
@@ -446,8 +446,8 @@ namespace torrizo.Biz
             else if (_achatsOrVentes == TypeSaisie.Achats && objData.TypeDoc == 1)
             {
                 TypeEcriture = TypeEcritureStand.Achats;
-                c = 1;
-                d = 0;
+                c = (int)EnumSens.Debit;
+                d = (int)EnumSens.Credit;
                 typeName = "Avoir(Achat)";
                 typeArName = "دينا(شراء)";
             }
@@ -484,13 +484,13 @@ namespace torrizo.Biz
                     if (ecLine.Montant < 0)
                     {
                         ecLine.Montant = ecLine.Montant * -1;
-                        if (ecLine.Sens == 1)
+                        if (ecLine.Sens == (int)EnumSens.Debit)
                         {
-                            ecLine.Sens = 0;
+                            ecLine.Sens = (int)EnumSens.Credit;
                         }
-                        else if (ecLine.Sens == 0)
+                        else if (ecLine.Sens == (int)EnumSens.Credit)
                         {
-                            ecLine.Sens = 1;
+                            ecLine.Sens = (int)EnumSens.Debit;
                         }
                     }
 
@@ -508,13 +508,13 @@ namespace torrizo.Biz
                         if (ecLine.Montant < 0)
                         {
                             ecLine.Montant = ecLine.Montant * -1;
-                            if (ecLine.Sens == 1)
+                            if (ecLine.Sens == (int)EnumSens.Debit)
                             {
-                                ecLine.Sens = 0;
+                                ecLine.Sens = (int)EnumSens.Credit;
                             }
-                            else if (ecLine.Sens == 0)
+                            else if (ecLine.Sens == (int)EnumSens.Credit)
                             {
-                                ecLine.Sens = 1;
+                                ecLine.Sens = (int)EnumSens.Debit;
                             }
                         }
 
@@ -533,13 +533,13 @@ namespace torrizo.Biz
                         if (ecLine.Montant < 0)
                         {
                             ecLine.Montant = ecLine.Montant * -1;
-                            if (ecLine.Sens == 1)
+                            if (ecLine.Sens == (int)EnumSens.Debit)
                             {
-                                ecLine.Sens = 0;
+                                ecLine.Sens = (int)EnumSens.Credit;
                             }
-                            else if (ecLine.Sens == 0)
+                            else if (ecLine.Sens == (int)EnumSens.Credit)
                             {
-                                ecLine.Sens = 1;
+                                ecLine.Sens = (int)EnumSens.Debit;
                             }
                         }
 
@@ -564,13 +564,13 @@ namespace torrizo.Biz
                     if (ecLine.Montant < 0)
                     {
                         ecLine.Montant = ecLine.Montant * -1;
-                        if (ecLine.Sens == 1)
+                        if (ecLine.Sens == (int)EnumSens.Debit)
                         {
-                            ecLine.Sens = 0;
+                            ecLine.Sens = (int)EnumSens.Credit;
                         }
-                        else if (ecLine.Sens == 0)
+                        else if (ecLine.Sens == (int)EnumSens.Credit)
                         {
-                            ecLine.Sens = 1;
+                            ecLine.Sens = (int)EnumSens.Debit;
                         }
                     }
                     ecSet.Add(ecLine);
@@ -591,13 +591,13 @@ namespace torrizo.Biz
                     if (ecLine.Montant < 0)
                     {
                         ecLine.Montant = ecLine.Montant * -1;
-                        if (ecLine.Sens == 1)
+                        if (ecLine.Sens == (int)EnumSens.Debit)
                         {
-                            ecLine.Sens = 0;
+                            ecLine.Sens = (int)EnumSens.Credit;
                         }
-                        else if (ecLine.Sens == 0)
+                        else if (ecLine.Sens == (int)EnumSens.Credit)
                         {
-                            ecLine.Sens = 1;
+                            ecLine.Sens = (int)EnumSens.Debit;
                         }
                     }
 

@@ -1484,14 +1484,14 @@ namespace torrizo.Biz
                 int OptionsSaisie = (int)foundRows[i]["OptionsSaisie"];
                 int ExerciceEcriture = Convert.ToDateTime(foundRows[i]["Date"]).Year;
 
-                if (sens == 0)
+                if (sens == (int)EnumSens.Credit)
                 {
                     if (IsOuveture)
                         crouv += montant;
                     else
                         crex += montant;
                 }
-                else if (sens == 1)
+                else if (sens == (int)EnumSens.Debit)
                 {
                     if (IsOuveture)
                         dbouv += montant;

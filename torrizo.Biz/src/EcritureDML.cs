@@ -199,7 +199,7 @@ namespace torrizo.Biz
             }
             // Sens 1 means debit; every other value is stored as credit, so Debit and Credit
             // always mirror Montant on exactly one side.
-            if (objData.Sens == 1)
+            if (objData.Sens == (int)EnumSens.Debit)
             {
                 objData.Debit = objData.Montant;
                 objData.Credit = 0;
@@ -367,7 +367,7 @@ namespace torrizo.Biz
                 {
                     objData.IsFictive = false;
                 }
-                if (objData.Sens == 1)
+                if (objData.Sens == (int)EnumSens.Debit)
                 {
                     objData.Debit = objData.Montant;
                     objData.Credit = 0;
@@ -934,7 +934,7 @@ namespace torrizo.Biz
                                 for (int j = 0; j < dt1.Rows.Count; j++)
                                 {
                                     int sens = (int)dt1.Rows[j]["Sens"];
-                                    if (sens == 1)
+                                    if (sens == (int)EnumSens.Debit)
                                     {
                                         SDb += (decimal)dt1.Rows[j]["Montant"];
                                     }
@@ -988,7 +988,7 @@ namespace torrizo.Biz
                                 for (int j = 0; j < dt1.Rows.Count; j++)
                                 {
                                     int sens = (int)dt1.Rows[j]["Sens"];
-                                    if (sens == 1)
+                                    if (sens == (int)EnumSens.Debit)
                                     {
                                         SDb += (decimal)dt1.Rows[j]["Montant"];
                                     }
@@ -1245,7 +1245,7 @@ namespace torrizo.Biz
 
                 // Here Sens 0 is credit and anything else debit, the inverse test of GetUpdateQry,
                 // which agrees for values 0 and 1.
-                if (objData.Sens == 0)
+                if (objData.Sens == (int)EnumSens.Credit)
                 {
                     objData.Debit = 0;
                     objData.Credit = objData.Montant;
@@ -1343,21 +1343,21 @@ namespace torrizo.Biz
 
                     // Sens 0 counts as credit and 1 as debit; other Sens values are left out of
                     // all four totals.
-                    if (sens == 0 && OuvId != false)
+                    if (sens == (int)EnumSens.Credit && OuvId != false)
                     {
                         ocrouv += Montant;
                     }
-                    else if (sens == 0 && OuvId == false)
+                    else if (sens == (int)EnumSens.Credit && OuvId == false)
                     {
                         ocr += Montant;
 
                     }
 
-                    else if (sens == 1 && OuvId != false)
+                    else if (sens == (int)EnumSens.Debit && OuvId != false)
                     {
                         odbouv += Montant;
                     }
-                    else if (sens == 1 && OuvId == false)
+                    else if (sens == (int)EnumSens.Debit && OuvId == false)
                     {
                         odb += Montant;
                     }

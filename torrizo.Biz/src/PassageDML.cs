@@ -446,12 +446,12 @@ namespace torrizo.Biz
                         decimal Montant = 0;
                         if ((decimal)dr["Debit"] != 0)
                         {
-                            Sens = 1;
+                            Sens = (int)EnumSens.Debit;
                             Montant = (decimal)dr["Debit"];
                         }
                         else if ((decimal)dr["Credit"] != 0)
                         {
-                            Sens = 0;
+                            Sens = (int)EnumSens.Credit;
                             Montant = (decimal)dr["Credit"];
                         }
 

@@ -357,38 +357,38 @@ namespace torrizo.Biz
             switch (typeOp)
             {
                 case TypeEcritureStand.Ouverture_Depense:
-                    sens = 0;
+                    sens = (int)EnumSens.Credit;
                     typeName = "Ouverture(Dépense)";
                     typeArName = "ÅÝÊÊÇÍ(äÝÞÉ)";
                     break;
                 case TypeEcritureStand.Ouverture_recette:
                     typeName = "Ouverture(Recette)";
                     typeArName = "ÅÝÊÊÇÍ(ÏÎá)";
-                    sens = 1;
+                    sens = (int)EnumSens.Debit;
                     break;
                 case TypeEcritureStand.Reglement_Frn:
                     typeName = "Reglement fournisseur";
                     typeArName = "ÓæíÉ ÇáãæÑÏ";
-                    sens = 0;
-                    sens1 = 1;
+                    sens = (int)EnumSens.Credit;
+                    sens1 = (int)EnumSens.Debit;
                     break;
                 case TypeEcritureStand.Depense_Autre:
                     typeName = "Autre depense";
                     typeArName = "äÝÞÇÊ ÃÎÑì";
-                    sens = 0;
-                    sens1 = 1;
+                    sens = (int)EnumSens.Credit;
+                    sens1 = (int)EnumSens.Debit;
                     break;
                 case TypeEcritureStand.Encaissement_Client:
-                    sens = 1;
-                    sens1 = 0;
+                    sens = (int)EnumSens.Debit;
+                    sens1 = (int)EnumSens.Credit;
                     typeName = "Encaissement recus des clients";
                     typeArName = "صرف متحصلات من الزبائن";
                     break;
                 case TypeEcritureStand.Recette_Autre:
                     typeName = "Autre Recette";
                     typeArName = "ãÐÇÎíá ÃÎÑìì";
-                    sens = 1;
-                    sens1 = 0;
+                    sens = (int)EnumSens.Debit;
+                    sens1 = (int)EnumSens.Credit;
                     break;
             }
             ecriture = FillCommonPart();
@@ -402,10 +402,10 @@ namespace torrizo.Biz
             if (ecriture.Montant < 0)
             {
                 ecriture.Montant = ecriture.Montant * (-1);
-                if (ecriture.Sens == 1)
-                    ecriture.Sens = 0;
-                else if (ecriture.Sens == 0)
-                    ecriture.Sens = 1;
+                if (ecriture.Sens == (int)EnumSens.Debit)
+                    ecriture.Sens = (int)EnumSens.Credit;
+                else if (ecriture.Sens == (int)EnumSens.Credit)
+                    ecriture.Sens = (int)EnumSens.Debit;
             }
             if (typeOp == TypeEcritureStand.Ouverture_Depense || typeOp == TypeEcritureStand.Ouverture_recette)
             {
@@ -435,10 +435,10 @@ namespace torrizo.Biz
                 if (ecriture.Montant < 0)
                 {
                     ecriture.Montant = ecriture.Montant * (-1);
-                    if (ecriture.Sens == 1)
-                        ecriture.Sens = 0;
-                    else if (ecriture.Sens == 0)
-                        ecriture.Sens = 1;
+                    if (ecriture.Sens == (int)EnumSens.Debit)
+                        ecriture.Sens = (int)EnumSens.Credit;
+                    else if (ecriture.Sens == (int)EnumSens.Credit)
+                        ecriture.Sens = (int)EnumSens.Debit;
                 }
                 EcritureList.Add(ecriture);
 
@@ -453,10 +453,10 @@ namespace torrizo.Biz
                     if (ecriture.Montant < 0)
                     {
                         ecriture.Montant = ecriture.Montant * (-1);
-                        if (ecriture.Sens == 1)
-                            ecriture.Sens = 0;
-                        else if (ecriture.Sens == 0)
-                            ecriture.Sens = 1;
+                        if (ecriture.Sens == (int)EnumSens.Debit)
+                            ecriture.Sens = (int)EnumSens.Credit;
+                        else if (ecriture.Sens == (int)EnumSens.Credit)
+                            ecriture.Sens = (int)EnumSens.Debit;
                     }
                     EcritureList.Add(ecriture);
 
@@ -470,10 +470,10 @@ namespace torrizo.Biz
                     if (ecriture.Montant < 0)
                     {
                         ecriture.Montant = ecriture.Montant * (-1);
-                        if (ecriture.Sens == 1)
-                            ecriture.Sens = 0;
-                        else if (ecriture.Sens == 0)
-                            ecriture.Sens = 1;
+                        if (ecriture.Sens == (int)EnumSens.Debit)
+                            ecriture.Sens = (int)EnumSens.Credit;
+                        else if (ecriture.Sens == (int)EnumSens.Credit)
+                            ecriture.Sens = (int)EnumSens.Debit;
                     }
                     EcritureList.Add(ecriture);
                 }
