@@ -181,7 +181,7 @@ namespace torrizo.Biz
             int Type = GetJrnType(objData.JrnId);
             // Journal types 2 and 3 force IsFinance on; for other types the existing value is
             // kept, never cleared.
-            if (Type == 2 || Type == 3)
+            if (Type == (int)TypeJrn.Banques || Type == (int)TypeJrn.Caisses)
             {
                 objData.IsFinance = true;
             }
@@ -397,7 +397,7 @@ namespace torrizo.Biz
 
 
                 int Type = GetJrnType(objData.JrnId);
-                if (Type == 2 || Type == 3)
+                if (Type == (int)TypeJrn.Banques || Type == (int)TypeJrn.Caisses)
                 {
                     objData.IsFinance = true;
                 }
