@@ -413,14 +413,14 @@ namespace torrizo.Biz
 
         public void WriteEcrituresData(TypeOfEdit typeEdit)
         {
-            int c = 0;
-            int d = 0;
+            int sensTier = 0;
+            int sensLignes = 0;
 
             if (_achatsOrVentes == TypeSaisie.Ventes && objData.TypeDoc == 0)
             {
                 TypeEcriture = TypeEcritureStand.Ventes;
-                c = (int)EnumSens.Debit;
-                d = (int)EnumSens.Credit;
+                sensTier = (int)EnumSens.Debit;
+                sensLignes = (int)EnumSens.Credit;
                 typeName = "Facture(Vente)";
                 typeArName = "فاتورة(بيع)";
             }
@@ -428,8 +428,8 @@ namespace torrizo.Biz
             else if (_achatsOrVentes == TypeSaisie.Ventes && objData.TypeDoc == 1)
             {
                 TypeEcriture = TypeEcritureStand.Ventes;
-                c = (int)EnumSens.Credit;
-                d = (int)EnumSens.Debit;
+                sensTier = (int)EnumSens.Credit;
+                sensLignes = (int)EnumSens.Debit;
                 typeName = "Avoir(Vente)";
                 typeArName = "دينا(بيع)";
             }
@@ -437,8 +437,8 @@ namespace torrizo.Biz
             else if (_achatsOrVentes == TypeSaisie.Achats && objData.TypeDoc == 0)
             {
                 TypeEcriture = TypeEcritureStand.Achats;
-                c = (int)EnumSens.Credit;
-                d = (int)EnumSens.Debit;
+                sensTier = (int)EnumSens.Credit;
+                sensLignes = (int)EnumSens.Debit;
                 typeName = "Facture(Achat)";
                 typeArName = "فاتورة(شراء)";
             }
@@ -446,8 +446,8 @@ namespace torrizo.Biz
             else if (_achatsOrVentes == TypeSaisie.Achats && objData.TypeDoc == 1)
             {
                 TypeEcriture = TypeEcritureStand.Achats;
-                c = (int)EnumSens.Debit;
-                d = (int)EnumSens.Credit;
+                sensTier = (int)EnumSens.Debit;
+                sensLignes = (int)EnumSens.Credit;
                 typeName = "Avoir(Achat)";
                 typeArName = "دينا(شراء)";
             }
@@ -466,7 +466,7 @@ namespace torrizo.Biz
                     ecLine.TierId = vtLine.BienId;
 
                     ecLine.CompteId = vtLine.CompteId;
-                    ecLine.Sens = d;
+                    ecLine.Sens = sensLignes;
                     ecLine.CommuneId = vtLine.CommuneId;
                     ecLine.TapId = vtLine.TapId;
                     ecLine.TauxTap = vtLine.TauxTap;
@@ -502,7 +502,7 @@ namespace torrizo.Biz
 
                         ecLine.CompteId = vtLine.CompteTvaId;
                         ecLine.Montant = vtLine.MontantTVA;
-                        ecLine.Sens = d;
+                        ecLine.Sens = sensLignes;
                         ecLine.TierId = "#";
 
                         if (ecLine.Montant < 0)
@@ -527,7 +527,7 @@ namespace torrizo.Biz
 
                         ecLine.CompteId = vtLine.CompteTva1Id;
                         ecLine.Montant = vtLine.MontantTVA1;
-                        ecLine.Sens = d;
+                        ecLine.Sens = sensLignes;
                         ecLine.TierId = "#";
 
                         if (ecLine.Montant < 0)
@@ -559,7 +559,7 @@ namespace torrizo.Biz
                     ecLine.Rubrique = objData.Rubrique;
                     ecLine.Montant = objData.TimbreMontant;
                     ecLine.TierId = "#";
-                    ecLine.Sens = d;
+                    ecLine.Sens = sensLignes;
 
                     if (ecLine.Montant < 0)
                     {
@@ -583,7 +583,7 @@ namespace torrizo.Biz
 
                     ecLine.CompteId = objData.CompteId;
                     ecLine.Rubrique = objData.Rubrique;
-                    ecLine.Sens = c;
+                    ecLine.Sens = sensTier;
                     ecLine.Montant = objData.TotalTTC;
                     ecLine.TypeTier = typeTier;
                     ecLine.TierId = objData.TierId;
