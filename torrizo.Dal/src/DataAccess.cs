@@ -495,14 +495,14 @@ namespace torrizo.Dal
                         // 0, so the total counts only the statements that succeeded.
                         for (int i = 0; i < QueryList.Count; i++)
                         {
-                            int IQue = 0;
+                            int rowsAffected = 0;
                             try
                             {
                                 cmd.CommandText = QueryList[i];
                                 cmd.CommandType = queryType;
                                 cmd.CommandTimeout = _commandTimeout;
 
-                                IQue = cmd.ExecuteNonQuery();
+                                rowsAffected = cmd.ExecuteNonQuery();
                             }
                             catch
                             {
@@ -510,7 +510,7 @@ namespace torrizo.Dal
 
                             // For example, three statements touching 2, 0 and 5 rows, where the
                             // second fails, return 7.
-                            result = result + IQue;
+                            result = result + rowsAffected;
                         }
                     }
 
@@ -548,9 +548,9 @@ namespace torrizo.Dal
                         cmd.CommandType = queryType;
                         cmd.CommandTimeout = _commandTimeout;
 
-                        int IQue = cmd.ExecuteNonQuery();
+                        int rowsAffected = cmd.ExecuteNonQuery();
 
-                        result += IQue;
+                        result += rowsAffected;
                     }
 
                     return result;
