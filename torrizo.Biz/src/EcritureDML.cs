@@ -1328,7 +1328,7 @@ namespace torrizo.Biz
                 decimal odb = 0;
                 decimal ocr = 0;
                 int sens = 0;
-                bool OuvId = false;
+                bool isOuverture = false;
                 decimal Montant = 0;
 
                 strFilter = "CompteId = '" + SqlText(dt2.Rows[i]["Id"]) + "'";
@@ -1338,26 +1338,26 @@ namespace torrizo.Biz
                 for (int j = 0; j < foundRows.Length; j++)
                 {
                     sens = Convert.ToInt32(foundRows[j]["Sens"]);
-                    OuvId = Convert.ToBoolean(foundRows[j]["IsOuverture"]);
+                    isOuverture = Convert.ToBoolean(foundRows[j]["IsOuverture"]);
                     Montant = (decimal)foundRows[j]["Montant"];
 
                     // Sens 0 counts as credit and 1 as debit; other Sens values are left out of
                     // all four totals.
-                    if (sens == (int)EnumSens.Credit && OuvId != false)
+                    if (sens == (int)EnumSens.Credit && isOuverture != false)
                     {
                         ocrouv += Montant;
                     }
-                    else if (sens == (int)EnumSens.Credit && OuvId == false)
+                    else if (sens == (int)EnumSens.Credit && isOuverture == false)
                     {
                         ocr += Montant;
 
                     }
 
-                    else if (sens == (int)EnumSens.Debit && OuvId != false)
+                    else if (sens == (int)EnumSens.Debit && isOuverture != false)
                     {
                         odbouv += Montant;
                     }
-                    else if (sens == (int)EnumSens.Debit && OuvId == false)
+                    else if (sens == (int)EnumSens.Debit && isOuverture == false)
                     {
                         odb += Montant;
                     }
