@@ -432,9 +432,9 @@ namespace torrizo.Biz
           
 
             DataTable Passagedt = new DataTable();
-            bool Egal = GetDataTable(GetSelectAllQry(), ref Passagedt);
+            bool ok = GetDataTable(GetSelectAllQry(), ref Passagedt);
             
-            if (Egal)
+            if (ok)
             {
                 
                 foreach (DataRow dr in Passagedt.Rows)
