@@ -880,7 +880,7 @@ namespace torrizo.Biz
                         // dt_ann by the months borne in the disposal year.
                         decimal dt_ann = objAmortSetBase[nn2].DotAmort / (decimal)myBien.Quantite*cession_mois;
                         decimal vor = objAmortSetBase[nn2].VOR / (decimal)myBien.Quantite * cession_mois;
-                        decimal dt_ann_fevr = (decimal)dt_ann / (12) * new_mois;
+                        decimal dt_ann_fevr = dt_ann / (12) * new_mois;
                         decimal dt_cumul = new decimal();
                         decimal vcn = new decimal();
                         if (nn2 == 0)
@@ -924,7 +924,7 @@ namespace torrizo.Biz
                             new_mois = 12;
                         }
                         decimal dt_ann = objAmortSetBase[nn2].DotAmort / (decimal)myBien.Quantite;
-                        decimal dt_ann_fevr = (decimal)(dt_ann * cession_mois) / (12) * new_mois;
+                        decimal dt_ann_fevr = (dt_ann * cession_mois) / (12) * new_mois;
                         objAmortSetBase[nn2].DotAmort = objAmortSetBase[nn2].DotAmort - dt_ann_fevr;
                         if (nn2 > 0)
                         {
