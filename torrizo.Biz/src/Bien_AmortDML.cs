@@ -216,7 +216,7 @@ namespace torrizo.Biz
             Bien_CessionDML myBienCessionDML = new Bien_CessionDML();
             DataTable tbl_cession = myBienCessionDML.GetCessionSet(objBien.Id);
             decimal Reev = 0;
-            int ii, new_mois, anne_debut, anne_fin, jj, kk, ll, nn;
+            int ii, new_mois, anne_debut, anne_fin, nbr_annees, kk, ll, nn;
             string anne_cession, Date_cession;
             string[] tabDate;
             int cession_mois;
@@ -227,7 +227,7 @@ namespace torrizo.Biz
             new_mois = objBien.DateDebutAmort.Month;
             ii = objBien.DateDebutAmort.Day;
             anne_fin = 0;
-            jj = 0;
+            nbr_annees = 0;
 
 
             // Start-month rule: a start on or before the 15th counts its own month, so the month
@@ -270,14 +270,14 @@ namespace torrizo.Biz
                 anne_fin = anne_debut + objBien.AnneAmort + 1;
             }
 
-            jj = anne_fin - anne_debut;
+            nbr_annees = anne_fin - anne_debut;
 
             //Amortizations writing
             //lineare and progressif amortization mode
             if(objBien.ModeAmort != 0)
             {
                 //Create Amortization
-                for (kk = 0; kk < jj; kk++)
+                for (kk = 0; kk < nbr_annees; kk++)
                 {
                     objAmortSet.Add(new Bien_Amort());
                     objAmortSet[kk].Anne = Convert.ToString(anne_debut + kk);
@@ -294,7 +294,7 @@ namespace torrizo.Biz
 
                 // A single-year schedule is fully written off in its one row, and no mode-specific
                 // calculation runs.
-                if (jj == 1)
+                if (nbr_annees == 1)
                 {
                     objAmortSet[0].DotAmort = objAmortSet[0].VOR;
                     objAmortSet[0].CumulDot = objAmortSet[0].VOR;
@@ -606,27 +606,27 @@ namespace torrizo.Biz
             decimal dt_ann_p;
             decimal dt_ann = 0;
             decimal dt_cumul = 0;
-            int jj, c_mois;
+            int mois_premiere_annee, c_mois;
             c_mois = objBien.DateDebutAmort.Day;
-            jj = 0;
+            mois_premiere_annee = 0;
             // Months charged in the first year, by the same 15th rule. A start at 10 Apr gives 9
             // months, a start at 20 Apr gives 8.
             if (c_mois <= 15)
             {
-                jj = 12 - (objBien.DateDebutAmort.Month - 1);
+                mois_premiere_annee = 12 - (objBien.DateDebutAmort.Month - 1);
             }
             else
             {
-                jj = 12 - (objBien.DateDebutAmort.Month);
+                mois_premiere_annee = 12 - (objBien.DateDebutAmort.Month);
             }
 
-            if (jj == 13)
+            if (mois_premiere_annee == 13)
             {
-                jj = 12;
+                mois_premiere_annee = 12;
             }
             // Example: ValAmort 12000, AnneAmort 5 and 9 months give a first year of 1800, a
             // normal year of 2400, and a last row (the sixth) of 12000 - 11400 = 600.
-            dt_ann_p = Math.Round(((jj) / (nbr_month)) * objBien.ValAmort / objBien.AnneAmort, TorrizoTools.objDossierDML.objData.NombreDecimales);
+            dt_ann_p = Math.Round(((mois_premiere_annee) / (nbr_month)) * objBien.ValAmort / objBien.AnneAmort, TorrizoTools.objDossierDML.objData.NombreDecimales);
             dt_ann = Math.Round(objBien.ValAmort / objBien.AnneAmort, TorrizoTools.objDossierDML.objData.NombreDecimales);
             for (int kk = 0; kk < objAmortSet.Count; kk++)
             {
@@ -704,7 +704,7 @@ namespace torrizo.Biz
             BienDML myBienDML = new BienDML();
             torrizo.Biz.Bien bien = myBienDML.GetBienObject(ParentId);
             List<Bien_Amort> objAmortSet = new List<torrizo.Biz.Bien_Amort>();
-            int jj = 0;
+            int nbr_annees = 0;
             int anne_debut = 0;
             int anne_fin = 0;
 
@@ -738,14 +738,14 @@ namespace torrizo.Biz
                 anne_debut = anne_d;
                 anne_fin = anne_debut + bien.AnneAmort + 1;
             }
-            jj = anne_fin - anne_debut;
+            nbr_annees = anne_fin - anne_debut;
 
             //Amortizations writing
             //lineare and progressif amortization mode
             if (bien.ModeAmort != 0)
             {
                 //Create Amortization
-                for (kk = 0; kk < jj; kk++)
+                for (kk = 0; kk < nbr_annees; kk++)
                 {
                     objAmortSet.Add(new Bien_Amort());
                     objAmortSet[kk].Anne = Convert.ToString(anne_debut + kk);
@@ -770,7 +770,7 @@ namespace torrizo.Biz
                     objAmortSet[kk].DateFin = new DateTime(anne_debut + kk, 12, 31);
                 }
 
-                if (jj == 1)
+                if (nbr_annees == 1)
                 {
                     objAmortSet[0].DotAmort = objAmortSet[0].VOR;
                     objAmortSet[0].CumulDot = objAmortSet[0].VOR;
