@@ -274,15 +274,15 @@ namespace torrizo.Tools
         {
             switch (LangId)
             {
-                case 1:
+                case (int)LanguageTypes.Frensh:
                     currentLang = LanguageTypes.Frensh;
                     break;
 
-                case 2:
+                case (int)LanguageTypes.English:
                     currentLang = LanguageTypes.English;
                     break;
 
-                case 3:
+                case (int)LanguageTypes.Arabic:
                     currentLang = LanguageTypes.Arabic;
                     break;
                 default:
