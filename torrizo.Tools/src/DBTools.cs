@@ -203,8 +203,7 @@ namespace torrizo.Tools
             {
                 foreach (string d in System.IO.Directory.GetDirectories(sDir))
                 {
-                    string patten = fileName;
-                    string[] files = System.IO.Directory.GetFiles(d, patten);
+                    string[] files = System.IO.Directory.GetFiles(d, fileName);
                     foreach (string file in files)
                     {
                         SystemDossierName = file;
