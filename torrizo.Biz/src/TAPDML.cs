@@ -418,9 +418,9 @@ namespace torrizo.Biz
             this.DataSource = DataSource;
             List<string> sqlList = new List<string>();
             string sql = string.Empty; 
-            DataTable dcm = new DataTable();
+            DataTable dtCodes = new DataTable();
             sql = "SELECT Code From  " + TableName ;
-            Boolean ret = GetDataTable(sql, ref dcm);
+            Boolean ret = GetDataTable(sql, ref dtCodes);
             // If reading the existing codes fails, nothing is inserted, which avoids adding
             // duplicates blindly.
             if (ret)
@@ -428,7 +428,7 @@ namespace torrizo.Biz
                 filter = "Code = '#'";
                 // DataTable.Select filters in memory on the rows that were already read, so there
                 // is one round trip for all the checks.
-                DataRow[] foundRows = dcm.Select(filter);
+                DataRow[] foundRows = dtCodes.Select(filter);
                 if (foundRows.Length == 0)
                 {
                     this.objData = new TAP();
@@ -443,7 +443,7 @@ namespace torrizo.Biz
                 }
 
                 filter = "Code = 'C1A14'";
-                foundRows = dcm.Select(filter);
+                foundRows = dtCodes.Select(filter);
                 if (foundRows.Length == 0)
                 {
                     this.objData = new TAP();
@@ -457,7 +457,7 @@ namespace torrizo.Biz
                     sqlList.Add(this.GetInsertQry());
                 }
                 filter = "Code = 'C1A13'";
-                foundRows = dcm.Select(filter);
+                foundRows = dtCodes.Select(filter);
                 if (foundRows.Length == 0)
                 {
                     this.objData = new TAP();
@@ -471,7 +471,7 @@ namespace torrizo.Biz
                     sqlList.Add(this.GetInsertQry());
                 }
                 filter = "Code = 'C1A12'";
-                foundRows = dcm.Select(filter);
+                foundRows = dtCodes.Select(filter);
                 if (foundRows.Length == 0)
                 {
                     this.objData = new TAP();
@@ -485,7 +485,7 @@ namespace torrizo.Biz
                     sqlList.Add(this.GetInsertQry());
                 }
                 filter = "Code = 'C1A11'";
-                foundRows = dcm.Select(filter);
+                foundRows = dtCodes.Select(filter);
                 if (foundRows.Length == 0)
                 {
                     this.objData = new TAP();
@@ -499,7 +499,7 @@ namespace torrizo.Biz
                     sqlList.Add(this.GetInsertQry());
                 }
                 filter = "Code = 'C1A20'";
-                foundRows = dcm.Select(filter);
+                foundRows = dtCodes.Select(filter);
                 if (foundRows.Length == 0)
                 {
                     this.objData = new TAP();
@@ -513,7 +513,7 @@ namespace torrizo.Biz
                     sqlList.Add(this.GetInsertQry());
                 }
                 filter = "Code = 'X1110'";
-                foundRows = dcm.Select(filter);
+                foundRows = dtCodes.Select(filter);
                 if (foundRows.Length == 0)
                 {
                     this.objData = new TAP();
@@ -527,7 +527,7 @@ namespace torrizo.Biz
                     sqlList.Add(this.GetInsertQry());
                 }
                 filter = "Code = 'X1111'";
-                foundRows = dcm.Select(filter);
+                foundRows = dtCodes.Select(filter);
                 if (foundRows.Length == 0)
                 {
                     this.objData = new TAP();
@@ -541,7 +541,7 @@ namespace torrizo.Biz
                     sqlList.Add(this.GetInsertQry());
                 }
                 filter = "Code = 'X1112'";
-                foundRows = dcm.Select(filter);
+                foundRows = dtCodes.Select(filter);
                 if (foundRows.Length == 0)
                 {
                     this.objData = new TAP();
