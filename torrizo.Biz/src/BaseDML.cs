@@ -956,16 +956,16 @@ namespace torrizo.Biz
         /// </summary>
         public string GetTapCode(int Id)
         {
-            string name = "#";
+            string code = "#";
             string strQuery = string.Empty;
             DataTable dt = new DataTable();
             strQuery = "SELECT * From Tap WHERE (IdTap= " + Id + ")";
             bool IsOk = this.GetDataTable(strQuery, ref dt);
             if (IsOk && dt.Rows.Count > 0)
             {
-                name = dt.Rows[0]["Code"].ToString();
+                code = dt.Rows[0]["Code"].ToString();
             }
-            return name;
+            return code;
         }
 
         public string GetSectionName(string Id, CultureInfo CurrentCI)
