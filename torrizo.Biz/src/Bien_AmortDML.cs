@@ -219,7 +219,7 @@ namespace torrizo.Biz
             int ii, new_mois, anne_debut, anne_fin, nbr_annees, kk, ll, nn;
             string anne_cession, Date_cession;
             string[] tabDate;
-            int cession_mois;
+            int qte_cession;
             int mm, nn2;
             decimal dotation_prorata_fevr, dt_cumul, dt_cumul_fevr, val_amort_rest,val_amort_fin_p;
             int jj_fin_p;
@@ -361,7 +361,7 @@ namespace torrizo.Biz
                     // (column Quantite).
                     anne_cession = tbl_cession.Rows[nn]["Anne"].ToString();
                     Date_cession = tbl_cession.Rows[nn]["Date"].ToString();
-                    cession_mois = (int)tbl_cession.Rows[nn]["Quantite"];
+                    qte_cession = (int)tbl_cession.Rows[nn]["Quantite"];
                     for (nn2 = 0; nn2 < objAmortSet.Count; nn2++)
                     {
                         if (Convert.ToInt32(objAmortSet[nn2].Anne) == Convert.ToInt32(anne_cession))
@@ -407,8 +407,8 @@ namespace torrizo.Biz
                             // prorata of 100*4/12*6 = 200, and a new DotAmort of 100*6 + 200 =
                             // 800.
                             dt_cumul = objAmortSet[nn2].DotAmort / Convert.ToDecimal(objBien.Quantite);
-                            dotation_prorata_fevr = dt_cumul * cession_mois / (12) * new_mois;
-                            objAmortSet[nn2].DotAmort = dt_cumul * (objBien.Quantite - cession_mois) + dotation_prorata_fevr;
+                            dotation_prorata_fevr = dt_cumul * qte_cession / (12) * new_mois;
+                            objAmortSet[nn2].DotAmort = dt_cumul * (objBien.Quantite - qte_cession) + dotation_prorata_fevr;
                             if (nn2 > 0)
                             {
                                 objAmortSet[nn2].CumulDot = objAmortSet[nn2 - 1].CumulDot + objAmortSet[nn2].DotAmort;
@@ -425,9 +425,9 @@ namespace torrizo.Biz
                             // this row's opening net value) becomes the VOR of every later row. It
                             // is spread evenly over the remaining years, and the cumul restarts
                             // from zero.
-                            if (objBien.Quantite - cession_mois > 0)
+                            if (objBien.Quantite - qte_cession > 0)
                             {
-                                val_amort_rest = (objAmortSet[nn2].VCN + objAmortSet[nn2].DotAmort) / Convert.ToDecimal(objBien.Quantite) * (objBien.Quantite - cession_mois);
+                                val_amort_rest = (objAmortSet[nn2].VCN + objAmortSet[nn2].DotAmort) / Convert.ToDecimal(objBien.Quantite) * (objBien.Quantite - qte_cession);
                                 val_amort_fin_p = val_amort_rest / Convert.ToDecimal(objAmortSet.Count - nn2);
                                 objAmortSet[nn2].CumulDot = 0;
                                 dt_cumul_fevr = 0;
@@ -435,7 +435,7 @@ namespace torrizo.Biz
                                 {
                                     dt_cumul_fevr = dt_cumul_fevr + val_amort_fin_p;
                                     objAmortSet[jj_fin_p].VOR = val_amort_rest;
-                                    objAmortSet[jj_fin_p].Quantite = objBien.Quantite - cession_mois;
+                                    objAmortSet[jj_fin_p].Quantite = objBien.Quantite - qte_cession;
                                     objAmortSet[jj_fin_p].DotAmort = val_amort_fin_p;
                                     objAmortSet[jj_fin_p].CumulDot = dt_cumul_fevr;
                                     objAmortSet[jj_fin_p].VCN = objAmortSet[jj_fin_p].VOR - dt_cumul_fevr;
@@ -834,7 +834,7 @@ namespace torrizo.Biz
             {
                 string anne_cession = tbl_cession.Rows[nn]["Anne"].ToString();
                 string Date_cession = tbl_cession.Rows[nn]["Date"].ToString();
-                int cession_mois = (int)tbl_cession.Rows[nn]["Quantite"];
+                int qte_cession = (int)tbl_cession.Rows[nn]["Quantite"];
                 for (int nn2 = 0; nn2 < objAmortSetBase.Count; nn2++)
                 {
                     if (Convert.ToInt32(objAmortSetBase[nn2].Anne) == Convert.ToInt32(anne_cession) && Convert.ToInt32(anne_cession) == an)
@@ -878,15 +878,15 @@ namespace torrizo.Biz
 
                         // These values are scaled to the disposed units. dt_ann_fevr prorates
                         // dt_ann by the months borne in the disposal year.
-                        decimal dt_ann = objAmortSetBase[nn2].DotAmort / (decimal)myBien.Quantite*cession_mois;
-                        decimal vor = objAmortSetBase[nn2].VOR / (decimal)myBien.Quantite * cession_mois;
+                        decimal dt_ann = objAmortSetBase[nn2].DotAmort / (decimal)myBien.Quantite*qte_cession;
+                        decimal vor = objAmortSetBase[nn2].VOR / (decimal)myBien.Quantite * qte_cession;
                         decimal dt_ann_fevr = dt_ann / (12) * new_mois;
                         decimal dt_cumul = new decimal();
                         decimal vcn = new decimal();
                         if (nn2 == 0)
                             dt_cumul = dt_ann_fevr;
                         else
-                            dt_cumul = objAmortSetBase[nn2 - 1].CumulDot / (decimal)myBien.Quantite * cession_mois + dt_ann_fevr;
+                            dt_cumul = objAmortSetBase[nn2 - 1].CumulDot / (decimal)myBien.Quantite * qte_cession + dt_ann_fevr;
                         vcn = vor - dt_cumul;
 
                         objAmort.DotAmort = dt_ann_fevr;
@@ -924,7 +924,7 @@ namespace torrizo.Biz
                             new_mois = 12;
                         }
                         decimal dt_ann = objAmortSetBase[nn2].DotAmort / (decimal)myBien.Quantite;
-                        decimal dt_ann_fevr = (dt_ann * cession_mois) / (12) * new_mois;
+                        decimal dt_ann_fevr = (dt_ann * qte_cession) / (12) * new_mois;
                         objAmortSetBase[nn2].DotAmort = objAmortSetBase[nn2].DotAmort - dt_ann_fevr;
                         if (nn2 > 0)
                         {
@@ -940,9 +940,9 @@ namespace torrizo.Biz
                     {
                         // When units remain, later years are rewritten as in CreateAmort. When no
                         // units remain, the rows are kept and the scan simply stops.
-                        if (myBien.Quantite - cession_mois > 0)
+                        if (myBien.Quantite - qte_cession > 0)
                         {
-                            decimal val_amort_rest = (objAmortSetBase[nn2].VCN + objAmortSetBase[nn2].DotAmort) / myBien.Quantite * (myBien.Quantite - cession_mois);
+                            decimal val_amort_rest = (objAmortSetBase[nn2].VCN + objAmortSetBase[nn2].DotAmort) / myBien.Quantite * (myBien.Quantite - qte_cession);
                             decimal val_amort_fin_p = val_amort_rest / (objAmortSetBase.Count - nn2);
                             objAmortSetBase[nn2].CumulDot = 0;
                             decimal dt_cumul_fevr = 0;
@@ -950,7 +950,7 @@ namespace torrizo.Biz
                             {
                                 dt_cumul_fevr = dt_cumul_fevr + val_amort_fin_p;
                                 objAmortSetBase[jj_fin_p].VOR = val_amort_rest;
-                                objAmortSetBase[jj_fin_p].Quantite = myBien.Quantite - cession_mois;
+                                objAmortSetBase[jj_fin_p].Quantite = myBien.Quantite - qte_cession;
                                 objAmortSetBase[jj_fin_p].DotAmort = val_amort_fin_p;
                                 objAmortSetBase[jj_fin_p].CumulDot = dt_cumul_fevr;
                                 objAmortSetBase[jj_fin_p].VCN = objAmortSetBase[jj_fin_p].VOR - dt_cumul_fevr;
