@@ -216,7 +216,7 @@ namespace torrizo.Biz
             Bien_CessionDML myBienCessionDML = new Bien_CessionDML();
             DataTable tbl_cession = myBienCessionDML.GetCessionSet(objBien.Id);
             decimal Reev = 0;
-            int ii, new_mois, anne_debut, anne_fin, nbr_annees, kk, ll, nn;
+            int jour, new_mois, anne_debut, anne_fin, nbr_annees, kk, ll, nn;
             string anne_cession, Date_cession;
             string[] tabDate;
             int qte_cession;
@@ -225,7 +225,7 @@ namespace torrizo.Biz
             int jj_fin_p;
             anne_debut = objBien.DateDebutAmort.Year;
             new_mois = objBien.DateDebutAmort.Month;
-            ii = objBien.DateDebutAmort.Day;
+            jour = objBien.DateDebutAmort.Day;
             anne_fin = 0;
             nbr_annees = 0;
 
@@ -233,7 +233,7 @@ namespace torrizo.Biz
             // Start-month rule: a start on or before the 15th counts its own month, so the month
             // is moved back by one. A start at 10 Jan gives 0, which is clamped to 1, so there is
             // no prorata year. A start at 10 Mar gives 2, so the schedule gets one extra year.
-            if (ii <= 15)
+            if (jour <= 15)
             {
                 new_mois -= 1;
             }
@@ -378,11 +378,11 @@ namespace torrizo.Biz
                             {
                                 anne_debut = Convert.ToInt32(Date_cession.Substring(0, 4));
                                 new_mois = Convert.ToInt32(Date_cession.Substring(5, 2));
-                                ii = Convert.ToInt32(Date_cession.Substring(8, 2));
+                                jour = Convert.ToInt32(Date_cession.Substring(8, 2));
                             }
                             else
                             {
-                                ii = Convert.ToInt32(Date_cession.Substring(0, 2));
+                                jour = Convert.ToInt32(Date_cession.Substring(0, 2));
                                 new_mois = Convert.ToInt32(Date_cession.Substring(3, 2));
                                 anne_debut = Convert.ToInt32(Date_cession.Substring(6, 4));
                             }
@@ -390,7 +390,7 @@ namespace torrizo.Biz
 
                             // The same 15th-of-month rule as for the start date decides how many
                             // months of the disposal year the disposed units still bear.
-                            if (ii <= 15)
+                            if (jour <= 15)
                             {
                                 new_mois -= 1;
                             }
@@ -606,12 +606,12 @@ namespace torrizo.Biz
             decimal dt_ann_p;
             decimal dt_ann = 0;
             decimal dt_cumul = 0;
-            int mois_premiere_annee, c_mois;
-            c_mois = objBien.DateDebutAmort.Day;
+            int mois_premiere_annee, jour;
+            jour = objBien.DateDebutAmort.Day;
             mois_premiere_annee = 0;
             // Months charged in the first year, by the same 15th rule. A start at 10 Apr gives 9
             // months, a start at 20 Apr gives 8.
-            if (c_mois <= 15)
+            if (jour <= 15)
             {
                 mois_premiere_annee = 12 - (objBien.DateDebutAmort.Month - 1);
             }
@@ -708,14 +708,14 @@ namespace torrizo.Biz
             int anne_debut = 0;
             int anne_fin = 0;
 
-            int anne_d, new_mois, c_mois, kk;
+            int anne_d, new_mois, jour, kk;
             anne_d = bien.DateDebutAmort.Year;
             new_mois = bien.DateDebutAmort.Month;
-            c_mois = bien.DateDebutAmort.Day;
+            jour = bien.DateDebutAmort.Day;
             // This uses a different start rule from CreateAmort: a day of 15 or later moves to the
             // next month, and a start from the 15th of December moves the whole schedule to the
             // next year.
-            if (c_mois >= 15)
+            if (jour >= 15)
             {
                 new_mois += 1;
             }
@@ -823,9 +823,9 @@ namespace torrizo.Biz
             torrizo.Biz.Bien myBien = myBienDML.GetBienObject(parentId);
             Bien_Amort objAmort = new Bien_Amort();
             List<Bien_Amort> objAmortSetBase = GetOriginalAmortSet(myBien.Id);
-            int anne_debut, new_mois, c_mois;
+            int anne_debut, new_mois, jour;
             new_mois = myBien.DateDebutAmort.Month;
-            c_mois = myBien.DateDebutAmort.Day;
+            jour = myBien.DateDebutAmort.Day;
             SetProlong(myBien, objAmortSetBase);
             SetRevision(myBien, objAmortSetBase);
             Bien_CessionDML myBienCessionDML = new Bien_CessionDML();
@@ -850,17 +850,17 @@ namespace torrizo.Biz
                         {
                             anne_debut = Convert.ToInt32(Date_cession.Substring(0, 4));
                             new_mois = Convert.ToInt32(Date_cession.Substring(5, 2));
-                            c_mois = Convert.ToInt32(Date_cession.Substring(8, 2));
+                            jour = Convert.ToInt32(Date_cession.Substring(8, 2));
                         }
                         else
                         {
-                            c_mois = Convert.ToInt32(Date_cession.Substring(0, 2));
+                            jour = Convert.ToInt32(Date_cession.Substring(0, 2));
                             new_mois = Convert.ToInt32(Date_cession.Substring(3, 2));
                             anne_debut = Convert.ToInt32(Date_cession.Substring(6, 4));
                         }
 
 
-                        if (c_mois <= 15)
+                        if (jour <= 15)
                         {
                             new_mois -= 1;
                         }
@@ -914,8 +914,8 @@ namespace torrizo.Biz
                         bool yearFirst = tabDate[0].Length == 4;
                         int year = Convert.ToInt32(yearFirst ? Date_cession.Substring(0, 4) : Date_cession.Substring(6, 4));
                         new_mois = Convert.ToInt32(Date_cession.Substring(yearFirst ? 5 : 3, 2));
-                        c_mois = Convert.ToInt32(Date_cession.Substring(yearFirst ? 8 : 0, 2));
-                        if (c_mois >= 15)
+                        jour = Convert.ToInt32(Date_cession.Substring(yearFirst ? 8 : 0, 2));
+                        if (jour >= 15)
                         {
                             new_mois += 1;
                         }
