@@ -402,8 +402,8 @@ namespace torrizo.Biz
         public void FillOrderId()
         {
             string id = string.Empty;
-            int parentId = 0;
-            string OrderId = string.Empty;
+            int rowId = 0;
+            string parentId = string.Empty;
             int OrderID = 0;
             DataTable dt = new DataTable();
             string strSelectQry = "Select * from " + TableName;
@@ -416,11 +416,11 @@ namespace torrizo.Biz
                 foreach (DataRow dr in dt.Rows)
                 {
                     id = dr["Id"].ToString();
-                    parentId = Convert.ToInt32(id);
-                    OrderId = dr["ParentId"].ToString();
-                    int index = OrderId.Length;
+                    rowId = Convert.ToInt32(id);
+                    parentId = dr["ParentId"].ToString();
+                    int index = parentId.Length;
                     OrderID = Convert.ToInt32(id.Substring(index));
-                    string strUpdateQry = "UPDATE " + TableName + " SET OrderId = " + OrderID + " Where Id = " + parentId;
+                    string strUpdateQry = "UPDATE " + TableName + " SET OrderId = " + OrderID + " Where Id = " + rowId;
                     RequestSet.Add(strUpdateQry);  
                 }
             }
