@@ -1,5 +1,6 @@
 using System;
 using Infragistics.Win.UltraWinGrid;
+using torrizo.Tools;
 
 /// <summary>
 /// Mirror of DebitTotalsSummary: sums Montant only over rows whose Sens is 0.
@@ -53,7 +54,7 @@ public class CreditTotalsSummary : Infragistics.Win.UltraWinGrid.ICustomSummaryC
             if ((row.GetCellValue(summarySettings.SourceColumn.Band.Columns["Sens"]) != System.DBNull.Value))
             {
                 sens = (int)row.GetCellValue(summarySettings.SourceColumn.Band.Columns["Sens"]);
-                if (sens == 0 &&
+                if (sens == (int)EnumSens.Credit &&
                     (row.GetCellValue(summarySettings.SourceColumn.Band.Columns["Montant"]) != System.DBNull.Value))
                 {
                     credit = (decimal)row.GetCellValue(summarySettings.SourceColumn.Band.Columns["Montant"]);

@@ -1,5 +1,6 @@
 using System;
 using Infragistics.Win.UltraWinGrid;
+using torrizo.Tools;
 
 /// <summary>
 /// Footer calculator for the grid that sums Montant over rows whose Sens is 1; other rows add
@@ -56,7 +57,7 @@ public class DebitTotalsSummary : Infragistics.Win.UltraWinGrid.ICustomSummaryCa
             if ((row.GetCellValue(summarySettings.SourceColumn.Band.Columns["Sens"]) != System.DBNull.Value))
             {
                 sens = (int)row.GetCellValue(summarySettings.SourceColumn.Band.Columns["Sens"]);
-                if (sens == 1 &&
+                if (sens == (int)EnumSens.Debit &&
                     (row.GetCellValue(summarySettings.SourceColumn.Band.Columns["Montant"]) != System.DBNull.Value))
                 {
                     // Montant must hold a boxed decimal; an int or double here throws and the row

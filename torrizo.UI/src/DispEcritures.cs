@@ -948,12 +948,12 @@ namespace torrizo.UI
                             // mapping as the Sens drop-down (0 Credit, 1 Debit). Fictive rows feed
                             // produits (credit) and charges (debit) instead of the debit and
                             // credit totals.
-                            if (sens == 0)
+                            if (sens == (int)EnumSens.Credit)
                                 credit = credit + amount;
                             else
                                 debit = debit + amount;
                         }
-                        else if (sens == 0)
+                        else if (sens == (int)EnumSens.Credit)
                         {
                             decProdCredit += amount;
                         }

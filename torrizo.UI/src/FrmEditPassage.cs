@@ -203,9 +203,9 @@ namespace torrizo.UI
             {
                 // Sens 0 maps to Credit and Sens 1 maps to Debit. Any other Sens value leaves both
                 // sides at zero even when Montant is nonzero.
-                if (objDataDml.objData.Sens == 0)
+                if (objDataDml.objData.Sens == (int)EnumSens.Credit)
                     objDataDml.objData.Credit = objDataDml.objData.Montant;
-                else if (objDataDml.objData.Sens == 1)
+                else if (objDataDml.objData.Sens == (int)EnumSens.Debit)
                     objDataDml.objData.Debit = objDataDml.objData.Montant;
             }
             if (Valid)
@@ -374,12 +374,12 @@ namespace torrizo.UI
                 // previous value and Montant becomes 0. If both are nonzero, Debit wins.
                 if (objDataDml.objData.Debit != 0)
                 {
-                    objDataDml.objData.Sens = 1;
+                    objDataDml.objData.Sens = (int)EnumSens.Debit;
                     objDataDml.objData.Montant = objDataDml.objData.Debit;
                 }
                 else if (objDataDml.objData.Credit != 0)
                 {
-                    objDataDml.objData.Sens = 0;
+                    objDataDml.objData.Sens = (int)EnumSens.Credit;
                     objDataDml.objData.Montant = objDataDml.objData.Credit;
                 }
                 else

@@ -607,7 +607,7 @@ namespace torrizo.UI
 
                 // Sens 0 means credit: the amount moves to Credit and Debit is zeroed. Any other
                 // Sens is a debit. Exactly one side ever carries Montant.
-                if (row.Sens == 0)
+                if (row.Sens == (int)EnumSens.Credit)
                 {
 
                     row.Credit = row.Montant;

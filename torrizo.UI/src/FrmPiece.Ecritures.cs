@@ -327,10 +327,9 @@ namespace torrizo.UI
             rowEcriture.Sens = objEcriture.Sens;
             rowEcriture.Montant = objEcriture.Montant;
 
-            // Here the direction is tested against the literal 0, while PieceFillObjEcriture and
-            // GetSolde test against Sens.Crediteur. Both tests put Montant on the credit side for
-            // the same rows only while Crediteur equals 0.
-            if (rowEcriture.Sens == 0)
+            // Same direction test as PieceFillObjEcriture and GetSolde: a credit line puts Montant
+            // on the credit side.
+            if (rowEcriture.Sens == (int)EnumSens.Credit)
             {
                 rowEcriture.Debit = 0; rowEcriture.Credit = objEcriture.Montant;
             }

@@ -520,8 +520,8 @@ namespace torrizo.UI
             var editorSens = new UltraComboEditor();
             // The stored Sens value is 0 for Credit and 1 for Debit, matching the tests in
             // SetAfterInsert and SetAfterUpdate.
-            editorSens.Items.Add(0, "Credit");
-            editorSens.Items.Add(1, "Debit");
+            editorSens.Items.Add((int)EnumSens.Credit, "Credit");
+            editorSens.Items.Add((int)EnumSens.Debit, "Debit");
             editorSens.ReadOnly = true;
             cmbSens.EditorComponent = editorSens;
         }
@@ -585,11 +585,11 @@ namespace torrizo.UI
 
             if (Solde > 0)  // Creditor
             {
-                row.Cells["Sens"].Value = 0;
+                row.Cells["Sens"].Value = (int)EnumSens.Credit;
             }
             else
             {
-                row.Cells["Sens"].Value = 1;
+                row.Cells["Sens"].Value = (int)EnumSens.Debit;
             }
             row.Cells["Montant"].Value = Math.Abs(Solde);
 
@@ -682,7 +682,7 @@ namespace torrizo.UI
 
             // Montant and Sens are the values the user edits; Debit and Credit are derived from
             // them each time the row is updated, so exactly one of the two is non-zero.
-            if ((int)row.Cells["Sens"].Value == 1)
+            if ((int)row.Cells["Sens"].Value == (int)EnumSens.Debit)
             {
                 row.Cells["Debit"].Value = row.Cells["Montant"].Value;
                 row.Cells["Credit"].Value = 0;

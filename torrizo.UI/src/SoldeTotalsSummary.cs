@@ -1,5 +1,6 @@
 using System;
 using Infragistics.Win.UltraWinGrid;
+using torrizo.Tools;
 
 
 /// <summary>
@@ -59,7 +60,7 @@ public class SoldeTotalsSummary : Infragistics.Win.UltraWinGrid.ICustomSummaryCa
                 // Reads through row.Cells rather than GetCellValue; both must give the same Sens
                 // for the null check above to match.
                 sens = (int)row.Cells["Sens"].Value;
-                if (sens == 0)
+                if (sens == (int)EnumSens.Credit)
                 {
 
                     if ((row.GetCellValue(summarySettings.SourceColumn.Band.Columns["Montant"]) != System.DBNull.Value))
@@ -70,7 +71,7 @@ public class SoldeTotalsSummary : Infragistics.Win.UltraWinGrid.ICustomSummaryCa
                     
                     }
                 }
-                else if ((sens == 1) &&
+                else if ((sens == (int)EnumSens.Debit) &&
                     (row.GetCellValue(summarySettings.SourceColumn.Band.Columns["Montant"]) != System.DBNull.Value))
                 {
                     debit = debit + (decimal)row.Cells["Montant"].Value;

@@ -564,7 +564,7 @@ namespace torrizo.UI
                     }
                     // Sens 0 means credit and any other value means debit. The other side is
                     // zeroed, so a line never carries both.
-                    if (row.Sens == 0)
+                    if (row.Sens == (int)EnumSens.Credit)
                     {
                         row.Credit = row.Montant;
                         row.Debit = 0;

@@ -75,7 +75,7 @@ namespace torrizo.UI
 
             // Sens 0 means credit, and any other value means debit. The amount goes to one side
             // and the other side is zeroed.
-            if (objEcriture.Sens == 0)
+            if (objEcriture.Sens == (int)EnumSens.Credit)
             {
                 objEcriture.Debit = 0;
                 objEcriture.Credit = objEcriture.Montant;
@@ -168,7 +168,7 @@ namespace torrizo.UI
             objRow.Montant = objEcriture.Montant;
             // Debit and Credit are derived from Sens here. PieceRefreshUpdate instead copies them
             // from the entry as given.
-            if (objRow.Sens == 0)
+            if (objRow.Sens == (int)EnumSens.Credit)
             {
                 objRow.Debit = 0;
                 objRow.Credit = objEcriture.Montant;
@@ -334,7 +334,7 @@ namespace torrizo.UI
             {
                 if (dr.RowState == System.Data.DataRowState.Deleted)
                     continue;
-                if (dr.Sens == 0)
+                if (dr.Sens == (int)EnumSens.Credit)
                 {
                     dcRow1 += dr.Montant;
                 }
@@ -392,14 +392,14 @@ namespace torrizo.UI
                     objEcriture.Credit = Math.Abs(objTotDebit.totals - objTotCredit.totals);
                     objEcriture.Debit = 0;
                     objEcriture.Montant = objEcriture.Credit;
-                    objEcriture.Sens = 0;
+                    objEcriture.Sens = (int)EnumSens.Credit;
                 }
                 else if (objTotCredit.totals > objTotDebit.totals)
                 {
                     objEcriture.Debit = Math.Abs(objTotCredit.totals - objTotDebit.totals);
                     objEcriture.Credit = 0;
                     objEcriture.Montant = objEcriture.Debit;
-                    objEcriture.Sens = 1;
+                    objEcriture.Sens = (int)EnumSens.Debit;
                 }
                 else
                 {
@@ -408,7 +408,7 @@ namespace torrizo.UI
                     objEcriture.Credit = 0;
                     objEcriture.Debit = 0;
                     objEcriture.Montant = 0;
-                    objEcriture.Sens = 1;
+                    objEcriture.Sens = (int)EnumSens.Debit;
                 }
 
                 // Clears any earlier grid error before the editor opens.

@@ -435,9 +435,9 @@ namespace torrizo.UI
             row.Cells["Jour"].Value = _piece.Jour;
             row.Cells["Type"].Value = 0;
             if (montant > 0)
-                row.Cells["Sens"].Value = 0;
+                row.Cells["Sens"].Value = (int)EnumSens.Credit;
             else
-                row.Cells["Sens"].Value = 1;
+                row.Cells["Sens"].Value = (int)EnumSens.Debit;
             row.Cells["Montant"].Value = Math.Abs(montant);
             row.Cells["ParentId"].Value = 0;
             // JrnType 0 marks an opening-balance journal; ExerciceOuverture then holds the gap in
@@ -520,7 +520,7 @@ namespace torrizo.UI
             }
             // Sens is taken as an int: 1 puts Montant in Debit and anything else puts it in
             // Credit, keeping exactly one of the two columns non-zero.
-            if ((int)row.Cells["Sens"].Value == 1)
+            if ((int)row.Cells["Sens"].Value == (int)EnumSens.Debit)
             {
                 row.Cells["Debit"].Value = row.Cells["Montant"].Value;
                 row.Cells["Credit"].Value = 0;
