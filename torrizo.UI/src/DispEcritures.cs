@@ -2122,17 +2122,17 @@ namespace torrizo.UI
                         break;
 
                     case 1:
-                        if (objPiece.JrnType == 1)
+                        if (objPiece.JrnType == (int)TypeJrn.Achats)
                         {
                             currentType = 1;
                             SetDataFilter(currentType);
                         }
-                        else if (objPiece.JrnType == 6)
+                        else if (objPiece.JrnType == (int)TypeJrn.Ventes)
                         {
                             currentType = 2;
                             SetDataFilter(currentType);
                         }
-                        else if ((objPiece.JrnType == 2) || (objPiece.JrnType == 3) || (objPiece.JrnType == 0))
+                        else if ((objPiece.JrnType == (int)TypeJrn.Banques) || (objPiece.JrnType == (int)TypeJrn.Caisses) || (objPiece.JrnType == (int)TypeJrn.A_Nouveaux))
                         {
                             currentType = 3;
                             SetDataFilter(currentType);

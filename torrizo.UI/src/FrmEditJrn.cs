@@ -256,7 +256,7 @@ namespace torrizo.UI
             objDataDml.objData.DossierId    = TorrizoTools.objDossierDML.objData.Id;
             objDataDml.objData.Name         = "";
             objDataDml.objData.ArName       = "";
-            objDataDml.objData.Type     = 0;
+            objDataDml.objData.Type     = (int)TypeJrn.A_Nouveaux;
             // "#" marks a journal without a counterpart account; ContrepartieActivate and Valider
             // both treat it the same as an empty value.
             objDataDml.objData.ContrePartie = "#";
@@ -336,7 +336,7 @@ namespace torrizo.UI
                 
                 // Journal type 2 reads the chart of accounts with Nature 3; every other type, in
                 // practice type 3 since only types 2 and 3 get here, reads Nature 4.
-                if (this.objDataDml.objData.Type == 2)// Trésor
+                if (this.objDataDml.objData.Type == (int)TypeJrn.Banques)// Trésor
                 {
                     i = 3;
                 }

@@ -749,7 +749,7 @@ namespace torrizo.UI
 
                     // JrnType 0 marks the lines as opening entries. ExerciceOuverture is the gap
                     // between the folder's fiscal year and the piece's year.
-                    if (_piece.JrnType == 0)
+                    if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
                     {
                         ecriture.IsOuverture = true;
                         ecriture.ExerciceOuverture = TorrizoTools.objDossierDML.objData.Exercice - _piece.Date.Year;

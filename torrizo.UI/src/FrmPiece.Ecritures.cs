@@ -204,7 +204,7 @@ namespace torrizo.UI
             // never reaches the editor.
             objEcriture.ParentId = 0;
 
-            if (_piece.JrnType == 0)
+            if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
             {
                 objEcriture.IsOuverture = true;
                 // ExerciceOuverture is the gap in years between the file's fiscal year and the
@@ -275,7 +275,7 @@ namespace torrizo.UI
 
             // A journal of type 0 is treated as an opening journal. Every line written for it is
             // flagged IsOuverture, with the year gap computed as in PieceFillObjEcriture.
-            if (_piece.JrnType == 0)
+            if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
             {
                 rowEcriture.IsOuverture = true;
                 rowEcriture.ExerciceOuverture = ((int)TorrizoTools.objDossierDML.objData.Exercice) - _piece.Date.Year;
@@ -397,7 +397,7 @@ namespace torrizo.UI
                     rowUpdate.ParentId = 0;
                     rowUpdate.CptParentId = 0;
 
-                    if (_piece.JrnType == 0)
+                    if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
                     {
                         rowUpdate.IsOuverture = true;
                         rowUpdate.ExerciceOuverture = ((int)TorrizoTools.objDossierDML.objData.Exercice) -

@@ -595,7 +595,7 @@ namespace torrizo.UI
 
             row.Cells["ParentId"].Value = 0;
 
-            if (_piece.JrnType == 0)
+            if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
             {
                 row.Cells["IsOuverture"].Value = true;
                 // For an opening journal (JrnType 0), ExerciceOuverture holds the gap between the
@@ -657,7 +657,7 @@ namespace torrizo.UI
             row.Cells["Type"].Value = 0;
             row.Cells["ParentId"].Value = 0;
 
-            if (_piece.JrnType == 0)
+            if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
             {
                 row.Cells["IsOuverture"].Value = true;
                 row.Cells["ExerciceOuverture"].Value = (TorrizoTools.objDossierDML.objData.Exercice - _piece.Date.Year);

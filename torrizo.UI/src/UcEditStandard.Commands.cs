@@ -672,7 +672,7 @@ namespace torrizo.UI
                         // Journal type 0 marks opening entries. Their opening offset is the folder
                         // year minus the piece year; for example, a piece dated one year before
                         // the folder year gives 1.
-                        if (_piece.JrnType == 0)
+                        if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
                         {
                             ecriture.IsOuverture = true;
                             ecriture.ExerciceOuverture = TorrizoTools.objDossierDML.objData.Exercice - _piece.Date.Year;

@@ -48,7 +48,7 @@ namespace torrizo.UI
             objEcriture.Type = 0;
             objEcriture.ParentId = 0;
 
-            if (_piece.JrnType == 0)
+            if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
             {
                 objEcriture.IsOuverture = true;
                 // This is the offset between the dossier's exercice and the voucher year. For
@@ -120,7 +120,7 @@ namespace torrizo.UI
             objRow.JrnId = _piece.JrnId;
             objRow.Type = 0;
             objRow.ParentId = 0;
-            if (_piece.JrnType == 0)
+            if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
             {
                 objRow.IsOuverture = true;
                 objRow.ExerciceOuverture = TorrizoTools.objDossierDML.objData.Exercice - _piece.Date.Year;
