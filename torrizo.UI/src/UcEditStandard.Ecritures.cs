@@ -228,7 +228,7 @@ namespace torrizo.UI
                         objRow.Type = 0;
                         objRow.ParentId = 0;
                         objRow.CptParentId = 0;
-                        if (_piece.JrnType == 0)
+                        if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
                         {
                             objRow.IsOuverture = true;
                             objRow.ExerciceOuverture = TorrizoTools.objDossierDML.objData.Exercice - _piece.Date.Year;

@@ -443,7 +443,7 @@ namespace torrizo.UI
             // JrnType 0 marks an opening-balance journal; ExerciceOuverture then holds the gap in
             // years between the file's fiscal year and the piece date, for example 2 when the file
             // year is two years after the piece year.
-            if (_piece.JrnType == 0)
+            if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
             {
                 row.Cells["IsOuverture"].Value = true;
                 row.Cells["ExerciceOuverture"].Value = TorrizoTools.objDossierDML.objData.Exercice - _piece.Date.Year;
@@ -492,7 +492,7 @@ namespace torrizo.UI
             row.Cells["DossierId"].Value = TorrizoTools.objDossierDML.objData.DossierId;
             row.Cells["Type"].Value = 0;
             row.Cells["ParentId"].Value = 0;
-            if (_piece.JrnType == 0)
+            if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
             {
                 row.Cells["IsOuverture"].Value = true;
                 row.Cells["ExerciceOuverture"].Value = TorrizoTools.objDossierDML.objData.Exercice - _piece.Date.Year;
