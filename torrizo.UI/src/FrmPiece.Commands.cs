@@ -743,7 +743,7 @@ namespace torrizo.UI
                     else
                         ecriture.SectionId = _piece.SectionId.Trim(); 
 
-                    ecriture.Type = 0;
+                    ecriture.Type = (int)TypeEcritureStand.Standard;
                     ecriture.ParentId = 0;
                     ecriture.CptParentId = 0;
 

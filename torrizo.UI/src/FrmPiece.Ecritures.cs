@@ -199,7 +199,7 @@ namespace torrizo.UI
 
             objEcriture.JrnId = _piece.JrnId;
             objEcriture.Date = _piece.Date;
-            objEcriture.Type = 0;
+            objEcriture.Type = (int)TypeEcritureStand.Standard;
             // ParentId is read from the grid above and then reset to 0 here, so the grid value
             // never reaches the editor.
             objEcriture.ParentId = 0;
@@ -270,7 +270,7 @@ namespace torrizo.UI
             rowEcriture.Mois = _piece.Mois;
             rowEcriture.Jour = _piece.Jour;
             rowEcriture.JrnId = _piece.JrnId;
-            rowEcriture.Type = 0;
+            rowEcriture.Type = (int)TypeEcritureStand.Standard;
             rowEcriture.ParentId = 0;
 
             // A journal of type 0 is treated as an opening journal. Every line written for it is
@@ -393,7 +393,7 @@ namespace torrizo.UI
                     rowUpdate.Exercice = _piece.Exercice;
                     rowUpdate.Mois = _piece.Mois;
                     rowUpdate.Jour = _piece.Jour;
-                    rowUpdate.Type = 0;
+                    rowUpdate.Type = (int)TypeEcritureStand.Standard;
                     rowUpdate.ParentId = 0;
                     rowUpdate.CptParentId = 0;
 
@@ -531,7 +531,7 @@ namespace torrizo.UI
                 Ecriture objEcriture = new Ecriture();
                 objEcriture.OrderId = 0;
                 objEcriture.Id = 0;
-                objEcriture.Type = 0;
+                objEcriture.Type = (int)TypeEcritureStand.Standard;
                 objEcriture.Echeance = 0;
                 objEcriture.ParentId = 0;
                 objEcriture.OptionsSaisie = 0;

@@ -581,7 +581,7 @@ namespace torrizo.UI
             row.Cells["Exercice"].Value = _piece.Exercice;
             row.Cells["Mois"].Value = _piece.Mois;
             row.Cells["Jour"].Value = _piece.Jour;
-            row.Cells["Type"].Value = 0;
+            row.Cells["Type"].Value = (int)TypeEcritureStand.Standard;
 
             if (Solde > 0)  // Creditor
             {
@@ -654,7 +654,7 @@ namespace torrizo.UI
             // account re-types the line.
             row.Cells["TypeTier"].Value = objDataDml.GetCompteNature(row.Cells["CompteId"].Value.ToString());
             row.Cells["DossierId"].Value = TorrizoTools.objDossierDML.objData.DossierId;
-            row.Cells["Type"].Value = 0;
+            row.Cells["Type"].Value = (int)TypeEcritureStand.Standard;
             row.Cells["ParentId"].Value = 0;
 
             if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)

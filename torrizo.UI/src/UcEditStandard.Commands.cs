@@ -666,7 +666,7 @@ namespace torrizo.UI
                         ecriture.Exercice = _piece.Exercice;
                         ecriture.Mois = _piece.Mois;
                         ecriture.Jour = _piece.Jour;
-                        ecriture.Type = 0;
+                        ecriture.Type = (int)TypeEcritureStand.Standard;
                         ecriture.ParentId = 0;
                         ecriture.CptParentId = 0;
                         // Journal type 0 marks opening entries. Their opening offset is the folder

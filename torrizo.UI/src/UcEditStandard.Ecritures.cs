@@ -45,7 +45,7 @@ namespace torrizo.UI
            
             // Type and ParentId are reset to 0 after the grid copy, so the ParentId read from the
             // row above never reaches the entry.
-            objEcriture.Type = 0;
+            objEcriture.Type = (int)TypeEcritureStand.Standard;
             objEcriture.ParentId = 0;
 
             if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
@@ -118,7 +118,7 @@ namespace torrizo.UI
             objRow.Mois = _piece.Mois;
             objRow.Jour = _piece.Jour;
             objRow.JrnId = _piece.JrnId;
-            objRow.Type = 0;
+            objRow.Type = (int)TypeEcritureStand.Standard;
             objRow.ParentId = 0;
             if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
             {
@@ -225,7 +225,7 @@ namespace torrizo.UI
                         objRow.Exercice = _piece.Exercice;
                         objRow.Mois = _piece.Mois;
                         objRow.Jour = _piece.Jour;                        
-                        objRow.Type = 0;
+                        objRow.Type = (int)TypeEcritureStand.Standard;
                         objRow.ParentId = 0;
                         objRow.CptParentId = 0;
                         if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
@@ -357,7 +357,7 @@ namespace torrizo.UI
                 Ecriture objEcriture = new Ecriture();
                 objEcriture.OrderId = 0;
                 objEcriture.Id = 0;
-                objEcriture.Type = 0;
+                objEcriture.Type = (int)TypeEcritureStand.Standard;
                 objEcriture.Echeance = 0;
                 objEcriture.ParentId = 0;
                 objEcriture.OptionsSaisie = 0;

@@ -433,7 +433,7 @@ namespace torrizo.UI
             row.Cells["Exercice"].Value = _piece.Exercice;
             row.Cells["Mois"].Value = _piece.Mois;
             row.Cells["Jour"].Value = _piece.Jour;
-            row.Cells["Type"].Value = 0;
+            row.Cells["Type"].Value = (int)TypeEcritureStand.Standard;
             if (montant > 0)
                 row.Cells["Sens"].Value = (int)EnumSens.Credit;
             else
@@ -490,7 +490,7 @@ namespace torrizo.UI
             row.Cells["TypeTier"].Value = objDataDml.GetCompteNature(row.Cells["CompteId"].Value.ToString());
 
             row.Cells["DossierId"].Value = TorrizoTools.objDossierDML.objData.DossierId;
-            row.Cells["Type"].Value = 0;
+            row.Cells["Type"].Value = (int)TypeEcritureStand.Standard;
             row.Cells["ParentId"].Value = 0;
             if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
             {
