@@ -1892,15 +1892,15 @@ namespace torrizo.UI
                     row["TierType"] = "";
                     row["TierId"] = "";
                 }
-                else if ((int)row["TypeTier"] == 1 && row["TierId"].ToString() != "#")
+                else if ((int)row["TypeTier"] == (int)TypeTier.Client && row["TierId"].ToString() != "#")
                 {
                     row["TierType"] = DrarezaString.Client;
                 }
-                else if ((int)row["TypeTier"] == 2 && row["TierId"].ToString() != "#")
+                else if ((int)row["TypeTier"] == (int)TypeTier.Fournisseur && row["TierId"].ToString() != "#")
                 {
                     row["TierType"] = DrarezaString.Fournisseur;
                 }
-                else if ((int)row["TypeTier"] == 3 && row["TierId"].ToString() != "#")
+                else if ((int)row["TypeTier"] == (int)TypeTier.Bien && row["TierId"].ToString() != "#")
                 {
                     row["TierType"] = DrarezaString.Bien;
                 }
