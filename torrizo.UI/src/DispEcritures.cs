@@ -1887,7 +1887,7 @@ namespace torrizo.UI
             // Bien. TypeTier is unboxed, so it must be a non-null Int32.
             foreach (DataRow row in objDt.Rows)
             {
-                if ((int)row["TypeTier"] == 0 || row["TierId"].ToString() == "#")
+                if ((int)row["TypeTier"] == (int)TypeTier.Tous || row["TierId"].ToString() == "#")
                 {
                     row["TierType"] = "";
                     row["TierId"] = "";

@@ -212,13 +212,13 @@ namespace torrizo.UI
             #region Tier
             // Type 1 is shown as client and 2 as supplier. Any other type clears the tier, but
             // only when the account itself is valid.
-            if ((iTierType != 1 && iTierType != 2) && iError == 0)
+            if ((iTierType != (int)TypeTier.Client && iTierType != (int)TypeTier.Fournisseur) && iError == 0)
             {
                 e.Row.Cells["TierId"].Value = "";
                 txtTier.Text = string.Empty;
                 lblTier.Text = torrizo.ElbeRel.Properties.DrarezaString.Tier;
             }
-            else if(iTierType==1)
+            else if(iTierType == (int)TypeTier.Client)
             {
                 // This uses a non-short-circuit OR, so both tests always run.
                 if (string.IsNullOrEmpty(e.Row.Cells["TierId"].Value.ToString())
@@ -236,7 +236,7 @@ namespace torrizo.UI
                     lblTier.Text = torrizo.ElbeRel.Properties.DrarezaString.Client;
                 }
             }
-            else if (iTierType == 2)
+            else if (iTierType == (int)TypeTier.Fournisseur)
             {
                 if (string.IsNullOrEmpty(e.Row.Cells["TierId"].Value.ToString())
                     | e.Row.Cells["TierId"].Value == DBNull.Value)
@@ -336,12 +336,12 @@ namespace torrizo.UI
                         iTierType = GetCptTierType(e.Cell.Row.Cells["CompteId"].Value.ToString());
                         e.Cell.Activation = Activation.AllowEdit;
                         drvCurrent.Row.SetColumnError("TierId", "");
-                        if (iTierType == 1)
+                        if (iTierType == (int)TypeTier.Client)
                         {
                             _dtvTier.RowFilter = "TierType = 'C'";
                             e.Cell.Activation = Activation.AllowEdit;
                         }
-                        else if (iTierType == 2)
+                        else if (iTierType == (int)TypeTier.Fournisseur)
                         {
                             _dtvTier.RowFilter = "TierType = 'F'";
                             e.Cell.Activation = Activation.AllowEdit;
@@ -461,12 +461,12 @@ namespace torrizo.UI
                     
 
                     txtCompte.Text = GlobalDml.GetCompteName(objDataGrid.ActiveRow.Cells["CompteId"].Value.ToString());
-                    if (iTierType == 1)
+                    if (iTierType == (int)TypeTier.Client)
                     {
                         txtTier.Text = GlobalDml.GetClientName(objDataGrid.ActiveRow.Cells["TierId"].Value.ToString());
                         lblTier.Text = torrizo.ElbeRel.Properties.DrarezaString.Client;
                     }
-                    else if (iTierType == 2)
+                    else if (iTierType == (int)TypeTier.Fournisseur)
                     {
                         txtTier.Text = GlobalDml.GetFrnName(objDataGrid.ActiveRow.Cells["TierId"].Value.ToString());
                         lblTier.Text = torrizo.ElbeRel.Properties.DrarezaString.Fournisseur;
@@ -605,11 +605,11 @@ namespace torrizo.UI
                 // already filtered when the row is activated.
                 _dtvTier.RowFilter = string.Empty;
                 iTierType = GetCptTierType(objDataGrid.ActiveRow.Cells["CompteId"].Value.ToString());
-                if (iTierType == 1)
+                if (iTierType == (int)TypeTier.Client)
                 {
                     _dtvTier.RowFilter = "TierType = 'C'";
                 }
-                else if (iTierType == 2)
+                else if (iTierType == (int)TypeTier.Fournisseur)
                 {
                     _dtvTier.RowFilter = "TierType = 'F'";
                 }

@@ -376,7 +376,7 @@ namespace torrizo.UI
                 objEcriture.ArDocumentName = _piece.ArDocName;
                 objEcriture.DocumentDate = _piece.Date;
                 objEcriture.CompteId = string.Empty;
-                objEcriture.TypeTier = 0;
+                objEcriture.TypeTier = (int)TypeTier.Tous;
                 // New lines start with the "#" placeholder, which the insert and update callbacks
                 // turn into an empty string.
                 objEcriture.TierId = "#";

@@ -103,7 +103,7 @@ namespace torrizo.UI
             }
             // A valid account that takes no third party clears TierId and resets the third-party
             // caption.
-            if (_intCpt != 1 && _intCpt != 2  && _intCheck == 0)
+            if (_intCpt != (int)TypeTier.Client && _intCpt != (int)TypeTier.Fournisseur  && _intCheck == 0)
             {
                 e.Row.Cells["TierId"].Value = "";
                 txtTier.Text = string.Empty;
@@ -111,7 +111,7 @@ namespace torrizo.UI
             }
             else
             {
-                if (_intCpt == 1)
+                if (_intCpt == (int)TypeTier.Client)
                 {
                     //Client =1
                     if (string.IsNullOrEmpty(e.Row.Cells["TierId"].Value.ToString()) | (e.Row.Cells["TierId"].Value == System.DBNull.Value))
@@ -128,7 +128,7 @@ namespace torrizo.UI
                         lblTier.Text = DrarezaString.Client;
                     }
                 }
-                else if (_intCpt == 2)
+                else if (_intCpt == (int)TypeTier.Fournisseur)
                 {
                     //Fournisseur=2
                     if (string.IsNullOrEmpty(e.Row.Cells["TierId"].Value.ToString()) | (e.Row.Cells["TierId"].Value == System.DBNull.Value))
@@ -223,13 +223,13 @@ namespace torrizo.UI
                             e.Cell.Activation = Activation.AllowEdit;
                             crView.Row.SetColumnError("TierId", "");
                             //Client
-                            if (_intTierType == 1)
+                            if (_intTierType == (int)TypeTier.Client)
                             {
                                 _dtvTier.RowFilter = "TierType = 'C'";
                                 e.Cell.Activation =  Activation.AllowEdit;        
                             }
                             //Fournisseur
-                            else if (_intTierType == 2)
+                            else if (_intTierType == (int)TypeTier.Fournisseur)
                             {
                                 _dtvTier.RowFilter = "TierType = 'F'";
                                 e.Cell.Activation = Activation.AllowEdit;   
@@ -359,12 +359,12 @@ namespace torrizo.UI
                     int _intTierType = GetCptTierType(objDataGrid.ActiveRow.Cells["CompteId"].Value.ToString());
                     txtCompte.Text = _objGlbDml.GetCompteName(objDataGrid.ActiveRow.Cells["CompteId"].Value.ToString());
 
-                    if (_intTierType == 1)
+                    if (_intTierType == (int)TypeTier.Client)
                     {
                         txtTier.Text = _objGlbDml.GetClientName(objDataGrid.ActiveRow.Cells["TierId"].Value.ToString());
                         lblTier.Text = DrarezaString.Client;
                     }
-                    else if (_intTierType == 2)
+                    else if (_intTierType == (int)TypeTier.Fournisseur)
                     {
                         txtTier.Text = _objGlbDml.GetFrnName(objDataGrid.ActiveRow.Cells["TierId"].Value.ToString());
                         lblTier.Text = DrarezaString.Fournisseur;
@@ -488,11 +488,11 @@ namespace torrizo.UI
                 // third-party list matches the account as soon as the line is activated.
                 _dtvTier.RowFilter = string.Empty;
                 int _intTierType = GetCptTierType(objDataGrid.ActiveRow.Cells["CompteId"].Value.ToString());
-                if (_intTierType == 1)
+                if (_intTierType == (int)TypeTier.Client)
                 {
                     _dtvTier.RowFilter = "TierType = 'C'";
                 }
-                else if (_intTierType == 2)
+                else if (_intTierType == (int)TypeTier.Fournisseur)
                 {
                     _dtvTier.RowFilter = "TierType = 'F'";
                 }

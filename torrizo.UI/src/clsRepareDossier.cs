@@ -1454,20 +1454,20 @@ namespace torrizo.UI
                     {
                         // TypeTier 1 looks up a client, 2 a supplier and 3 an asset. Any other
                         // value keeps the name empty and the type 0.
-                        if (Typ == 1)
+                        if (Typ == (int)TypeTier.Client)
                         {
                             TierName = GetClientName(TierID);
-                            TierType = 1;
+                            TierType = (int)TypeTier.Client;
                         }
-                        else if (Typ == 2)
+                        else if (Typ == (int)TypeTier.Fournisseur)
                         {
                             TierName = GetFrnName(TierID);
-                            TierType = 2;
+                            TierType = (int)TypeTier.Fournisseur;
                         }
-                        else if (Typ == 3)
+                        else if (Typ == (int)TypeTier.Bien)
                         {
                             TierName = GetBienName(TierID);
-                            TierType = 3;
+                            TierType = (int)TypeTier.Bien;
                         }
                     }
                     // A null name is turned into an empty string, and single quotes are doubled so
