@@ -74,7 +74,7 @@ namespace torrizo.UI
         {
             // Stays 0 unless the account passes every check, so the customer and supplier branches
             // below run only for a valid account.
-            int _intCpt = 0;
+            int _intTierType = 0;
             DataRowView crView = (DataRowView)e.Row.ListObject;
             int _intCheck = 0;
             if (e.Row.Cells["CompteId"].Value == DBNull.Value)
@@ -97,13 +97,13 @@ namespace torrizo.UI
                 crView.Row.SetColumnError("CompteId", "");
                 // The line keeps this value in TypeTier: 1 is customer, 2 is supplier, and
                 // anything else means no third party.
-                _intCpt = GetCptTierType(e.Row.Cells["CompteId"].Value.ToString());
-                e.Row.Cells["TypeTier"].Value = _intCpt;
+                _intTierType = GetCptTierType(e.Row.Cells["CompteId"].Value.ToString());
+                e.Row.Cells["TypeTier"].Value = _intTierType;
 
             }
             // A valid account that takes no third party clears TierId and resets the third-party
             // caption.
-            if (_intCpt != (int)TypeTier.Client && _intCpt != (int)TypeTier.Fournisseur  && _intCheck == 0)
+            if (_intTierType != (int)TypeTier.Client && _intTierType != (int)TypeTier.Fournisseur  && _intCheck == 0)
             {
                 e.Row.Cells["TierId"].Value = "";
                 txtTier.Text = string.Empty;
@@ -111,7 +111,7 @@ namespace torrizo.UI
             }
             else
             {
-                if (_intCpt == (int)TypeTier.Client)
+                if (_intTierType == (int)TypeTier.Client)
                 {
                     //Client =1
                     if (string.IsNullOrEmpty(e.Row.Cells["TierId"].Value.ToString()) | (e.Row.Cells["TierId"].Value == System.DBNull.Value))
@@ -128,7 +128,7 @@ namespace torrizo.UI
                         lblTier.Text = DrarezaString.Client;
                     }
                 }
-                else if (_intCpt == (int)TypeTier.Fournisseur)
+                else if (_intTierType == (int)TypeTier.Fournisseur)
                 {
                     //Fournisseur=2
                     if (string.IsNullOrEmpty(e.Row.Cells["TierId"].Value.ToString()) | (e.Row.Cells["TierId"].Value == System.DBNull.Value))
