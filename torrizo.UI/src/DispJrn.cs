@@ -179,15 +179,15 @@ namespace torrizo.UI
         {
             if (objDataGrid.dt != null)
             {
-                ((BindingSource)objBindingSource).DataSource = objDataGrid.dt;
-                ((BindingNavigator)bindingNavigator).BindingSource = objBindingSource;
+                objBindingSource.DataSource = objDataGrid.dt;
+                bindingNavigator.BindingSource = objBindingSource;
                 objDataGrid.bindingSource = objBindingSource;
-                ((DataGridView)objDataGrid).DataSource = objDataGrid.bindingSource;
+                objDataGrid.DataSource = objDataGrid.bindingSource;
                             
-                ((DataGridView)objDataGrid).EditMode = DataGridViewEditMode.EditOnEnter;
-                ((DataGridView)objDataGrid).AllowUserToOrderColumns = false;
-                ((DataGridView)objDataGrid).SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-                ((DataGridView)objDataGrid).MultiSelect = false;
+                objDataGrid.EditMode = DataGridViewEditMode.EditOnEnter;
+                objDataGrid.AllowUserToOrderColumns = false;
+                objDataGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+                objDataGrid.MultiSelect = false;
                 ((DataGridView)objDataGrid).Columns["ID"].HeaderText = DrarezaString.Code;
                 DataGridViewColumn dgvID = ((DataGridView)objDataGrid).Columns["ID"];
                 dgvID.ReadOnly = true;
@@ -408,7 +408,7 @@ namespace torrizo.UI
         {
             try
             {
-                ((DataGridView)objDataGrid).Sort(((DataGridView)objDataGrid).Columns[colIndex], ListSortDirection.Ascending);
+                objDataGrid.Sort(((DataGridView)objDataGrid).Columns[colIndex], ListSortDirection.Ascending);
             }
             catch { }
         }
@@ -565,7 +565,7 @@ namespace torrizo.UI
                 {
                     FrmEditJrn objEdit = new FrmEditJrn();
                     DBTools.SetRighToLeft(objEdit);
-                    objEdit.ID = ((DataGridView)objDataGrid).CurrentRow.Cells["ID"].Value.ToString();
+                    objEdit.ID = objDataGrid.CurrentRow.Cells["ID"].Value.ToString();
                     objEdit.EditType = TypeOfEdit.Modification;
                     objEdit.ParentUC = this;
                     objEdit.ShowDialog(this);

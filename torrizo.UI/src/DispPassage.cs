@@ -118,15 +118,15 @@ namespace torrizo.UI
         /// </summary>
         public bool Traitement()
         {
-            if (((torrizo.UC.CustomDataGridView)objDataGrid).dt != null)
+            if (objDataGrid.dt != null)
             {
-                objDataColumn = ((torrizo.UC.CustomDataGridView)objDataGrid).dt.Columns["Id"];
+                objDataColumn = objDataGrid.dt.Columns["Id"];
                 idIndex = objDataColumn.Ordinal;
-                objBindingSource.DataSource =  ((torrizo.UC.CustomDataGridView)objDataGrid).dt;
+                objBindingSource.DataSource =  objDataGrid.dt;
                 bindingNavigator.BindingSource = objBindingSource;
 
-                ((torrizo.UC.CustomDataGridView)objDataGrid).bindingSource = objBindingSource;
-                objDataGrid.DataSource = ((torrizo.UC.CustomDataGridView)objDataGrid).bindingSource;
+                objDataGrid.bindingSource = objBindingSource;
+                objDataGrid.DataSource = objDataGrid.bindingSource;
                 objDataGrid.EditMode = DataGridViewEditMode.EditOnEnter;
 
                 objDataGrid.AllowUserToOrderColumns = false;
@@ -345,13 +345,13 @@ namespace torrizo.UI
             bool isDone = objDataDml.GetDataSet(sqlString, ref objDs);
             if (isDone)
             {
-                ((torrizo.UC.CustomDataGridView)objDataGrid).da = objDataDml.GetDataAdapter(sqlString);
-                ((torrizo.UC.CustomDataGridView)objDataGrid).dt = objDs.Tables[0];
+                objDataGrid.da = objDataDml.GetDataAdapter(sqlString);
+                objDataGrid.dt = objDs.Tables[0];
                 // Traitement binds the table before the totals are computed and before the grid is
                 // loaded.
                 this.Traitement();
                 SetSolde();
-                ((torrizo.UC.CustomDataGridView)objDataGrid).CtrlLoad();
+                objDataGrid.CtrlLoad();
 
                 objDataGrid.Select();
             }

@@ -342,7 +342,7 @@ namespace torrizo.UI
             }
 
             // Total = net + tax. With the numbers above, 1000 + 190 = 1190.
-            TTCTxt.NumericValue = (Convert.ToDecimal(HTTxt.NumericValue) + (decimal)TvaTxt.NumericValue);
+            TTCTxt.NumericValue = (Convert.ToDecimal(HTTxt.NumericValue) + TvaTxt.NumericValue);
         }
         #endregion
 
@@ -677,7 +677,7 @@ namespace torrizo.UI
         {
             // After a manual tax edit, only the total is recomputed. The rate is not reapplied, so
             // the typed tax is kept.
-            TTCTxt.NumericValue = Convert.ToDecimal(HTTxt.NumericValue) + (decimal)TvaTxt.NumericValue;
+            TTCTxt.NumericValue = Convert.ToDecimal(HTTxt.NumericValue) + TvaTxt.NumericValue;
 
         }
 

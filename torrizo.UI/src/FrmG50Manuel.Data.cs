@@ -598,7 +598,7 @@ namespace torrizo.UI
                 // Tax is the rounded base times the rate percent, with decimals cut off. For
                 // example, 15670 at 19 gives 2977.3, which becomes 2977. For a negative base the
                 // truncation goes toward zero, so -2977.3 becomes -2977.
-                decimal montTotalTva = (System.Math.Truncate((decimal)Monttva * (decimal)(TvaTaux / 100)));
+                decimal montTotalTva = (System.Math.Truncate(Monttva * (TvaTaux / 100)));
                 // This direct cast fails if TvaId is null. Codes not listed in the switch are
                 // skipped, so their amounts reach no line and no total.
                 TvaIdLine = (string)dt2.Rows[i]["TvaId"];

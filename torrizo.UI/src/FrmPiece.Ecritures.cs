@@ -209,7 +209,7 @@ namespace torrizo.UI
                 objEcriture.IsOuverture = true;
                 // ExerciceOuverture is the gap in years between the file's fiscal year and the
                 // voucher date. Example: Exercice 2024 with a date in 2023 gives 1.
-                objEcriture.ExerciceOuverture = ((int)TorrizoTools.objDossierDML.objData.Exercice) - _piece.Date.Year;
+                objEcriture.ExerciceOuverture = TorrizoTools.objDossierDML.objData.Exercice - _piece.Date.Year;
             }
             else
             {
@@ -278,7 +278,7 @@ namespace torrizo.UI
             if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
             {
                 rowEcriture.IsOuverture = true;
-                rowEcriture.ExerciceOuverture = ((int)TorrizoTools.objDossierDML.objData.Exercice) - _piece.Date.Year;
+                rowEcriture.ExerciceOuverture = TorrizoTools.objDossierDML.objData.Exercice - _piece.Date.Year;
             }
             else
             {
@@ -400,7 +400,7 @@ namespace torrizo.UI
                     if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
                     {
                         rowUpdate.IsOuverture = true;
-                        rowUpdate.ExerciceOuverture = ((int)TorrizoTools.objDossierDML.objData.Exercice) -
+                        rowUpdate.ExerciceOuverture = TorrizoTools.objDossierDML.objData.Exercice -
                                                         _piece.Date.Year;
                     }
                     else

@@ -200,7 +200,7 @@ namespace torrizo.UI
                         // DataTable.GetChanges returns null when the table has no pending changes,
                         // so reading Rows then throws and the empty catch leaves reactionchange
                         // false. An unmodified detail table therefore closes without a prompt.
-                        System.Data.DataRowCollection rc = ((System.Data.DataTable)_dtAt_Det).GetChanges().Rows;
+                        System.Data.DataRowCollection rc = _dtAt_Det.GetChanges().Rows;
                         if (rc.Count > 0)
                             reactionchange = true;
                     }
@@ -213,7 +213,7 @@ namespace torrizo.UI
                     {
                         // Same null-on-no-changes handling as the purchase branch, applied to the
                         // sales detail table.
-                        System.Data.DataRowCollection rc = ((System.Data.DataTable)_dtVt_Det).GetChanges().Rows;
+                        System.Data.DataRowCollection rc = _dtVt_Det.GetChanges().Rows;
                         if (rc.Count > 0)
                             reactionchange = true;
                     }

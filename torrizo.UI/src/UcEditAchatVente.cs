@@ -283,7 +283,7 @@ namespace torrizo.UI
                 // validation.
                 if (AVobjDataGrid.Rows.Count == 0)
                 {
-                    errorProvider1.SetError((System.Windows.Forms.Control)AVobjDataGrid, DrarezaMessage.ErrorZoneInvalide);
+                    errorProvider1.SetError(AVobjDataGrid, DrarezaMessage.ErrorZoneInvalide);
                     return;
                 }
 
