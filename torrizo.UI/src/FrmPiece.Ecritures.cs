@@ -503,7 +503,7 @@ namespace torrizo.UI
         /// </summary>
         private decimal GetSolde()
         {
-            decimal sum1 = 0, sum2 = 0;
+            decimal totalDebit = 0, totalCredit = 0;
 
             foreach (EcrituresRow item in _dtEcrt)
             {
@@ -511,15 +511,15 @@ namespace torrizo.UI
                     continue;
                 if (item.Sens == (int)EnumSens.Credit)
                 {
-                    sum2 = sum2 + item.Montant;
+                    totalCredit = totalCredit + item.Montant;
                 }
                 else
                 {
-                    sum1 = sum1 + item.Montant;
+                    totalDebit = totalDebit + item.Montant;
                 }
             }
 
-            return (sum1 - sum2);
+            return (totalDebit - totalCredit);
         }
 
         #region Ajouter & Modifier

@@ -328,23 +328,23 @@ namespace torrizo.UI
         /// </summary>
         private decimal GetSolde()
         {
-            decimal dcRow = 0;
-            decimal dcRow1 = 0;
+            decimal totalDebit = 0;
+            decimal totalCredit = 0;
             foreach (DtSet.EcrituresRow dr in _dtEcrt)
             {
                 if (dr.RowState == System.Data.DataRowState.Deleted)
                     continue;
                 if (dr.Sens == (int)EnumSens.Credit)
                 {
-                    dcRow1 += dr.Montant;
+                    totalCredit += dr.Montant;
                 }
                 else
                 {
-                    dcRow += dr.Montant;
+                    totalDebit += dr.Montant;
                 }
 
             }
-            return (dcRow - dcRow1);
+            return (totalDebit - totalCredit);
         }
       
         /// <summary>
