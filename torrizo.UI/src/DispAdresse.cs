@@ -960,14 +960,14 @@ namespace torrizo.UI
             {
                 if (objBindingSource.Count > 0)
                 {
-                    FrmEditJrn FrmRtr = new FrmEditJrn();
-                    torrizo.Tools.DBTools.SetRighToLeft(FrmRtr);
+                    FrmEditJrn objEdit = new FrmEditJrn();
+                    torrizo.Tools.DBTools.SetRighToLeft(objEdit);
 
-                    FrmRtr.ID = this.objDataGrid.CurrentRow.Cells["ID"].Value.ToString();
+                    objEdit.ID = this.objDataGrid.CurrentRow.Cells["ID"].Value.ToString();
 
-                    FrmRtr.EditType = torrizo.Tools.TypeOfEdit.Modification;
-                    FrmRtr.ParentUC = this;
-                    FrmRtr.ShowDialog(this);
+                    objEdit.EditType = torrizo.Tools.TypeOfEdit.Modification;
+                    objEdit.ParentUC = this;
+                    objEdit.ShowDialog(this);
 
                     // Read after the dialog closes and before Clear, which resets the position.
                     // The position is restored by index, not by code. If the reload changes row
@@ -992,12 +992,12 @@ namespace torrizo.UI
         {
             try
             {
-                FrmEditJrn FrmRtr = new FrmEditJrn();
-                torrizo.Tools.DBTools.SetRighToLeft(FrmRtr);
+                FrmEditJrn objEdit = new FrmEditJrn();
+                torrizo.Tools.DBTools.SetRighToLeft(objEdit);
 
-                FrmRtr.EditType = torrizo.Tools.TypeOfEdit.Creation;
-                FrmRtr.ParentUC = this;
-                FrmRtr.ShowDialog(this);
+                objEdit.EditType = torrizo.Tools.TypeOfEdit.Creation;
+                objEdit.ParentUC = this;
+                objEdit.ShowDialog(this);
 
                 int pos = objBindingSource.Position;
                 this.objDataGrid.dt.Clear();

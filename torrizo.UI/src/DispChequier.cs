@@ -993,11 +993,11 @@ namespace torrizo.UI
                 // row.
                 if (objBindingSource.Count > 0)
                 {
-                    FrmEditChequier ftah = new FrmEditChequier();
-                    DBTools.SetRighToLeft(ftah);
-                    ftah.ID = objDataGrid.CurrentRow.Cells["ID"].Value.ToString();
-                    ftah.EditType = TypeOfEdit.Modification;
-                    ftah.ShowDialog(this);
+                    FrmEditChequier objEdit = new FrmEditChequier();
+                    DBTools.SetRighToLeft(objEdit);
+                    objEdit.ID = objDataGrid.CurrentRow.Cells["ID"].Value.ToString();
+                    objEdit.EditType = TypeOfEdit.Modification;
+                    objEdit.ShowDialog(this);
                     // The position is saved as a row index, not as a chequebook ID. After the
                     // reload it points to the same index, which holds whatever row now sits there.
                     int a = objBindingSource.Position;
@@ -1015,10 +1015,10 @@ namespace torrizo.UI
         {
             try
             {
-                FrmEditChequier ftah = new FrmEditChequier();
-                DBTools.SetRighToLeft(ftah);
-                ftah.EditType = TypeOfEdit.Creation;
-                ftah.ShowDialog(this);
+                FrmEditChequier objEdit = new FrmEditChequier();
+                DBTools.SetRighToLeft(objEdit);
+                objEdit.EditType = TypeOfEdit.Creation;
+                objEdit.ShowDialog(this);
                 int a = objBindingSource.Position;
                 objDataGrid.dt.Clear();
                 objDataGrid.da.Fill(objDataGrid.dt);
@@ -1045,10 +1045,10 @@ namespace torrizo.UI
         {
             try
             {
-                FrmEditCheques ftah = new FrmEditCheques();
-                DBTools.SetRighToLeft(ftah);
-                ftah.ID = objDataGrid.CurrentRow.Cells["ID"].Value.ToString();
-                ftah.ShowDialog(this);
+                FrmEditCheques objEdit = new FrmEditCheques();
+                DBTools.SetRighToLeft(objEdit);
+                objEdit.ID = objDataGrid.CurrentRow.Cells["ID"].Value.ToString();
+                objEdit.ShowDialog(this);
             }
             catch (Exception ex)
             { }
