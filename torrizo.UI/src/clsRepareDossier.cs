@@ -1629,8 +1629,8 @@ namespace torrizo.UI
             // queued per entry ID.
             for (int c = 0; c < dtm.Rows.Count; c++)
              {
-                 int vv = (int)dtm.Rows[c]["ID"];
-                 qryLst.Add("UPDATE Ecritures SET IsFinance = Yes where Id = " + vv);
+                 int vId = (int)dtm.Rows[c]["ID"];
+                 qryLst.Add("UPDATE Ecritures SET IsFinance = Yes where Id = " + vId);
              }
 
             try
@@ -1942,8 +1942,8 @@ namespace torrizo.UI
             for (int c = 0; c < dtm.Rows.Count; c++)
             {
                 int typ = (int)dtm.Rows[c]["Type"];
-                int vIde = (int)dtm.Rows[c]["ID"];
-                string Cpt3 = dtm.Rows[c]["JrnId"].ToString();
+                int vId = (int)dtm.Rows[c]["ID"];
+                string jrnId = dtm.Rows[c]["JrnId"].ToString();
                 string type = "";
                 if (typ < 10)
                 {
@@ -1958,7 +1958,7 @@ namespace torrizo.UI
                         // snapshot in dtm. That is why this loop runs before the Tresorerie rows
                         // themselves are renumbered.
                         oDmlForAll.InsertUpdateDelete("UPDATE Ecritures SET Type = " + Convert.ToInt32(type) + 
-                                                                " where ParentId= " + vIde + 
+                                                                " where ParentId= " + vId + 
                                                                     " and Type = " + typ);
                     }
                     catch 
@@ -1970,8 +1970,8 @@ namespace torrizo.UI
             for (int c = 0; c < dtm.Rows.Count; c++)
             {
                 int typ = (int)dtm.Rows[c]["Type"];
-                int vIde = (int)dtm.Rows[c]["ID"];
-                string Cpt3 = dtm.Rows[c]["JrnId"].ToString();
+                int vId = (int)dtm.Rows[c]["ID"];
+                string jrnId = dtm.Rows[c]["JrnId"].ToString();
                 string type = "";
                 if (typ < 10)
                 {
@@ -1981,7 +1981,7 @@ namespace torrizo.UI
                     {
                         // Renumbers the treasury row with the same "3"-prefixed value already
                         // given to its entries.
-                        oDmlForAll.InsertUpdateDelete("UPDATE Tresorerie SET Type = " + Convert.ToInt32(type) + " where Id= " + vIde);
+                        oDmlForAll.InsertUpdateDelete("UPDATE Tresorerie SET Type = " + Convert.ToInt32(type) + " where Id= " + vId);
                     }
                     catch 
                     {}
