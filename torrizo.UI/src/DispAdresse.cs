@@ -822,7 +822,7 @@ namespace torrizo.UI
             string s;
 
 
-            if (SearchTypeIndex == 0)
+            if (SearchTypeIndex == (int)searchOnIndex.idIndex)
             {
 
                 foreach (DataRowView row in objBindingSource)

@@ -448,7 +448,7 @@ namespace torrizo.UI
             int i = 0;
 
             int currPos = objBindingSource.Position;
-            if (SearchTypeIndex == 0)
+            if (SearchTypeIndex == (int)searchOnIndex.idIndex)
             {
                 foreach (DataRowView dr in objBindingSource.List)
                 {

@@ -436,7 +436,7 @@ namespace torrizo.UI
 
             int oldPosition = objBindingSource.Position;
 
-            if (SearchTypeIndex == 0)
+            if (SearchTypeIndex == (int)searchOnIndex.idIndex)
             {
                 foreach (DataRow row in objBindingSource.Cast<DataRowView>().Select(v => v.Row))
                 {

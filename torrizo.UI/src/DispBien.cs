@@ -482,7 +482,7 @@ namespace torrizo.UI
             int foundIndex = -1, rowIndex = 0;
             int currentPosition = objBindingSource.Position;
 
-            if (SearchTypeIndex == 0)
+            if (SearchTypeIndex == (int)searchOnIndex.idIndex)
             {
                 foreach (System.Data.DataRow R in objDataGrid.dt.Rows)
                 {

@@ -449,7 +449,7 @@ namespace torrizo.UI
             switch (SearchTypeIndex)
             {
                 // ID
-                case 0:
+                case (int)searchOnIndex.idIndex:
                     foreach (DataRowView r in objBindingSource)
                     {
                         Value = r.Row.ItemArray[this.idIndex].ToString();

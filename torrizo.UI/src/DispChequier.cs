@@ -809,7 +809,7 @@ namespace torrizo.UI
             int index = -1;
             int z = 0;
             int bindexPossition = objBindingSource.Position;
-            if (SearchTypeIndex == 0)
+            if (SearchTypeIndex == (int)searchOnIndex.idIndex)
             {
                 foreach (DataRowView row in objBindingSource)
                 {

@@ -536,7 +536,7 @@ namespace torrizo.UI
             int foundIndex = -1;
             int count = 0;
             int i = objBindingSource.Position;
-            if (SearchTypeIndex == 0)
+            if (SearchTypeIndex == (int)searchOnIndex.idIndex)
             {
                 // Rows are walked in display order, and foundIndex counts rows in that order. An
                 // empty searchStr matches the first row, because StartsWith("") is true.

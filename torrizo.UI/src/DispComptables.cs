@@ -467,7 +467,7 @@ namespace torrizo.UI
       int index = 0;
       int oldPosition = objBindingSource.Position;
 
-      if (SearchTypeIndex == 0)
+      if (SearchTypeIndex == (int)searchOnIndex.idIndex)
       {
         foreach (DataRowView row in objBindingSource)
         {

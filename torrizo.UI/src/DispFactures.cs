@@ -463,7 +463,7 @@ namespace torrizo.UI
             int order = -1;
             int index = 0;
             int current = objBindingSource.Position;
-            if (SearchTypeIndex == 0)
+            if (SearchTypeIndex == (int)searchOnIndex.idIndex)
             {
                 foreach (DataRowView row in objBindingSource)
                 {

@@ -436,7 +436,7 @@ namespace torrizo.UI
             // The match is counted in display order and then used as a BindingSource
             // position. An empty search text matches the first row, because StartsWith("") is true.
             int selectedIndex = this.objBindingSource.Position;
-            if (SearchTypeIndex == 0) // this if search by ID
+            if (SearchTypeIndex == (int)searchOnIndex.idIndex) // this if search by ID
             {
                 foreach (DataRowView dr in this.objBindingSource)
                 {

@@ -402,7 +402,7 @@ namespace torrizo.UI
             gridPosition = objBindingSource.Position;
             // Type 0 searches the code column, and any other value searches the name column. A
             // miss shows an error message.
-            if (SearchTypeIndex == 0)//id
+            if (SearchTypeIndex == (int)searchOnIndex.idIndex)//id
             {
                 foreach (DataRowView dr in objBindingSource)
                 {

@@ -757,7 +757,7 @@ namespace torrizo.UI
             int foundAtPosition = -1;
             int curCount = 0;
             int curPosition = objBindingSource.Position;
-            if (SearchTypeIndex == 0)
+            if (SearchTypeIndex == (int)searchOnIndex.idIndex)
             {
 
                 foreach (DataRowView dataRow in objBindingSource)

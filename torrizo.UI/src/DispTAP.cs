@@ -672,7 +672,7 @@ namespace torrizo.UI
             string strId;
             string strName;
 
-            if (SearchTypeIndex == 0)
+            if (SearchTypeIndex == (int)searchOnIndex.idIndex)
             {
                 // Here idIndex is used as a DataTable column index, but it was taken from the grid
                 // column collection.

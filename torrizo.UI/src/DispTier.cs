@@ -506,7 +506,7 @@ namespace torrizo.UI
             int RowCount = 0;
             int CurrentIndex = objBindingSource.Position;
 
-            if (SearchTypeIndex == 0)
+            if (SearchTypeIndex == (int)searchOnIndex.idIndex)
             {
 
                 foreach (DataRowView dr in objBindingSource)

@@ -480,7 +480,7 @@ namespace torrizo.UI
             int count = 0;
 
             int position = objBindingSource.Position;
-            if (SearchTypeIndex == 0)
+            if (SearchTypeIndex == (int)searchOnIndex.idIndex)
             {
                 foreach (DataRowView dr in objBindingSource)
                 {

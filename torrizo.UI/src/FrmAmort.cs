@@ -602,7 +602,7 @@ namespace torrizo.UI
             int position = objBindingSource.Position;
             string cellText;
 
-            if (SearchTypeIndex == 0) //'ID
+            if (SearchTypeIndex == (int)searchOnIndex.idIndex) //'ID
             {
                 foreach (DataRowView dr in objBindingSource)
                 {
