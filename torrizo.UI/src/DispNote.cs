@@ -128,10 +128,10 @@ namespace torrizo.UI
                 // an empty heading.
                 switch (ParentId)
                 {
-                    case 1: return torrizo.ElbeRel.Properties.DrarezaString.notes + " ( " + ElbeRel.Properties.DrarezaString.Bilan + " )";
-                    case 2: return torrizo.ElbeRel.Properties.DrarezaString.notes + " ( " + ElbeRel.Properties.DrarezaString.TCR + " )";
-                    case 3: return torrizo.ElbeRel.Properties.DrarezaString.notes + " ( " + ElbeRel.Properties.DrarezaString.TableauDesFluxDeTresorerie + " )";
-                    case 4: return torrizo.ElbeRel.Properties.DrarezaString.notes + " ( " + ElbeRel.Properties.DrarezaString.VariationDesCapitauxPropres + " )";
+                    case (int)EnumTypeNote.Bilan: return torrizo.ElbeRel.Properties.DrarezaString.notes + " ( " + ElbeRel.Properties.DrarezaString.Bilan + " )";
+                    case (int)EnumTypeNote.TCR: return torrizo.ElbeRel.Properties.DrarezaString.notes + " ( " + ElbeRel.Properties.DrarezaString.TCR + " )";
+                    case (int)EnumTypeNote.FluxTresorerie: return torrizo.ElbeRel.Properties.DrarezaString.notes + " ( " + ElbeRel.Properties.DrarezaString.TableauDesFluxDeTresorerie + " )";
+                    case (int)EnumTypeNote.CapitauxPropres: return torrizo.ElbeRel.Properties.DrarezaString.notes + " ( " + ElbeRel.Properties.DrarezaString.VariationDesCapitauxPropres + " )";
                     case 5: return torrizo.ElbeRel.Properties.DrarezaString.notes + " ( " + ElbeRel.Properties.DrarezaString.TableauDesImmobilisations + " )";
                     case 6: return torrizo.ElbeRel.Properties.DrarezaString.notes + " ( " + ElbeRel.Properties.DrarezaString.TableauDesAmortiissements + " )";
                     case 7: return torrizo.ElbeRel.Properties.DrarezaString.notes + " ( " + ElbeRel.Properties.DrarezaString.TableauDesPertes + " )";

@@ -86,19 +86,19 @@ namespace torrizo.UI
                     // The boxed integer selects which constructor of DispNote is used and which
                     // notes it shows: 1 for BilanNotes, 2 for TcrNotes, 3 for FluxNotes and 4 for
                     // TcpNotes. Changing these values changes which view opens.
-                    object[] args3 = { 1 };
+                    object[] args3 = { (int)EnumTypeNote.Bilan };
                     type = System.Type.GetType(typeof(DispNote).AssemblyQualifiedName);
                     return (IBase)System.Activator.CreateInstance(type, args3);
                 case EnumObjectToDisp.TcrNotes:
-                    object[] args4 = { 2 };
+                    object[] args4 = { (int)EnumTypeNote.TCR };
                     type = System.Type.GetType(typeof(DispNote).AssemblyQualifiedName);
                     return (IBase)System.Activator.CreateInstance(type, args4);
                 case EnumObjectToDisp.FluxNotes:
-                    object[] args5 = { 3 };
+                    object[] args5 = { (int)EnumTypeNote.FluxTresorerie };
                     type = System.Type.GetType(typeof(DispNote).AssemblyQualifiedName);
                     return (IBase)System.Activator.CreateInstance(type, args5);
                 case EnumObjectToDisp.TcpNotes:
-                    object[] args6 = { 4 };
+                    object[] args6 = { (int)EnumTypeNote.CapitauxPropres };
                     type = System.Type.GetType(typeof(DispNote).AssemblyQualifiedName);
                     return (IBase)System.Activator.CreateInstance(type, args6);
                 case EnumObjectToDisp.Communes:
