@@ -507,7 +507,7 @@ namespace torrizo.UI
             switch (SearchTypeIndex)
             {
                 // Search Code Pers
-                case 0:
+                case (int)searchOnIndex.idIndex:
                     DataRow dr;
                     string str;
                     // This scans the rows in display order and uses that row number as the

@@ -499,7 +499,7 @@ namespace torrizo.UI
 
             switch (SearchTypeIndex)
             {
-                case 0:
+                case (int)searchOnIndex.idIndex:
                     {
                         foreach (DataRowView rows in this.objBindingSource)
                         {
