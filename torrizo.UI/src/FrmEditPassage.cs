@@ -654,7 +654,7 @@ namespace torrizo.UI
             // left unchanged.
             switch (objDataDml.objData.TypeTier)
             {
-                case 1:
+                case (int)TypeTier.Client:
                     TierLbl.Text = DrarezaString.TierClient;
                     if (CultureInfo.CurrentUICulture.Name == FRENCH)
                     {
@@ -665,7 +665,7 @@ namespace torrizo.UI
                         selCommand = "SELECT ID,ArName From Clients WHERE ID <> '#' ORDER BY ID";
                     }
                     break;
-                case 2:
+                case (int)TypeTier.Fournisseur:
                     TierLbl.Text = DrarezaString.TierFrn;
                     if (CultureInfo.CurrentUICulture.Name == FRENCH)
                     {
@@ -847,7 +847,7 @@ namespace torrizo.UI
             // and the calls that follow throw.
             switch (objDataDml.objData.TypeTier)
             {
-                case 1:
+                case (int)TypeTier.Client:
                     if (CultureInfo.CurrentUICulture.Name == FRENCH)
                     {
                         selCommand = "SELECT ID,Name From Clients WHERE ID <> '#' ORDER BY ID";
@@ -858,7 +858,7 @@ namespace torrizo.UI
                     }
                     Search = new FrmSearch(EnumObjectToDisp.Clients, selCommand);
                     break;
-                case 2:
+                case (int)TypeTier.Fournisseur:
                      if (CultureInfo.CurrentUICulture.Name == FRENCH)
                     {
                         selCommand = "SELECT ID,Name From Frns WHERE ID <> '#' ORDER BY ID";
