@@ -463,11 +463,10 @@ namespace torrizo.UI
         protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, System.Windows.Forms.Keys keyData)
         {
             bool isProcessed = false;
-            System.Windows.Forms.Keys keyCode = keyData;
 
             // keyData carries modifier flags. Shift+F2, for example, matches no case and goes to
             // the base handler.
-            switch (keyCode)
+            switch (keyData)
             {
                 case System.Windows.Forms.Keys.F2:
                     objDataGrid.CancelEdit();

@@ -115,9 +115,8 @@ namespace torrizo.UI
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             bool processed = false;
-            Keys k = keyData;
 
-            switch (k)
+            switch (keyData)
             {
                 case Keys.F2:
                     // The grid uses EditOnEnter, so a cell editor may be open. Each shortcut

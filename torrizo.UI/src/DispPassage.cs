@@ -366,8 +366,7 @@ namespace torrizo.UI
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             bool rep = false;
-            Keys key = keyData;
-            switch (key)
+            switch (keyData)
             {
                         // Each toolbar shortcut first cancels any pending cell edit, so a
                         // half-typed amount is dropped instead of being validated and saved by the

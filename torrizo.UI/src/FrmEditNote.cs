@@ -490,8 +490,7 @@ namespace torrizo.UI
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
 		{
 			var resultat = false;
-			var k = keyData;
-			switch (k)
+			switch (keyData)
 			{
 				case Keys.F11:
 					resultat = true;
@@ -514,9 +513,7 @@ namespace torrizo.UI
 		/// </summary>
 		private void Preparation()
 		{
-      var edt = EditType;
-
-			if (edt == TypeOfEdit.Modification) PreparUpdate();
+			if (EditType == TypeOfEdit.Modification) PreparUpdate();
 		}
 
 		/// <summary>
