@@ -33,7 +33,7 @@ namespace torrizo.UI
             decimal taux = 0;
             decimal montvat = 0;
             decimal montttc = 0;
-            int immotype = 0;
+            int typeDoc = 0;
             string sqlInsert = string.Empty; string sqlCondition = string.Empty;
             DataView dataview = new DataView();
             FactureDML fctDML = new FactureDML();
@@ -106,12 +106,12 @@ namespace torrizo.UI
                 taux = (decimal)rowView["TauxTVA"];
                 montvat = (decimal)rowView["MontantTVA"];
                 montttc = (decimal)rowView["MontantTTC"];
-                immotype = (int)rowView["TypeDoc"];
+                typeDoc = (int)rowView["TypeDoc"];
 
                 // TypeDoc 1 rows are credit notes and are stored negated so that they reduce the
                 // period totals. For example, HT 1000, TVA 190 and TTC 1190 become -1000, -190 and
                 // -1190. The rate is left positive.
-                if (immotype == 1)
+                if (typeDoc == 1)
                 {
                     mont = mont * -1;
                     montvat = montvat * -1;
