@@ -182,22 +182,22 @@ namespace torrizo.UI
                     // aliased to Name, so the search form always receives an ID and a Name column.
                     if (System.Globalization.CultureInfo.CurrentUICulture.Name == FRENCH)
                     {
-                        requet = "SELECT ID,Name From Jrns where Type = " + 1 + " ORDER BY ID";
+                        requet = "SELECT ID,Name From Jrns where Type = " + (int)TypeJrn.Achats + " ORDER BY ID";
                     }
                     else
                     {
-                        requet = "SELECT ID,ArName as Name From Jrns where Type = " + 1 + " ORDER BY ID";
+                        requet = "SELECT ID,ArName as Name From Jrns where Type = " + (int)TypeJrn.Achats + " ORDER BY ID";
                     }
 
                     break;
                 case TypeSaisie.Ventes:
                     if (System.Globalization.CultureInfo.CurrentUICulture.Name == FRENCH)
                     {
-                        requet = "SELECT ID,Name From Jrns where Type = " + 6 + " ORDER BY ID";
+                        requet = "SELECT ID,Name From Jrns where Type = " + (int)TypeJrn.Ventes + " ORDER BY ID";
                     }
                     else
                     {
-                        requet = "SELECT ID,ArName as Name From Jrns where Type = " + 6 + " ORDER BY ID";
+                        requet = "SELECT ID,ArName as Name From Jrns where Type = " + (int)TypeJrn.Ventes + " ORDER BY ID";
                     }
 
                     break;
@@ -243,22 +243,22 @@ namespace torrizo.UI
                     case TypeSaisie.Achats:
                         if (System.Globalization.CultureInfo.CurrentUICulture.Name == FRENCH)
                         {
-                            requet = "SELECT ID,Name From Jrns where Type = " + 1 + " ORDER BY ID";
+                            requet = "SELECT ID,Name From Jrns where Type = " + (int)TypeJrn.Achats + " ORDER BY ID";
                         }
                         else
                         {
-                            requet = "SELECT ID,ArName as Name From Jrns where Type = " + 1 + " ORDER BY ID";
+                            requet = "SELECT ID,ArName as Name From Jrns where Type = " + (int)TypeJrn.Achats + " ORDER BY ID";
                         }
 
                         break;
                     case TypeSaisie.Ventes:
                         if (System.Globalization.CultureInfo.CurrentUICulture.Name == FRENCH)
                         {
-                            requet = "SELECT ID,Name From Jrns where Type = " + 6 + " ORDER BY ID";
+                            requet = "SELECT ID,Name From Jrns where Type = " + (int)TypeJrn.Ventes + " ORDER BY ID";
                         }
                         else
                         {
-                            requet = "SELECT ID,ArName as Name From Jrns where Type = " + 6 + " ORDER BY ID";
+                            requet = "SELECT ID,ArName as Name From Jrns where Type = " + (int)TypeJrn.Ventes + " ORDER BY ID";
                         }
 
                         break;
