@@ -440,8 +440,8 @@ namespace torrizo.UI
             {
                 foreach (DataRowView dr in this.objBindingSource)
                 {
-                    string name = dr.Row.ItemArray[idIndex].ToString();
-                    IsFound = name.StartsWith(searchInfo, StringComparison.CurrentCultureIgnoreCase);
+                    string id = dr.Row.ItemArray[idIndex].ToString();
+                    IsFound = id.StartsWith(searchInfo, StringComparison.CurrentCultureIgnoreCase);
                     if (IsFound == true)
                     {
                         index = rowIndex;
@@ -494,8 +494,8 @@ namespace torrizo.UI
                 {
                     foreach (DataGridViewRow dr in objDataGrid.Rows)
                     {
-                        string name = dr.Cells[idIndex].Value.ToString();
-                        IsFound = name.StartsWith(searchInfo, StringComparison.CurrentCultureIgnoreCase);
+                        string id = dr.Cells[idIndex].Value.ToString();
+                        IsFound = id.StartsWith(searchInfo, StringComparison.CurrentCultureIgnoreCase);
                         if (IsFound == true)
                         {
                             index = RowIndex;
