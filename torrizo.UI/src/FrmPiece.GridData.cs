@@ -266,7 +266,7 @@ namespace torrizo.UI
 
         private void PopulatePiece()
         {
-            DataTable objDs = new DataTable();
+            DataTable objDt = new DataTable();
             string strSelect = string.Empty;
             try
             {
@@ -280,13 +280,13 @@ namespace torrizo.UI
                 else
                     strSelect = "SELECT  Distinct PieceId as ID,ArPieceName as Nom From Ecritures where Type = 0 and JrnId = '" + jrnId + "' and IsValid = false  ORDER BY PieceId";
 
-                dml.GetDataTable(strSelect, ref objDs);                
+                dml.GetDataTable(strSelect, ref objDt);                
 
-                objDs.DefaultView.Sort = objDs.Columns[0].ColumnName;
-                objDs.PrimaryKey = new DataColumn[] { objDs.Columns["ID"] };
+                objDt.DefaultView.Sort = objDt.Columns[0].ColumnName;
+                objDt.PrimaryKey = new DataColumn[] { objDt.Columns["ID"] };
 
                 CmbPiece.ValueMember = "ID";
-                CmbPiece.DataSource = objDs;
+                CmbPiece.DataSource = objDt;
                 CmbPiece.DisplayLayout.Bands[0].Columns["ID"].Header.Caption = "Piece";
                 CmbPiece.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
                 CmbPiece.AutoSuggestFilterMode = AutoSuggestFilterMode.StartsWith;
@@ -313,7 +313,7 @@ namespace torrizo.UI
 
         private void PopulateSection()
         {
-            DataTable objDs = new DataTable();
+            DataTable objDt = new DataTable();
             string strSelect = string.Empty;
             try
             {
@@ -323,20 +323,20 @@ namespace torrizo.UI
                     strSelect = "SELECT ID,ArName as Name From Sections WHERE ID <> '#' ORDER BY ID";
 
                 SectionDML objDataDml = new SectionDML();
-                objDataDml.GetDataTable(strSelect, ref objDs);
+                objDataDml.GetDataTable(strSelect, ref objDt);
 
                 // A blank first row lets the section combo show no section.
-                DataRow row = objDs.NewRow();
+                DataRow row = objDt.NewRow();
                 row[0] = "";
                 row[1] = "";
 
-                objDs.Rows.InsertAt(row, 0);
+                objDt.Rows.InsertAt(row, 0);
 
-                objDs.DefaultView.Sort = "[" + objDs.Columns[0].ColumnName + "] asc";
-                objDs.PrimaryKey = new DataColumn[] { objDs.Columns["ID"] };
+                objDt.DefaultView.Sort = "[" + objDt.Columns[0].ColumnName + "] asc";
+                objDt.PrimaryKey = new DataColumn[] { objDt.Columns["ID"] };
 
                 CmbSection.ValueMember = "ID";
-                CmbSection.DataSource = objDs;
+                CmbSection.DataSource = objDt;
             }
             catch
             {
