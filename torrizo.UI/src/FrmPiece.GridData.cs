@@ -232,7 +232,7 @@ namespace torrizo.UI
         }
         private void PopulateJrn()
         {
-            DataTable dsJrns = new DataTable();
+            DataTable dtJrns = new DataTable();
             string strSelect = string.Empty;
             try
             {
@@ -244,15 +244,15 @@ namespace torrizo.UI
                     strSelect = "SELECT ID,ArName as Name From Jrns ORDER BY ID";
 
                 JrnDML objDataDml = new JrnDML();
-                objDataDml.GetDataTable(strSelect, ref dsJrns);               
+                objDataDml.GetDataTable(strSelect, ref dtJrns);               
 
                 // The column name is bracketed so the sort expression still works if it contains
                 // spaces or reserved words.
-                dsJrns.DefaultView.Sort = "[" + dsJrns.Columns[0].ColumnName + "] asc";
-                dsJrns.PrimaryKey = new DataColumn[] { dsJrns.Columns["ID"] };
+                dtJrns.DefaultView.Sort = "[" + dtJrns.Columns[0].ColumnName + "] asc";
+                dtJrns.PrimaryKey = new DataColumn[] { dtJrns.Columns["ID"] };
 
                 CmbPieceJrn.ValueMember = "ID";
-                CmbPieceJrn.DataSource = dsJrns;
+                CmbPieceJrn.DataSource = dtJrns;
                 CmbPieceJrn.MaxLength = 2;
                 CmbPieceJrn.LimitToList = true;
                 CmbPieceJrn.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
