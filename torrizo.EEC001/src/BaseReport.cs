@@ -381,7 +381,7 @@ namespace torrizo.Edition
                 // Unlike getDt, an opening entry goes only to the prior-year total (crouv or
                 // dbouv) and not to the current-year total. Totals are added to the current field
                 // values and are never reset here, so calling twice accumulates twice.
-                if (sens == 0)
+                if (sens == (int)EnumSens.Credit)
                 {
                     if (isOuv)
                     {
@@ -392,7 +392,7 @@ namespace torrizo.Edition
                         crex = crex + montant;
                     }
                 }
-                else if (sens == 1)
+                else if (sens == (int)EnumSens.Debit)
                 {
                     if (isOuv)
                     {
@@ -469,7 +469,7 @@ namespace torrizo.Edition
 
                 // Sens 0 is treated as credit and 1 as debit; any other value leaves the account
                 // row at zero but the row is still added.
-                if (sens == 0)
+                if (sens == (int)EnumSens.Credit)
                 {
                     if (isOuv)
                     {
@@ -487,7 +487,7 @@ namespace torrizo.Edition
                     crex = crex + montant;
                     dr["crex"] = crex;
                 }
-                else if (sens == 1)
+                else if (sens == (int)EnumSens.Debit)
                 {
                     if (isOuv)
                     {

@@ -267,21 +267,21 @@ namespace torrizo.Edition
                             // Sens 0 is added to the credit columns and sens 1 to the debit
                             // columns. IsOuverture decides between the opening (ouv) columns and
                             // the period (ex) columns. Any other sens value is ignored.
-                            if (sens == 0 && isOuv != false)
+                            if (sens == (int)EnumSens.Credit && isOuv != false)
                             {
                                 crouv = crouv + montant;
                                 crtotexo = crtotexo + montant;
                             }
-                            else if (sens == 0 && isOuv == false)
+                            else if (sens == (int)EnumSens.Credit && isOuv == false)
                             {
                                 crex = crex + montant;
                             }
-                            else if (sens == 1 && isOuv != false)
+                            else if (sens == (int)EnumSens.Debit && isOuv != false)
                             {
                                 dbouv = dbouv + montant;
                                 dbtotexo = dbtotexo + montant;
                             }
-                            else if (sens == 1 && isOuv == false)
+                            else if (sens == (int)EnumSens.Debit && isOuv == false)
                             {
                                 dbex = dbex + montant;
                             }

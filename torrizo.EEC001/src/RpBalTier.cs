@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
+using torrizo.Tools;
 
 namespace torrizo.Edition
 {
@@ -340,13 +341,13 @@ namespace torrizo.Edition
 							// Sens 0 is a debit and sens 1 is a credit. IsOuverture sends an
 							// amount to the opening columns instead of the period columns. Any
 							// other sens value is ignored.
-							if (sens == 0 && isOuv != false)
+							if (sens == (int)EnumSens.Credit && isOuv != false)
 								soldeDbuv += montant;
-							else if (sens == 0 && isOuv == false)
+							else if (sens == (int)EnumSens.Credit && isOuv == false)
 								soldeDbex += montant;
-							else if (sens == 1 && isOuv != false)
+							else if (sens == (int)EnumSens.Debit && isOuv != false)
 								soldeCrouv += montant;
-							else if (sens == 1 && isOuv == false)
+							else if (sens == (int)EnumSens.Debit && isOuv == false)
 								soldeCrex += montant;
 						}
 						

@@ -338,17 +338,17 @@ namespace torrizo.Edition
                         // non-opening entry dated outside the period also lands there. Only what
                         // is left goes to the period columns. Rows with any other sens value are
                         // not counted.
-                        if (sens == 0 && isOuverture)
+                        if (sens == (int)EnumSens.Credit && isOuverture)
                             CrOuv += montant;
-                        else if (sens == 0 && !isOuverture && (dateEcriture < dateDebut || dateEcriture > dateFin))
+                        else if (sens == (int)EnumSens.Credit && !isOuverture && (dateEcriture < dateDebut || dateEcriture > dateFin))
                             CrOuv += montant;
-                        else if (sens == 1 && isOuverture)
+                        else if (sens == (int)EnumSens.Debit && isOuverture)
                             DbOuv += montant;
-                        else if (sens == 1 && !isOuverture && (dateEcriture < dateDebut || dateEcriture > dateFin))
+                        else if (sens == (int)EnumSens.Debit && !isOuverture && (dateEcriture < dateDebut || dateEcriture > dateFin))
                             DbOuv += montant;
-                        else if (sens == 0 && !isOuverture)
+                        else if (sens == (int)EnumSens.Credit && !isOuverture)
                             CrEx += montant;
-                        else if (sens == 1 && !isOuverture)
+                        else if (sens == (int)EnumSens.Debit && !isOuverture)
                             DbEx += montant;
                     }
 

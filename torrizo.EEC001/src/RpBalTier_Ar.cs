@@ -241,13 +241,13 @@ namespace torrizo.Edition
                             // Sens 0 is summed as credit and Sens 1 as debit. IsOuverture picks
                             // the opening column or the period column. A row with any other Sens
                             // value is read but counted nowhere.
-                            if(Sens == 0 && IsOuverture == true)
+                            if(Sens == (int)torrizo.Tools.EnumSens.Credit && IsOuverture == true)
                                 MontantCrOuv += Montant;
-                            else if(Sens == 0 && IsOuverture == false)
+                            else if(Sens == (int)torrizo.Tools.EnumSens.Credit && IsOuverture == false)
                                 MontantCrEx += Montant;
-                            else if(Sens == 1 && IsOuverture == true)
+                            else if(Sens == (int)torrizo.Tools.EnumSens.Debit && IsOuverture == true)
                                 MontantDbOuv += Montant;
-                            else if(Sens == 1 && IsOuverture == false)
+                            else if(Sens == (int)torrizo.Tools.EnumSens.Debit && IsOuverture == false)
                                 MontantDbEx += Montant;
                         }
 						

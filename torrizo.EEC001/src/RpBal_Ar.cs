@@ -203,19 +203,19 @@ namespace torrizo.Edition
                             // Sens 0 adds to the credit side and sens 1 to the debit side.
                             // IsOuverture chooses between the opening and period columns. Any
                             // other Sens value is ignored.
-                            if (sens == 0 && isouv != false)
+                            if (sens == (int)EnumSens.Credit && isouv != false)
                             {
                                 crouv = crouv + montant;
                             }
-                            else if (sens == 0 && isouv == false)
+                            else if (sens == (int)EnumSens.Credit && isouv == false)
                             {
                                 crex = crex + montant;
                             }
-                            else if (sens == 1 && isouv != false)
+                            else if (sens == (int)EnumSens.Debit && isouv != false)
                             {
                                 dbouv = dbouv + montant;
                             }
-                            else if (sens == 1 && isouv == false)
+                            else if (sens == (int)EnumSens.Debit && isouv == false)
                             {
                                 dbex = dbex + montant;
                             }

@@ -162,37 +162,37 @@ namespace torrizo.Edition
                     string rub = foubdRows[i]["CompteId"].ToString().Substring(0, 3);
                     if (rub == "101")
                     {
-                        if (sen == 0)
+                        if (sen == (int)EnumSens.Credit)
                             crcs += mont;
-                        else if (sen == 1)
+                        else if (sen == (int)EnumSens.Debit)
                             dbcs += mont;
                     }
                     else if (rub == "103")
                     {
-                        if (sen == 0)
+                        if (sen == (int)EnumSens.Credit)
                             crpe += mont;
-                        else if (sen == 1)
+                        else if (sen == (int)EnumSens.Debit)
                             dbpe += mont;
                     }
                     else if (rub == "104")
                     {
-                        if (sen == 0)
+                        if (sen == (int)EnumSens.Credit)
                             cree += mont;
-                        else if (sen == 1)
+                        else if (sen == (int)EnumSens.Debit)
                             dbee += mont;
                     }
                     else if (rub == "105")
                     {
-                        if (sen == 0)
+                        if (sen == (int)EnumSens.Credit)
                             crer += mont;
-                        else if (sen == 1)
+                        else if (sen == (int)EnumSens.Debit)
                             dber += mont;
                     }
                     else if (rub == "106" || rub.Substring(0,2)=="12")
                     {
-                        if (sen == 0)
+                        if (sen == (int)EnumSens.Credit)
                             crrr += mont;
-                        else if (sen == 1)
+                        else if (sen == (int)EnumSens.Debit)
                             dbrr += mont;
                     }
                 }
@@ -443,9 +443,9 @@ namespace torrizo.Edition
             {
                 sen = Convert.ToInt32(foundRows[i]["Sens"]);
                 mont = (decimal)foundRows[i]["Montant"];
-                if (sen == 0)
+                if (sen == (int)EnumSens.Credit)
                     crex += mont;
-                else if (sen == 1)
+                else if (sen == (int)EnumSens.Debit)
                     dbex += mont;
             }
            

@@ -153,37 +153,37 @@ namespace torrizo.Edition
 				string compteid = foubdRows[i]["CompteId"].ToString().Substring(0, 3);
 				if (compteid == "101")
 				{
-					if (sens == 0)
+					if (sens == (int)EnumSens.Credit)
 						crcs += montant;
-					else if (sens == 1)
+					else if (sens == (int)EnumSens.Debit)
 						dbcs += montant;
 				}
 				else if (compteid == "103")
 				{
-					if (sens == 0)
+					if (sens == (int)EnumSens.Credit)
 						crpe += montant;
-					else if (sens == 1)
+					else if (sens == (int)EnumSens.Debit)
 						dbpe += montant;
 				}
 				else if (compteid == "104")
 				{
-					if (sens == 0)
+					if (sens == (int)EnumSens.Credit)
 						cree += montant;
-					else if (sens == 1)
+					else if (sens == (int)EnumSens.Debit)
 						dbee += montant;
 				}
 				else if (compteid == "105")
 				{
-					if (sens == 0)
+					if (sens == (int)EnumSens.Credit)
 						crer += montant;
-					else if (sens == 1)
+					else if (sens == (int)EnumSens.Debit)
 						dber += montant;
 				}
 				else if (compteid == "106" || compteid.Substring(0, 2) == "12")
 				{
-					if (sens == 0)
+					if (sens == (int)EnumSens.Credit)
 						crrr += montant;
-					else if (sens == 1)
+					else if (sens == (int)EnumSens.Debit)
 						dbrr += montant;
 				}
 			}
@@ -439,9 +439,9 @@ namespace torrizo.Edition
 			{
 				m_Sens = System.Convert.ToInt32(foundRows[i]["Sens"]);
 				m_Montant = (decimal)foundRows[i]["Montant"];
-				if (m_Sens == 0)
+				if (m_Sens == (int)EnumSens.Credit)
 					crex += m_Montant;
-				else if (m_Sens == 1)
+				else if (m_Sens == (int)EnumSens.Debit)
 					dbex += m_Montant;
 			}
 		}

@@ -623,9 +623,9 @@ namespace torrizo.Edition
                 {
                     Sens = Convert.ToInt32(Dv[i]["Sens"]);
                     Montant = (decimal)Dv[i]["Montant"];
-                    if (Sens == 0)
+                    if (Sens == (int)EnumSens.Credit)
                         B += Montant;
-                    else if (Sens == 1)
+                    else if (Sens == (int)EnumSens.Debit)
                         A += Montant;
                 }
                 // For class 7, C is Sens 0 less Sens 1. For example, 5000 and 200 give 4800.
@@ -641,9 +641,9 @@ namespace torrizo.Edition
                     Sens = Convert.ToInt32(Dv[i]["Sens"]);
                     Montant = (decimal)Dv[i]["Montant"];
 
-                    if (Sens == 0)
+                    if (Sens == (int)EnumSens.Credit)
                         B += Montant;
-                    else if (Sens == 1)
+                    else if (Sens == (int)EnumSens.Debit)
                         A += Montant;
                 }
                 // For class 6, the sides are reversed: D is Sens 1 less Sens 0. For example, 3000

@@ -44,7 +44,7 @@ namespace torrizo.Edition
 				{
 					// Any Sens other than 1 is counted as a credit here, while CalcCdDb counts
 					// only Sens 0 as credit.
-					if(ecr.Sens==1)//debit
+					if(ecr.Sens==(int)EnumSens.Debit)//debit
 						RsNet.DefaultView[0]["DbEx"] = Convert.ToDecimal(RsNet.DefaultView[0]["DbEx"])+ecr.Montant;
 					else
 						RsNet.DefaultView[0]["CrEx"] = Convert.ToDecimal(RsNet.DefaultView[0]["CrEx"])+ecr.Montant;
@@ -58,7 +58,7 @@ namespace torrizo.Edition
 					dr["CompteId"] = ecr.CompteId;
 					dr["DbEx"] =0;
 					dr["CrEx"] =0;
-					if(ecr.Sens==1)//debit
+					if(ecr.Sens==(int)EnumSens.Debit)//debit
 						dr["DbEx"] = ecr.Montant;
 					else
 						dr["CrEx"] = ecr.Montant;
@@ -493,9 +493,9 @@ namespace torrizo.Edition
 				sens = Convert.ToInt32(foundRows[j]["Sens"]);
 				// A direct cast, so a DBNull or non-decimal Montant throws InvalidCastException.
 				mont= (decimal)foundRows[j]["Montant"];
-				if(sens == 0) //credit
+				if(sens == (int)EnumSens.Credit) //credit
 					crex = crex+mont;
-				else if(sens == 1) //debit
+				else if(sens == (int)EnumSens.Debit) //debit
 					dbex = dbex+mont;
 			}
 		}

@@ -377,14 +377,14 @@ namespace torrizo.Edition
                 this.CrExTxt.Value = 0;
                 this.DbExTxt.Value = 0;
 
-				if (sens == 0)
+				if (sens == (int)EnumSens.Credit)
 				{
 					this.CrExTxt.Value = montant;
 					totCrex += montant;
 					totSolde -= montant;
 					totMoisCr += montant;
 				}
-				else if (sens == 1)
+				else if (sens == (int)EnumSens.Debit)
 				{
 					this.DbExTxt.Value = montant;
 					totDbex += montant;
@@ -522,14 +522,14 @@ namespace torrizo.Edition
 					int sens = (int) dr["Sens"];
 					decimal montant = (decimal) dr["Montant"];
 
-					if (sens == 0)
+					if (sens == (int)EnumSens.Credit)
 					{
 						this.crouv += montant;
 						// totSolde was cleared above, so each account's opening balance
 						// starts from zero.
 						totSolde -= montant;
 					}
-					else if (sens == 1)
+					else if (sens == (int)EnumSens.Debit)
 					{
 						this.dbouv += montant;
 						totSolde += montant;

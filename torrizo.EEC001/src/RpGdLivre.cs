@@ -1924,7 +1924,7 @@ namespace torrizo.Edition
 
 				// Sens 0 is a credit and lowers the running balance, sens 1 is a debit and raises
 				// it. Any other value leaves both amount columns at 0 and changes no total.
-				if (sens==0)
+				if (sens==(int)EnumSens.Credit)
 				{
 					dbexTxt.Value = null;
 					CrexTxt.Value = montant;
@@ -1933,7 +1933,7 @@ namespace torrizo.Edition
 					totMoisCr += montant;
 					totSolde -= montant;
 				}
-				else if (sens == 1)
+				else if (sens == (int)EnumSens.Debit)
 				{
 					dbexTxt.Value = montant;
 					CrexTxt.Value = null;
@@ -2121,11 +2121,11 @@ namespace torrizo.Edition
 						{
 							int sensOuv = (int)row["Sens"];
 							decimal amountOuv = (decimal)row["Montant"];
-							if (sensOuv==0)
+							if (sensOuv==(int)EnumSens.Credit)
 							{
 								crouv +=amountOuv;	
 							}
-							else if (sensOuv==1)
+							else if (sensOuv==(int)EnumSens.Debit)
 							{
 								dbouv +=amountOuv;
 							}

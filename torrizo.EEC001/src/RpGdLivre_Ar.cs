@@ -362,7 +362,7 @@ namespace torrizo.Edition
 				dbexTxt.Value = 0;
 
 				// A Sens value other than 0 or 1 leaves both cells at 0 and changes no total.
-				if (sens == 0)
+				if (sens == (int)EnumSens.Credit)
 				{
 					dbexTxt.Value = null;
 					CrexTxt.Value = amount;
@@ -373,7 +373,7 @@ namespace torrizo.Edition
 					// The running balance is debit-positive: credits lower it and debits raise it.
 					totSolde -= amount;
 				}
-				else if (sens == 1)
+				else if (sens == (int)EnumSens.Debit)
 				{
 					dbexTxt.Value = amount;
 					CrexTxt.Value = null;
@@ -576,11 +576,11 @@ namespace torrizo.Edition
 							int sens = (int)dr["Sens"];
 							decimal montant = (decimal)dr["Montant"];
 
-							if (sens == 0)
+							if (sens == (int)EnumSens.Credit)
 							{
 								crouv += montant;
 							}
-							else if (sens == 1)
+							else if (sens == (int)EnumSens.Debit)
 							{
 								dbouv += montant;
 							}

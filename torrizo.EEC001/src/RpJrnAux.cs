@@ -303,12 +303,12 @@ namespace torrizo.Edition
 
                         // Sens 0 is a credit and Sens 1 is a debit. Any other value leaves both at
                         // the 0 set by the query.
-                        if (sens == 0)
+                        if (sens == (int)EnumSens.Credit)
                         {
                             objData.Rows[i]["Credit"] = montant;
                             objData.Rows[i]["Debit"] = 0;
                         }
-                        else if (sens == 1)
+                        else if (sens == (int)EnumSens.Debit)
                         {
                             objData.Rows[i]["Credit"] = 0;
                             objData.Rows[i]["Debit"] = montant;

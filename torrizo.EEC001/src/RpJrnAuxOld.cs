@@ -335,12 +335,12 @@ namespace torrizo.Edition
                         // Sens 0 puts the amount in the debit column and Sens 1 puts it in the
                         // credit column. Any other value leaves both columns at the zero the query
                         // selected.
-                        if (iSens == 0)
+                        if (iSens == (int)EnumSens.Credit)
                         {
                             dt.Rows[i]["Credit"] = 0;
                             dt.Rows[i]["Debit"] = ldMontant;
                         }
-                        else if (iSens == 1)
+                        else if (iSens == (int)EnumSens.Debit)
                         {
                             dt.Rows[i]["Credit"] = ldMontant;
                             dt.Rows[i]["Debit"] = 0;

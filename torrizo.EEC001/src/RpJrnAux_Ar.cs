@@ -319,12 +319,12 @@ namespace torrizo.Edition
                         // Sens 0 puts the amount in the debit column and 1 in the credit column;
                         // any other value leaves both at the zero the query gives them, so the
                         // entry adds nothing to totals or balance.
-                        if (CurrencyCurrentSide == 0)
+                        if (CurrencyCurrentSide == (int)torrizo.Tools.EnumSens.Credit)
                         {
                             dt.Rows[i]["Credit"] = 0;
                             dt.Rows[i]["Debit"] = CurrencyCurrentAmount;
                         }
-                        else if (CurrencyCurrentSide == 1)
+                        else if (CurrencyCurrentSide == (int)torrizo.Tools.EnumSens.Debit)
                         {
                             dt.Rows[i]["Credit"] = CurrencyCurrentAmount;
                             dt.Rows[i]["Debit"] = 0;

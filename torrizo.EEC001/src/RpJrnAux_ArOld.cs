@@ -430,13 +430,13 @@ namespace torrizo.Edition
                             dt.Rows[J]["TypeTierName"] = DrarezaString.Fournisseur;
 
                         // Debit
-                        if (sens == 0)
+                        if (sens == (int)EnumSens.Credit)
                         {
                             dt.Rows[J]["Credit"] = 0;
                             dt.Rows[J]["Debit"] = Montant;
                         }
                         // Credit
-                        else if (sens == 1)
+                        else if (sens == (int)EnumSens.Debit)
                         {
                             dt.Rows[J]["Credit"] = Montant;
                             dt.Rows[J]["Debit"] = 0;

@@ -78,11 +78,11 @@ namespace torrizo.Edition
           // The direct cast requires the Montant column to come back as decimal; another numeric
           // type or DBNull throws here.
           CM = (decimal)drows[i]["Montant"];
-          if (Sens == 0)
+          if (Sens == (int)EnumSens.Credit)
           {
             Debit = Debit + CM;
           }
-          else if (Sens == 1)
+          else if (Sens == (int)EnumSens.Debit)
           {
             Credit = Credit + CM;
           }
@@ -111,11 +111,11 @@ namespace torrizo.Edition
         {
           Sens = System.Convert.ToInt32(drows[i]["Sens"]);
           CM = (decimal)drows[i]["Montant"];
-          if (Sens == 0)
+          if (Sens == (int)EnumSens.Credit)
           {
             Debit += CM;
           }
-          else if (Sens == 1)
+          else if (Sens == (int)EnumSens.Debit)
           {
             Credit += CM;
           }
@@ -137,11 +137,11 @@ namespace torrizo.Edition
         {
           Sens = System.Convert.ToInt32(drows[i]["Sens"]);
           CM = (decimal)drows[i]["Montant"];
-          if (Sens == 0)
+          if (Sens == (int)EnumSens.Credit)
           {
             Debit += CM;
           }
-          else if (Sens == 1)
+          else if (Sens == (int)EnumSens.Debit)
           {
             Credit += CM;
           }
@@ -163,11 +163,11 @@ namespace torrizo.Edition
         {
           Sens = System.Convert.ToInt32(drows[i]["Sens"]);
           CM = (decimal)drows[i]["Montant"];
-          if (Sens == 0)
+          if (Sens == (int)EnumSens.Credit)
           {
             Debit += CM;
           }
-          else if (Sens == 1)
+          else if (Sens == (int)EnumSens.Debit)
           {
             Credit += CM;
           }
@@ -195,11 +195,11 @@ namespace torrizo.Edition
         {
           Sens = System.Convert.ToInt32(drows[i]["Sens"]);
           CM = (decimal)drows[i]["Montant"];
-          if (Sens == 0)
+          if (Sens == (int)EnumSens.Credit)
           {
             Debit += CM;
           }
-          else if (Sens == 1)
+          else if (Sens == (int)EnumSens.Debit)
           {
             Credit += CM;
           }
@@ -224,11 +224,11 @@ namespace torrizo.Edition
         {
           Sens = System.Convert.ToInt32(drows[i]["Sens"]);
           CM = (decimal)drows[i]["Montant"];
-          if (Sens == 0)
+          if (Sens == (int)EnumSens.Credit)
           {
             Debit += CM;
           }
-          else if (Sens == 1)
+          else if (Sens == (int)EnumSens.Debit)
           {
             Credit += CM;
           }
@@ -263,11 +263,11 @@ namespace torrizo.Edition
         {
           Sens = System.Convert.ToInt32(drows[i]["Sens"]);
           CM = (decimal)drows[i]["Montant"];
-          if (Sens == 0)
+          if (Sens == (int)EnumSens.Credit)
           {
             Debit += CM;
           }
-          else if (Sens == 1)
+          else if (Sens == (int)EnumSens.Debit)
           {
             Credit += CM;
           }
@@ -290,11 +290,11 @@ namespace torrizo.Edition
         {
           Sens = System.Convert.ToInt32(drows[i]["Sens"]);
           CM = (decimal)drows[i]["Montant"];
-          if (Sens == 0)
+          if (Sens == (int)EnumSens.Credit)
           {
             Debit += CM;
           }
-          else if (Sens == 1)
+          else if (Sens == (int)EnumSens.Debit)
           {
             Credit += CM;
           }
@@ -322,11 +322,11 @@ namespace torrizo.Edition
         {
           Sens = System.Convert.ToInt32(drows[i]["Sens"]);
           CM = (decimal)drows[i]["Montant"];
-          if (Sens == 0)
+          if (Sens == (int)EnumSens.Credit)
           {
             Debit += CM;
           }
-          else if (Sens == 1)
+          else if (Sens == (int)EnumSens.Debit)
           {
             Credit += CM;
           }
@@ -350,11 +350,11 @@ namespace torrizo.Edition
         {
           Sens = System.Convert.ToInt32(drows[i]["Sens"]);
           CM = (decimal)drows[i]["Montant"];
-          if (Sens == 0)
+          if (Sens == (int)EnumSens.Credit)
           {
             Debit += CM;
           }
-          else if (Sens == 1)
+          else if (Sens == (int)EnumSens.Debit)
           {
             Credit += CM;
           }
@@ -378,11 +378,11 @@ namespace torrizo.Edition
         {
           Sens = System.Convert.ToInt32(drows[i]["Sens"]);
           CM = (decimal)drows[i]["Montant"];
-          if (Sens == 0)
+          if (Sens == (int)EnumSens.Credit)
           {
             Debit += CM;
           }
-          else if (Sens == 1)
+          else if (Sens == (int)EnumSens.Debit)
           {
             Credit += CM;
           }
@@ -404,11 +404,11 @@ namespace torrizo.Edition
         {
           Sens = System.Convert.ToInt32(drows[i]["Sens"]);
           CM = (decimal)drows[i]["Montant"];
-          if (Sens == 0)
+          if (Sens == (int)EnumSens.Credit)
           {
             Debit += CM;
           }
-          else if (Sens == 1)
+          else if (Sens == (int)EnumSens.Debit)
           {
             Credit += CM;
           }
@@ -436,11 +436,11 @@ namespace torrizo.Edition
         {
           Sens = System.Convert.ToInt32(drows[i]["Sens"]);
           CM = (decimal)drows[i]["Montant"];
-          if (Sens == 0)
+          if (Sens == (int)EnumSens.Credit)
           {
             Debit += CM;
           }
-          else if (Sens == 1)
+          else if (Sens == (int)EnumSens.Debit)
           {
             Credit += CM;
           }
@@ -463,11 +463,11 @@ namespace torrizo.Edition
         {
           Sens = System.Convert.ToInt32(drows[i]["Sens"]);
           CM = (decimal)drows[i]["Montant"];
-          if (Sens == 0)
+          if (Sens == (int)EnumSens.Credit)
           {
             Debit += CM;
           }
-          else if (Sens == 1)
+          else if (Sens == (int)EnumSens.Debit)
           {
             Credit += CM;
           }
@@ -501,11 +501,11 @@ namespace torrizo.Edition
         {
           Sens = System.Convert.ToInt32(drows[i]["Sens"]);
           CM = (decimal)drows[i]["Montant"];
-          if (Sens == 0)
+          if (Sens == (int)EnumSens.Credit)
           {
             Debit += CM;
           }
-          else if (Sens == 1)
+          else if (Sens == (int)EnumSens.Debit)
           {
             Credit += CM;
           }
@@ -527,11 +527,11 @@ namespace torrizo.Edition
         {
           Sens = System.Convert.ToInt32(drows[i]["Sens"]);
           CM = (decimal)drows[i]["Montant"];
-          if (Sens == 0)
+          if (Sens == (int)EnumSens.Credit)
           {
             Debit += CM;
           }
-          else if (Sens == 1)
+          else if (Sens == (int)EnumSens.Debit)
           {
             Credit += CM;
           }

@@ -406,7 +406,7 @@ namespace torrizo.Edition {
 				isOuverture=(bool)foundRows[i]["IsOuverture"];
 				int OptionsSaisie=(int)foundRows[i]["OptionsSaisie"];
 				int _annee=System.Convert.ToDateTime( foundRows[i]["Date"]).Year;
-				if(sens==0)
+				if(sens==(int)EnumSens.Credit)
 				{
 					if(isOuverture)
 					{
@@ -417,7 +417,7 @@ namespace torrizo.Edition {
 						crex+=mnt;
 					}
 				}
-				else if(sens==1)
+				else if(sens==(int)EnumSens.Debit)
 				{
 					if(isOuverture)
 					{

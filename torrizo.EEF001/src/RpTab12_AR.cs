@@ -3,6 +3,7 @@ using System.Data;
 using DDCssLib;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
+using torrizo.Tools;
 using System.Resources;
 
 namespace torrizo.Edition
@@ -172,7 +173,7 @@ namespace torrizo.Edition
                     // first entry. A Sens of 1 adds, and any other value subtracts. For example,
                     // 1000 with Sens 1 followed by 200 with Sens 2 gives 800.
                     r2["Montant"] = 0;
-                    if ((int)r["Sens"] == 1)
+                    if ((int)r["Sens"] == (int)EnumSens.Debit)
                     {
                         r2["Montant"] = (decimal)r2["Montant"] + (decimal)r["Montant"];
                     }
@@ -187,7 +188,7 @@ namespace torrizo.Edition
                 {
                     // The entry's amount is folded into the existing supplier row found by the
                     // search above.
-                    if ((int)r["Sens"] == 1)
+                    if ((int)r["Sens"] == (int)EnumSens.Debit)
                     {
                         dt_Profile.Rows[idx]["Montant"] = (decimal)dt_Profile.Rows[idx]["Montant"] + (decimal)r["Montant"];
                     }

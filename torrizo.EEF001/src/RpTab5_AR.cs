@@ -1709,7 +1709,7 @@ namespace torrizo.Edition
 				// The year is read but not used in any sum.
 				int year =  System.Convert.ToDateTime(foundRows[i]["Date"]).Year;
 
-				if (Sens == 0)
+				if (Sens == (int)EnumSens.Credit)
 				{
 					// Opening entries go to DotOuv whatever their OptionsSaisie, so a tax option
 					// on an opening row never reaches DotFisc.
@@ -1726,7 +1726,7 @@ namespace torrizo.Edition
 						DotEx = DotEx + Montant;
 					}
 				} 
-				else if (Sens == 1)
+				else if (Sens == (int)EnumSens.Debit)
 				{
 					// A credit opening row lowers the opening balance instead of counting as
 					// written back.

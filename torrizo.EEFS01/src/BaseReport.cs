@@ -243,11 +243,11 @@ namespace torrizo.Edition {
                 IsOuv = (bool)foundRows[i]["IsOuverture"];
                 int optSaisie = (int)foundRows[i]["OptionsSaisie"];
                 int year = Convert.ToDateTime(foundRows[i]["Date"]).Year;
-                if (Sens == 0) {
+                if (Sens == (int)EnumSens.Credit) {
                     if (IsOuv)
                         crouv += Montant;
                     else crex += Montant;
-                } else if (Sens == 1) {
+                } else if (Sens == (int)EnumSens.Debit) {
                     if (IsOuv)
                         dbouv += Montant;
                     else dbex += Montant;
@@ -312,7 +312,7 @@ namespace torrizo.Edition {
                 }
 
 
-                if (Sens == 0) {
+                if (Sens == (int)EnumSens.Credit) {
                     if (IsOuv) {
                         crouv = (decimal)newRow["crouv"];
                         crouv += Montant;
@@ -325,7 +325,7 @@ namespace torrizo.Edition {
                     crex += Montant;
                     newRow["crex"] = crex;
 
-                } else if (Sens == 1) {
+                } else if (Sens == (int)EnumSens.Debit) {
                     if (IsOuv) {
                         dbouv = (decimal)newRow["dbouv"];
                         dbouv += Montant;

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using torrizo.Biz;
+using torrizo.Tools;
 namespace torrizo.Edition
 {
 
@@ -122,7 +123,7 @@ namespace torrizo.Edition
 				optionssaisie = (int)foundRows[i]["OptionsSaisie"];
 				year = Convert.ToDateTime(foundRows[i]["Date"]).Year;
 
-				if (sens == 0)//credit =0
+				if (sens == (int)EnumSens.Credit)//credit =0
 				{
 					if ((isouverture))
 					{
@@ -133,7 +134,7 @@ namespace torrizo.Edition
 						crex += montant;
 					}
 				}
-				else if (sens == 1)	//debit =1
+				else if (sens == (int)EnumSens.Debit)	//debit =1
 				{
 					if (isouverture)
 					{
