@@ -1027,7 +1027,7 @@ namespace torrizo.Edition
 				// Journals of type 0 are all folded into journal "00" and month 1, so their
 				// entries form a single group that sorts ahead of the other journals in month 1.
 				// The same mapping is used in the group headers and footers, which test JrnType 0.
-				if (JournalType == 0)
+				if (JournalType == (int)TypeJrn.A_Nouveaux)
 				{
 					Journal = "00";
 					Mois = "01";
@@ -1135,7 +1135,7 @@ namespace torrizo.Edition
 			// This sets the same text as pageHeader1_Format, so the carry-over label also holds
 			// when a journal group starts.
 			ReportTxt.Text = this.resourceManager.GetString("Report", this.cultureInfo);
-			if (this.CurrentJrnType != 0)
+			if (this.CurrentJrnType != (int)TypeJrn.A_Nouveaux)
 				MoisNameTxt.Text = this.resourceManager.GetString("Journal", this.cultureInfo) + "  " + this.CurrentJrnId + "  " + this.CurrentJrnName + " : " + this.resourceManager.GetString("MoisDe", this.cultureInfo) + "  " + this.CurrentMoisName;
 			else
 				MoisNameTxt.Text = this.resourceManager.GetString("Journal", this.cultureInfo) + "  " + this.resourceManager.GetString("Ouverture", this.cultureInfo);
@@ -1143,7 +1143,7 @@ namespace torrizo.Edition
 
 		private void GFJrn_Format(object sender, System.EventArgs eArgs)
 		{
-			if (this.CurrentJrnType != 0)
+			if (this.CurrentJrnType != (int)TypeJrn.A_Nouveaux)
 			{
 				this.TotJrnLbl.Text = this.resourceManager.GetString("TotalDuJournal", this.cultureInfo) + "  " + this.CurrentJrnId + "  " + this.CurrentJrnName + " : " + this.resourceManager.GetString("MoisDe", this.cultureInfo) + "  " + CurrentMoisName;
 				this.GFJrn.NewColumn = NewColumn.None;

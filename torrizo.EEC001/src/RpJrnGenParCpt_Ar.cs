@@ -1113,7 +1113,7 @@ namespace torrizo.Edition
 				// Journals of type 0 are folded into one group: JrnId becomes "00" and the month
 				// becomes 1, so all opening entries land in a single block at the start of the
 				// report whatever their real month.
-				if (JrnType== 0)
+				if (JrnType== (int)TypeJrn.A_Nouveaux)
 				{
 					JrnId = "00";	
 					MoisId = "01";	
@@ -1223,7 +1223,7 @@ namespace torrizo.Edition
 			// GetDataSourceTbl ensures.
 			CurrentJrnType = (int)this.Fields["JrnType"].Value;
 			this.ReportTxt.Text = this.resourceManager.GetString("Report",this.cultureInfo);
-			if (CurrentJrnType != 0)
+			if (CurrentJrnType != (int)TypeJrn.A_Nouveaux)
 			{
 				this.MoisNameTxt.Text = this.resourceManager.GetString("Journal",this.cultureInfo) + "  "+CurrentJrnId+"  "+CurrentJrnName +" : "+
 					this.resourceManager.GetString("MoisDe",this.cultureInfo) + "  "+CurrentMoisName;
@@ -1238,7 +1238,7 @@ namespace torrizo.Edition
 		private void GFJrn_Format(object sender, System.EventArgs eArgs)
 		{
 
-			if (CurrentJrnType != 0)
+			if (CurrentJrnType != (int)TypeJrn.A_Nouveaux)
 			{
 				this.TotJrnLbl.Text = this.resourceManager.GetString("TotalDuJournal",this.cultureInfo) + "  "+CurrentJrnId+
 					"  "+CurrentJrnName +" : "+

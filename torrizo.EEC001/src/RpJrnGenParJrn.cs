@@ -795,7 +795,7 @@ namespace torrizo.Edition
 				// Journals of type 0 are folded into a single group with JrnId "00" under month 1,
 				// whatever month the entry carries. When no journal row matches, JrnName and
 				// JrnType keep the values of the previous entry.
-				if (JrnType == 0)
+				if (JrnType == (int)TypeJrn.A_Nouveaux)
 				{
 					JrnId = "00";
 					CurrentMois = "01";

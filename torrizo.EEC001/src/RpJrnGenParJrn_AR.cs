@@ -857,7 +857,7 @@ namespace torrizo.Edition
                 // whatever month the entry carries, so opening entries land in the first month.
                 // Type keeps its value from the previous row when no Jrns match is found, so an
                 // entry with an unknown JrnId takes on the previous journal's type and name.
-                if (Type == 0)
+                if (Type == (int)TypeJrn.A_Nouveaux)
                 {
                     JrnId = "00";
                     MoisId = "01";
