@@ -1642,7 +1642,7 @@ namespace torrizo.Edition
         {
             // Only a user whose Type is 0 gets the user list; for anyone else the subreport keeps
             // a null Report and the detail band shows no users.
-            if (TorrizoTools.currentUser.Type == 0)
+            if (TorrizoTools.currentUser.Type == torrizo.Dal.UsersRecordType.AminIsAdmin)
             {
                 // A new subreport instance is made on every run, because one report instance is
                 // not reused across separate runs.
