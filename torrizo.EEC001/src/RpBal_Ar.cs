@@ -129,7 +129,7 @@ namespace torrizo.Edition
             Requetesql += "FROM pcn INNER JOIN Ecritures ON pcn.ID = Ecritures.CompteId ";
             
             
-            if (this.TypeSelection != 0)
+            if (this.TypeSelection != EnumPrintSelection.tout)
             {
                 if (this.IsClotureIncluded == false)
                 {

@@ -250,7 +250,7 @@ namespace torrizo.Edition
 
             // The journal filter is added only when a selection type is set and at least one
             // journal is chosen. Otherwise every journal is included.
-            if (this.TypeSelection != 0 && this.SelectedItems.Count > 0)
+            if (this.TypeSelection != EnumPrintSelection.tout && this.SelectedItems.Count > 0)
             {
                 int liRang = 0;
                 lsSQL += " and Ecritures.JrnId IN (";
