@@ -33,7 +33,7 @@ namespace torrizo.Edition
 			decimal DecNetN1 = 0;
 			decimal DecNetN_11 = 0;
 
-			EcritureDML EpEpargne = new EcritureDML();
+			EcritureDML recEcr = new EcritureDML();
 
 
 			bool ValidExercic = true;
@@ -43,7 +43,7 @@ namespace torrizo.Edition
 			string Strselect = "SELECT * FROM Ecritures where ExerciceOuverture <> 2 " +
 						   " and IsCloture = false ";
 			DataTable DtExercice = new DataTable();
-			if (EpEpargne.GetDataTable(Strselect, ref DtExercice))
+			if (recEcr.GetDataTable(Strselect, ref DtExercice))
 			{
 				// With no such entries, every current-year gross and depreciation figure is forced
 				// to zero below, while last-year figures are still printed.
@@ -52,21 +52,21 @@ namespace torrizo.Edition
 			}
 
 			// BILAN/ACTIF
-			DataTable Dt = EpEpargne.GetDataSolde(PeriodeDebut, PeriodeFin);
+			DataTable Dt = recEcr.GetDataSolde(PeriodeDebut, PeriodeFin);
 
 			// IMMOBILISATIONS
 			//Capital souscrit non appele
 			strFilter = "Cpt3 = '207'";
-			// GetSold fills dbex, crex, dbouv, crouv and dbsolde on EpEpargne for the rows
+			// GetSold fills dbex, crex, dbouv, crouv and dbsolde on recEcr for the rows
 			// matching the filter; every block reads those fields right after the call, so the
 			// call must come first.
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
 			// Asset accounts are debit-natured: current balance = movements plus opening, debit
 			// minus credit. Example: dbex 500, dbouv 1000, crex 200, crouv 0 gives 1300, and the
 			// opening alone gives 1000.
-			soldeex = EpEpargne.dbex + EpEpargne.dbouv - (EpEpargne.crex + EpEpargne.crouv);
-			soldeouv = EpEpargne.dbouv - EpEpargne.crouv;
+			soldeex = recEcr.dbex + recEcr.dbouv - (recEcr.crex + recEcr.crouv);
+			soldeouv = recEcr.dbouv - recEcr.crouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -86,12 +86,12 @@ namespace torrizo.Edition
 
 			//***		Amortissement capital souscrit non appele		***
 			strFilter = "Cpt4 = '2807' or Cpt4 = '2907'";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
 			// Depreciation accounts are credit-natured, so the sign is reversed: credit minus
 			// debit gives a positive allowance that is subtracted from gross.
-			soldeex = EpEpargne.crex + EpEpargne.crouv - (EpEpargne.dbex + EpEpargne.dbouv);
-			soldeouv = EpEpargne.crouv - EpEpargne.dbouv;
+			soldeex = recEcr.crex + recEcr.crouv - (recEcr.dbex + recEcr.dbouv);
+			soldeouv = recEcr.crouv - recEcr.dbouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -109,10 +109,10 @@ namespace torrizo.Edition
 
 			//Frais d'établissement
 			strFilter = "Cpt2 = '20' and Cpt3<>'207'";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex = EpEpargne.dbex + EpEpargne.dbouv - (EpEpargne.crex + EpEpargne.crouv);
-			soldeouv = EpEpargne.dbouv - EpEpargne.crouv;
+			soldeex = recEcr.dbex + recEcr.dbouv - (recEcr.crex + recEcr.crouv);
+			soldeouv = recEcr.dbouv - recEcr.crouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -129,10 +129,10 @@ namespace torrizo.Edition
 
 			//***		Amortissements Frais d'établissement		***
 			strFilter = "(Cpt3 = '280' and Cpt4<>'2807') or (Cpt3='290' and Cpt4<>'2907')";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex = EpEpargne.crex + EpEpargne.crouv - (EpEpargne.dbex + EpEpargne.dbouv);
-			soldeouv = EpEpargne.crouv - EpEpargne.dbouv;
+			soldeex = recEcr.crex + recEcr.crouv - (recEcr.dbex + recEcr.dbouv);
+			soldeouv = recEcr.crouv - recEcr.dbouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -146,10 +146,10 @@ namespace torrizo.Edition
 
 			// ***	Ech : Frais de développement	***
 			strFilter = "Cpt3 = '211'";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex = EpEpargne.dbex + EpEpargne.dbouv - (EpEpargne.crex + EpEpargne.crouv);
-			soldeouv = EpEpargne.dbouv - EpEpargne.crouv;
+			soldeex = recEcr.dbex + recEcr.dbouv - (recEcr.crex + recEcr.crouv);
+			soldeouv = recEcr.dbouv - recEcr.crouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -163,12 +163,12 @@ namespace torrizo.Edition
 
 			//***		Amortissements Frais de développement		***
 			strFilter = "Cpt4 = '2811' or Cpt4='2911'";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
 			// As in every other block, the ValidExercic check follows here, so this depreciation
 			// is zero when the year has no valid entries.
-			soldeex = EpEpargne.crex + EpEpargne.crouv - (EpEpargne.dbex + EpEpargne.dbouv);
-			soldeouv = EpEpargne.crouv - EpEpargne.dbouv;
+			soldeex = recEcr.crex + recEcr.crouv - (recEcr.dbex + recEcr.dbouv);
+			soldeouv = recEcr.crouv - recEcr.dbouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -183,10 +183,10 @@ namespace torrizo.Edition
 			//Concession, brevet et droit similaire
 
 			strFilter = "Cpt3 = '212' or Cpt3 = '213'";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex = EpEpargne.dbex + EpEpargne.dbouv - (EpEpargne.crex + EpEpargne.crouv);
-			soldeouv = EpEpargne.dbouv - EpEpargne.crouv;
+			soldeex = recEcr.dbex + recEcr.dbouv - (recEcr.crex + recEcr.crouv);
+			soldeouv = recEcr.dbouv - recEcr.crouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -200,10 +200,10 @@ namespace torrizo.Edition
 
 			//***		Amortissements Concession, brevet et droits		***
 			strFilter = "Cpt4 = '2813' or Cpt4 = '2812' or Cpt4='2913' or Cpt4='2912'";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex = EpEpargne.crex + EpEpargne.crouv - (EpEpargne.dbex + EpEpargne.dbouv);
-			soldeouv = EpEpargne.crouv - EpEpargne.dbouv;
+			soldeex = recEcr.crex + recEcr.crouv - (recEcr.dbex + recEcr.dbouv);
+			soldeouv = recEcr.crouv - recEcr.dbouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -217,10 +217,10 @@ namespace torrizo.Edition
 
 			//Immobilisations incorporelles
 			strFilter = "Cpt2 = '21' and Cpt3 <> '211' and Cpt3 <> '212' and Cpt3 <> '213'";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex = EpEpargne.dbex + EpEpargne.dbouv - (EpEpargne.crex + EpEpargne.crouv);
-			soldeouv = EpEpargne.dbouv - EpEpargne.crouv;
+			soldeex = recEcr.dbex + recEcr.dbouv - (recEcr.crex + recEcr.crouv);
+			soldeouv = recEcr.dbouv - recEcr.crouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -233,10 +233,10 @@ namespace torrizo.Edition
 			// The excluded sub-accounts belong to the development and concession lines above, so
 			// each depreciation account is counted on one line only.
 			strFilter = "(Cpt3 = '281' and Cpt4 <> '2811' and Cpt4 <> '2812' and Cpt4 <> '2813') or (Cpt3='291' and Cpt4<>'2911' and Cpt4<>'2912' and Cpt4<>'2913')";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex = EpEpargne.crex + EpEpargne.crouv - (EpEpargne.dbex + EpEpargne.dbouv);
-			soldeouv = EpEpargne.crouv - EpEpargne.dbouv;
+			soldeex = recEcr.crex + recEcr.crouv - (recEcr.dbex + recEcr.dbouv);
+			soldeouv = recEcr.crouv - recEcr.dbouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -250,10 +250,10 @@ namespace torrizo.Edition
 
 			//Immobilisations corporelles
 			strFilter = "Cpt2 = '22' and Cpt3<>'229'";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex = EpEpargne.dbex + EpEpargne.dbouv - (EpEpargne.crex + EpEpargne.crouv);
-			soldeouv = EpEpargne.dbouv - EpEpargne.crouv;
+			soldeex = recEcr.dbex + recEcr.dbouv - (recEcr.crex + recEcr.crouv);
+			soldeouv = recEcr.dbouv - recEcr.crouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -265,10 +265,10 @@ namespace torrizo.Edition
 				A06.Value = "A06";
 
 			strFilter = "(Cpt3 = '282' and Cpt4<>'2829') or (Cpt3 = '292' and Cpt4<>'2929')";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex = EpEpargne.crex + EpEpargne.crouv - (EpEpargne.dbex + EpEpargne.dbouv);
-			soldeouv = EpEpargne.crouv - EpEpargne.dbouv;
+			soldeex = recEcr.crex + recEcr.crouv - (recEcr.dbex + recEcr.dbouv);
+			soldeouv = recEcr.crouv - recEcr.dbouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -281,10 +281,10 @@ namespace torrizo.Edition
 			DecNetN_1 += Convert.ToDecimal(Net1n7.Value);
 			//Immobilisations en cours
 			strFilter = "Cpt2 = '23'";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex = EpEpargne.dbex + EpEpargne.dbouv - (EpEpargne.crex + EpEpargne.crouv);
-			soldeouv = EpEpargne.dbouv - EpEpargne.crouv;
+			soldeex = recEcr.dbex + recEcr.dbouv - (recEcr.crex + recEcr.crouv);
+			soldeouv = recEcr.dbouv - recEcr.crouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -297,10 +297,10 @@ namespace torrizo.Edition
 
 			//***		Amortissements Immobilisations en cours		***
 			strFilter = "Cpt3 = '283' or Cpt3 = '293' ";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex = EpEpargne.crex + EpEpargne.crouv - (EpEpargne.dbex + EpEpargne.dbouv);
-			soldeouv = EpEpargne.crouv - EpEpargne.dbouv;
+			soldeex = recEcr.crex + recEcr.crouv - (recEcr.dbex + recEcr.dbouv);
+			soldeouv = recEcr.crouv - recEcr.dbouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -314,10 +314,10 @@ namespace torrizo.Edition
 			DecNetN_1 += Convert.ToDecimal(Net1n8.Value);
 			//***		Participations - Immobilisations              ****
 			strFilter = "Cpt3 = '265'";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex = EpEpargne.dbex + EpEpargne.dbouv - (EpEpargne.crex + EpEpargne.crouv);
-			soldeouv = EpEpargne.dbouv - EpEpargne.crouv;
+			soldeex = recEcr.dbex + recEcr.dbouv - (recEcr.crex + recEcr.crouv);
+			soldeouv = recEcr.dbouv - recEcr.crouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -335,10 +335,10 @@ namespace torrizo.Edition
 				A08.Value = "A08";
 			//***		Autres Participations-Immobilisations       	***
 			strFilter = "Cpt2 = '26' and Cpt3<>'265' and Cpt3<>'269' ";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex = EpEpargne.dbex + EpEpargne.dbouv - (EpEpargne.crex + EpEpargne.crouv);
-			soldeouv = EpEpargne.dbouv - EpEpargne.crouv;
+			soldeex = recEcr.dbex + recEcr.dbouv - (recEcr.crex + recEcr.crouv);
+			soldeouv = recEcr.dbouv - recEcr.crouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -354,10 +354,10 @@ namespace torrizo.Edition
 				A09.Value = "A09";
 			//***		Titres de l'actif immobilisés			***
 			strFilter = "Cpt3 = '271' or Cpt3='272' or Cpt3='273' ";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex = EpEpargne.dbex + EpEpargne.dbouv - (EpEpargne.crex + EpEpargne.crouv);
-			soldeouv = EpEpargne.dbouv - EpEpargne.crouv;
+			soldeex = recEcr.dbex + recEcr.dbouv - (recEcr.crex + recEcr.crouv);
+			soldeouv = recEcr.dbouv - recEcr.crouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -373,10 +373,10 @@ namespace torrizo.Edition
 				A10.Value = "A10";
 			//***		Autres Titres immobilisée			***
 			strFilter = "Cpt3 = '274' or Cpt3='275' or Cpt3='276'";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex = EpEpargne.dbex + EpEpargne.dbouv - (EpEpargne.crex + EpEpargne.crouv);
-			soldeouv = EpEpargne.dbouv - EpEpargne.crouv;
+			soldeex = recEcr.dbex + recEcr.dbouv - (recEcr.crex + recEcr.crouv);
+			soldeouv = recEcr.dbouv - recEcr.crouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -393,10 +393,10 @@ namespace torrizo.Edition
 
 			//***		Prêt immobilisés                  ***
 			strFilter = "Cpt3 = '133' ";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex = EpEpargne.dbex + EpEpargne.dbouv - (EpEpargne.crex + EpEpargne.crouv);
-			soldeouv = EpEpargne.dbouv - EpEpargne.crouv;
+			soldeex = recEcr.dbex + recEcr.dbouv - (recEcr.crex + recEcr.crouv);
+			soldeouv = recEcr.dbouv - recEcr.crouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -414,10 +414,10 @@ namespace torrizo.Edition
 			//***		Stock					***
 			strFilter = "Cpt1= '3' and Cpt2 <> '39' ";
 			// Class 3 except 39: 39 holds stock depreciation and is read in the next block.
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex = EpEpargne.dbex + EpEpargne.dbouv - (EpEpargne.crex + EpEpargne.crouv);
-			soldeouv = EpEpargne.dbouv - EpEpargne.crouv;
+			soldeex = recEcr.dbex + recEcr.dbouv - (recEcr.crex + recEcr.crouv);
+			soldeouv = recEcr.dbouv - recEcr.crouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -433,10 +433,10 @@ namespace torrizo.Edition
 
 			//***		Dépréciation/Stock					***
 			strFilter = "Cpt2 = '39' ";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex = EpEpargne.crex + EpEpargne.crouv - (EpEpargne.dbex + EpEpargne.dbouv);
-			soldeouv = EpEpargne.crouv - EpEpargne.dbouv;
+			soldeex = recEcr.crex + recEcr.crouv - (recEcr.dbex + recEcr.dbouv);
+			soldeouv = recEcr.crouv - recEcr.dbouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -449,10 +449,10 @@ namespace torrizo.Edition
 			DecNetN_11 += Convert.ToDecimal(Net1n17.Value);
 			//***		CLIENTS & Comptes rattachés					***
 			strFilter = "Cpt2 = '41' and Cpt3 <> '419' ";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex = EpEpargne.dbex + EpEpargne.dbouv - (EpEpargne.crex + EpEpargne.crouv);
-			soldeouv = EpEpargne.dbouv - EpEpargne.crouv;
+			soldeex = recEcr.dbex + recEcr.dbouv - (recEcr.crex + recEcr.crouv);
+			soldeouv = recEcr.dbouv - recEcr.crouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -464,10 +464,10 @@ namespace torrizo.Edition
 				A15.Value = "A15";
 			//***		Dépréciation clients							***
 			strFilter = "Cpt3 = '491' ";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex = EpEpargne.crex + EpEpargne.crouv - (EpEpargne.dbex + EpEpargne.dbouv);
-			soldeouv = EpEpargne.crouv - EpEpargne.dbouv;
+			soldeex = recEcr.crex + recEcr.crouv - (recEcr.dbex + recEcr.dbouv);
+			soldeouv = recEcr.crouv - recEcr.dbouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -493,94 +493,94 @@ namespace torrizo.Edition
 			soldedbouv = 0;
 			soldecrouv = 0;
 			strFilter = "Cpt3 = '409'";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
 			// 409 is taken at its full net balance; the accounts after it add only dbsolde, which
 			// by its use here is the debit part of a balance.
-			soldeex = EpEpargne.dbex + EpEpargne.dbouv - (EpEpargne.crex + EpEpargne.crouv);
-			soldeouv = EpEpargne.dbouv - EpEpargne.crouv;
+			soldeex = recEcr.dbex + recEcr.dbouv - (recEcr.crex + recEcr.crouv);
+			soldeouv = recEcr.dbouv - recEcr.crouv;
 			//**   Autres Créances 
 			//***	Personnel	***
 			strFilter = "Cpt2 = '42'";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex += EpEpargne.dbsolde;
+			soldeex += recEcr.dbsolde;
 			// Only the opening debit side is added for last year, and opening credits are left
 			// out.
-			soldeouv += EpEpargne.dbouv;
+			soldeouv += recEcr.dbouv;
 			//***		Organismes sociaux					***
 			strFilter = "Cpt2 = '43'";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex += EpEpargne.dbsolde;
-			soldeouv += EpEpargne.dbouv;
+			soldeex += recEcr.dbsolde;
+			soldeouv += recEcr.dbouv;
 
 			//***		Etats et coll publiques				***
 			strFilter = "Cpt3 = '440'";
-			EpEpargne.GetSold(strFilter, Dt);
-			soldeex += EpEpargne.dbsolde;
-			soldeouv += EpEpargne.dbouv;
+			recEcr.GetSold(strFilter, Dt);
+			soldeex += recEcr.dbsolde;
+			soldeouv += recEcr.dbouv;
 
 			//***		Etats, imp sur les bénéfices		         ***
 			strFilter = "Cpt3 = '441'";
-			EpEpargne.GetSold(strFilter, Dt);
-			soldeex += EpEpargne.dbsolde;
-			soldeouv += EpEpargne.dbouv;
+			recEcr.GetSold(strFilter, Dt);
+			soldeex += recEcr.dbsolde;
+			soldeouv += recEcr.dbouv;
 
 			//***		Etats, CA					***
 			strFilter = "Cpt3 = '442'";
-			EpEpargne.GetSold(strFilter, Dt);
-			soldeex += EpEpargne.dbsolde;
-			soldeouv += EpEpargne.dbouv;
+			recEcr.GetSold(strFilter, Dt);
+			soldeex += recEcr.dbsolde;
+			soldeouv += recEcr.dbouv;
 
 			//***		Etats Autres Impots				***
 			strFilter = "Cpt3 = '443'";
-			EpEpargne.GetSold(strFilter, Dt);
-			soldeex += EpEpargne.dbsolde;
-			soldeouv += EpEpargne.dbouv;
+			recEcr.GetSold(strFilter, Dt);
+			soldeex += recEcr.dbsolde;
+			soldeouv += recEcr.dbouv;
 			//***  Obligations cautionnées
 			strFilter = "Cpt3 = '446'";
-			EpEpargne.GetSold(strFilter, Dt);
-			soldeex += EpEpargne.dbsolde;
-			soldeouv += EpEpargne.dbouv;
+			recEcr.GetSold(strFilter, Dt);
+			soldeex += recEcr.dbsolde;
+			soldeouv += recEcr.dbouv;
 			//***		Autres Charges Constatées d'avance 	***
 			strFilter = "Cpt3 = '448'";
-			EpEpargne.GetSold(strFilter, Dt);
-			soldeex += EpEpargne.dbsolde;
-			soldeouv += EpEpargne.dbouv;
+			recEcr.GetSold(strFilter, Dt);
+			soldeex += recEcr.dbsolde;
+			soldeouv += recEcr.dbouv;
 			//***		Charges Constatées d'avance 	***
 			strFilter = "Cpt3 = '449'";
-			EpEpargne.GetSold(strFilter, Dt);
-			soldeex += EpEpargne.dbsolde;
-			soldeouv += EpEpargne.dbouv;
+			recEcr.GetSold(strFilter, Dt);
+			soldeex += recEcr.dbsolde;
+			soldeouv += recEcr.dbouv;
 			//***	Actionnaire		***
 			strFilter = "Cpt2 = '45'";
-			EpEpargne.GetSold(strFilter, Dt);
-			soldeex += EpEpargne.dbsolde;
-			soldeouv += EpEpargne.dbouv;
+			recEcr.GetSold(strFilter, Dt);
+			soldeex += recEcr.dbsolde;
+			soldeouv += recEcr.dbouv;
 			//***		Débiteurs divers 	***
 			strFilter = "Cpt2 = '46'";
-			EpEpargne.GetSold(strFilter, Dt);
-			soldeex += EpEpargne.dbsolde;
-			soldeouv += EpEpargne.dbouv;
+			recEcr.GetSold(strFilter, Dt);
+			soldeex += recEcr.dbsolde;
+			soldeouv += recEcr.dbouv;
 
 			//***		Créditeurs divers 	***
 			strFilter = "Cpt2 = '47'";
-			EpEpargne.GetSold(strFilter, Dt);
-			soldeex += EpEpargne.dbsolde;
-			soldeouv += EpEpargne.dbouv;
+			recEcr.GetSold(strFilter, Dt);
+			soldeex += recEcr.dbsolde;
+			soldeouv += recEcr.dbouv;
 
 			//***		Produits à recevoir à recevoir 	***
 			strFilter = "(Cpt3 = '486')";
-			EpEpargne.GetSold(strFilter, Dt);
-			soldeex += EpEpargne.dbsolde;
-			soldeouv += EpEpargne.dbouv;
+			recEcr.GetSold(strFilter, Dt);
+			soldeex += recEcr.dbsolde;
+			soldeouv += recEcr.dbouv;
 
 			//***		Charges à répartir 	***
 			strFilter = "(Cpt3 = '489')";
-			EpEpargne.GetSold(strFilter, Dt);
-			soldeex += EpEpargne.dbsolde;
-			soldeouv += EpEpargne.dbouv;
+			recEcr.GetSold(strFilter, Dt);
+			soldeex += recEcr.dbsolde;
+			soldeouv += recEcr.dbouv;
 
 			//***     Autre Créances
 			soldeex += cumdbex - cumcrex + cumdbouv - cumcrouv;
@@ -598,12 +598,12 @@ namespace torrizo.Edition
 
 			//***		Dépréciation Autre Créances 	***
 			strFilter = "Cpt3 = '495' or Cpt3 = '496'";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
 			// soldeex and soldeouv are overwritten here, but Br20 and Net1n20 already hold the
 			// receivable totals.
-			soldeex = EpEpargne.crex + EpEpargne.crouv - (EpEpargne.dbex + EpEpargne.dbouv);
-			soldeouv = EpEpargne.crouv - EpEpargne.dbouv;
+			soldeex = recEcr.crex + recEcr.crouv - (recEcr.dbex + recEcr.dbouv);
+			soldeouv = recEcr.crouv - recEcr.dbouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -626,24 +626,24 @@ namespace torrizo.Edition
 			soldeex = 0;
 			soldeouv = 0;
 			strFilter = "Cpt3 = '444'";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex += EpEpargne.dbsolde;
-			soldeouv += EpEpargne.dbouv;
+			soldeex += recEcr.dbsolde;
+			soldeouv += recEcr.dbouv;
 
 			//***		AUTRES TITRES				***
 			strFilter = "Cpt3 = '445'";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex += EpEpargne.dbsolde;
-			soldeouv += EpEpargne.dbouv;
+			soldeex += recEcr.dbsolde;
+			soldeouv += recEcr.dbouv;
 
 			//***		Créances en comptes financiers			***
 			strFilter = "Cpt3 = '447'";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex += EpEpargne.dbsolde;
-			soldeouv += EpEpargne.dbouv;
+			soldeex += recEcr.dbsolde;
+			soldeouv += recEcr.dbouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -664,12 +664,12 @@ namespace torrizo.Edition
 
 			//***		CHARGES CONSTATEES D'AVANCE			***
 			strFilter = "Cpt2 = '48' and Cpt3 <>'486' and Cpt3 <> '489'";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
 			// Only the debit part of the balance is taken, so a credit balance in these accounts
 			// counts as zero.
-			soldeex = EpEpargne.dbsolde;
-			soldeouv = EpEpargne.dbouv;
+			soldeex = recEcr.dbsolde;
+			soldeouv = recEcr.dbouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -688,10 +688,10 @@ namespace torrizo.Edition
 
 			//***		Valeurs Mobilières de placement			***
 			strFilter = "Cpt2 = '50' and Cpt3<>'509'";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex = EpEpargne.dbex + EpEpargne.dbouv - (EpEpargne.crex + EpEpargne.crouv);
-			soldeouv = EpEpargne.dbouv - EpEpargne.crouv;
+			soldeex = recEcr.dbex + recEcr.dbouv - (recEcr.crex + recEcr.crouv);
+			soldeouv = recEcr.dbouv - recEcr.crouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
@@ -718,36 +718,36 @@ namespace torrizo.Edition
 			soldeex = 0;
 			soldeouv = 0;
 			strFilter = "Cpt2 = '53' or Cpt2 = '54' ";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
 			// Cash accounts 53 and 54 are held in the cum* fields at their net balance, while 51,
 			// 52 and 58 add only their debit part. Both parts are summed on the lines below.
-			cumdbex += EpEpargne.dbex;
-			cumcrex += EpEpargne.crex;
-			cumdbouv += EpEpargne.dbouv;
-			cumcrouv += EpEpargne.crouv;
-			cumdb_1 += EpEpargne.dbouv;
-			cumcr_1 += EpEpargne.crouv;
+			cumdbex += recEcr.dbex;
+			cumcrex += recEcr.crex;
+			cumdbouv += recEcr.dbouv;
+			cumcrouv += recEcr.crouv;
+			cumdb_1 += recEcr.dbouv;
+			cumcr_1 += recEcr.crouv;
 
 			strFilter = "Cpt2 = '51'";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
 			// Assignment, not +=, starts the sum for 51 again; the 53/54 amounts are still kept in
 			// cum* and added later.
-			soldeex = EpEpargne.dbsolde;
-			soldeouv = EpEpargne.dbouv;
+			soldeex = recEcr.dbsolde;
+			soldeouv = recEcr.dbouv;
 
 			strFilter = "Cpt2 = '52'";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex += EpEpargne.dbsolde;
-			soldeouv += EpEpargne.dbouv;
+			soldeex += recEcr.dbsolde;
+			soldeouv += recEcr.dbouv;
 
 			strFilter = "Cpt2 = '58'";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex += EpEpargne.dbsolde;
-			soldeouv += EpEpargne.dbouv;
+			soldeex += recEcr.dbsolde;
+			soldeouv += recEcr.dbouv;
 
 			// Example: 53/54 with dbex 100, crex 40, dbouv 60, crouv 0 adds 120 to the debit parts
 			// of 51, 52 and 58.
@@ -764,10 +764,10 @@ namespace torrizo.Edition
 				A20.Value = "A20";
 			///***		Dépréciation Autres Disponibles			***
 			strFilter = "Cpt2 = '59'";
-			EpEpargne.GetSold(strFilter, Dt);
+			recEcr.GetSold(strFilter, Dt);
 
-			soldeex = EpEpargne.crex + EpEpargne.crouv - (EpEpargne.dbex + EpEpargne.dbouv);
-			soldeouv = EpEpargne.crouv - EpEpargne.dbouv;
+			soldeex = recEcr.crex + recEcr.crouv - (recEcr.dbex + recEcr.dbouv);
+			soldeouv = recEcr.crouv - recEcr.dbouv;
 
 			if (!ValidExercic)
 				soldeex = 0;
