@@ -1105,7 +1105,7 @@ namespace torrizo.Edition
             }
 
             string JrnIdCompare = "";
-            string JrnJMGdCompare = "";
+            string cle = "";
             decimal decMstHT = 0;
             decimal decMstTVA = 0;
             decimal decMstTTC = 0;
@@ -1155,8 +1155,8 @@ namespace torrizo.Edition
 				// is left out.
 				if (MstTierId != string.Empty)
 				{
-                    JrnJMGdCompare = "Id = '" + MstTierId + "'";
-					dvTiers.RowFilter = JrnJMGdCompare;
+                    cle = "Id = '" + MstTierId + "'";
+					dvTiers.RowFilter = cle;
 					if (dvTiers.Count > 0)
 					{
 						MstTierName = dvTiers[0]["Name"].ToString();
@@ -1173,14 +1173,14 @@ namespace torrizo.Edition
                 // The key is the party ID, a "|" separator, then the rate with three decimals. For
                 // example, party "F12" at rate 20 gives "F12|20.000". Two lines for the same party
                 // at rate 20 and rate 20.000 therefore merge into one row.
-                JrnJMGdCompare = MstTierId + "|" + string.Format("{0:F3}" , decMstTaux);
+                cle = MstTierId + "|" + string.Format("{0:F3}" , decMstTaux);
 				if (DTEtat.Rows.Count > 0)
 				{
 					// An exception while merging is swallowed, and that detail line is left out of
 					// the table.
 					try
 					{
-						NewRow = DTEtat.Rows.Find(JrnJMGdCompare);
+						NewRow = DTEtat.Rows.Find(cle);
 						if (NewRow != null)
 						{
 							NewRow["HT"] = ((decimal)NewRow["HT"] + decMstHT);
