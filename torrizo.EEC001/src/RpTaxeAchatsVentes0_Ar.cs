@@ -266,7 +266,7 @@ namespace torrizo.Edition
             //Remplissage
             string strFilter = "";
             string cle = "";
-            int jsq = 0;
+            int typeDoc = 0;
             foreach (DataRowView drvDet in dvDet)
             {
                 id = "";
@@ -291,10 +291,10 @@ namespace torrizo.Edition
                 tva = (decimal)drvDet["MontantTVA"];
                 ttc = (decimal)drvDet["MontantTTC"];
 
-                jsq = (int)drvDet["TypeDoc"];
+                typeDoc = (int)drvDet["TypeDoc"];
                 // TypeDoc 1 is counted negatively: a line of HT 100, TVA 19 and TTC 119 adds -100,
                 // -19 and -119 to its row.
-                if (jsq == 1)
+                if (typeDoc == 1)
                 {
                     ht *= -1;
                     tva *= -1;
