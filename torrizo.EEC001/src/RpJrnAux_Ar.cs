@@ -253,8 +253,8 @@ namespace torrizo.Edition
                     // returned by the query.
                     if ((SelectedMonth >= this.PeriodeDebut.Month && SelectedMonth <= this.PeriodeFin.Month) || (((bool)dt.Rows[i]["IsOuverture"] == true) && (((int)dt.Rows[i]["ExerciceOuverture"]) == 1)))
                     {
-                        decimal CurrencyCurrentAmount = (decimal)dt.Rows[i]["Montant"];
-                        int CurrencyCurrentSide = (int)dt.Rows[i]["Sens"];
+                        decimal montant = (decimal)dt.Rows[i]["Montant"];
+                        int sens = (int)dt.Rows[i]["Sens"];
                         
                         int TypeTier = (int)dt.Rows[i]["TypeTier"];
                         int TypeEcriture = (int)dt.Rows[i]["Type"];
@@ -319,14 +319,14 @@ namespace torrizo.Edition
                         // Sens 0 puts the amount in the debit column and 1 in the credit column;
                         // any other value leaves both at the zero the query gives them, so the
                         // entry adds nothing to totals or balance.
-                        if (CurrencyCurrentSide == (int)torrizo.Tools.EnumSens.Credit)
+                        if (sens == (int)torrizo.Tools.EnumSens.Credit)
                         {
                             dt.Rows[i]["Credit"] = 0;
-                            dt.Rows[i]["Debit"] = CurrencyCurrentAmount;
+                            dt.Rows[i]["Debit"] = montant;
                         }
-                        else if (CurrencyCurrentSide == (int)torrizo.Tools.EnumSens.Debit)
+                        else if (sens == (int)torrizo.Tools.EnumSens.Debit)
                         {
-                            dt.Rows[i]["Credit"] = CurrencyCurrentAmount;
+                            dt.Rows[i]["Credit"] = montant;
                             dt.Rows[i]["Debit"] = 0;
                         }
                         #endregion
