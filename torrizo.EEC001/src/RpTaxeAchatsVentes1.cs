@@ -957,8 +957,8 @@ namespace torrizo.Edition
 
         private void RpGdLivre_DataInitialize(object sender, EventArgs e)
         {
-            int DebutJHC = torrizo.Tools.Utils.GetyyyymmjjValue(PeriodeDebut);
-            int FinJHC = torrizo.Tools.Utils.GetyyyymmjjValue(PeriodeFin);
+            int intPeriodeDebut = torrizo.Tools.Utils.GetyyyymmjjValue(PeriodeDebut);
+            int intPeriodeFin = torrizo.Tools.Utils.GetyyyymmjjValue(PeriodeFin);
 
             DataColumn[] myDataColumn = new DataColumn[1];
 
@@ -1015,13 +1015,13 @@ namespace torrizo.Edition
                 // The period bounds are yyyymmdd integers, so BETWEEN on DateCustom compares them
                 // in calendar order. The TierId bounds are quoted strings and compare as text, so
                 // "10" falls between "1" and "2".
-                strSqlQuery += "WHERE ((DateCustom  BetWeen " + DebutJHC + " and " + FinJHC + ") and (TierId  BetWeen '" + EscapeQuotes(debut) + "' and '" + EscapeQuotes(fin) + "') ) ORDER BY TierId";
+                strSqlQuery += "WHERE ((DateCustom  BetWeen " + intPeriodeDebut + " and " + intPeriodeFin + ") and (TierId  BetWeen '" + EscapeQuotes(debut) + "' and '" + EscapeQuotes(fin) + "') ) ORDER BY TierId";
             }
             else
             {
                 // With the Tout selection, only the period limits the rows and every partner id is
                 // included.
-                strSqlQuery += "WHERE (DateCustom  BetWeen " + DebutJHC + " and " + FinJHC + ") ORDER BY TierId";
+                strSqlQuery += "WHERE (DateCustom  BetWeen " + intPeriodeDebut + " and " + intPeriodeFin + ") ORDER BY TierId";
             }
 
             torrizo.Biz.GlobalDml objDML = new torrizo.Biz.GlobalDml();
