@@ -956,22 +956,22 @@ namespace torrizo.Edition
 		{
 			// All controls in the month footer are stretched to the tallest one so their borders
 			// line up as one row when a text grows.
-			float Xcontrol = 0;
+			float max = 0;
 			for (int i = 0; i < GFMois.Controls.Count; i++)
-				if (GFMois.Controls[i].Height > Xcontrol)
-					Xcontrol = GFMois.Controls[i].Height;
+				if (GFMois.Controls[i].Height > max)
+					max = GFMois.Controls[i].Height;
 			for (int i = 0; i < GFMois.Controls.Count; i++)
-				GFMois.Controls[i].Height = Xcontrol;
+				GFMois.Controls[i].Height = max;
 		}
 		private void GhMois_BeforePrint(object sender, EventArgs e)
 		{
 			// Same height alignment as the month footer, for the month header controls.
-			float Xcontrol = 0;
+			float max = 0;
 			for (int i = 0; i < GhMois.Controls.Count; i++)
-				if (GhMois.Controls[i].Height > Xcontrol)
-					Xcontrol = GhMois.Controls[i].Height;
+				if (GhMois.Controls[i].Height > max)
+					max = GhMois.Controls[i].Height;
 			for (int i = 0; i < GhMois.Controls.Count; i++)
-				GhMois.Controls[i].Height = Xcontrol;
+				GhMois.Controls[i].Height = max;
 		}
 		/// <summary>
 		/// The header subreport is built once per run and its class depends on ImprimerLogo; the
