@@ -450,7 +450,7 @@ namespace torrizo.Edition
                 PdfExport pdfE = new PdfExport();
                 pdfE.NeverEmbedFonts = string.Empty;
                 var ms = new MemoryStream();
-                pdfE.Export((Document)this.doc, ms);
+                pdfE.Export(this.doc, ms);
                 // The stream is rewound after export. Otherwise the attachment would read from the
                 // end of the stream and carry no data.
                 ms.Position = 0;

@@ -33,7 +33,7 @@ namespace torrizo.Edition
         /// 0x1401 is the Windows locale id for ar-DZ; the column labels in Multilang are looked up
         /// in this culture.
         /// </summary>
-        private CultureInfo cultureInfo = new CultureInfo(((int)(0x1401)));
+        private CultureInfo cultureInfo = new CultureInfo(0x1401);
 
         #region Constructor
 

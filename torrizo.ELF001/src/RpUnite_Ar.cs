@@ -68,7 +68,7 @@ namespace torrizo.Edition
                 // header.
                 if (objHeaderSubReport == null)
                 {
-                    objHeaderSubReport = (IHeader)new BaseHeaderReport2_AR();
+                    objHeaderSubReport = new BaseHeaderReport2_AR();
                     objHeaderSubReport.Title = Title;
                     objHeaderSubReport.ImprimerLogo = ImprimerLogo;
                     objHeaderSubReport.PeriodeDebut = PeriodeDebut;
@@ -82,7 +82,7 @@ namespace torrizo.Edition
             {
                 if (objHeaderSubReport == null)
                 {
-                    objHeaderSubReport = (IHeader)new BaseHeaderReport3_AR();
+                    objHeaderSubReport = new BaseHeaderReport3_AR();
                     objHeaderSubReport.Title = Title;
                     objHeaderSubReport.ImprimerLogo = ImprimerLogo;
                     objHeaderSubReport.PeriodeDebut = PeriodeDebut;
