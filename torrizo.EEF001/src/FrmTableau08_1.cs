@@ -347,9 +347,8 @@ namespace torrizo.Edition
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             bool processKey = false;
-            Keys keyCode = keyData;
 
-            switch (keyCode)
+            switch (keyData)
             {
                 case Keys.F2:
                     // Each shortcut first discards the pending cell edit. EditOnEnter keeps a cell
