@@ -75,9 +75,9 @@ namespace torrizo.Edition
 
         private DataTable GetManualDataSource()
         {
-            torrizo.Biz.Tableau12DML rimb = new torrizo.Biz.Tableau12DML();
+            torrizo.Biz.Tableau12DML dml12 = new torrizo.Biz.Tableau12DML();
             DataTable dt_Profile = new DataTable();
-            rimb.GetDataTable(rimb.GetSelectAllQry(), ref dt_Profile);
+            dml12.GetDataTable(dml12.GetSelectAllQry(), ref dt_Profile);
 
             // The manual table is padded with empty rows up to 10. If it already has 10 or more
             // rows, nothing is added.
@@ -109,7 +109,7 @@ namespace torrizo.Edition
             dt_Profile.Columns.Add("Adresse", typeof(string));
             dt_Profile.Columns.Add("Montant", typeof(decimal));
            
-            torrizo.Biz.Tableau12DML rimb = new torrizo.Biz.Tableau12DML();
+            torrizo.Biz.Tableau12DML dml12 = new torrizo.Biz.Tableau12DML();
             DataTable dt = new DataTable();
             qry = "SELECT Ecritures.*, Pcn.IsHonoraire, Frns.FiscalID as NIF, Frns.Name as FrnName, Frns.Adresse, Frns.Ville , Frns.Region,  Frns.Pays, Frns.ArName as FrnArName, Frns.ArAdresse, Frns.ArVille , Frns.ArRegion,  Frns.ArPays   ";
             qry += "FROM (Pcn INNER JOIN Ecritures ON Pcn.ID = Ecritures.CompteId) INNER JOIN Frns ON Ecritures.TierId = Frns.ID ";
@@ -117,7 +117,7 @@ namespace torrizo.Edition
             // TierId is '#' are excluded.
             qry += "WHERE (((Pcn.IsHonoraire)=True and Ecritures.TierId<>'#' and Ecritures.IsOuverture = false))";
 
-            rimb.GetDataTable(qry, ref dt);
+            dml12.GetDataTable(qry, ref dt);
 
             bool IsExist = false;
             int idx = 0;
