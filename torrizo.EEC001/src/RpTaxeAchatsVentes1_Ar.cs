@@ -200,7 +200,7 @@ namespace torrizo.Edition
             string TierName = "";
             string RcId = "";
             string artid = "";
-            string FiExId = "";
+            string FiscalId = "";
             Int32 JrnId;
             decimal HT=0;
             decimal TVA=0;
@@ -298,7 +298,7 @@ namespace torrizo.Edition
                 TierName = "";
                 RcId = "";
                 artid = "";
-                FiExId = "";
+                FiscalId = "";
                 HT = 0;
                 TVA = 0;
                 TTC = 0;
@@ -356,7 +356,7 @@ namespace torrizo.Edition
                         TierName = dvFrns[0]["ArName"].ToString();
                         RcId = dvFrns[0]["RcID"].ToString();
                         artid = dvFrns[0]["ArtID"].ToString();
-                        FiExId = dvFrns[0]["FiscalID"].ToString();
+                        FiscalId = dvFrns[0]["FiscalID"].ToString();
                         Adress = dvFrns[0]["ArAdresse"].ToString() + " " + dvFrns[0]["ArVille"].ToString() + " " + dvFrns[0]["ArPays"].ToString();
 
                     }
@@ -391,7 +391,7 @@ namespace torrizo.Edition
                             newRow["Name"] = TierName;
                             newRow["RcId"] = RcId;
                             newRow["ArtId"] = artid;
-                            newRow["FiscalId"] = FiExId;
+                            newRow["FiscalId"] = FiscalId;
                             newRow["HT"] = HT;
                             newRow["TVA"] = TVA;
                             newRow["TTC"] = TTC;
@@ -412,7 +412,7 @@ namespace torrizo.Edition
                     newRow["Name"] = TierName;
                     newRow["RcId"] = RcId;
                     newRow["ArtId"] = artid;
-                    newRow["FiscalId"] = FiExId;
+                    newRow["FiscalId"] = FiscalId;
                     newRow["HT"] = HT;
                     newRow["TVA"] = TVA;
                     newRow["TTC"] = TTC;
