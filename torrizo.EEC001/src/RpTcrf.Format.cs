@@ -72,7 +72,7 @@ namespace torrizo.Edition
         decimal CM = 0;
         for (int i = 0; i < drows.Length; i++)
         {
-          // Sens 0 adds the line to the debit side and Sens 1 to the credit side; any other value
+          // Sens 0 adds the line to the credit side and Sens 1 to the debit side; any other value
           // is skipped and counts on neither side.
           Sens = System.Convert.ToInt32(drows[i]["Sens"]);
           // The direct cast requires the Montant column to come back as decimal; another numeric
@@ -80,17 +80,17 @@ namespace torrizo.Edition
           CM = (decimal)drows[i]["Montant"];
           if (Sens == (int)EnumSens.Credit)
           {
-            Debit = Debit + CM;
+            Credit = Credit + CM;
           }
           else if (Sens == (int)EnumSens.Debit)
           {
-            Credit = Credit + CM;
+            Debit = Debit + CM;
           }
         }
 
-        // Groups of class 7 are netted as debit minus credit. For example, debits of 100 and
-        // credits of 500 give -400.
-        Montant = Debit - Credit;
+        // Groups of class 7 are netted as credit minus debit. For example, debits of 100 and
+        // credits of 500 give 400.
+        Montant = Credit - Debit;
         // totale1 only gathers classes 70, 71, 72 and 74, while totale2 gathers every class 7
         // group and feeds the total shown later.
         totale1 = totale1 + Montant;
@@ -113,15 +113,15 @@ namespace torrizo.Edition
           CM = (decimal)drows[i]["Montant"];
           if (Sens == (int)EnumSens.Credit)
           {
-            Debit += CM;
+            Credit += CM;
           }
           else if (Sens == (int)EnumSens.Debit)
           {
-            Credit += CM;
+            Debit += CM;
           }
         }
 
-        Montant = Debit - Credit;
+        Montant = Credit - Debit;
         totale1 += Montant;
         totale2 += Montant;
         if (Montant != 0)
@@ -139,15 +139,15 @@ namespace torrizo.Edition
           CM = (decimal)drows[i]["Montant"];
           if (Sens == (int)EnumSens.Credit)
           {
-            Debit += CM;
+            Credit += CM;
           }
           else if (Sens == (int)EnumSens.Debit)
           {
-            Credit += CM;
+            Debit += CM;
           }
         }
 
-        Montant = Debit - Credit;
+        Montant = Credit - Debit;
         totale1 += Montant;
         totale2 += Montant;
         if (Montant != 0)
@@ -165,15 +165,15 @@ namespace torrizo.Edition
           CM = (decimal)drows[i]["Montant"];
           if (Sens == (int)EnumSens.Credit)
           {
-            Debit += CM;
+            Credit += CM;
           }
           else if (Sens == (int)EnumSens.Debit)
           {
-            Credit += CM;
+            Debit += CM;
           }
         }
 
-        Montant = Debit - Credit;
+        Montant = Credit - Debit;
         totale1 += Montant;
         totale2 += Montant;
         if (Montant != 0)
@@ -197,17 +197,17 @@ namespace torrizo.Edition
           CM = (decimal)drows[i]["Montant"];
           if (Sens == (int)EnumSens.Credit)
           {
-            Debit += CM;
+            Credit += CM;
           }
           else if (Sens == (int)EnumSens.Debit)
           {
-            Credit += CM;
+            Debit += CM;
           }
         }
 
-        // Groups of class 6 are netted the other way, as credit minus debit. For example, debits
-        // of 300 and credits of 50 give -250.
-        Montant = Credit - Debit;
+        // Groups of class 6 are netted the other way, as debit minus credit. For example, debits
+        // of 300 and credits of 50 give 250.
+        Montant = Debit - Credit;
         totale3 += Montant;
         // totale4 collects the net of every class 6 group and is compared with totale2 at the end.
         totale4 += Montant;
@@ -226,15 +226,15 @@ namespace torrizo.Edition
           CM = (decimal)drows[i]["Montant"];
           if (Sens == (int)EnumSens.Credit)
           {
-            Debit += CM;
+            Credit += CM;
           }
           else if (Sens == (int)EnumSens.Debit)
           {
-            Credit += CM;
+            Debit += CM;
           }
         }
 
-        Montant = Credit - Debit;
+        Montant = Debit - Credit;
         totale3 += Montant;
         totale4 += Montant;
         if (Montant != 0)
@@ -265,15 +265,15 @@ namespace torrizo.Edition
           CM = (decimal)drows[i]["Montant"];
           if (Sens == (int)EnumSens.Credit)
           {
-            Debit += CM;
+            Credit += CM;
           }
           else if (Sens == (int)EnumSens.Debit)
           {
-            Credit += CM;
+            Debit += CM;
           }
         }
 
-        Montant = Credit - Debit;
+        Montant = Debit - Credit;
         // totale6 only holds 63 and 64, but both still go into totale4 as well.
         totale6 += Montant;
         totale4 += Montant;
@@ -292,15 +292,15 @@ namespace torrizo.Edition
           CM = (decimal)drows[i]["Montant"];
           if (Sens == (int)EnumSens.Credit)
           {
-            Debit += CM;
+            Credit += CM;
           }
           else if (Sens == (int)EnumSens.Debit)
           {
-            Credit += CM;
+            Debit += CM;
           }
         }
 
-        Montant = Credit - Debit;
+        Montant = Debit - Credit;
         totale6 += Montant;
         totale4 += Montant;
         if (Montant != 0)
@@ -324,15 +324,15 @@ namespace torrizo.Edition
           CM = (decimal)drows[i]["Montant"];
           if (Sens == (int)EnumSens.Credit)
           {
-            Debit += CM;
+            Credit += CM;
           }
           else if (Sens == (int)EnumSens.Debit)
           {
-            Credit += CM;
+            Debit += CM;
           }
         }
 
-        Montant = Debit - Credit;
+        Montant = Credit - Debit;
         // totale7 mixes signs: class 75 and 78 nets are added, while the class 65 and 68 nets are
         // subtracted from it.
         totale7 += Montant;
@@ -352,16 +352,16 @@ namespace torrizo.Edition
           CM = (decimal)drows[i]["Montant"];
           if (Sens == (int)EnumSens.Credit)
           {
-            Debit += CM;
+            Credit += CM;
           }
           else if (Sens == (int)EnumSens.Debit)
           {
-            Credit += CM;
+            Debit += CM;
           }
         }
 
-        Montant = Credit - Debit;
-        // Subtracting here reverses the credit-minus-debit sign of class 65 before it joins
+        Montant = Debit - Credit;
+        // Subtracting here reverses the debit-minus-credit sign of class 65 before it joins
         // totale7, while totale4 still receives it unchanged.
         totale7 -= Montant;
         totale4 += Montant;
@@ -380,15 +380,15 @@ namespace torrizo.Edition
           CM = (decimal)drows[i]["Montant"];
           if (Sens == (int)EnumSens.Credit)
           {
-            Debit += CM;
+            Credit += CM;
           }
           else if (Sens == (int)EnumSens.Debit)
           {
-            Credit += CM;
+            Debit += CM;
           }
         }
 
-        Montant = Credit - Debit;
+        Montant = Debit - Credit;
         totale7 -= Montant;
         totale4 += Montant;
         if (Montant != 0)
@@ -406,15 +406,15 @@ namespace torrizo.Edition
           CM = (decimal)drows[i]["Montant"];
           if (Sens == (int)EnumSens.Credit)
           {
-            Debit += CM;
+            Credit += CM;
           }
           else if (Sens == (int)EnumSens.Debit)
           {
-            Credit += CM;
+            Debit += CM;
           }
         }
 
-        Montant = Debit - Credit;
+        Montant = Credit - Debit;
         totale7 += Montant;
         totale2 += Montant;
         if (Montant != 0)
@@ -438,15 +438,15 @@ namespace torrizo.Edition
           CM = (decimal)drows[i]["Montant"];
           if (Sens == (int)EnumSens.Credit)
           {
-            Debit += CM;
+            Credit += CM;
           }
           else if (Sens == (int)EnumSens.Debit)
           {
-            Credit += CM;
+            Debit += CM;
           }
         }
 
-        Montant = Debit - Credit;
+        Montant = Credit - Debit;
         // totale8 starts from the class 76 net, and the class 66 net is subtracted from it below.
         totale8 += Montant;
         totale2 += Montant;
@@ -465,15 +465,15 @@ namespace torrizo.Edition
           CM = (decimal)drows[i]["Montant"];
           if (Sens == (int)EnumSens.Credit)
           {
-            Debit += CM;
+            Credit += CM;
           }
           else if (Sens == (int)EnumSens.Debit)
           {
-            Credit += CM;
+            Debit += CM;
           }
         }
 
-        Montant = Credit - Debit;
+        Montant = Debit - Credit;
         totale8 -= Montant;
         totale4 += Montant;
         if (Montant != 0)
@@ -503,15 +503,15 @@ namespace torrizo.Edition
           CM = (decimal)drows[i]["Montant"];
           if (Sens == (int)EnumSens.Credit)
           {
-            Debit += CM;
+            Credit += CM;
           }
           else if (Sens == (int)EnumSens.Debit)
           {
-            Credit += CM;
+            Debit += CM;
           }
         }
 
-        Montant = Credit - Debit;
+        Montant = Debit - Credit;
         totale9 += Montant;
         totale4 += Montant;
         if (Montant != 0)
@@ -529,15 +529,15 @@ namespace torrizo.Edition
           CM = (decimal)drows[i]["Montant"];
           if (Sens == (int)EnumSens.Credit)
           {
-            Debit += CM;
+            Credit += CM;
           }
           else if (Sens == (int)EnumSens.Debit)
           {
-            Credit += CM;
+            Debit += CM;
           }
         }
 
-        Montant = Credit - Debit;
+        Montant = Debit - Credit;
         totale9 += Montant;
         totale4 += Montant;
         if (Montant != 0)
