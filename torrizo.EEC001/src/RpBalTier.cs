@@ -338,43 +338,42 @@ namespace torrizo.Edition
 							// DBNull or a value of another type throws here.
 							montant = (decimal)rows[z]["Montant"];
 
-							// Sens 0 is a debit and sens 1 is a credit. IsOuverture sends an
+							// Sens 0 is a credit and sens 1 is a debit. IsOuverture sends an
 							// amount to the opening columns instead of the period columns. Any
 							// other sens value is ignored.
 							if (sens == (int)EnumSens.Credit && isOuv != false)
-								soldeDbuv += montant;
-							else if (sens == (int)EnumSens.Credit && isOuv == false)
-								soldeDbex += montant;
-							else if (sens == (int)EnumSens.Debit && isOuv != false)
 								soldeCrouv += montant;
-							else if (sens == (int)EnumSens.Debit && isOuv == false)
+							else if (sens == (int)EnumSens.Credit && isOuv == false)
 								soldeCrex += montant;
+							else if (sens == (int)EnumSens.Debit && isOuv != false)
+								soldeDbuv += montant;
+							else if (sens == (int)EnumSens.Debit && isOuv == false)
+								soldeDbex += montant;
 						}
 						
-						// Credits above debits put the difference into dbsolde and leave crsolde
+						// Debits above credits put the difference into dbsolde and leave crsolde
 						// at zero, so each row carries at most one non-zero balance. Example:
-						// credits 150 and debits 100 give dbsolde 50 and crsolde 0.
-						if ((soldeCrouv + soldeCrex) > (soldeDbuv + soldeDbex))
+						// debits 150 and credits 100 give dbsolde 50 and crsolde 0.
+						if ((soldeDbuv + soldeDbex) > (soldeCrouv + soldeCrex))
 						{
-							dbsolde = soldeCrouv + soldeCrex - (soldeDbuv + soldeDbex);
-							// The opening and period columns are filled crosswise: the dbouv and
-							// dbex columns take the credit totals and the crouv and crex columns
-							// take the debit totals. The grand totals in the footer read these
+							dbsolde = soldeDbuv + soldeDbex - (soldeCrouv + soldeCrex);
+							// The dbouv and dbex columns take the debit totals and the crouv and crex
+							// columns take the credit totals. The grand totals in the footer read these
 							// same columns, so changing the mapping here changes the footer too.
-							this.RefDt.Rows[i]["dbouv"] = soldeCrouv;
-							this.RefDt.Rows[i]["crouv"] = soldeDbuv;
-							this.RefDt.Rows[i]["dbex"] = soldeCrex;
-							this.RefDt.Rows[i]["crex"] = soldeDbex;
+							this.RefDt.Rows[i]["dbouv"] = soldeDbuv;
+							this.RefDt.Rows[i]["crouv"] = soldeCrouv;
+							this.RefDt.Rows[i]["dbex"] = soldeDbex;
+							this.RefDt.Rows[i]["crex"] = soldeCrex;
 							this.RefDt.Rows[i]["soldeDebit"] = dbsolde;
 							this.RefDt.Rows[i]["soldeCredit"] = crsolde;
 						}
-						else if ((soldeCrouv + soldeCrex) < (soldeDbuv + soldeDbex))
+						else if ((soldeDbuv + soldeDbex) < (soldeCrouv + soldeCrex))
 						{
-							crsolde = soldeDbuv + soldeDbex - (soldeCrouv + soldeCrex);
-							this.RefDt.Rows[i]["dbouv"] = soldeCrouv;
-							this.RefDt.Rows[i]["crouv"] = soldeDbuv;
-							this.RefDt.Rows[i]["dbex"] = soldeCrex;
-							this.RefDt.Rows[i]["crex"] = soldeDbex;
+							crsolde = soldeCrouv + soldeCrex - (soldeDbuv + soldeDbex);
+							this.RefDt.Rows[i]["dbouv"] = soldeDbuv;
+							this.RefDt.Rows[i]["crouv"] = soldeCrouv;
+							this.RefDt.Rows[i]["dbex"] = soldeDbex;
+							this.RefDt.Rows[i]["crex"] = soldeCrex;
 							this.RefDt.Rows[i]["soldeDebit"] = dbsolde;
 							this.RefDt.Rows[i]["soldeCredit"] = crsolde;
 						}
@@ -382,10 +381,10 @@ namespace torrizo.Edition
 						{
 								dbsolde = 0;
 								crsolde = 0;
-								this.RefDt.Rows[i]["dbouv"] = soldeCrouv;
-								this.RefDt.Rows[i]["crouv"] = soldeDbuv;
-								this.RefDt.Rows[i]["dbex"] = soldeCrex;
-								this.RefDt.Rows[i]["crex"] = soldeDbex;
+								this.RefDt.Rows[i]["dbouv"] = soldeDbuv;
+								this.RefDt.Rows[i]["crouv"] = soldeCrouv;
+								this.RefDt.Rows[i]["dbex"] = soldeDbex;
+								this.RefDt.Rows[i]["crex"] = soldeCrex;
 								this.RefDt.Rows[i]["soldeDebit"] = dbsolde;
 								this.RefDt.Rows[i]["soldeCredit"] = crsolde;
 						}
