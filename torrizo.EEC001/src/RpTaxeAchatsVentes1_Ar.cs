@@ -262,29 +262,29 @@ namespace torrizo.Edition
             GlobalDml objDml = new GlobalDml();
             DataSet lData = new DataSet();
             bool blnRes = objDml.GetDataSet(Src1, ref lData);
-            DataView dvAchat = new DataView();
+            DataView dvMaster = new DataView();
 
             // If a query fails, the view stays empty. With no detail lines the loop adds nothing,
             // which leads to the NoData handler.
             if (blnRes == true)
             {
-                dvAchat = lData.Tables[0].DefaultView;
+                dvMaster = lData.Tables[0].DefaultView;
             }
 
             lData = new DataSet();
             blnRes = objDml.GetDataSet(Src2, ref lData);
-            DataView dvAchatDetail = new DataView();
+            DataView dvDetail = new DataView();
             if (blnRes == true)
             {
-                dvAchatDetail = lData.Tables[0].DefaultView;
+                dvDetail = lData.Tables[0].DefaultView;
             }
 
             lData = new DataSet();
             blnRes = objDml.GetDataSet(Src3, ref lData);
-            DataView dvFrns = new DataView();
+            DataView dvTiers = new DataView();
             if (blnRes == true)
             {
-                dvFrns = lData.Tables[0].DefaultView;
+                dvTiers = lData.Tables[0].DefaultView;
             }
             string filter = "";
             string Cle = "";
@@ -292,7 +292,7 @@ namespace torrizo.Edition
             Int32 TypeDoc=0;
             DateTime Date = DateTime.Now;
 
-            foreach (DataRowView objDrvTmp in dvAchatDetail)
+            foreach (DataRowView objDrvTmp in dvDetail)
             {
                 TierId = "";
                 TierName = "";
@@ -325,42 +325,42 @@ namespace torrizo.Edition
                 // the amounts are pooled into a single row keyed by the empty string. With a
                 // non-default selection such lines are skipped instead.
                 filter = "Id = '" + ParentId + "'";
-                dvAchat.RowFilter = filter;
-                if (dvAchat.Count > 0)
+                dvMaster.RowFilter = filter;
+                if (dvMaster.Count > 0)
                 {
                     // A header whose TierId is "#" is rewritten to the empty string in the cached
                     // view. It is then grouped with the lines that have no party instead of being
                     // looked up in the party table, which itself excludes "#".
-                    if (dvAchat[0]["TierId"].ToString() == "#")
+                    if (dvMaster[0]["TierId"].ToString() == "#")
                     {
-                        dvAchat[0]["TierId"] = "";
+                        dvMaster[0]["TierId"] = "";
                     }
 
-                    TierId = (dvAchat[0]["TierId"]).ToString();
+                    TierId = (dvMaster[0]["TierId"]).ToString();
                 }
                 else if (this.TypeSelection != EnumPrintSelection.tout)
                 {
-                    dvAchat.RowFilter = "";
+                    dvMaster.RowFilter = "";
                     continue;
                 }
                 // The filters are cleared after each lookup so the next iteration starts from the
                 // full view. A filter left in place would hide every other header.
-                dvAchat.RowFilter = "";
+                dvMaster.RowFilter = "";
 
                 if (TierId != string.Empty)
                 {
                     filter = "Id = '" + TierId + "'";
-                    dvFrns.RowFilter = filter;
-                    if (dvFrns.Count > 0)
+                    dvTiers.RowFilter = filter;
+                    if (dvTiers.Count > 0)
                     {
-                        TierName = dvFrns[0]["ArName"].ToString();
-                        RcId = dvFrns[0]["RcID"].ToString();
-                        artid = dvFrns[0]["ArtID"].ToString();
-                        FiscalId = dvFrns[0]["FiscalID"].ToString();
-                        Adress = dvFrns[0]["ArAdresse"].ToString() + " " + dvFrns[0]["ArVille"].ToString() + " " + dvFrns[0]["ArPays"].ToString();
+                        TierName = dvTiers[0]["ArName"].ToString();
+                        RcId = dvTiers[0]["RcID"].ToString();
+                        artid = dvTiers[0]["ArtID"].ToString();
+                        FiscalId = dvTiers[0]["FiscalID"].ToString();
+                        Adress = dvTiers[0]["ArAdresse"].ToString() + " " + dvTiers[0]["ArVille"].ToString() + " " + dvTiers[0]["ArPays"].ToString();
 
                     }
-                    dvFrns.RowFilter = "";
+                    dvTiers.RowFilter = "";
                 }
 
                 // The party id is the primary key of the output table, so there is exactly one row
