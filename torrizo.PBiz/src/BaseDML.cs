@@ -1319,7 +1319,7 @@ namespace torrizo.PBiz
                                     Element.Valeur = objCalculator.CalculerFormule(Element.RubriqueObject.Formule1);
 
                                     objCalculator.pvh.Parameters["AB"].Value = objEmpDML.objData.AB;
-                                    if (objEmpDML.objData.TypeSB == 0) //type
+                                    if (objEmpDML.objData.TypeSB == (int)EnumTypeSb.HeurPM) //type
                                     {
                                         objCalculator.pvh.Parameters["CP"].Value = (objEmpDML.objData.CP * objEmpDML.objData.UniteObject.HPJ);
                                         objCalculator.pvh.Parameters["EX"].Value = (objEmpDML.objData.EX * objEmpDML.objData.UniteObject.HPJ);
@@ -1356,7 +1356,7 @@ namespace torrizo.PBiz
                                         objCalculator.pvh.Parameters[Element.RubId].Value = Element.Valeur;
                                         
                                         objCalculator.pvh.Parameters["AB"].Value = objEmpDML.objData.AB;
-                                        if (objEmpDML.objData.TypeSB == 0) //type
+                                        if (objEmpDML.objData.TypeSB == (int)EnumTypeSb.HeurPM) //type
                                         {
                                             objCalculator.pvh.Parameters["CP"].Value = (objEmpDML.objData.CP * objEmpDML.objData.UniteObject.HPJ);
                                             objCalculator.pvh.Parameters["EX"].Value = (objEmpDML.objData.EX * objEmpDML.objData.UniteObject.HPJ);
@@ -1382,7 +1382,7 @@ namespace torrizo.PBiz
                                         objCalculator.pvh.Parameters[Element.RubId].Value = Element.Valeur;
 
                                         objCalculator.pvh.Parameters["AB"].Value = objEmpDML.objData.AB;
-                                        if (objEmpDML.objData.TypeSB == 0) //type
+                                        if (objEmpDML.objData.TypeSB == (int)EnumTypeSb.HeurPM) //type
                                         {
                                             objCalculator.pvh.Parameters["CP"].Value = (objEmpDML.objData.CP * objEmpDML.objData.UniteObject.HPJ);
                                             objCalculator.pvh.Parameters["EX"].Value = (objEmpDML.objData.EX * objEmpDML.objData.UniteObject.HPJ);
@@ -1407,7 +1407,7 @@ namespace torrizo.PBiz
                                         objCalculator.pvh.Parameters[Element.RubId].Value = Element.Valeur;
 
                                         objCalculator.pvh.Parameters["AB"].Value = objEmpDML.objData.AB;
-                                        if (objEmpDML.objData.TypeSB == 0) //type
+                                        if (objEmpDML.objData.TypeSB == (int)EnumTypeSb.HeurPM) //type
                                         {
                                             objCalculator.pvh.Parameters["CP"].Value = (objEmpDML.objData.CP * objEmpDML.objData.UniteObject.HPJ);
                                             objCalculator.pvh.Parameters["EX"].Value = (objEmpDML.objData.EX * objEmpDML.objData.UniteObject.HPJ);
@@ -1517,7 +1517,7 @@ namespace torrizo.PBiz
                     valf = Math.Round(objCalculator.CalculerFormule(objRubDML.objData.Formule1), 2);
                     objCalculator.pvh.Parameters["B0001"].Value = valf;
                     objCalculator.pvh.Parameters["AB"].Value = objEmpDML.objData.AB;
-                    if (objEmpDML.objData.TypeSB == 0) //type
+                    if (objEmpDML.objData.TypeSB == (int)EnumTypeSb.HeurPM) //type
                     {
                         objCalculator.pvh.Parameters["CP"].Value = (objEmpDML.objData.CP * objEmpDML.objData.UniteObject.HPJ);
                         objCalculator.pvh.Parameters["EX"].Value = (objEmpDML.objData.EX * objEmpDML.objData.UniteObject.HPJ);
@@ -1574,7 +1574,7 @@ namespace torrizo.PBiz
                             objCalculator.pvh.Parameters[Element.RubId].Value = Element.Valeur;
 
                             objCalculator.pvh.Parameters["AB"].Value = objEmpDML.objData.AB;
-                            if (objEmpDML.objData.TypeSB == 0) //type
+                            if (objEmpDML.objData.TypeSB == (int)EnumTypeSb.HeurPM) //type
                             {
                                 objCalculator.pvh.Parameters["CP"].Value = (objEmpDML.objData.CP * objEmpDML.objData.UniteObject.HPJ);
                                 objCalculator.pvh.Parameters["EX"].Value = (objEmpDML.objData.EX * objEmpDML.objData.UniteObject.HPJ);
@@ -1602,7 +1602,7 @@ namespace torrizo.PBiz
 
 
                             objCalculator.pvh.Parameters["AB"].Value = objEmpDML.objData.AB;
-                            if (objEmpDML.objData.TypeSB == 0) //type
+                            if (objEmpDML.objData.TypeSB == (int)EnumTypeSb.HeurPM) //type
                             {
                                 objCalculator.pvh.Parameters["CP"].Value = (objEmpDML.objData.CP * objEmpDML.objData.UniteObject.HPJ);
                                 objCalculator.pvh.Parameters["EX"].Value = (objEmpDML.objData.EX * objEmpDML.objData.UniteObject.HPJ);
@@ -1627,7 +1627,7 @@ namespace torrizo.PBiz
                             objCalculator.pvh.Parameters[Element.RubId].Value = Element.Valeur;
 
                             objCalculator.pvh.Parameters["AB"].Value = objEmpDML.objData.AB;
-                            if (objEmpDML.objData.TypeSB == 0) //type
+                            if (objEmpDML.objData.TypeSB == (int)EnumTypeSb.HeurPM) //type
                             {
                                 objCalculator.pvh.Parameters["CP"].Value = (objEmpDML.objData.CP * objEmpDML.objData.UniteObject.HPJ);
                                 objCalculator.pvh.Parameters["EX"].Value = (objEmpDML.objData.EX * objEmpDML.objData.UniteObject.HPJ);
@@ -1720,7 +1720,7 @@ namespace torrizo.PBiz
                     valf = Math.Round(objCalculator.CalculerFormule(objRubDML.objData.Formule1), 2);
                     objCalculator.pvh.Parameters["E0001"].Value = valf;
                     objCalculator.pvh.Parameters["AB"].Value = objEmpDML.objData.AB;
-                    if (objEmpDML.objData.TypeSB == 0) //type
+                    if (objEmpDML.objData.TypeSB == (int)EnumTypeSb.HeurPM) //type
                     {
                         objCalculator.pvh.Parameters["CP"].Value = (objEmpDML.objData.CP * objEmpDML.objData.UniteObject.HPJ);
                         objCalculator.pvh.Parameters["EX"].Value = (objEmpDML.objData.EX * objEmpDML.objData.UniteObject.HPJ);
@@ -1779,7 +1779,7 @@ namespace torrizo.PBiz
                             objCalculator.pvh.Parameters[Element.RubId].Value = Element.Valeur;
 
                             objCalculator.pvh.Parameters["AB"].Value = objEmpDML.objData.AB;
-                            if (objEmpDML.objData.TypeSB == 0) //type
+                            if (objEmpDML.objData.TypeSB == (int)EnumTypeSb.HeurPM) //type
                             {
                                 objCalculator.pvh.Parameters["CP"].Value = (objEmpDML.objData.CP * objEmpDML.objData.UniteObject.HPJ);
                                 objCalculator.pvh.Parameters["EX"].Value = (objEmpDML.objData.EX * objEmpDML.objData.UniteObject.HPJ);
@@ -1804,7 +1804,7 @@ namespace torrizo.PBiz
                             objCalculator.pvh.Parameters[Element.RubId].Value = Element.Valeur;
 
                             objCalculator.pvh.Parameters["AB"].Value = objEmpDML.objData.AB;
-                            if (objEmpDML.objData.TypeSB == 0) //type
+                            if (objEmpDML.objData.TypeSB == (int)EnumTypeSb.HeurPM) //type
                             {
                                 objCalculator.pvh.Parameters["CP"].Value = (objEmpDML.objData.CP * objEmpDML.objData.UniteObject.HPJ);
                                 objCalculator.pvh.Parameters["EX"].Value = (objEmpDML.objData.EX * objEmpDML.objData.UniteObject.HPJ);
@@ -1829,7 +1829,7 @@ namespace torrizo.PBiz
                             objCalculator.pvh.Parameters[Element.RubId].Value = Element.Valeur;
 
                             objCalculator.pvh.Parameters["AB"].Value = objEmpDML.objData.AB;
-                            if (objEmpDML.objData.TypeSB == 0) //type
+                            if (objEmpDML.objData.TypeSB == (int)EnumTypeSb.HeurPM) //type
                             {
                                 objCalculator.pvh.Parameters["CP"].Value = (objEmpDML.objData.CP * objEmpDML.objData.UniteObject.HPJ);
                                 objCalculator.pvh.Parameters["EX"].Value = (objEmpDML.objData.EX * objEmpDML.objData.UniteObject.HPJ);

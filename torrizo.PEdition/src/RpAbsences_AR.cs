@@ -826,7 +826,7 @@ namespace torrizo.PEdition
                         // TypeSB 0 sends AB to the hours column and any other value sends it to
                         // the days column. The other column stays DBNull, so each row fills only
                         // one of ABH and ABJ.
-                        if (TypeSb == 0)
+                        if (TypeSb == (int)EnumTypeSb.HeurPM)
                         {
                             nrow["ABH"] = row["AB"];
                         }

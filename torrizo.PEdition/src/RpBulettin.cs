@@ -2234,7 +2234,7 @@ namespace torrizo.PEdition
 				
 				// TypeSB 0 counts absences in hours. Any other value counts them in days, so this
 				// overwrites the label that Multilang just set.
-				if(TypeSB==0)
+				if(TypeSB==(int)EnumTypeSb.HeurPM)
 				{
 					ABLbl.Text = DrarezaString.Absence + "(" + DrarezaString.Heures + ")";
 				}

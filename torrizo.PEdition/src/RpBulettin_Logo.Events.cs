@@ -317,7 +317,7 @@ namespace torrizo.PEdition
                     ModePaiement = (int)rows0[0]["ModePaiement"];
                     TypeSB = (int)rows0[0]["TypeSB"];
                     // TypeSB 0 shows absence in hours, and any other value shows it in days.
-                    if (TypeSB == 0)
+                    if (TypeSB == (int)EnumTypeSb.HeurPM)
                         ABLbl.Text = DrarezaString.Absence + "(" + DrarezaString.Heures + ")";
                     else
                         ABLbl.Text = DrarezaString.Absence + "(" + DrarezaString.Jours + ")";

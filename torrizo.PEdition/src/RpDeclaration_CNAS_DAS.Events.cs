@@ -140,7 +140,7 @@ namespace torrizo.PEdition
                 // subtracted. Otherwise all three are already in days. For example, NPM 173.33,
                 // HPJ 8, AB 16 and EX 1 give 21.67 - (2 + 1) = 18.67. With TypeSB 1, NPM 30, AB 2
                 // and EX 1 give 27.
-                if (typeSB == 0)
+                if (typeSB == (int)EnumTypeSb.HeurPM)
                     AbsEmpl = (NPM / HPJ) - ((AB / HPJ) + EX);
                 else
                     AbsEmpl = NPM - (AB + EX);

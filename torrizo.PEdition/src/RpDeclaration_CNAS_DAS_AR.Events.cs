@@ -165,7 +165,7 @@ namespace torrizo.PEdition
 				NPM						= (decimal)Emplr["NPMH"];
 				HPJ						= (decimal)Emplr["HPJH"];
 				decimal Dure			= 0;
-				if (typeSB == 0)
+				if (typeSB == (int)EnumTypeSb.HeurPM)
 				{
 					// For typeSB 0 the duration is converted to days by dividing by hours per day,
 					// while EX is subtracted as already counted in days. Example: NPM 173.33, HPJ
@@ -419,11 +419,11 @@ namespace torrizo.PEdition
 		private int GetDurePeriode(int TypeSB, decimal NPM)
 		{
 			int tmp = 0;
-			if (TypeSB == 0 || TypeSB == 1)
+			if (TypeSB == (int)EnumTypeSb.HeurPM || TypeSB == (int)EnumTypeSb.JourPM)
 			{
 				tmp = (int)NPM;
 			}
-			else if ((TypeSB == 2) || (TypeSB == 3))
+			else if ((TypeSB == (int)EnumTypeSb.SalBase) || (TypeSB == (int)EnumTypeSb.Grille))
 			{
 				tmp = 1;
 			}

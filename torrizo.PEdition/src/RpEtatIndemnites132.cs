@@ -464,7 +464,7 @@ namespace torrizo.PEdition
                     jpRow.JourTravail = jt.ToString();
                     // typesb 0 labels BM as hours and every other value labels it as days. Only
                     // typesb 3 also shows category/section from the grid.
-                    if (typesb == 0)
+                    if (typesb == (int)EnumTypeSb.HeurPM)
                     {
                         jpRow.lblJT = "Heures de travail:";
                     }
@@ -474,7 +474,7 @@ namespace torrizo.PEdition
                     }
 
                     grille.GetDataById(grilleId);
-                    if (typesb == 3)
+                    if (typesb == (int)EnumTypeSb.Grille)
                     {
                         jpRow.CS = grille.objData.Categorie + "/" + grille.objData.Section;
                     }else{

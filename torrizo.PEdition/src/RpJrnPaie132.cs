@@ -1408,7 +1408,7 @@ namespace torrizo.PEdition
                     // TypeSB 0 counts time in hours. Excused absence EX is turned into hours by
                     // multiplying it by hours per day HPJ. For example, AB = 4 and EX = 2 with HPJ
                     // = 8 gives 20.00H. Other types add AB and EX as days.
-                    if (TypeSB == 0)
+                    if (TypeSB == (int)EnumTypeSb.HeurPM)
                     {
                         objJpRow.JourTravail = bm.ToString("#,##0.00") + "H";
                         decimal decAbsence = Convert.ToDecimal(dw["AB"]) + (Convert.ToDecimal(dw["EX"]) * hpj);
@@ -1424,7 +1424,7 @@ namespace torrizo.PEdition
                     objGrille.GetDataById(rubId);
                     // Category and section come from the grid only when TypeSB is 3. The grid is
                     // still looked up for every employee.
-                    if (TypeSB == 3)
+                    if (TypeSB == (int)EnumTypeSb.Grille)
                     {
                         objJpRow.CS = objGrille.objData.Categorie + "/" + objGrille.objData.Section;
                     }

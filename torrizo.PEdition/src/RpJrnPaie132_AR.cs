@@ -367,7 +367,7 @@ namespace torrizo.PEdition
                     objRow.Nom = dr["ArName"].ToString().Trim(delim.ToCharArray()) + " " + dr["ArPrenom"].ToString().Trim(delim.ToCharArray());
                     objRow.lblJT = resourceManager.GetString("DureeDeTravail", cultureInfo);
                     objRow.lblABS = resourceManager.GetString("DureeAbsence", cultureInfo);
-                    if (typeSB == 0)
+                    if (typeSB == (int)EnumTypeSb.HeurPM)
                     {
                         objRow.JourTravail = npm.ToString("#,##0.00") +"س";
                         decimal ab = Convert.ToDecimal(dr["AB"]) + (Convert.ToDecimal(dr["EX"]) * hpj);
@@ -381,7 +381,7 @@ namespace torrizo.PEdition
                     }
                     grDML.GetDataById(gid);
 
-                    if (typeSB == 3)
+                    if (typeSB == (int)EnumTypeSb.Grille)
                     {
                         objRow.CS = grDML.objData.Categorie + "/" + grDML.objData.Section;
                     }

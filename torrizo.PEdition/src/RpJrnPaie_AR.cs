@@ -363,7 +363,7 @@ namespace torrizo.PEdition {
                             // AB plus EX converted by hours per day: AB 4, EX 2, HPJ 8 gives 4 + 2
                             // * 8 = 20.00. Other types show AB + EX unconverted, with the day
                             // suffix.
-                            if (TypeSB == 0) {
+                            if (TypeSB == (int)EnumTypeSb.HeurPM) {
                                 jpr.JourTravail = Npm.ToString("#,##0.00") + "س";
                                 decimal jr = Convert.ToDecimal(dr["AB"]) + Convert.ToDecimal(dr["EX"]) * hpj;
                                 jpr.JourAbsence = jr.ToString("#,##0.00") + "س";
@@ -375,7 +375,7 @@ namespace torrizo.PEdition {
                             grilleTypeSb.GetDataById(grille);
                             // Category/section is shown only for TypeSB 3; the grid is still
                             // fetched for every first item.
-                            if (TypeSB == 3) {
+                            if (TypeSB == (int)EnumTypeSb.Grille) {
                                 jpr.CS = grilleTypeSb.objData.Categorie + "/" + grilleTypeSb.objData.Section;
                             } else {
                                 jpr.CS = "";

@@ -383,7 +383,7 @@ namespace torrizo.PUI
             EmployeDML objEmpDal = new EmployeDML();
             objEmpDal.FillObject(CurrentEmploye);
             // TypeSB 0 labels the absence counter in hours. Any other value labels it in days.
-            if (objEmpDal.objData.TypeSB == 0)
+            if (objEmpDal.objData.TypeSB == (int)EnumTypeSb.HeurPM)
             {
                 AbsenceLbl.Text = DrarezaString.Absence + "(" + DrarezaString.Heures + ")";
             }

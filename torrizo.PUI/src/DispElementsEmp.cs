@@ -516,7 +516,7 @@ namespace torrizo.PUI
             
 
             // A TypeSB of 0 labels absences in hours. Any other value labels them in days.
-            if (objEmployeDML.objData.TypeSB == 0) 
+            if (objEmployeDML.objData.TypeSB == (int)EnumTypeSb.HeurPM) 
             {
                 AbsenceLbl.Text = DrarezaString.Absence  + "(" + DrarezaString.Heures + ")";
             }

@@ -78,7 +78,7 @@ namespace torrizo.PUI
             int len = 0;
             // TypeSB 0 means values in hours, which get one more digit of precision than days;
             // leave stays at 5 because it is always in days.
-            if (objDataDml.objData.TypeSB == 0) len = 6;
+            if (objDataDml.objData.TypeSB == (int)EnumTypeSb.HeurPM) len = 6;
             else
                 len = 5;
 
@@ -190,7 +190,7 @@ namespace torrizo.PUI
         {
             this.Text = torrizo.ElbeRel.Properties.DrarezaString.Absence;
             EmployeLbl.Text = torrizo.ElbeRel.Properties.DrarezaString.Employe;
-            if (objDataDml.objData.TypeSB == 0)
+            if (objDataDml.objData.TypeSB == (int)EnumTypeSb.HeurPM)
             {
                 BaseMensLbl.Text = torrizo.ElbeRel.Properties.DrarezaString.NombreHeuresParMois;
                 AbsenceLbl.Text = torrizo.ElbeRel.Properties.DrarezaString.Absence + "(" + torrizo.ElbeRel.Properties.DrarezaString.Heures + ")";
@@ -287,7 +287,7 @@ namespace torrizo.PUI
                 errorProvider1.SetError(CongeTxt, strErreur);
                 _err++;
             }
-            else if (objDataDml.objData.TypeSB == 0 &&
+            else if (objDataDml.objData.TypeSB == (int)EnumTypeSb.HeurPM &&
                 (objDataDml.objData.AB + objDataDml.objData.EX * objDataDml.objData.UniteObject.HPJ + objDataDml.objData.CP * objDataDml.objData.UniteObject.HPJ) > objDataDml.objData.UniteObject.HPM)
             {
                 errorProvider1.SetError(AbsencesTxt, strErreur);

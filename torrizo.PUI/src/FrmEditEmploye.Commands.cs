@@ -564,7 +564,7 @@ namespace torrizo.PUI
                     errorProvider1.SetError(BaseMensuelTxt, DrarezaMessage.ContenuInvalide);
                     I += 1;
                 }
-                if ((objDataDml.objData.TypeSB == 0) && (objDataDml.objData.NPM > NbrHmax))
+                if ((objDataDml.objData.TypeSB == (int)EnumTypeSb.HeurPM) && (objDataDml.objData.NPM > NbrHmax))
                 {
                     errorProvider1.SetError(BaseMensuelTxt, DrarezaMessage.ContenuInvalide);
                     I += 1;
@@ -574,12 +574,12 @@ namespace torrizo.PUI
                     errorProvider1.SetError(BaseMensuelTxt, DrarezaMessage.ContenuInvalide);
                     I += 1;
                 }
-                if ((objDataDml.objData.TypeSB == 2) && (objDataDml.objData.SB == 0))
+                if ((objDataDml.objData.TypeSB == (int)EnumTypeSb.SalBase) && (objDataDml.objData.SB == 0))
                 {
                     errorProvider1.SetError(SalBaseTxt, DrarezaMessage.ErrorSupZero);
                     I += 1;
                 }
-                if ((objDataDml.objData.TypeSB == 3) && (objDataDml.objData.GrilleId == 0))
+                if ((objDataDml.objData.TypeSB == (int)EnumTypeSb.Grille) && (objDataDml.objData.GrilleId == 0))
                 {
                     errorProvider1.SetError(GrilleSbTxt, DrarezaMessage.ErrorSupZero);
                     I += 1;
