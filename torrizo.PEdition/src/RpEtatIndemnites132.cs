@@ -443,10 +443,10 @@ namespace torrizo.PEdition
                     //SF-------------------------------------------------------
                     switch (situation)
                     {
-                        case 0: jpRow.SF = "C"; break;
-                        case 1: jpRow.SF = "M"; break;
-                        case 2: jpRow.SF = "V"; break;
-                        case 3: jpRow.SF = "D"; break;
+                        case (int)EnumSitFamille.Celibataire: jpRow.SF = "C"; break;
+                        case (int)EnumSitFamille.Marie: jpRow.SF = "M"; break;
+                        case (int)EnumSitFamille.Veuf: jpRow.SF = "V"; break;
+                        case (int)EnumSitFamille.Divorce: jpRow.SF = "D"; break;
                     }
                     if (enfant > 0) 
                     {

@@ -1388,10 +1388,10 @@ namespace torrizo.PEdition
                     // just "/n".
                     switch (SituationFamille)
                     {
-                        case 0: objJpRow.SF = "C"; break;
-                        case 1: objJpRow.SF = "M"; break;
-                        case 2: objJpRow.SF = "V"; break;
-                        case 3: objJpRow.SF = "D"; break;
+                        case (int)EnumSitFamille.Celibataire: objJpRow.SF = "C"; break;
+                        case (int)EnumSitFamille.Marie: objJpRow.SF = "M"; break;
+                        case (int)EnumSitFamille.Veuf: objJpRow.SF = "V"; break;
+                        case (int)EnumSitFamille.Divorce: objJpRow.SF = "D"; break;
                     }
 
                     // Example: status 1 with 2 children gives "M/2". With no children only the

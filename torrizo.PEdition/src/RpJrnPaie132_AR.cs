@@ -340,16 +340,16 @@ namespace torrizo.PEdition
                     #region SF
                     switch (sf)
                     {
-                        case 0:
+                        case (int)EnumSitFamille.Celibataire:
                             objRow.SF = "C";
                             break;
-                        case 1:
+                        case (int)EnumSitFamille.Marie:
                             objRow.SF = "M";
                             break;
-                        case 2:
+                        case (int)EnumSitFamille.Veuf:
                             objRow.SF = "V";
                             break;
-                        case 3:
+                        case (int)EnumSitFamille.Divorce:
                             objRow.SF = "D";
                             break;
                     }

@@ -330,19 +330,19 @@ namespace torrizo.PEdition {
                             // Values outside 0 to 3 leave SF null; the child count is then
                             // appended to an empty prefix, e.g. "/2".
                             switch (SituationFamille) {
-                                case 0:
+                                case (int)EnumSitFamille.Celibataire:
                                     jpr.SF = "ع";
                                     break;
 
-                                case 1:
+                                case (int)EnumSitFamille.Marie:
                                     jpr.SF = "م";
                                     break;
 
-                                case 2:
+                                case (int)EnumSitFamille.Veuf:
                                     jpr.SF = "ط";
                                     break;
 
-                                case 3:
+                                case (int)EnumSitFamille.Divorce:
                                     jpr.SF = "ا";
                                     break;
                             }
