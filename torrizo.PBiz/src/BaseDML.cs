@@ -1990,7 +1990,7 @@ namespace torrizo.PBiz
         public string ConvertToLettre(decimal chiffre,int lang)
         {
             // On convertit le nombre en long pour isoler la partie entière de la partie décimale
-            long partieEntiere = (long)(chiffre / (decimal)1);
+            long partieEntiere = (long)(chiffre / 1);
             // On récupère la partie décimale en multipliant le nombre par 100 pour avoir les centimes puis en retranchant la partie entière multipliée par cent.
             long partieDecimale = (long)((chiffre) * 100) - (partieEntiere * 100);
             //on traite la partie entière

@@ -72,7 +72,7 @@ namespace torrizo.PBiz
 			
             // On referme la liste des variables
             Refresh();
-            Macro.VariableHolder = (IVariableHolder)pvh;
+            Macro.VariableHolder = pvh;
         }
 
         /// <summary>

@@ -1176,9 +1176,9 @@ namespace torrizo.PBiz
                         // Each result is rounded to two decimals before it is stored. The amount
                         // is computed directly from the formula, not as a rounded base times the
                         // rate.
-                        num7 += Math.Round((decimal) objCalc.CalculerFormule(str14), 2);
+                        num7 += Math.Round(objCalc.CalculerFormule(str14), 2);
                         objCalc.pvh.Parameters["V"].Value = d;
-                        num6 += Math.Round((decimal) objCalc.CalculerFormule(str14), 2);
+                        num6 += Math.Round(objCalc.CalculerFormule(str14), 2);
                     }
                     else
                     {
@@ -1186,9 +1186,9 @@ namespace torrizo.PBiz
                         objCalc.pvh.Parameters["CP"].Value = 0;
                         objCalc.pvh.Parameters["EX"].Value = 0;
                         objCalc.pvh.Parameters["V"].Value = 1;
-                        num7 += Math.Round((decimal) objCalc.CalculerFormule(str14), 2);
+                        num7 += Math.Round(objCalc.CalculerFormule(str14), 2);
                         objCalc.pvh.Parameters["V"].Value = d;
-                        num6 += Math.Round((decimal) objCalc.CalculerFormule(str14), 2);
+                        num6 += Math.Round(objCalc.CalculerFormule(str14), 2);
                     }
                     DataRow row3 = table.NewRow();
                     row3["Code"] = str10;
@@ -1382,9 +1382,9 @@ namespace torrizo.PBiz
                         objCalc.pvh.Parameters["CP"].Value = 0;
                         objCalc.pvh.Parameters["EX"].Value = 0;
                         objCalc.pvh.Parameters["V"].Value = 100;
-                        num3 += Math.Round((decimal) objCalc.CalculerFormule(str7), 2);
+                        num3 += Math.Round(objCalc.CalculerFormule(str7), 2);
                         objCalc.pvh.Parameters["V"].Value = d;
-                        num4 += Math.Round((decimal) objCalc.CalculerFormule(str7), 2);
+                        num4 += Math.Round(objCalc.CalculerFormule(str7), 2);
                     }
                     else
                     {
@@ -1392,9 +1392,9 @@ namespace torrizo.PBiz
                         objCalc.pvh.Parameters["CP"].Value = 0;
                         objCalc.pvh.Parameters["EX"].Value = 0;
                         objCalc.pvh.Parameters["V"].Value = 1;
-                        num3 += Math.Round((decimal) objCalc.CalculerFormule(str7), 2);
+                        num3 += Math.Round(objCalc.CalculerFormule(str7), 2);
                         objCalc.pvh.Parameters["V"].Value = d;
-                        num4 += Math.Round((decimal) objCalc.CalculerFormule(str7), 2);
+                        num4 += Math.Round(objCalc.CalculerFormule(str7), 2);
                     }
                     DataRow row3 = table.NewRow();
                     // `str8` is never assigned in this method, so Compte always holds the empty

@@ -245,16 +245,16 @@ namespace torrizo.PBiz
             qry = qry + ", Mois = '" + SqlText(objData.Mois) + "'";
             qry = qry + ", Anne = '" + SqlText(objData.Anne) + "'";
             // Enum-like fields are stored as their integer values.
-            qry = qry + ",Status = " + (int)objData.Status;
-            qry = qry + ",TypeEmploi = " + (int)objData.TypeEmploi;
-            qry = qry + ", TypeSB = " + (int)objData.TypeSB;
-            qry = qry + ", TypeAbsence = " + (int)objData.TypeAbsence;
-            qry = qry + ", GroupeSociale = " + (int)objData.GroupeSociale;
-            qry = qry + ", Nationalite = " + (int)objData.Nationalite;
-            qry = qry + ", Sex = " + (int)objData.Sex;
-            qry = qry + ", SituationFamille = " + (int)objData.SituationFamille;
-            qry = qry + ", Periodicite = " + (int)objData.Periodicite;
-            qry = qry + ", ModePaiement = " + (int)objData.ModePaiement;
+            qry = qry + ",Status = " + objData.Status;
+            qry = qry + ",TypeEmploi = " + objData.TypeEmploi;
+            qry = qry + ", TypeSB = " + objData.TypeSB;
+            qry = qry + ", TypeAbsence = " + objData.TypeAbsence;
+            qry = qry + ", GroupeSociale = " + objData.GroupeSociale;
+            qry = qry + ", Nationalite = " + objData.Nationalite;
+            qry = qry + ", Sex = " + objData.Sex;
+            qry = qry + ", SituationFamille = " + objData.SituationFamille;
+            qry = qry + ", Periodicite = " + objData.Periodicite;
+            qry = qry + ", ModePaiement = " + objData.ModePaiement;
 
             // Optional foreign keys that are empty or null are written as SQL null, not as empty
             // strings.

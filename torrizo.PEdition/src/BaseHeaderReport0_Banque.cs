@@ -76,10 +76,10 @@ namespace torrizo.PEdition {
       #endregion Initialisation
 
       #region Head
-      SocieteNameTxt.Text = (string)this.UniteObject.Name;
-      AdresseTxt.Text     = (string)this.UniteObject.Adresse;
-      VilleTxt.Text       = (string)this.UniteObject.Ville;
-      PaysTxt.Text        = (string)this.UniteObject.Pays;
+      SocieteNameTxt.Text = this.UniteObject.Name;
+      AdresseTxt.Text     = this.UniteObject.Adresse;
+      VilleTxt.Text       = this.UniteObject.Ville;
+      PaysTxt.Text        = this.UniteObject.Pays;
       TitreLbl.Text       = Title;
       // Mois is taken as a 1-based month number: a value of 3 reads index 2 of the month list. A
       // value of 0 or 13 throws ArgumentOutOfRangeException, and nothing here catches it.
@@ -87,9 +87,9 @@ namespace torrizo.PEdition {
       AnneTxt.Text        = this.Anne.ToString();
       #endregion head
       #region Banque
-      BanqueTxt.Text      = (string)this.UniteObject.BanqueObject.Name;
-      AgenceCodeTxt.Text  = (string)this.UniteObject.BanqueObject.AgenceId;
-      CompteTxt.Text    = (string)this.UniteObject.BankCompte;
+      BanqueTxt.Text      = this.UniteObject.BanqueObject.Name;
+      AgenceCodeTxt.Text  = this.UniteObject.BanqueObject.AgenceId;
+      CompteTxt.Text    = this.UniteObject.BankCompte;
       #endregion Banque
       #region Logo
       // If the logo bytes are null, or are not a readable image, the catch leaves the picture as

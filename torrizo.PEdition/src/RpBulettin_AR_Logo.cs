@@ -176,7 +176,7 @@ namespace torrizo.PEdition
 			// Every branch filters on the same month. They differ only in the unit and the column
 			// that debut..fin ranges over: employee id, DirId, DepId, SerId or CorpId. Tout
 			// selects every unit.
-			switch((EnumEtatObjectSelection)TypeEtatSelection)
+			switch(TypeEtatSelection)
 			{
 				case EnumEtatObjectSelection.Tout:
 					// strQuery0 fetches the pay items (joined to the item names) and strQuery

@@ -170,7 +170,7 @@ namespace torrizo.PEdition
 					// For typeSB 0 the duration is converted to days by dividing by hours per day,
 					// while EX is subtracted as already counted in days. Example: NPM 173.33, HPJ
 					// 8, Ab 16, EX 1 gives 21.67 - (2 + 1) = 18.67 days rounded in display.
-					Dure = (decimal)NPM/HPJ - (Ab/HPJ + EX);
+					Dure = NPM/HPJ - (Ab/HPJ + EX);
 				}
 				else
 				{

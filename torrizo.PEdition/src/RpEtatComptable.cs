@@ -267,7 +267,7 @@ namespace torrizo.PEdition
             sousEtat.MoisAnne = this.MoisAnne;
             sousEtat.UniteId = this.currentUnite;
             sousEtat.TypeEtatSelection = TypeEtatSelection;
-            this.sbReport.Report = (SubRpEtatComptable)sousEtat;
+            this.sbReport.Report = sousEtat;
         }
         protected override void Dispose( bool disposing )
         {

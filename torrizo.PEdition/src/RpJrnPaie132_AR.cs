@@ -516,8 +516,8 @@ namespace torrizo.PEdition
             xlftheader = xlftheader - subHeaderWidth;
             if (subHeaderWidth <= 0.6f)
             {
-                lblFnt = new Font("Arial", (float)7, System.Drawing.FontStyle.Bold);
-                txtFnt = new Font("Arial", (float)7, System.Drawing.FontStyle.Regular);
+                lblFnt = new Font("Arial", 7, System.Drawing.FontStyle.Bold);
+                txtFnt = new Font("Arial", 7, System.Drawing.FontStyle.Regular);
 
             }
             else
