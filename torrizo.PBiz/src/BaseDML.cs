@@ -2436,9 +2436,9 @@ namespace torrizo.PBiz
                     string formule = dr["Formule1"].ToString();
                     selTaux = (decimal)dr["Taux"];
 
-                    int natem = (int)dr["Nature"];
+                    int nature = (int)dr["Nature"];
                     
-                    if (natem == 1)
+                    if (nature == 1)
                     {
                         c.pvh.Parameters["AB"].Value =  0;
                         c.pvh.Parameters["CP"].Value =  0;
