@@ -136,10 +136,10 @@ namespace torrizo.PEdition
                 System.Data.DataTable DT = new System.Data.DataTable();
 
                 torrizo.PBiz.GlobalDml DMLClass = new torrizo.PBiz.GlobalDml();
-                bool GDTRS = DMLClass.GetDataTable(Sql_Stat, ref DT);
+                bool isSelectData = DMLClass.GetDataTable(Sql_Stat, ref DT);
 
                 // If the read fails, DataSource is not assigned.
-                if (GDTRS)
+                if (isSelectData)
                 {
                     this.DataSource = DT;
                 }
