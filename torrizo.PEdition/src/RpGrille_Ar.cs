@@ -133,8 +133,8 @@ namespace torrizo.PEdition
 			if ( strSQL!= string.Empty)
 			{
 				System.Data.DataTable dt  =new System.Data.DataTable();
-				GlobalDml objcandidat = new GlobalDml();
-				bool isSelectData = objcandidat.GetDataTable(strSQL,ref dt);
+				GlobalDml objGlobalDml = new GlobalDml();
+				bool isSelectData = objGlobalDml.GetDataTable(strSQL,ref dt);
 				// If the read fails, DataSource is left unchanged.
 				if (isSelectData==true)
 				{
