@@ -134,11 +134,11 @@ namespace torrizo.PEdition
             if (!string.IsNullOrEmpty(Strsql))
             {
                 DataTable dt = new DataTable();
-                GlobalDml oclassedit = new GlobalDml();
+                GlobalDml objGlobalDml = new GlobalDml();
 
                 // DataSource is set only when the query succeeds; otherwise the report has no data
                 // and NoData cancels it.
-                if(oclassedit.GetDataTable(Strsql,ref dt))
+                if(objGlobalDml.GetDataTable(Strsql,ref dt))
                 {
                     this.DataSource = dt;
                 }    
