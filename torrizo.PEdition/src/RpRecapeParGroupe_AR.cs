@@ -677,17 +677,17 @@ namespace torrizo.PEdition
         /// </summary>
         private void detail_BeforePrint(object sender, EventArgs e)
         {
-            float HautBouteuge = 0;
+            float maxHeight = 0;
             for (int i = 0; i < detail.Controls.Count; i++)
             {
-                if (detail.Controls[i].Height > HautBouteuge)
+                if (detail.Controls[i].Height > maxHeight)
                 {
-                    HautBouteuge = detail.Controls[i].Height;
+                    maxHeight = detail.Controls[i].Height;
                 }
             }
             for (int i = 0; i < detail.Controls.Count; i++)
             {
-                detail.Controls[i].Height = HautBouteuge;
+                detail.Controls[i].Height = maxHeight;
             }
 
 
