@@ -443,15 +443,15 @@ namespace torrizo.PEdition
 			this.CertifieATxt.Value = certifieExactA;
 			this.CertifieLeTxt.Value = certifieExactLe;
 			this.CaisseTxt.Value = this.Fields["CaisseName"].Value.ToString();
-			string caisseName = this.Fields["CaisseId"].Value.ToString();
-			string filterexpr = "CaisseId = '" + caisseName + "'";
+			string idCaisse = this.Fields["CaisseId"].Value.ToString();
+			string filterexpr = "CaisseId = '" + idCaisse + "'";
 			// This value is replaced two lines below by the running folio counter.
 			FolioTxt.Value = this.Fields["Folio"].Value.ToString();
 
 			DataRow[] foundRw = table.Select(filterexpr);
 			// folio counts group headers and is reset only in the group footer, so it is normally
 			// 1 for each office.
-			int Ndrw = 0; folio++;
+			int nbrEmpCaisse = 0; folio++;
 			FolioTxt.Value = folio; 
 
 
@@ -462,7 +462,7 @@ namespace torrizo.PEdition
 			foreach (DataRow drw in foundRw)
 			{
 				
-				Ndrw++;
+				nbrEmpCaisse++;
 				TotTrim1 = TotTrim1 + (decimal)drw["Trim1Sal"]; 
 				TotTrim2 = TotTrim2 + (decimal)drw["Trim2Sal"]; 
 				TotTrim3 = TotTrim3 + (decimal)drw["Trim3Sal"]; 
@@ -475,10 +475,10 @@ namespace torrizo.PEdition
 			TotTrim4Txt.Value = TotTrim4;
 			TotTrim1Txt.Value = TotTrim1;
 			TotAnnuelTxt.Value = TotTrim1 + TotTrim2 + TotTrim3 + TotTrim4;
-			TotEmployeTxt.Value = Ndrw;
+			TotEmployeTxt.Value = nbrEmpCaisse;
 			// nbrEmp accumulates the office's employee count for the cover slip and is cleared in
 			// the group footer.
-			nbrEmp = nbrEmp + Ndrw;
+			nbrEmp = nbrEmp + nbrEmpCaisse;
 		}
 
 		/// <summary>
