@@ -126,7 +126,7 @@ namespace torrizo.PEdition
                 List<torrizo.Tools.TypeObject> lstSitFamillePaie = UnboundObjectDML.GetPaieSFEmploye(cultureInfo);
                 string strMois = string.Empty, idKeyName0, strKeyName0,
                     strRubIdIrg = string.Empty, strFilter = string.Empty, strFilter1 = string.Empty,
-                    strMonthWorked1 = string.Empty, strommainderange = string.Empty;
+                    sDesc2 = string.Empty, sDesc1 = string.Empty;
                 decimal montantIrgTotal = 0;
                 int modeSalairedeBase = 0;
 
@@ -138,8 +138,8 @@ namespace torrizo.PEdition
                 // the RubId values in HistoriqueElements.
                 idKeyName0 = "E0000";
                 strRubIdIrg = "E0001";
-                strommainderange = resourceManager.GetString("SalaireSoumisIRG", cultureInfo);
-                strMonthWorked1 = resourceManager.GetString("IRG", cultureInfo);
+                sDesc1 = resourceManager.GetString("SalaireSoumisIRG", cultureInfo);
+                sDesc2 = resourceManager.GetString("IRG", cultureInfo);
 
                 foreach (DataRow dtr in dtb.Rows)
                 {
@@ -151,8 +151,8 @@ namespace torrizo.PEdition
 
                     // Desc1 and Desc2 hold the captions for the salary line and the tax line of
                     // each employee.
-                    dtr["Desc1"] = strommainderange;
-                    dtr["Desc2"] = strMonthWorked1;
+                    dtr["Desc1"] = sDesc1;
+                    dtr["Desc2"] = sDesc2;
 
                     // SituationFamille and UniteId must be non-null integers, or the cast throws.
                     int iSituationFamille = (int)dtr["SituationFamille"];
