@@ -740,12 +740,12 @@ namespace torrizo.PUI
                 #region Delete
 
                 DataTable dsEmpGrille = new System.Data.DataTable();
-                EmployeDML obhEmpGrille = new EmployeDML();
+                EmployeDML objEmpGrille = new EmployeDML();
                 if (this.objBindingSource.Count > 0)
                 {
                     objDataDml.objData.Id = (int)((DataRowView)objBindingSource.Current)["ID"];
                 }
-                obhEmpGrille.GetDataTable(obhEmpGrille.GetSelectByGrilleIdQry(objDataDml.objData.Id), ref dsEmpGrille);
+                objEmpGrille.GetDataTable(objEmpGrille.GetSelectByGrilleIdQry(objDataDml.objData.Id), ref dsEmpGrille);
 
                 if (dsEmpGrille.Rows.Count > 0)
                 {
