@@ -155,21 +155,20 @@ namespace torrizo.PBiz
         public override string GetInsertQry()
         {
             string str = "INSERT INTO " + TableName + " (";
-            // Backtick-quoted column names. Their order must match the values appended in s1 to
-            // s9.
-            string insertQry = str + "`ID`" + ",`UniteID`" + ",`Mois`" + ",`Anne`" + ",`AnneMois`" + ",`MoisAnne`" + ",`Duree`" + ",`Salaire`" + ",`LastUpdated`" + ",`Updater`) VALUES  ('";
+            // Backtick-quoted column names. Their order must match the values appended below.
+            str = str + "`ID`" + ",`UniteID`" + ",`Mois`" + ",`Anne`" + ",`AnneMois`" + ",`MoisAnne`" + ",`Duree`" + ",`Salaire`" + ",`LastUpdated`" + ",`Updater`) VALUES  ('";
             // UniteId is numeric, so it goes in unquoted.
-            string s1 = insertQry + EscapeSql(this.objData.Id) + "'," + objData.UniteId + ",'";
-            string s2 = s1 + EscapeSql(this.objData.Mois) + "','";
-            string s3 = s2 + EscapeSql(this.objData.Anne) + "','";
-            string s4 = s3 + EscapeSql(this.objData.AnneMois) + "','";
-            string s5 = s4 + EscapeSql(this.objData.MoisAnne) + "',";
+            str = str + EscapeSql(this.objData.Id) + "'," + objData.UniteId + ",'";
+            str = str + EscapeSql(this.objData.Mois) + "','";
+            str = str + EscapeSql(this.objData.Anne) + "','";
+            str = str + EscapeSql(this.objData.AnneMois) + "','";
+            str = str + EscapeSql(this.objData.MoisAnne) + "',";
             // Comma-to-dot replacement as in GetUpdateQry, so decimals parse in any culture.
-            string s6 = s5 + this.objData.Duree.ToString().Replace(",", ".") + ",";
-            string s7 = s6 + this.objData.Salaire.ToString().Replace(",", ".") + ",'";
-            string s8 = s7 + DateTime.Now.ToString("yyyy-MM-dd") + "','";
-            string s9 = s8 + TorrizoTools.currentUser.Name.Replace("'", "''") + "')";
-            return s9;
+            str = str + this.objData.Duree.ToString().Replace(",", ".") + ",";
+            str = str + this.objData.Salaire.ToString().Replace(",", ".") + ",'";
+            str = str + DateTime.Now.ToString("yyyy-MM-dd") + "','";
+            str = str + TorrizoTools.currentUser.Name.Replace("'", "''") + "')";
+            return str;
         }
         /// <summary>
         /// Maps one history row to a Cacobatph. UniteId and Salaire are cast directly and need int
@@ -231,8 +230,7 @@ namespace torrizo.PBiz
             if (!string.IsNullOrEmpty(DebutId) && !string.IsNullOrEmpty(FinId))
             {
                 selectByIdQry = "SELECT * From " + TableName + " WHERE (ID BETWEEN '";
-                string str = selectByIdQry;
-                selectByIdQry = str + EscapeSql(DebutId) + "' AND '" + EscapeSql(FinId) + "') ORDER BY ID";
+                selectByIdQry = selectByIdQry + EscapeSql(DebutId) + "' AND '" + EscapeSql(FinId) + "') ORDER BY ID";
             }
             return selectByIdQry;
         }
@@ -377,66 +375,66 @@ namespace torrizo.PBiz
                 filter = "UniteId = " + uniteId;
                 // Turns a period ID of the form "YYYY-MM..." into the yyyyMM key. The year is
                 // characters 0 to 3 and the month is characters 5 and 6.
-                string str2 = filter + " and ((AnneMois = '" + periodeSet[0].ID.Substring(0, 4) + periodeSet[0].ID.Substring(5, 2) + "') ";
-                string str3 = str2 + " or (AnneMois = '" + periodeSet[1].ID.Substring(0, 4) + periodeSet[1].ID.Substring(5, 2) + "') ";
-                filter = str3 + " or (AnneMois = '" + periodeSet[2].ID.Substring(0, 4) + periodeSet[2].ID.Substring(5, 2) + "'))";
+                filter = filter + " and ((AnneMois = '" + periodeSet[0].ID.Substring(0, 4) + periodeSet[0].ID.Substring(5, 2) + "') ";
+                filter = filter + " or (AnneMois = '" + periodeSet[1].ID.Substring(0, 4) + periodeSet[1].ID.Substring(5, 2) + "') ";
+                filter = filter + " or (AnneMois = '" + periodeSet[2].ID.Substring(0, 4) + periodeSet[2].ID.Substring(5, 2) + "'))";
             }
             else if (mois == "Trim2")
             {
                 filter = "UniteId = " + uniteId;
-                string str2 = filter + " and ((AnneMois = '" + periodeSet[3].ID.Substring(0, 4) + periodeSet[3].ID.Substring(5, 2) + "')";
-                string str3 = str2 + " or (AnneMois = '" + periodeSet[4].ID.Substring(0, 4) + periodeSet[4].ID.Substring(5, 2) + "')";
-                filter = str3 + " or (AnneMois = '" + periodeSet[5].ID.Substring(0, 4) + periodeSet[5].ID.Substring(5, 2) + "'))";
+                filter = filter + " and ((AnneMois = '" + periodeSet[3].ID.Substring(0, 4) + periodeSet[3].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[4].ID.Substring(0, 4) + periodeSet[4].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[5].ID.Substring(0, 4) + periodeSet[5].ID.Substring(5, 2) + "'))";
             }
             else if (mois == "Trim3")
             {
                 filter = "UniteId = " + uniteId;
-                string str2 = filter + " and ((AnneMois = '" + periodeSet[6].ID.Substring(0, 4) + periodeSet[6].ID.Substring(5, 2) + "')";
-                string str3 = str2 + " or (AnneMois = '" + periodeSet[7].ID.Substring(0, 4) + periodeSet[7].ID.Substring(5, 2) + "')";
-                filter = str3 + " or (AnneMois = '" + periodeSet[8].ID.Substring(0, 4) + periodeSet[8].ID.Substring(5, 2) + "'))";
+                filter = filter + " and ((AnneMois = '" + periodeSet[6].ID.Substring(0, 4) + periodeSet[6].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[7].ID.Substring(0, 4) + periodeSet[7].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[8].ID.Substring(0, 4) + periodeSet[8].ID.Substring(5, 2) + "'))";
             }
             else if (mois == "Trim4")
             {
                 filter = "UniteId = " + uniteId;
-                string str2 = filter + " and ((AnneMois = '" + periodeSet[9].ID.Substring(0, 4) + periodeSet[9].ID.Substring(5, 2) + "'";
-                string str3 = str2 + " or AnneMois = '" + periodeSet[10].ID.Substring(0, 4) + periodeSet[10].ID.Substring(5, 2) + "'";
-                filter = str3 + " or AnneMois = '" + periodeSet[11].ID.Substring(0, 4) + periodeSet[11].ID.Substring(5, 2) + "'))";
+                filter = filter + " and ((AnneMois = '" + periodeSet[9].ID.Substring(0, 4) + periodeSet[9].ID.Substring(5, 2) + "'";
+                filter = filter + " or AnneMois = '" + periodeSet[10].ID.Substring(0, 4) + periodeSet[10].ID.Substring(5, 2) + "'";
+                filter = filter + " or AnneMois = '" + periodeSet[11].ID.Substring(0, 4) + periodeSet[11].ID.Substring(5, 2) + "'))";
             }
             else if (mois == "Sem1")
             {
                 filter = "UniteId = " + uniteId;
-                string str2 = filter + " and ((AnneMois = '" + periodeSet[0].ID.Substring(0, 4) + periodeSet[0].ID.Substring(5, 2) + "')";
-                string str3 = str2 + " or (AnneMois = '" + periodeSet[1].ID.Substring(0, 4) + periodeSet[1].ID.Substring(5, 2) + "')";
-                string str4 = str3 + " or (AnneMois = '" + periodeSet[2].ID.Substring(0, 4) + periodeSet[2].ID.Substring(5, 2) + "')";
-                string str5 = str4 + " or (AnneMois = '" + periodeSet[3].ID.Substring(0, 4) + periodeSet[3].ID.Substring(5, 2) + "')";
-                string str6 = str5 + " or (AnneMois = '" + periodeSet[4].ID.Substring(0, 4) + periodeSet[4].ID.Substring(5, 2) + "')";
-                filter = str6 + " or (AnneMois = '" + periodeSet[5].ID.Substring(0, 4) + periodeSet[5].ID.Substring(5, 2) + "'))";
+                filter = filter + " and ((AnneMois = '" + periodeSet[0].ID.Substring(0, 4) + periodeSet[0].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[1].ID.Substring(0, 4) + periodeSet[1].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[2].ID.Substring(0, 4) + periodeSet[2].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[3].ID.Substring(0, 4) + periodeSet[3].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[4].ID.Substring(0, 4) + periodeSet[4].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[5].ID.Substring(0, 4) + periodeSet[5].ID.Substring(5, 2) + "'))";
             }
             else if (mois == "Sem2")
             {
                 filter = "UniteId = " + uniteId;
-                string str2 = filter + " and ((AnneMois = '" + periodeSet[6].ID.Substring(0, 4) + periodeSet[6].ID.Substring(5, 2) + "')";
-                string str3 = str2 + " or (AnneMois = '" + periodeSet[7].ID.Substring(0, 4) + periodeSet[7].ID.Substring(5, 2) + "')";
-                string str4 = str3 + " or (AnneMois = '" + periodeSet[8].ID.Substring(0, 4) + periodeSet[8].ID.Substring(5, 2) + "')";
-                string str5 = str4 + " or (AnneMois = '" + periodeSet[9].ID.Substring(0, 4) + periodeSet[9].ID.Substring(5, 2) + "')";
-                string str6 = str5 + " or (AnneMois = '" + periodeSet[10].ID.Substring(0, 4) + periodeSet[10].ID.Substring(5, 2) + "')";
-                filter = str6 + " or (AnneMois = '" + periodeSet[11].ID.Substring(0, 4) + periodeSet[11].ID.Substring(5, 2) + "'))";
+                filter = filter + " and ((AnneMois = '" + periodeSet[6].ID.Substring(0, 4) + periodeSet[6].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[7].ID.Substring(0, 4) + periodeSet[7].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[8].ID.Substring(0, 4) + periodeSet[8].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[9].ID.Substring(0, 4) + periodeSet[9].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[10].ID.Substring(0, 4) + periodeSet[10].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[11].ID.Substring(0, 4) + periodeSet[11].ID.Substring(5, 2) + "'))";
             }
             else if (mois == "Annuel")
             {
                 filter = "UniteId = " + uniteId;
-                string str2 = filter + " and ((AnneMois = '" + periodeSet[0].ID.Substring(0, 4) + periodeSet[0].ID.Substring(5, 2) + "')";
-                string str3 = str2 + " or (AnneMois = '" + periodeSet[1].ID.Substring(0, 4) + periodeSet[1].ID.Substring(5, 2) + "')";
-                string str4 = str3 + " or (AnneMois = '" + periodeSet[2].ID.Substring(0, 4) + periodeSet[2].ID.Substring(5, 2) + "')";
-                string str5 = str4 + " or (AnneMois = '" + periodeSet[3].ID.Substring(0, 4) + periodeSet[3].ID.Substring(5, 2) + "')";
-                string str6 = str5 + " or (AnneMois = '" + periodeSet[4].ID.Substring(0, 4) + periodeSet[4].ID.Substring(5, 2) + "')";
-                string str7 = str6 + " or (AnneMois = '" + periodeSet[5].ID.Substring(0, 4) + periodeSet[5].ID.Substring(5, 2) + "')";
-                string str8 = str7 + " or (AnneMois = '" + periodeSet[6].ID.Substring(0, 4) + periodeSet[6].ID.Substring(5, 2) + "')";
-                string str9 = str8 + " or (AnneMois = '" + periodeSet[7].ID.Substring(0, 4) + periodeSet[7].ID.Substring(5, 2) + "')";
-                string str10 = str9 + " or (AnneMois = '" + periodeSet[8].ID.Substring(0, 4) + periodeSet[8].ID.Substring(5, 2) + "')";
-                string str11 = str10 + " or (AnneMois = '" + periodeSet[9].ID.Substring(0, 4) + periodeSet[9].ID.Substring(5, 2) + "')";
-                string str12 = str11 + " or (AnneMois = '" + periodeSet[10].ID.Substring(0, 4) + periodeSet[10].ID.Substring(5, 2) + "')";
-                filter = str12 + " or (AnneMois = '" + periodeSet[11].ID.Substring(0, 4) + periodeSet[11].ID.Substring(5, 2) + "'))";
+                filter = filter + " and ((AnneMois = '" + periodeSet[0].ID.Substring(0, 4) + periodeSet[0].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[1].ID.Substring(0, 4) + periodeSet[1].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[2].ID.Substring(0, 4) + periodeSet[2].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[3].ID.Substring(0, 4) + periodeSet[3].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[4].ID.Substring(0, 4) + periodeSet[4].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[5].ID.Substring(0, 4) + periodeSet[5].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[6].ID.Substring(0, 4) + periodeSet[6].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[7].ID.Substring(0, 4) + periodeSet[7].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[8].ID.Substring(0, 4) + periodeSet[8].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[9].ID.Substring(0, 4) + periodeSet[9].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[10].ID.Substring(0, 4) + periodeSet[10].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[11].ID.Substring(0, 4) + periodeSet[11].ID.Substring(5, 2) + "'))";
             }
             // One running total per rubric Id, all starting at zero. Duplicate Ids from Rubriques
             // are swallowed by the empty catch, so each key appears once.
