@@ -56,9 +56,9 @@ namespace torrizo.PEdition
             {
                 try
                 {
-                    MemoryStream t = new MemoryStream(torrizo.PBiz.TorrizoTools.objDossierDML.objData.Logo);
-                    System.Drawing.Image abc = System.Drawing.Image.FromStream(t);
-                    this.LogoImg.Image = abc;
+                    MemoryStream ms = new MemoryStream(torrizo.PBiz.TorrizoTools.objDossierDML.objData.Logo);
+                    System.Drawing.Image img = System.Drawing.Image.FromStream(ms);
+                    this.LogoImg.Image = img;
                 }
                 catch
                 {
