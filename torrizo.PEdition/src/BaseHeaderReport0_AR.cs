@@ -65,8 +65,8 @@ namespace torrizo.PEdition
                 try
                 {
                     var ms = new MemoryStream(TorrizoTools.objDossierDML.objData.Logo);
-                    System.Drawing.Image imgPath = System.Drawing.Image.FromStream(ms);
-                    LogoImg.Image = imgPath;
+                    System.Drawing.Image img = System.Drawing.Image.FromStream(ms);
+                    LogoImg.Image = img;
                 }
                 catch
                 {}
