@@ -124,7 +124,7 @@ namespace torrizo.PEdition
 
                 // This list maps the SituationFamille code to its display name.
                 List<torrizo.Tools.TypeObject> lstSitFamillePaie = UnboundObjectDML.GetPaieSFEmploye(cultureInfo);
-                string strMois = string.Empty, idKeyName0, strKeyName0,
+                string strMois = string.Empty, rubSoumIRG, strEmpId,
                     strRubIdIrg = string.Empty, strFilter = string.Empty, strFilter1 = string.Empty,
                     sDesc2 = string.Empty, sDesc1 = string.Empty;
                 decimal montantIrgTotal = 0;
@@ -136,7 +136,7 @@ namespace torrizo.PEdition
 
                 // These rubric ids are fixed here. Every month's filter depends on them matching
                 // the RubId values in HistoriqueElements.
-                idKeyName0 = "E0000";
+                rubSoumIRG = "E0000";
                 strRubIdIrg = "E0001";
                 sDesc1 = resourceManager.GetString("SalaireSoumisIRG", cultureInfo);
                 sDesc2 = resourceManager.GetString("IRG", cultureInfo);
@@ -157,7 +157,7 @@ namespace torrizo.PEdition
                     // SituationFamille and UniteId must be non-null integers, or the cast throws.
                     int iSituationFamille = (int)dtr["SituationFamille"];
                     int iUniteId = (int)dtr["UniteId"];
-                    strKeyName0 = dtr["Id"].ToString();
+                    strEmpId = dtr["Id"].ToString();
 
                     #region Situation de famille
                     // The first entry with a matching ID gives the label. If none matches, SF
@@ -187,7 +187,7 @@ namespace torrizo.PEdition
                         if (strMois.Length < 2){  strMois = "0" + strMois; }
 
                         //Calcul de jour pour chaque employe
-                        strFilter = "Id = '" + strKeyName0 + "' and Mois = '" + strMois + "'";
+                        strFilter = "Id = '" + strEmpId + "' and Mois = '" + strMois + "'";
 
                         // The filter is cleared before it is set, so each month's lookup starts
                         // from the whole HistoriqueEmployes table.
@@ -231,7 +231,7 @@ namespace torrizo.PEdition
                             case 0: // Janvier
                                 // Matr identifies the employee in HistoriqueElements, and E0000 is
                                 // the base-salary rubric. Only the first matching row counts.
-                                strFilter1 = "Matr = '" + strKeyName0 + "' and Mois = '" + strMois + "' and RubId = '" + idKeyName0 + "'";
+                                strFilter1 = "Matr = '" + strEmpId + "' and Mois = '" + strMois + "' and RubId = '" + rubSoumIRG + "'";
                                 DataRow[] dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
@@ -254,7 +254,7 @@ namespace torrizo.PEdition
                                 dtb0.DefaultView.RowFilter = "";
                                 // E0001 is the rubric holding the tax withheld. The month's value
                                 // is shown as a positive amount and added to TOTI.
-                                strFilter1 = "Matr = '" + strKeyName0 + "' and Mois = '" + strMois + "' and RubId = '" + strRubIdIrg + "'";
+                                strFilter1 = "Matr = '" + strEmpId + "' and Mois = '" + strMois + "' and RubId = '" + strRubIdIrg + "'";
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
@@ -263,7 +263,7 @@ namespace torrizo.PEdition
                                 }
                                 break;
                             case 1: // Fevrier
-                                strFilter1 = "Matr = '" + strKeyName0 + "' and Mois = '" + strMois + "' and RubId = '" + idKeyName0 + "'";
+                                strFilter1 = "Matr = '" + strEmpId + "' and Mois = '" + strMois + "' and RubId = '" + rubSoumIRG + "'";
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
@@ -276,7 +276,7 @@ namespace torrizo.PEdition
                                 }
                                 //IRG
                                 dtb0.DefaultView.RowFilter = "";
-                                strFilter1 = "Matr = '" + strKeyName0 + "' and Mois = '" + strMois + "' and RubId = '" + strRubIdIrg + "'";
+                                strFilter1 = "Matr = '" + strEmpId + "' and Mois = '" + strMois + "' and RubId = '" + strRubIdIrg + "'";
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
@@ -285,7 +285,7 @@ namespace torrizo.PEdition
                                 }
                                 break;
                             case 2: // Mars
-                                strFilter1 = "Matr = '" + strKeyName0 + "' and Mois = '" + strMois + "' and RubId = '" + idKeyName0 + "'";
+                                strFilter1 = "Matr = '" + strEmpId + "' and Mois = '" + strMois + "' and RubId = '" + rubSoumIRG + "'";
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
@@ -298,7 +298,7 @@ namespace torrizo.PEdition
                                 }
                                 //IRG
                                 dtb0.DefaultView.RowFilter = "";
-                                strFilter1 = "Matr = '" + strKeyName0 + "' and Mois = '" + strMois + "' and RubId = '" + strRubIdIrg + "'";
+                                strFilter1 = "Matr = '" + strEmpId + "' and Mois = '" + strMois + "' and RubId = '" + strRubIdIrg + "'";
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
@@ -307,7 +307,7 @@ namespace torrizo.PEdition
                                 }
                                 break;
                             case 3: // Avril
-                                strFilter1 = "Matr = '" + strKeyName0 + "' and Mois = '" + strMois + "' and RubId = '" + idKeyName0 + "'";
+                                strFilter1 = "Matr = '" + strEmpId + "' and Mois = '" + strMois + "' and RubId = '" + rubSoumIRG + "'";
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
@@ -320,7 +320,7 @@ namespace torrizo.PEdition
                                 }
                                 //IRG
                                 dtb0.DefaultView.RowFilter = "";
-                                strFilter1 = "Matr = '" + strKeyName0 + "' and Mois = '" + strMois + "' and RubId = '" + strRubIdIrg + "'";
+                                strFilter1 = "Matr = '" + strEmpId + "' and Mois = '" + strMois + "' and RubId = '" + strRubIdIrg + "'";
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
@@ -329,7 +329,7 @@ namespace torrizo.PEdition
                                 }
                                 break;
                             case 4: // Mai
-                                strFilter1 = "Matr = '" + strKeyName0 + "' and Mois = '" + strMois + "' and RubId = '" + idKeyName0 + "'";
+                                strFilter1 = "Matr = '" + strEmpId + "' and Mois = '" + strMois + "' and RubId = '" + rubSoumIRG + "'";
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
@@ -342,7 +342,7 @@ namespace torrizo.PEdition
                                 }
                                 //IRG
                                 dtb0.DefaultView.RowFilter = "";
-                                strFilter1 = "Matr = '" + strKeyName0 + "' and Mois = '" + strMois + "' and RubId = '" + strRubIdIrg + "'";
+                                strFilter1 = "Matr = '" + strEmpId + "' and Mois = '" + strMois + "' and RubId = '" + strRubIdIrg + "'";
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
@@ -352,7 +352,7 @@ namespace torrizo.PEdition
                                 break;
                             case 5: // Juin
                                 dtb0.DefaultView.RowFilter = "";
-                                strFilter1 = "Matr = '" + strKeyName0 + "' and Mois = '" + strMois + "' and RubId = '" + idKeyName0 + "'";
+                                strFilter1 = "Matr = '" + strEmpId + "' and Mois = '" + strMois + "' and RubId = '" + rubSoumIRG + "'";
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
@@ -365,7 +365,7 @@ namespace torrizo.PEdition
                                 }
                                 //IRG
                                 dtb0.DefaultView.RowFilter = "";
-                                strFilter1 = "Matr = '" + strKeyName0 + "' and Mois = '" + strMois + "' and RubId = '" + strRubIdIrg + "'";
+                                strFilter1 = "Matr = '" + strEmpId + "' and Mois = '" + strMois + "' and RubId = '" + strRubIdIrg + "'";
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
@@ -375,7 +375,7 @@ namespace torrizo.PEdition
                                 break;
                             case 6: // Juillet
                                 dtb0.DefaultView.RowFilter = "";
-                                strFilter1 = "Matr = '" + strKeyName0 + "' and Mois = '" + strMois + "' and RubId = '" + idKeyName0 + "'";
+                                strFilter1 = "Matr = '" + strEmpId + "' and Mois = '" + strMois + "' and RubId = '" + rubSoumIRG + "'";
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
@@ -388,7 +388,7 @@ namespace torrizo.PEdition
                                 }
                                 //IRG
                                 dtb0.DefaultView.RowFilter = "";
-                                strFilter1 = "Matr = '" + strKeyName0 + "' and Mois = '" + strMois + "' and RubId = '" + strRubIdIrg + "'";
+                                strFilter1 = "Matr = '" + strEmpId + "' and Mois = '" + strMois + "' and RubId = '" + strRubIdIrg + "'";
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
@@ -398,7 +398,7 @@ namespace torrizo.PEdition
                                 break;
                             case 7: // Aout
                                 dtb0.DefaultView.RowFilter = "";
-                                strFilter1 = "Matr = '" + strKeyName0 + "' and Mois = '" + strMois + "' and RubId = '" + idKeyName0 + "'";
+                                strFilter1 = "Matr = '" + strEmpId + "' and Mois = '" + strMois + "' and RubId = '" + rubSoumIRG + "'";
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
@@ -411,7 +411,7 @@ namespace torrizo.PEdition
                                 }
                                 //IRG
                                 dtb0.DefaultView.RowFilter = "";
-                                strFilter1 = "Matr = '" + strKeyName0 + "' and Mois = '" + strMois + "' and RubId = '" + strRubIdIrg + "'";
+                                strFilter1 = "Matr = '" + strEmpId + "' and Mois = '" + strMois + "' and RubId = '" + strRubIdIrg + "'";
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
@@ -421,7 +421,7 @@ namespace torrizo.PEdition
                                 break;
                             case 8: // Septembre
                                 dtb0.DefaultView.RowFilter = "";
-                                strFilter1 = "Matr = '" + strKeyName0 + "' and Mois = '" + strMois + "' and RubId = '" + idKeyName0 + "'";
+                                strFilter1 = "Matr = '" + strEmpId + "' and Mois = '" + strMois + "' and RubId = '" + rubSoumIRG + "'";
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
@@ -434,7 +434,7 @@ namespace torrizo.PEdition
                                 }
                                 //IRG
                                 dtb0.DefaultView.RowFilter = "";
-                                strFilter1 = "Matr = '" + strKeyName0 + "' and Mois = '" + strMois + "' and RubId = '" + strRubIdIrg + "'";
+                                strFilter1 = "Matr = '" + strEmpId + "' and Mois = '" + strMois + "' and RubId = '" + strRubIdIrg + "'";
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
@@ -447,7 +447,7 @@ namespace torrizo.PEdition
                                 break;
                             case 9: // Octobre
                                 dtb0.DefaultView.RowFilter = "";
-                                strFilter1 = "Matr = '" + strKeyName0 + "' and Mois = '" + strMois + "' and RubId = '" + idKeyName0 + "'";
+                                strFilter1 = "Matr = '" + strEmpId + "' and Mois = '" + strMois + "' and RubId = '" + rubSoumIRG + "'";
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
@@ -460,7 +460,7 @@ namespace torrizo.PEdition
                                 }
                                 //IRG
                                 dtb0.DefaultView.RowFilter = "";
-                                strFilter1 = "Matr = '" + strKeyName0 + "' and Mois = '" + strMois + "' and RubId = '" + strRubIdIrg + "'";
+                                strFilter1 = "Matr = '" + strEmpId + "' and Mois = '" + strMois + "' and RubId = '" + strRubIdIrg + "'";
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
@@ -469,7 +469,7 @@ namespace torrizo.PEdition
                                 }
                                 break;
                             case 10: // Novembre
-                                strFilter1 = "Matr = '" + strKeyName0 + "' and Mois = '" + strMois + "' and RubId = '" + idKeyName0 + "'";
+                                strFilter1 = "Matr = '" + strEmpId + "' and Mois = '" + strMois + "' and RubId = '" + rubSoumIRG + "'";
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
@@ -482,7 +482,7 @@ namespace torrizo.PEdition
                                 }
                                 //IRG
                                 dtb0.DefaultView.RowFilter = "";
-                                strFilter1 = "Matr = '" + strKeyName0 + "' and Mois = '" + strMois + "' and RubId = '" + strRubIdIrg + "'";
+                                strFilter1 = "Matr = '" + strEmpId + "' and Mois = '" + strMois + "' and RubId = '" + strRubIdIrg + "'";
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
@@ -491,7 +491,7 @@ namespace torrizo.PEdition
                                 }
                                 break;
                             case 11: // Decembre
-                                strFilter1 = "Matr = '" + strKeyName0 + "' and Mois = '" + strMois + "' and RubId = '" + idKeyName0 + "'";
+                                strFilter1 = "Matr = '" + strEmpId + "' and Mois = '" + strMois + "' and RubId = '" + rubSoumIRG + "'";
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
@@ -504,7 +504,7 @@ namespace torrizo.PEdition
                                 }
                                 //IRG
                                 dtb0.DefaultView.RowFilter = "";
-                                strFilter1 = "Matr = '" + strKeyName0 + "' and Mois = '" + strMois + "' and RubId = '" + strRubIdIrg + "'";
+                                strFilter1 = "Matr = '" + strEmpId + "' and Mois = '" + strMois + "' and RubId = '" + strRubIdIrg + "'";
                                 dtr0 = dtb0.Select(strFilter1);
                                 if (dtr0.Length > 0)
                                 {
