@@ -840,11 +840,11 @@ namespace torrizo.PEdition
             char[] trimChar = " ".ToCharArray();
             // The bank columns come through a LEFT JOIN. Only the trimmed bank name is written to
             // the header text.
-            string BanqueId = this.Fields["BanqueName"].Value.ToString().Trim(trimChar);
+            string BanqueName = this.Fields["BanqueName"].Value.ToString().Trim(trimChar);
             string BanqueVille = this.Fields["BanqueVille"].Value.ToString().Trim(trimChar);
             string AgenceId = this.Fields["AgenceId"].Value.ToString().Trim(trimChar);
 
-            this.BanqueTxt.Text = BanqueId;
+            this.BanqueTxt.Text = BanqueName;
         }
 
 
