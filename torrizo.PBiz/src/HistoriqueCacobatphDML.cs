@@ -292,7 +292,7 @@ namespace torrizo.PBiz
         public DataTable GetData(int uniteId)
         {
             this._currentSource = DBTools.currentDossierName;
-            string str1 = string.Empty;
+            string strElementN1 = string.Empty;
             string strElement = string.Empty;
             string strElementN = string.Empty;
             string str2 = string.Empty;
@@ -301,28 +301,28 @@ namespace torrizo.PBiz
             DateTime dateTime2 = new DateTime(TorrizoTools.objDossierDML.objData.Exercice, 6, 30);
             // The file name is derived by replacing the exercise year in the current database
             // name. This relies on that year appearing in the name.
-            string str3 = System.IO.Path.Combine(DBTools.currentDbPath, DBTools.currentDbName.Replace(Convert.ToString(TorrizoTools.objDossierDML.objData.Exercice), dateTime1.Year.ToString()));
-            string str4 = System.IO.Path.Combine(DBTools.currentDbPath, DBTools.currentDbName.Replace(Convert.ToString(TorrizoTools.objDossierDML.objData.Exercice), dateTime2.Year.ToString()));
+            string dbFileN1 = System.IO.Path.Combine(DBTools.currentDbPath, DBTools.currentDbName.Replace(Convert.ToString(TorrizoTools.objDossierDML.objData.Exercice), dateTime1.Year.ToString()));
+            string dbFileN = System.IO.Path.Combine(DBTools.currentDbPath, DBTools.currentDbName.Replace(Convert.ToString(TorrizoTools.objDossierDML.objData.Exercice), dateTime2.Year.ToString()));
             // Pads the month to two digits so the value compares correctly as text against
             // AnneMois. Month 7 becomes "07", giving a value like N-1 followed by 07.
-            string str5 = dateTime1.Year.ToString() + (dateTime1.Month.ToString().Trim().Length >= 2 ? dateTime1.Month.ToString() : "0" + dateTime1.Month);
-            string str6 = dateTime1.Year.ToString() + "12";
-            string str7 = dateTime2.Year.ToString() + "01";
+            string anneMoisDebutN1 = dateTime1.Year.ToString() + (dateTime1.Month.ToString().Trim().Length >= 2 ? dateTime1.Month.ToString() : "0" + dateTime1.Month);
+            string anneMoisFinN1 = dateTime1.Year.ToString() + "12";
+            string anneMoisDebutN = dateTime2.Year.ToString() + "01";
             int year = dateTime2.Year;
-            string str8 = year.ToString();
+            string strAnneeN = year.ToString();
             year = dateTime2.Month;
-            string str9 = year.ToString().Trim().Length >= 2 ? dateTime2.Month.ToString() : "0" + dateTime2.Month;
-            string str10 = str8 + str9;
+            string strMoisFinN = year.ToString().Trim().Length >= 2 ? dateTime2.Month.ToString() : "0" + dateTime2.Month;
+            string anneMoisFinN = strAnneeN + strMoisFinN;
             // Keeps only rows with a nonzero value for employees flagged as subject to the fund.
             // The uniteId argument is not used in either query.
-            str1 = "Select HistoriqueElements.* FROM HistoriqueElements INNER JOIN Employes ON Employes.Id = HistoriqueElements.Matr where ((HistoriqueElements.AnneMois >= '" + str5 + "' and HistoriqueElements.AnneMois <= '" + str6 + "') and HistoriqueElements.Valeur <> 0  and Employes.IsSoumisCacobatph = 1) order by HistoriqueElements.Matr ";
-            strElementN = "Select HistoriqueElements.* FROM HistoriqueElements INNER JOIN Employes ON Employes.Id = HistoriqueElements.Matr where ((HistoriqueElements.AnneMois >= '" + str7 + "' and HistoriqueElements.AnneMois <= '" + str10 + "') and HistoriqueElements.Valeur <> 0  and Employes.IsSoumisCacobatph = 1 ) order by HistoriqueElements.Matr ";
+            strElementN1 = "Select HistoriqueElements.* FROM HistoriqueElements INNER JOIN Employes ON Employes.Id = HistoriqueElements.Matr where ((HistoriqueElements.AnneMois >= '" + anneMoisDebutN1 + "' and HistoriqueElements.AnneMois <= '" + anneMoisFinN1 + "') and HistoriqueElements.Valeur <> 0  and Employes.IsSoumisCacobatph = 1) order by HistoriqueElements.Matr ";
+            strElementN = "Select HistoriqueElements.* FROM HistoriqueElements INNER JOIN Employes ON Employes.Id = HistoriqueElements.Matr where ((HistoriqueElements.AnneMois >= '" + anneMoisDebutN + "' and HistoriqueElements.AnneMois <= '" + anneMoisFinN + "') and HistoriqueElements.Valeur <> 0  and Employes.IsSoumisCacobatph = 1 ) order by HistoriqueElements.Matr ";
             // DataSource is switched before each read, so every query runs against its own yearly
             // file.
-            DataSource = str3;
+            DataSource = dbFileN1;
             DataTable dataTable = new DataTable();
-            GetDataTable(str1, ref dataTable);
-            DataSource = str4;
+            GetDataTable(strElementN1, ref dataTable);
+            DataSource = dbFileN;
             DataTable data = new DataTable();
             GetDataTable(strElementN, ref data);
             // Merges the two halves into one table, so callers see twelve months as one set.
