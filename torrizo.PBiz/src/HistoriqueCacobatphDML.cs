@@ -258,9 +258,7 @@ namespace torrizo.PBiz
         /// </summary>
         public int CreateTable()
         {
-            string str1 = string.Empty;
-            string str2 = str1 + "create table " + TableName + "(";
-            string createTable = str2 +
+            string createTable = "create table " + TableName + "(" +
 
                                                   "Id VARCHAR(10) NOT NULL Default ''" +
                                             ",UniteId INTEGER not null Default 0" +
