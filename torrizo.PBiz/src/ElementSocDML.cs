@@ -270,8 +270,7 @@ namespace torrizo.PBiz
             if (!string.IsNullOrEmpty(this.Limit0) && !string.IsNullOrEmpty(this.Limit1))
             {
                 str = "SELECT * From " + this.TableName + " WHERE (ID BETWEEN '";
-                string str2 = str;
-                str = str2 + EscapeSql(this.Limit0) + "' AND '" + EscapeSql(this.Limit1) + "') ORDER BY ID";
+                str = str + EscapeSql(this.Limit0) + "' AND '" + EscapeSql(this.Limit1) + "') ORDER BY ID";
             }
             else
             {
@@ -295,8 +294,7 @@ namespace torrizo.PBiz
             if (!string.IsNullOrEmpty(DebutId) && !string.IsNullOrEmpty(FinId))
             {
                 str = "SELECT * From " + this.TableName + " WHERE (ID BETWEEN '";
-                string str2 = str;
-                str = str2 + EscapeSql(DebutId) + "' AND '" + EscapeSql(FinId) + "') ORDER BY ID";
+                str = str + EscapeSql(DebutId) + "' AND '" + EscapeSql(FinId) + "') ORDER BY ID";
             }
             return str;
         }

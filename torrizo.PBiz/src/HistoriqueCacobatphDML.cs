@@ -206,8 +206,7 @@ namespace torrizo.PBiz
             if (!string.IsNullOrEmpty(Limit0) && !string.IsNullOrEmpty(Limit1))
             {
                 selectByIdQry = "SELECT * From " + TableName + " WHERE (ID BETWEEN '";
-                string str = selectByIdQry;
-                selectByIdQry = str + EscapeSql(Limit0) + "' AND '" + EscapeSql(Limit1) + "') ORDER BY ID";
+                selectByIdQry = selectByIdQry + EscapeSql(Limit0) + "' AND '" + EscapeSql(Limit1) + "') ORDER BY ID";
                 return selectByIdQry;
             }
             else
