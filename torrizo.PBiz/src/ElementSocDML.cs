@@ -697,7 +697,7 @@ namespace torrizo.PBiz
         /// </summary>
         public DataTable GetCotisData(int uniteId, string mois, string anne, DateTime dtDeb, DateTime dtFin, bool isFr, bool IsCnas)
         {
-            string dBNom;
+            string strQryElements;
             DataTable table = new DataTable();
             table.Columns.Add("Code", typeof(string));
             table.Columns.Add("Name", typeof(string));
@@ -710,35 +710,35 @@ namespace torrizo.PBiz
             new EntreSortieDML();
             EmployeDML edml = new EmployeDML();
             string qry = "";
-            int num = 0;
-            string str2 = string.Empty;
+            int effectif = 0;
+            string historyDataSource = string.Empty;
             Calculator objCalc = new Calculator();
-            string str3 = "";
-            string str4 = "";
-            string str5 = "";
-            int num2 = 0;
-            int num3 = 0;
-            string str6 = "";
+            string strQryEntre = "";
+            string strQrySortie = "";
+            string strWhereDeb = "";
+            int entre = 0;
+            int sortie = 0;
+            string strWhereFin = "";
             string sql = "";
-            string str8 = "";
+            string strListMatr = "";
             int num4 = 0;
-            string str9 = "";
-            string str10 = "";
-            string str11 = "";
-            string str12 = "";
-            string str14 = "";
-            decimal d = 0M;
-            decimal num6 = 0M;
-            decimal num7 = 0M;
+            string strFilterMatr = "";
+            string selRubId = "";
+            string strListId = "";
+            string selRubName = "";
+            string formule = "";
+            decimal selTaux = 0M;
+            decimal montant = 0M;
+            decimal assiette = 0M;
             string str15 = anne + mois;
-            string str16 = string.Empty;
+            string soumisFilter = string.Empty;
             if (IsCnas)
             {
-                str16 = " IsSoumisSS = 1 ";
+                soumisFilter = " IsSoumisSS = 1 ";
             }
             else
             {
-                str16 = " IsSoumisCacobatph = 1 ";
+                soumisFilter = " IsSoumisCacobatph = 1 ";
             }
             UniteDML udml = new UniteDML();
             List<PeriodeObject> periodeSet = udml.GetPeriodeSet(dtDeb, dtFin);
@@ -747,18 +747,18 @@ namespace torrizo.PBiz
                 string[] strArray = periodeSet[i].Name.Split(new char[] { '/' });
                 periodeSet[i].Name = strArray[1].Trim();
             }
-            string str18 = torrizo.Tools.DBTools.currentDbPath;
-            string text1 = torrizo.Tools.DBTools.currentDbName;
+            string dbPathDeb = torrizo.Tools.DBTools.currentDbPath;
+            string dbNameDeb = torrizo.Tools.DBTools.currentDbName;
             // The current database file name contains the open exercise year. Replacing that year
             // with dtDeb's year gives the file for the first part of the period, and with dtFin's
             // year (below) the file for the second part. For example, exercise 2024 with dtDeb in
             // 2023 and dtFin in 2024 gives the 2023 file here and the 2024 file below.
-            text1 = text1.Replace(Convert.ToString(TorrizoTools.objDossierDML.objData.Exercice), dtDeb.Year.ToString());
-            string str20 = System.IO.Path.Combine(str18, text1);
-            string str21 = torrizo.Tools.DBTools.currentDbPath;
-            string str22 = torrizo.Tools.DBTools.currentDbName;
-            str22 = str22.Replace(Convert.ToString(TorrizoTools.objDossierDML.objData.Exercice), dtFin.Year.ToString());
-            string str23 = System.IO.Path.Combine(str21, str22);
+            dbNameDeb = dbNameDeb.Replace(Convert.ToString(TorrizoTools.objDossierDML.objData.Exercice), dtDeb.Year.ToString());
+            string dbFileDeb = System.IO.Path.Combine(dbPathDeb, dbNameDeb);
+            string dbPathFin = torrizo.Tools.DBTools.currentDbPath;
+            string dbNameFin = torrizo.Tools.DBTools.currentDbName;
+            dbNameFin = dbNameFin.Replace(Convert.ToString(TorrizoTools.objDossierDML.objData.Exercice), dtFin.Year.ToString());
+            string dbFileFin = System.IO.Path.Combine(dbPathFin, dbNameFin);
             // The connection in use before this method runs. Every branch that reads another
             // year's file switches back to it, because element definitions and employee counts are
             // always read from this file.
@@ -771,15 +771,15 @@ namespace torrizo.PBiz
             }
             else
             {
-                base.DataSource = str23;
+                base.DataSource = dbFileFin;
             }
-            qry = "SELECT * FROM Employes where UniteId = " + uniteId + " and " + str16;
+            qry = "SELECT * FROM Employes where UniteId = " + uniteId + " and " + soumisFilter;
             DataTable table2 = new DataTable();
             base.GetDataTable(qry, ref table2);
             base.DataSource = dataSource;
             List<string> list = new List<string>();
-            string str24 = null;
-            string str25 = null;
+            string anneMoisDeb = null;
+            string anneMoisSortie = null;
             // Headcount rule: an employee counts if there is no leaving date, or if the leaving
             // year-month is at or after dtDeb's year-month. For example, a leaver on 15/03/2024
             // gives 202403. With dtDeb on 01/01/2024 the start is 202401, and since 202403 >=
@@ -791,9 +791,9 @@ namespace torrizo.PBiz
                 {
                     // Takes the first six digits of the yyyymmjj value (year and month) so that
                     // days are ignored in the comparison.
-                    str25 = torrizo.Tools.Utils.GetyyyymmjjValue(edml.objData.DateSortie.Value).ToString().Substring(0, 4) + torrizo.Tools.Utils.GetyyyymmjjValue(edml.objData.DateSortie.Value).ToString().Substring(4, 2);
-                    str24 = torrizo.Tools.Utils.GetyyyymmjjValue(dtDeb).ToString().Substring(0, 4) + torrizo.Tools.Utils.GetyyyymmjjValue(dtDeb).ToString().Substring(4, 2);
-                    if (Convert.ToInt32(str25) >= Convert.ToInt32(str24))
+                    anneMoisSortie = torrizo.Tools.Utils.GetyyyymmjjValue(edml.objData.DateSortie.Value).ToString().Substring(0, 4) + torrizo.Tools.Utils.GetyyyymmjjValue(edml.objData.DateSortie.Value).ToString().Substring(4, 2);
+                    anneMoisDeb = torrizo.Tools.Utils.GetyyyymmjjValue(dtDeb).ToString().Substring(0, 4) + torrizo.Tools.Utils.GetyyyymmjjValue(dtDeb).ToString().Substring(4, 2);
+                    if (Convert.ToInt32(anneMoisSortie) >= Convert.ToInt32(anneMoisDeb))
                     {
                         list.Add("'" + edml.objData.Id.ToString() + "'");
                     }
@@ -804,9 +804,9 @@ namespace torrizo.PBiz
                 }
             }
             // The quoted ids are joined here but the join is not used further in this method. Only
-            // the count `num` reaches the report, as Effectif.
-            str8 = String.Join(",", list.ToArray());
-            num = list.Count;
+            // the count `effectif` reaches the report, as Effectif.
+            strListMatr = String.Join(",", list.ToArray());
+            effectif = list.Count;
             if (this.IsNumeric(mois))
             {
                 // For a single month the history filter is one AnneMois value, year followed by
@@ -815,23 +815,23 @@ namespace torrizo.PBiz
                 qry = "where UniteId = " + uniteId + " and AnneMois = '" + anne.Trim() + mois + "'";
                 if (IsCnas)
                 {
-                    str3 = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + str16 + " and  Month(DateRecrutement)= " + Convert.ToInt32(mois) + " and Year(DateRecrutement)= " + Convert.ToInt32(anne);
-                    str4 = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where IsSoumisSS = 1 and  Month(DateSortie)= " + Convert.ToInt32(mois) + " and Year(DateSortie)= " + Convert.ToInt32(anne);
+                    strQryEntre = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter + " and  Month(DateRecrutement)= " + Convert.ToInt32(mois) + " and Year(DateRecrutement)= " + Convert.ToInt32(anne);
+                    strQrySortie = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where IsSoumisSS = 1 and  Month(DateSortie)= " + Convert.ToInt32(mois) + " and Year(DateSortie)= " + Convert.ToInt32(anne);
                     // Hire and leaver counts are read only for CNAS, and always from the current
                     // file.
                     base.DataSource = dataSource;
                     // GetObjectValue returns the COUNT(*) scalar, which is unboxed as int here. A
                     // period with no matching rows gives 0, not null.
-                    num2 = (int) this.GetObjectValue(str3);
-                    num3 = (int) this.GetObjectValue(str4);
+                    entre = (int) this.GetObjectValue(strQryEntre);
+                    sortie = (int) this.GetObjectValue(strQrySortie);
                 }
                 else if ((Convert.ToInt32(mois) >= 7) && (Convert.ToInt32(mois) <= 12))
                 {
-                    base.DataSource = str20;
+                    base.DataSource = dbFileDeb;
                 }
                 else if ((Convert.ToInt32(mois) >= 1) && (Convert.ToInt32(mois) <= 6))
                 {
-                    base.DataSource = str23;
+                    base.DataSource = dbFileFin;
                 }
             }
             else if (mois == "Trim1")
@@ -839,7 +839,7 @@ namespace torrizo.PBiz
                 // The first quarter and first half read the dtDeb-year file. The third and fourth
                 // quarters and second half read the dtFin-year file. This matches the July-to-June
                 // split of the single-month branch above.
-                base.DataSource = str20;
+                base.DataSource = dbFileDeb;
                 qry = "where UniteId = " + uniteId;
                 // Each period ID gives its year from characters 0 to 3 and its month from
                 // characters 5 and 6; the character at index 4 is skipped. For example, an ID
@@ -849,42 +849,42 @@ namespace torrizo.PBiz
                 qry = qry + " or (AnneMois = '" + periodeSet[2].ID.Substring(0, 4) + periodeSet[2].ID.Substring(5, 2) + "'))";
                 if (IsCnas)
                 {
-                    str3 = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + str16;
-                    str3 = str3 + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + "))";
-                    str4 = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + str16;
-                    str4 = str4 + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + "))";
-                    num2 = (int) this.GetObjectValue(str3);
-                    num3 = (int) this.GetObjectValue(str4);
+                    strQryEntre = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQryEntre = strQryEntre + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + "))";
+                    strQrySortie = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQrySortie = strQrySortie + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + "))";
+                    entre = (int) this.GetObjectValue(strQryEntre);
+                    sortie = (int) this.GetObjectValue(strQrySortie);
                 }
             }
             else if (mois == "Trim2")
             {
-                base.DataSource = str20;
+                base.DataSource = dbFileDeb;
                 qry = "where UniteId = " + uniteId;
                 qry = qry + " and ((AnneMois = '" + periodeSet[3].ID.Substring(0, 4) + periodeSet[3].ID.Substring(5, 2) + "')";
                 qry = qry + " or (AnneMois = '" + periodeSet[4].ID.Substring(0, 4) + periodeSet[4].ID.Substring(5, 2) + "')";
                 qry = qry + " or (AnneMois = '" + periodeSet[5].ID.Substring(0, 4) + periodeSet[5].ID.Substring(5, 2) + "'))";
                 if (IsCnas)
                 {
-                    str3 = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + str16;
-                    str3 = str3 + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + "))";
-                    str4 = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + str16;
-                    str4 = str4 + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + "))";
-                    num2 = (int) this.GetObjectValue(str3);
-                    num3 = (int) this.GetObjectValue(str4);
+                    strQryEntre = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQryEntre = strQryEntre + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + "))";
+                    strQrySortie = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQrySortie = strQrySortie + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + "))";
+                    entre = (int) this.GetObjectValue(strQryEntre);
+                    sortie = (int) this.GetObjectValue(strQrySortie);
                 }
             }
             else if (mois == "Trim3")
             {
-                base.DataSource = str23;
+                base.DataSource = dbFileFin;
                 qry = "where UniteId = " + uniteId;
                 qry = qry + " and ((AnneMois = '" + periodeSet[6].ID.Substring(0, 4) + periodeSet[6].ID.Substring(5, 2) + "')";
                 qry = qry + " or (AnneMois = '" + periodeSet[7].ID.Substring(0, 4) + periodeSet[7].ID.Substring(5, 2) + "')";
@@ -894,21 +894,21 @@ namespace torrizo.PBiz
                     // The history filter stays on the dtFin-year file. Only the two counts below
                     // must run on the current file, so the connection is switched before they run.
                     base.DataSource = dataSource;
-                    str3 = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + str16;
-                    str3 = str3 + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + "))";
-                    str4 = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + str16;
-                    str4 = str4 + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + "))";
-                    num2 = (int) this.GetObjectValue(str3);
-                    num3 = (int) this.GetObjectValue(str4);
+                    strQryEntre = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQryEntre = strQryEntre + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + "))";
+                    strQrySortie = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQrySortie = strQrySortie + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + "))";
+                    entre = (int) this.GetObjectValue(strQryEntre);
+                    sortie = (int) this.GetObjectValue(strQrySortie);
                 }
             }
             else if (mois == "Trim4")
             {
-                base.DataSource = str23;
+                base.DataSource = dbFileFin;
                 qry = "where UniteId = " + uniteId;
                 qry = qry + " and (AnneMois = '" + periodeSet[9].ID.Substring(0, 4) + periodeSet[9].ID.Substring(5, 2) + "'";
                 qry = qry + " or AnneMois = '" + periodeSet[10].ID.Substring(0, 4) + periodeSet[10].ID.Substring(5, 2) + "'";
@@ -916,21 +916,21 @@ namespace torrizo.PBiz
                 if (IsCnas)
                 {
                     base.DataSource = dataSource;
-                    str3 = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + str16;
-                    str3 = str3 + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
-                    str4 = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + str16;
-                    str4 = str4 + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
-                    num2 = (int) this.GetObjectValue(str3);
-                    num3 = (int) this.GetObjectValue(str4);
+                    strQryEntre = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQryEntre = strQryEntre + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
+                    strQrySortie = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQrySortie = strQrySortie + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
+                    entre = (int) this.GetObjectValue(strQryEntre);
+                    sortie = (int) this.GetObjectValue(strQrySortie);
                 }
             }
             else if (mois == "Sem1")
             {
-                base.DataSource = str20;
+                base.DataSource = dbFileDeb;
                 qry = "where UniteId = " + uniteId;
                 qry = qry + " and ((AnneMois = '" + periodeSet[0].ID.Substring(0, 4) + periodeSet[0].ID.Substring(5, 2) + "')";
                 qry = qry + " or (AnneMois = '" + periodeSet[1].ID.Substring(0, 4) + periodeSet[1].ID.Substring(5, 2) + "')";
@@ -941,27 +941,27 @@ namespace torrizo.PBiz
                 if (IsCnas)
                 {
                     base.DataSource = dataSource;
-                    str3 = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + str16;
-                    str3 = str3 + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + "))";
-                    str4 = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + str16;
-                    str4 = str4 + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + "))";
-                    num2 = (int) this.GetObjectValue(str3);
-                    num3 = (int) this.GetObjectValue(str4);
+                    strQryEntre = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQryEntre = strQryEntre + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + "))";
+                    strQrySortie = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQrySortie = strQrySortie + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + "))";
+                    entre = (int) this.GetObjectValue(strQryEntre);
+                    sortie = (int) this.GetObjectValue(strQrySortie);
                 }
             }
             else if (mois == "Sem2")
             {
-                base.DataSource = str23;
+                base.DataSource = dbFileFin;
                 qry = "where UniteId = " + uniteId;
                 qry = qry + " and ((AnneMois = '" + periodeSet[6].ID.Substring(0, 4) + periodeSet[6].ID.Substring(5, 2) + "')";
                 qry = qry + " or (AnneMois = '" + periodeSet[7].ID.Substring(0, 4) + periodeSet[7].ID.Substring(5, 2) + "')";
@@ -972,22 +972,22 @@ namespace torrizo.PBiz
                 if (IsCnas)
                 {
                     base.DataSource = dataSource;
-                    str3 = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + str16;
-                    str3 = str3 + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
-                    str4 = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + str16;
-                    str4 = str4 + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
-                    num2 = (int) this.GetObjectValue(str3);
-                    num3 = (int) this.GetObjectValue(str4);
+                    strQryEntre = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQryEntre = strQryEntre + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
+                    strQrySortie = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQrySortie = strQrySortie + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
+                    entre = (int) this.GetObjectValue(strQryEntre);
+                    sortie = (int) this.GetObjectValue(strQrySortie);
                 }
             }
             else if (mois == "Annuel")
@@ -1009,108 +1009,108 @@ namespace torrizo.PBiz
                     qry = qry + " OR (AnneMois = '" + periodeSet[9].ID.Substring(0, 4) + periodeSet[9].ID.Substring(5, 2) + "')";
                     qry = qry + " OR (AnneMois = '" + periodeSet[10].ID.Substring(0, 4) + periodeSet[10].ID.Substring(5, 2) + "')";
                     qry = qry + " OR (AnneMois = '" + periodeSet[11].ID.Substring(0, 4) + periodeSet[11].ID.Substring(5, 2) + "'))";
-                    str3 = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + str16;
-                    str3 = str3 + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
-                    str3 = str3 + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
-                    str4 = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + str16;
-                    str4 = str4 + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
-                    str4 = str4 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
+                    strQryEntre = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQryEntre = strQryEntre + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
+                    strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
+                    strQrySortie = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQrySortie = strQrySortie + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
+                    strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
                     base.DataSource = dataSource;
-                    num2 = (int) this.GetObjectValue(str3);
-                    num3 = (int) this.GetObjectValue(str4);
+                    entre = (int) this.GetObjectValue(strQryEntre);
+                    sortie = (int) this.GetObjectValue(strQrySortie);
                 }
                 else
                 {
-                    // For the other fund, the annual history is split into two filters. str5
-                    // covers the first six periods and is run on the dtDeb-year file. str6 covers
-                    // the last six and is run on the dtFin-year file.
-                    str5 = "where UniteId = " + uniteId;
-                    str5 = str5 + " and ((AnneMois = '" + periodeSet[0].ID.Substring(0, 4) + periodeSet[0].ID.Substring(5, 2) + "')";
-                    str5 = str5 + " or (AnneMois = '" + periodeSet[1].ID.Substring(0, 4) + periodeSet[1].ID.Substring(5, 2) + "')";
-                    str5 = str5 + " or (AnneMois = '" + periodeSet[2].ID.Substring(0, 4) + periodeSet[2].ID.Substring(5, 2) + "')";
-                    str5 = str5 + " or (AnneMois = '" + periodeSet[3].ID.Substring(0, 4) + periodeSet[3].ID.Substring(5, 2) + "')";
-                    str5 = str5 + " or (AnneMois = '" + periodeSet[4].ID.Substring(0, 4) + periodeSet[4].ID.Substring(5, 2) + "')";
-                    str5 = str5 + " or (AnneMois = '" + periodeSet[5].ID.Substring(0, 4) + periodeSet[5].ID.Substring(5, 2) + "'))";
-                    str6 = "where UniteId = " + uniteId;
-                    str6 = str6 + " and ((AnneMois = '" + periodeSet[6].ID.Substring(0, 4) + periodeSet[6].ID.Substring(5, 2) + "')";
-                    str6 = str6 + " or (AnneMois = '" + periodeSet[7].ID.Substring(0, 4) + periodeSet[7].ID.Substring(5, 2) + "')";
-                    str6 = str6 + " or (AnneMois = '" + periodeSet[8].ID.Substring(0, 4) + periodeSet[8].ID.Substring(5, 2) + "')";
-                    str6 = str6 + " or (AnneMois = '" + periodeSet[9].ID.Substring(0, 4) + periodeSet[9].ID.Substring(5, 2) + "')";
-                    str6 = str6 + " or (AnneMois = '" + periodeSet[10].ID.Substring(0, 4) + periodeSet[10].ID.Substring(5, 2) + "')";
-                    str6 = str6 + " or (AnneMois = '" + periodeSet[11].ID.Substring(0, 4) + periodeSet[11].ID.Substring(5, 2) + "'))";
+                    // For the other fund, the annual history is split into two filters.
+                    // strWhereDeb covers the first six periods and is run on the dtDeb-year file.
+                    // strWhereFin covers the last six and is run on the dtFin-year file.
+                    strWhereDeb = "where UniteId = " + uniteId;
+                    strWhereDeb = strWhereDeb + " and ((AnneMois = '" + periodeSet[0].ID.Substring(0, 4) + periodeSet[0].ID.Substring(5, 2) + "')";
+                    strWhereDeb = strWhereDeb + " or (AnneMois = '" + periodeSet[1].ID.Substring(0, 4) + periodeSet[1].ID.Substring(5, 2) + "')";
+                    strWhereDeb = strWhereDeb + " or (AnneMois = '" + periodeSet[2].ID.Substring(0, 4) + periodeSet[2].ID.Substring(5, 2) + "')";
+                    strWhereDeb = strWhereDeb + " or (AnneMois = '" + periodeSet[3].ID.Substring(0, 4) + periodeSet[3].ID.Substring(5, 2) + "')";
+                    strWhereDeb = strWhereDeb + " or (AnneMois = '" + periodeSet[4].ID.Substring(0, 4) + periodeSet[4].ID.Substring(5, 2) + "')";
+                    strWhereDeb = strWhereDeb + " or (AnneMois = '" + periodeSet[5].ID.Substring(0, 4) + periodeSet[5].ID.Substring(5, 2) + "'))";
+                    strWhereFin = "where UniteId = " + uniteId;
+                    strWhereFin = strWhereFin + " and ((AnneMois = '" + periodeSet[6].ID.Substring(0, 4) + periodeSet[6].ID.Substring(5, 2) + "')";
+                    strWhereFin = strWhereFin + " or (AnneMois = '" + periodeSet[7].ID.Substring(0, 4) + periodeSet[7].ID.Substring(5, 2) + "')";
+                    strWhereFin = strWhereFin + " or (AnneMois = '" + periodeSet[8].ID.Substring(0, 4) + periodeSet[8].ID.Substring(5, 2) + "')";
+                    strWhereFin = strWhereFin + " or (AnneMois = '" + periodeSet[9].ID.Substring(0, 4) + periodeSet[9].ID.Substring(5, 2) + "')";
+                    strWhereFin = strWhereFin + " or (AnneMois = '" + periodeSet[10].ID.Substring(0, 4) + periodeSet[10].ID.Substring(5, 2) + "')";
+                    strWhereFin = strWhereFin + " or (AnneMois = '" + periodeSet[11].ID.Substring(0, 4) + periodeSet[11].ID.Substring(5, 2) + "'))";
                 }
             }
             // Each element's totals come from HistoriqueElements rows, filtered by unit and
             // AnneMois, and for a selected list also by employee (Matr).
             sql = "SELECT * FROM HistoriqueElements ";
-            DataTable table3 = new DataTable();
+            DataTable dtElements = new DataTable();
             if (isFr)
             {
-                dBNom = "SELECT ElementsCNAS.*, Rubriques.Name, Rubriques.Formule1, Rubriques.Formule2, Rubriques.Nature ";
+                strQryElements = "SELECT ElementsCNAS.*, Rubriques.Name, Rubriques.Formule1, Rubriques.Formule2, Rubriques.Nature ";
             }
             else
             {
-                dBNom = "SELECT ElementsCNAS.*, Rubriques.ArName as Name, Rubriques.Formule1, Rubriques.Formule2, Rubriques.Nature ";
+                strQryElements = "SELECT ElementsCNAS.*, Rubriques.ArName as Name, Rubriques.Formule1, Rubriques.Formule2, Rubriques.Nature ";
             }
-            dBNom = dBNom + "  FROM ElementsCNAS INNER JOIN Rubriques ON ElementsCNAS.RubId = Rubriques.Id ";
-            dBNom = dBNom + " WHERE (ElementsCNAS.uniteId = " + uniteId + " and Choix = " + objData.Choix + ") order by Code ";
+            strQryElements = strQryElements + "  FROM ElementsCNAS INNER JOIN Rubriques ON ElementsCNAS.RubId = Rubriques.Id ";
+            strQryElements = strQryElements + " WHERE (ElementsCNAS.uniteId = " + uniteId + " and Choix = " + objData.Choix + ") order by Code ";
             // Elements and their formulas are read from the current file whatever history file the
             // period selected. The selected history connection is saved and restored around this
             // read, so the PutInMemory calls below still hit the right file.
-            str2 = base.DataSource;
+            historyDataSource = base.DataSource;
             base.DataSource = dataSource;
-            bool flag = base.GetDataTable(dBNom, ref table3);
-            base.DataSource = str2;
+            bool isOk = base.GetDataTable(strQryElements, ref dtElements);
+            base.DataSource = historyDataSource;
             // Row counter. Only the first element row receives the hire, leaver and headcount
             // figures, so that they are not repeated on every row.
-            int num8 = 0;
-            if (flag && (table3.Rows.Count > 0))
+            int numberRows = 0;
+            if (isOk && (dtElements.Rows.Count > 0))
             {
-                foreach (DataRow row2 in table3.Rows)
+                foreach (DataRow row2 in dtElements.Rows)
                 {
-                    num8++;
-                    str9 = string.Empty;
-                    str10 = row2["Code"].ToString();
-                    str11 = row2["ListId"].ToString();
+                    numberRows++;
+                    strFilterMatr = string.Empty;
+                    selRubId = row2["Code"].ToString();
+                    strListId = row2["ListId"].ToString();
                     num4 = (int) row2["IsAll"];
-                    str12 = row2["Name"].ToString();
-                    str14 = row2["Formule1"].ToString();
-                    d = (decimal) row2["Taux"];
+                    selRubName = row2["Name"].ToString();
+                    formule = row2["Formule1"].ToString();
+                    selTaux = (decimal) row2["Taux"];
                     // IsAll = 0 means the element covers only the employees in ListId. The comma
                     // list is turned into a quoted SQL IN list, e.g. "12,15" becomes "'12','15'".
                     // Trimming the final comma leaves an empty string when ListId is empty.
                     if (num4 == 0)
                     {
                         char[] separator = new char[] { ',' };
-                        string[] strArray2 = str11.Split(separator);
-                        str11 = "";
+                        string[] strArray2 = strListId.Split(separator);
+                        strListId = "";
                         for (int j = 0; j < strArray2.Length; j++)
                         {
-                            str11 = str11 + "'" + strArray2[j] + "',";
+                            strListId = strListId + "'" + strArray2[j] + "',";
                         }
-                        if (str11.Length > 0)
+                        if (strListId.Length > 0)
                         {
-                            str11 = str11.Substring(0, str11.Length - 1);
+                            strListId = strListId.Substring(0, strListId.Length - 1);
                         }
                     }
                     // Annual totals span two history reads. The calculator is zeroed once here,
@@ -1138,27 +1138,27 @@ namespace torrizo.PBiz
                             // formula reads them.
                             objCalc.pvh.Parameters[rubriqueSet[k]].Value = 0;
                         }
-                        base.DataSource = str20;
-                        str9 = str9 + " AND (Matr In (" + str11 + "))";
-                        this.PutInMemory(sql + str5 + str9, ref objCalc, true);
-                        base.DataSource = str23;
-                        str9 = str9 + " AND (Matr In (" + str11 + "))";
-                        this.PutInMemory(sql + str6 + str9, ref objCalc, true);
+                        base.DataSource = dbFileDeb;
+                        strFilterMatr = strFilterMatr + " AND (Matr In (" + strListId + "))";
+                        this.PutInMemory(sql + strWhereDeb + strFilterMatr, ref objCalc, true);
+                        base.DataSource = dbFileFin;
+                        strFilterMatr = strFilterMatr + " AND (Matr In (" + strListId + "))";
+                        this.PutInMemory(sql + strWhereFin + strFilterMatr, ref objCalc, true);
                         // Switches back to the connection in use on entry, so that later elements
                         // and the caller see it unchanged.
                         base.DataSource = dataSource;
                     }
                     else
                     {
-                        str9 = str9 + " AND (Matr In (" + str11 + "))";
+                        strFilterMatr = strFilterMatr + " AND (Matr In (" + strListId + "))";
                         // For a non-annual period, PutInMemory starts a new zeroed calculator for
                         // each element. Sums from one element therefore never carry into the next.
-                        this.PutInMemory(sql + qry + str9, ref objCalc, false);
+                        this.PutInMemory(sql + qry + strFilterMatr, ref objCalc, false);
                     }
-                    // Both totals are reset for each element. num7 becomes the base (Assiette) and
-                    // num6 the amount (Montant).
-                    num6 = 0M;
-                    num7 = num6;
+                    // Both totals are reset for each element. assiette becomes the base (Assiette)
+                    // and montant the amount (Montant).
+                    montant = 0M;
+                    assiette = montant;
                     num4 = (int) row2["Nature"];
                     // The same formula is evaluated twice. The first time V is 100 when Nature is
                     // 1, or 1 otherwise, which yields the base. The second time V is the element's
@@ -1174,9 +1174,9 @@ namespace torrizo.PBiz
                         // Each result is rounded to two decimals before it is stored. The amount
                         // is computed directly from the formula, not as a rounded base times the
                         // rate.
-                        num7 += Math.Round(objCalc.CalculerFormule(str14), 2);
-                        objCalc.pvh.Parameters["V"].Value = d;
-                        num6 += Math.Round(objCalc.CalculerFormule(str14), 2);
+                        assiette += Math.Round(objCalc.CalculerFormule(formule), 2);
+                        objCalc.pvh.Parameters["V"].Value = selTaux;
+                        montant += Math.Round(objCalc.CalculerFormule(formule), 2);
                     }
                     else
                     {
@@ -1184,23 +1184,23 @@ namespace torrizo.PBiz
                         objCalc.pvh.Parameters["CP"].Value = 0;
                         objCalc.pvh.Parameters["EX"].Value = 0;
                         objCalc.pvh.Parameters["V"].Value = 1;
-                        num7 += Math.Round(objCalc.CalculerFormule(str14), 2);
-                        objCalc.pvh.Parameters["V"].Value = d;
-                        num6 += Math.Round(objCalc.CalculerFormule(str14), 2);
+                        assiette += Math.Round(objCalc.CalculerFormule(formule), 2);
+                        objCalc.pvh.Parameters["V"].Value = selTaux;
+                        montant += Math.Round(objCalc.CalculerFormule(formule), 2);
                     }
                     DataRow row3 = table.NewRow();
-                    row3["Code"] = str10;
-                    row3["Name"] = str12;
-                    row3["Assiette"] = num7;
-                    row3["Taux"] = d;
-                    row3["Montant"] = num6;
+                    row3["Code"] = selRubId;
+                    row3["Name"] = selRubName;
+                    row3["Assiette"] = assiette;
+                    row3["Taux"] = selTaux;
+                    row3["Montant"] = montant;
                     // Later rows get DBNull in these columns, so the report shows the figures once
                     // per declaration.
-                    if (num8 == 1)
+                    if (numberRows == 1)
                     {
-                        row3["Entre"] = num2;
-                        row3["Sortie"] = num3;
-                        row3["Effectif"] = num;
+                        row3["Entre"] = entre;
+                        row3["Sortie"] = sortie;
+                        row3["Effectif"] = effectif;
                     }
                     else
                     {
