@@ -1221,20 +1221,20 @@ namespace torrizo.PBiz
         /// </summary>
         public DataTable GetPartPatronal(int uniteId, string mois, string anne, bool isFr)
         {
-            string str3;
+            string strQryElements;
             string str = "";
             Calculator objCalc = new Calculator();
             string sql = "";
-            string dBNom = "";
-            string str4 = "";
-            string str5 = "";
+            string strSelectElements = "";
+            string selRubId = "";
+            string selRubName = "";
             int num = 0;
-            string str6 = "";
-            string str8 = "";
-            string str7 = "";
-            decimal d = 0M;
-            decimal num3 = 0M;
-            decimal num4 = 0M;
+            string strListId = "";
+            string compte = "";
+            string formule = "";
+            decimal selTaux = 0M;
+            decimal assiette = 0M;
+            decimal valeur = 0M;
             UniteDML udml = new UniteDML();
             List<PeriodeObject> periodeSet = udml.GetPeriodeSet(uniteId);
             for (int i = 0; i < 12; i++)
@@ -1324,52 +1324,52 @@ namespace torrizo.PBiz
             // carry the employee filter added for each element.
             sql = sql + str;
             str = "";
-            DataTable table2 = new DataTable();
+            DataTable dtElements = new DataTable();
             if (isFr)
             {
-                dBNom = "SELECT ElementsCNAS.*, Rubriques.Name,Rubriques.Compte, Rubriques.Formule1, Rubriques.Formule2, Rubriques.Nature ";
+                strSelectElements = "SELECT ElementsCNAS.*, Rubriques.Name,Rubriques.Compte, Rubriques.Formule1, Rubriques.Formule2, Rubriques.Nature ";
             }
             else
             {
-                dBNom = "SELECT ElementsCNAS.*, Rubriques.ArName as Name,Rubriques.Compte, Rubriques.Formule1, Rubriques.Formule2, Rubriques.Nature ";
+                strSelectElements = "SELECT ElementsCNAS.*, Rubriques.ArName as Name,Rubriques.Compte, Rubriques.Formule1, Rubriques.Formule2, Rubriques.Nature ";
             }
-            dBNom = dBNom + "  FROM ElementsCNAS INNER JOIN Rubriques ON ElementsCNAS.RubId = Rubriques.Id ";
-            str3 = dBNom + " WHERE (ElementsCNAS.uniteId = " + uniteId + " and Choix = " + objData.Choix + ") order by RubId ";
-            bool flag = base.GetDataTable(str3, ref table2);
-            int num5 = 0;
-            if (flag && (table2.Rows.Count > 0))
+            strSelectElements = strSelectElements + "  FROM ElementsCNAS INNER JOIN Rubriques ON ElementsCNAS.RubId = Rubriques.Id ";
+            strQryElements = strSelectElements + " WHERE (ElementsCNAS.uniteId = " + uniteId + " and Choix = " + objData.Choix + ") order by RubId ";
+            bool isOk = base.GetDataTable(strQryElements, ref dtElements);
+            int numberRows = 0;
+            if (isOk && (dtElements.Rows.Count > 0))
             {
-                foreach (DataRow row2 in table2.Rows)
+                foreach (DataRow row2 in dtElements.Rows)
                 {
-                    num5++;
-                    str4 = row2["RubId"].ToString();
-                    str6 = row2["ListId"].ToString();
+                    numberRows++;
+                    selRubId = row2["RubId"].ToString();
+                    strListId = row2["ListId"].ToString();
                     num = (int) row2["IsAll"];
-                    str5 = row2["Name"].ToString();
-                    str7 = row2["Formule1"].ToString();
-                    d = (decimal) row2["Taux"];
+                    selRubName = row2["Name"].ToString();
+                    formule = row2["Formule1"].ToString();
+                    selTaux = (decimal) row2["Taux"];
                     // An element restricted to a list (IsAll = 0) adds "AND (Matr In ('a','b'))"
                     // to the history query. The list is quoted the same way as in GetCotisData.
                     if (num == 0)
                     {
                         char[] separator = new char[] { ',' };
-                        string[] strArray2 = str6.Split(separator);
-                        str6 = "";
+                        string[] strArray2 = strListId.Split(separator);
+                        strListId = "";
                         for (int j = 0; j < strArray2.Length; j++)
                         {
-                            str6 = str6 + "'" + strArray2[j] + "',";
+                            strListId = strListId + "'" + strArray2[j] + "',";
                         }
-                        if (str6.Length > 0)
+                        if (strListId.Length > 0)
                         {
-                            str6 = str6.Substring(0, str6.Length - 1);
+                            strListId = strListId.Substring(0, strListId.Length - 1);
                         }
-                        str = " AND (Matr In (" + str6 + "))";
+                        str = " AND (Matr In (" + strListId + "))";
                     }
                     // A non-annual call, so each element gets a new calculator loaded only with
                     // its own history sums.
                     this.PutInMemory(sql + str, ref objCalc, false);
-                    num3 = 0M;
-                    num4 = num3;
+                    assiette = 0M;
+                    valeur = assiette;
                     num = (int) row2["Nature"];
                     // Same two-pass evaluation as in GetCotisData. The V = 100 pass (Nature 1) or
                     // V = 1 pass gives the base, and V = Taux gives the value. Both are rounded to
@@ -1380,9 +1380,9 @@ namespace torrizo.PBiz
                         objCalc.pvh.Parameters["CP"].Value = 0;
                         objCalc.pvh.Parameters["EX"].Value = 0;
                         objCalc.pvh.Parameters["V"].Value = 100;
-                        num3 += Math.Round(objCalc.CalculerFormule(str7), 2);
-                        objCalc.pvh.Parameters["V"].Value = d;
-                        num4 += Math.Round(objCalc.CalculerFormule(str7), 2);
+                        assiette += Math.Round(objCalc.CalculerFormule(formule), 2);
+                        objCalc.pvh.Parameters["V"].Value = selTaux;
+                        valeur += Math.Round(objCalc.CalculerFormule(formule), 2);
                     }
                     else
                     {
@@ -1390,19 +1390,19 @@ namespace torrizo.PBiz
                         objCalc.pvh.Parameters["CP"].Value = 0;
                         objCalc.pvh.Parameters["EX"].Value = 0;
                         objCalc.pvh.Parameters["V"].Value = 1;
-                        num3 += Math.Round(objCalc.CalculerFormule(str7), 2);
-                        objCalc.pvh.Parameters["V"].Value = d;
-                        num4 += Math.Round(objCalc.CalculerFormule(str7), 2);
+                        assiette += Math.Round(objCalc.CalculerFormule(formule), 2);
+                        objCalc.pvh.Parameters["V"].Value = selTaux;
+                        valeur += Math.Round(objCalc.CalculerFormule(formule), 2);
                     }
                     DataRow row3 = table.NewRow();
-                    // `str8` is never assigned in this method, so Compte always holds the empty
+                    // `compte` is never assigned in this method, so Compte always holds the empty
                     // string here.
-                    row3["Compte"] = str8;
-                    row3["RubId"] = str4;
-                    row3["RubName"] = str5;
-                    row3["Base"] = num3;
-                    row3["Taux"] = d;
-                    row3["Valeur"] = num4;
+                    row3["Compte"] = compte;
+                    row3["RubId"] = selRubId;
+                    row3["RubName"] = selRubName;
+                    row3["Base"] = assiette;
+                    row3["Taux"] = selTaux;
+                    row3["Valeur"] = valeur;
                     table.Rows.Add(row3);
                 }
             }
