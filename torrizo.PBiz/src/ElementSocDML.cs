@@ -354,8 +354,8 @@ namespace torrizo.PBiz
         {
             UniteDML udml = new UniteDML();
             DataTable table = new DataTable();
-            DataTable table2 = new DataTable();
-            DataTable table3 = new DataTable();
+            DataTable dtEntrees = new DataTable();
+            DataTable dtSorties = new DataTable();
             // The periods are those of the calendar year `anne`, January to December. The loop
             // below reads the first twelve entries, so the set must hold at least twelve.
             List<PeriodeObject> periodeSet = udml.GetPeriodeSet(new DateTime(Convert.ToInt32(anne), 1, 1), new DateTime(Convert.ToInt32(anne), 12, 0x1f));
@@ -366,8 +366,8 @@ namespace torrizo.PBiz
                 // throws IndexOutOfRangeException.
                 periodeSet[i].Name = strArray[1].Trim();
             }
-            string str = string.Empty;
-            string str2 = string.Empty;
+            string strQryEntrees = string.Empty;
+            string strQrySorties = string.Empty;
             table.Columns.Add("Matr", typeof(string));
             table.Columns.Add("NumSS", typeof(string));
             table.Columns.Add("NomPrenom", typeof(string));
@@ -380,126 +380,126 @@ namespace torrizo.PBiz
             // characters 5 and 6 of each period ID. An unknown `mois` leaves both queries empty.
             if (this.IsNumeric(mois))
             {
-                str = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId + " and  Month(DateRecrutement)= " + Convert.ToInt32(mois) + " and Year(DateRecrutement)= " + Convert.ToInt32(anne);
-                str2 = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId + " and  Month(DateSortie)= " + Convert.ToInt32(mois) + " and Year(DateSortie)= " + Convert.ToInt32(anne);
+                strQryEntrees = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId + " and  Month(DateRecrutement)= " + Convert.ToInt32(mois) + " and Year(DateRecrutement)= " + Convert.ToInt32(anne);
+                strQrySorties = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId + " and  Month(DateSortie)= " + Convert.ToInt32(mois) + " and Year(DateSortie)= " + Convert.ToInt32(anne);
             }
             else if (mois == "Trim1")
             {
-                str = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
-                str = str + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + "))";
-                str2 = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
-                str2 = str2 + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + "))";
+                strQryEntrees = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
+                strQryEntrees = strQryEntrees + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + "))";
+                strQrySorties = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
+                strQrySorties = strQrySorties + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + "))";
             }
             else if (mois == "Trim2")
             {
-                str = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
-                str = str + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + "))";
-                str2 = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
-                str2 = str2 + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + "))";
+                strQryEntrees = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
+                strQryEntrees = strQryEntrees + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + "))";
+                strQrySorties = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
+                strQrySorties = strQrySorties + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + "))";
             }
             else if (mois == "Trim3")
             {
-                str = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
-                str = str + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + "))";
-                str2 = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
-                str2 = str2 + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + "))";
+                strQryEntrees = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
+                strQryEntrees = strQryEntrees + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + "))";
+                strQrySorties = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
+                strQrySorties = strQrySorties + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + "))";
             }
             else if (mois == "Trim4")
             {
-                str = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
-                str = str + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
-                str2 = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
-                str2 = str2 + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
+                strQryEntrees = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
+                strQryEntrees = strQryEntrees + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
+                strQrySorties = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
+                strQrySorties = strQrySorties + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
             }
             else if (mois == "Sem1")
             {
-                str = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
-                str = str + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + "))";
-                str2 = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
-                str2 = str2 + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + "))";
+                strQryEntrees = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
+                strQryEntrees = strQryEntrees + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + "))";
+                strQrySorties = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
+                strQrySorties = strQrySorties + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + "))";
             }
             else if (mois == "Sem2")
             {
-                str = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
-                str = str + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
-                str2 = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
-                str2 = str2 + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
+                strQryEntrees = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
+                strQryEntrees = strQryEntrees + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
+                strQrySorties = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
+                strQrySorties = strQrySorties + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
             }
             else if (mois == "Annuel")
             {
-                str = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
-                str = str + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
-                str = str + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
-                str2 = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
-                str2 = str2 + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
-                str2 = str2 + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
+                strQryEntrees = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
+                strQryEntrees = strQryEntrees + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
+                strQryEntrees = strQryEntrees + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
+                strQrySorties = "SELECT * FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId;
+                strQrySorties = strQrySorties + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
+                strQrySorties = strQrySorties + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
             }
-            base.GetDataTable(str, ref table2);
-            base.GetDataTable(str2, ref table3);
+            base.GetDataTable(strQryEntrees, ref dtEntrees);
+            base.GetDataTable(strQrySorties, ref dtSorties);
             // French output uses the Latin names and E/S markers. The other language uses
             // ArName/ArPrenom and Arabic single-letter markers. The DateSortie column carries the
             // hire date for hires and the leaving date for leavers.
             if (isFr)
             {
-                if (table2.Rows.Count > 0)
+                if (dtEntrees.Rows.Count > 0)
                 {
-                    foreach (DataRow row in table2.Rows)
+                    foreach (DataRow row in dtEntrees.Rows)
                     {
                         DataRow row2 = table.NewRow();
                         row2["Matr"] = row["Id"].ToString();
@@ -515,9 +515,9 @@ namespace torrizo.PBiz
                         table.Rows.Add(row2);
                     }
                 }
-                if (table3.Rows.Count > 0)
+                if (dtSorties.Rows.Count > 0)
                 {
-                    foreach (DataRow row3 in table3.Rows)
+                    foreach (DataRow row3 in dtSorties.Rows)
                     {
                         DataRow row4 = table.NewRow();
                         row4["Matr"] = row3["Id"].ToString();
@@ -535,9 +535,9 @@ namespace torrizo.PBiz
             }
             else
             {
-                if (table2.Rows.Count > 0)
+                if (dtEntrees.Rows.Count > 0)
                 {
-                    foreach (DataRow row5 in table2.Rows)
+                    foreach (DataRow row5 in dtEntrees.Rows)
                     {
                         DataRow row6 = table.NewRow();
                         row6["Matr"] = row5["Id"].ToString();
@@ -550,9 +550,9 @@ namespace torrizo.PBiz
                         table.Rows.Add(row6);
                     }
                 }
-                if (table3.Rows.Count > 0)
+                if (dtSorties.Rows.Count > 0)
                 {
-                    foreach (DataRow row7 in table3.Rows)
+                    foreach (DataRow row7 in dtSorties.Rows)
                     {
                         DataRow row8 = table.NewRow();
                         row8["Matr"] = row7["Id"].ToString();
