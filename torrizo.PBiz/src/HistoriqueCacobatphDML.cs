@@ -500,21 +500,21 @@ namespace torrizo.PBiz
             // ElementsCNAS rows for this unit and choix, sorted by Code. Each one produces one
             // output line.
             cmdQry = string.Concat(objArray);
-            DataTable data4 = new DataTable();
-            int num1 = 0;
-            if (GetDataTable(cmdQry, ref data4) && data4.Rows.Count > 0)
+            DataTable dtElements = new DataTable();
+            int numberRows = 0;
+            if (GetDataTable(cmdQry, ref dtElements) && dtElements.Rows.Count > 0)
             {
-                foreach (DataRow row1 in data4.Rows)
+                foreach (DataRow row1 in dtElements.Rows)
                 {
-                    ++num1;
+                    ++numberRows;
                     Code = row1["Code"].ToString();
                     ElemName = row1["Name"].ToString();
                     Formule1 = row1["Formule1"].ToString();
                     Taux = (Decimal)row1["Taux"];
-                    int num2 = (int)row1["Nature"];
+                    int nature = (int)row1["Nature"];
                     // Absence, leave and extra variables are set to zero and V holds the row rate
                     // before the formula runs. The amount is rounded to two decimals.
-                    if (num2 == 1)
+                    if (nature == 1)
                     {
                         calculator.pvh.Parameters["AB"].Value = 0;
                         calculator.pvh.Parameters["CP"].Value = 0;
@@ -547,7 +547,7 @@ namespace torrizo.PBiz
                     row2["Montant"] = Montant;
                     // Entries, exits and headcount go only on the first line. Later lines leave
                     // them null so the total is not repeated.
-                    if (num1 == 1)
+                    if (numberRows == 1)
                     {
                         row2["Entre"] = 0;
                         row2["Sortie"] = 0;
