@@ -774,8 +774,8 @@ namespace torrizo.PBiz
                 base.DataSource = dbFileFin;
             }
             qry = "SELECT * FROM Employes where UniteId = " + uniteId + " and " + soumisFilter;
-            DataTable table2 = new DataTable();
-            base.GetDataTable(qry, ref table2);
+            DataTable dtEmployes = new DataTable();
+            base.GetDataTable(qry, ref dtEmployes);
             base.DataSource = dataSource;
             List<string> list = new List<string>();
             string anneMoisDeb = null;
@@ -784,7 +784,7 @@ namespace torrizo.PBiz
             // year-month is at or after dtDeb's year-month. For example, a leaver on 15/03/2024
             // gives 202403. With dtDeb on 01/01/2024 the start is 202401, and since 202403 >=
             // 202401 the employee is counted.
-            foreach (DataRow row in table2.Rows)
+            foreach (DataRow row in dtEmployes.Rows)
             {
                 edml.FillObject(row);
                 if (edml.objData.DateSortie.HasValue)
@@ -1447,9 +1447,9 @@ namespace torrizo.PBiz
                 {
                     // The indexer expects a parameter for every RubId in the history. That holds
                     // only for ids returned by GetRubriqueSet, which were zeroed above.
-                    decimal num2 = Convert.ToDecimal(objCalc.pvh.Parameters[dt.Rows[j]["RubId"].ToString()].Value);
-                    num2 += (decimal) dt.Rows[j]["Valeur"];
-                    objCalc.pvh.Parameters[dt.Rows[j]["RubId"].ToString()].Value = num2;
+                    decimal total = Convert.ToDecimal(objCalc.pvh.Parameters[dt.Rows[j]["RubId"].ToString()].Value);
+                    total += (decimal) dt.Rows[j]["Valeur"];
+                    objCalc.pvh.Parameters[dt.Rows[j]["RubId"].ToString()].Value = total;
                 }
             }
         }
