@@ -2409,7 +2409,7 @@ namespace torrizo.PBiz
             
             strQry3 = "select distinct Matr from HistoriqueElements " + strWhere;
 
-            int strCombien = GetDataCount(strQry3);
+            int effectif = GetDataCount(strQry3);
            
 
             if (isFr)
@@ -2472,7 +2472,7 @@ namespace torrizo.PBiz
                     {
                         rw["Entre"] = entre;
                         rw["Sortie"] = sortie;
-                        rw["Effectif"] = strCombien;
+                        rw["Effectif"] = effectif;
                     }
                     else
                     {
