@@ -44,7 +44,7 @@ namespace torrizo.PEdition
 		{
 			// The month list is rebuilt on every Format of the group header, in the same fr-FR
 			// culture as the captions.
-			List<TypeObject> rset = UnboundObjectDML.GetMoisSet(false, cultureInfo);
+			List<TypeObject> moisSet = UnboundObjectDML.GetMoisSet(false, cultureInfo);
 
 			SocieteNameTxt.Text = UniteObject.Name;
             AdresseTxt.Text = UniteObject.Adresse;
@@ -52,8 +52,8 @@ namespace torrizo.PEdition
             PaysTxt.Text = UniteObject.Pays;
 			TitreLbl.Text = Title;
             // Mois is read as 1-based (1 = first month), so it is shifted down by one to index
-            // rset; for example Mois 3 selects rset[2]. A value outside 1..Count throws here.
-            MoisTxt.Text = MoisTxt.Text= rset[Convert.ToInt32(Mois) - 1].Name;
+            // moisSet; for example Mois 3 selects moisSet[2]. A value outside 1..Count throws here.
+            MoisTxt.Text = MoisTxt.Text= moisSet[Convert.ToInt32(Mois) - 1].Name;
             AnneTxt.Text = Anne.ToString();
 		}
         protected override void Dispose(bool disposing)

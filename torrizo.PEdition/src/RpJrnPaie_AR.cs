@@ -40,7 +40,7 @@ namespace torrizo.PEdition {
                 GHFonction.Visible = false;
             }
             string sqlStr = string.Empty;
-            List<TypeObject> tobj = UnboundObjectDML.GetMoisSet(false, cultureInfo);
+            List<TypeObject> moisSet = UnboundObjectDML.GetMoisSet(false, cultureInfo);
 
             // Every case selects the same columns and differs only in its filter, its sort key and
             // which grouping header stays visible. The visible header's sort key must come right
@@ -445,7 +445,7 @@ namespace torrizo.PEdition {
                         objDt.Rows.Add(new object[] {
                             row.UniteId,
                             row.Mois,
-                            tobj[Convert.ToInt32(row.Mois) - 1].Name,
+                            moisSet[Convert.ToInt32(row.Mois) - 1].Name,
                             row.Matr,
                             row.Nom,
                             row.SF,
