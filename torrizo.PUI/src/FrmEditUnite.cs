@@ -1634,8 +1634,8 @@ namespace torrizo.PUI
             objDataDml.objData.PeriodeDebut = new DateTime(TorrizoTools.objDossierDML.objData.Exercice, 1, 1);
             objDataDml.objData.PeriodeFin = new DateTime(TorrizoTools.objDossierDML.objData.Exercice, 12, 31);
 
-            ((BaseData)objDataDml.objData).LastUpdated = DateTime.Now;
-            ((BaseData)objDataDml.objData).Updater = TorrizoTools.currentUser.Name;
+            objDataDml.objData.LastUpdated = DateTime.Now;
+            objDataDml.objData.Updater = TorrizoTools.currentUser.Name;
 
         }
         public void RightLeft(bool rl)
