@@ -171,7 +171,7 @@ namespace torrizo.Tests.UI
             client.objData.Name = "Ancien nom";
             client.Insert();
             EcritureDML dml = new EcritureDML();
-            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 1, Date = new DateTime(2024, 3, 20), CompteId = "4110000", Sens = (int)EnumSens.Debit, Montant = 100m, TierId = "C001", TypeTier = 1, PieceName = "P1", ArPieceName = "P1" });
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 1, Date = new DateTime(2024, 3, 20), CompteId = "4110000", Sens = (int)EnumSens.Debit, Montant = 100m, TierId = "C001", TypeTier = (int)TypeTier.Client, PieceName = "P1", ArPieceName = "P1" });
             dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 2, Date = new DateTime(2024, 3, 20), CompteId = "7000000", Sens = (int)EnumSens.Credit, Montant = 100m, PieceName = "P1", ArPieceName = "P1" });
             dml.WriteDetailsData("OD", 1);
             // Then renamed in its dialog, which writes both names.
