@@ -127,7 +127,7 @@ namespace torrizo.Tests.UI
         public void Notes_TheTcrListsItsOwnNote_WhoseTextIsSavedFromItsDialog()
         {
             IBase list = Open(EnumObjectToDisp.TcrNotes);
-            Assert.Equal(new[] { 2 }, list.objGrid.dt.Rows.Cast<DataRow>().Select(r => (int)r["ParentId"]));
+            Assert.Equal(new[] { (int)EnumTypeNote.TCR }, list.objGrid.dt.Rows.Cast<DataRow>().Select(r => (int)r["ParentId"]));
 
             FrmEditNote edit = new FrmEditNote { ID = (string)list.objGrid.dt.Rows[0]["Id"], EditType = TypeOfEdit.Modification, ParentUC = list };
             edit.Show();
