@@ -118,7 +118,7 @@ namespace torrizo.Tests.PUI
                 Assert.False(logon.CheckUser("Admin", "1234"));
                 Assert.Null(TorrizoTools.currentUser);
                 Assert.True(logon.CheckUser("Admin", "admin"));
-                Assert.Equal(0, TorrizoTools.currentUser.Type);
+                Assert.Equal(torrizo.Dal.UsersRecordType.AminIsAdmin, TorrizoTools.currentUser.Type);
             }
         }
 
