@@ -79,7 +79,7 @@ namespace torrizo.Tests.PEdition
             employe.objData.UniteId = 1;
             employe.objData.FonctionId = 1;
             employe.objData.ModePaiement = 0;
-            employe.objData.SituationFamille = 1;
+            employe.objData.SituationFamille = (int)EnumSitFamille.Marie;
             employe.objData.Name = "Benali";
             employe.objData.Prenom = "Ali";
             employe.objData.ArName = "بن علي";
