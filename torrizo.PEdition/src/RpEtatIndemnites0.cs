@@ -180,8 +180,8 @@ namespace torrizo.PEdition
             if (!string.IsNullOrEmpty(SqlStr))
             {
                 DataTable ldt = new DataTable();
-                GlobalDml lmydal = new GlobalDml();
-                bool rt = lmydal.GetDataTable(SqlStr, ref ldt);
+                GlobalDml objGlobalDml = new GlobalDml();
+                bool rt = objGlobalDml.GetDataTable(SqlStr, ref ldt);
                 if (rt == true)
                 {
                     // This local variable hides the field of the same name, so the field is set

@@ -585,8 +585,8 @@ namespace torrizo.PEdition
             {
                 #region transformer la valeur selon la column Sens
                 DataTable ldt = new DataTable();
-                torrizo.PBiz.GlobalDml ldo = new torrizo.PBiz.GlobalDml();
-                ldo.GetDataTable(strQuery, ref ldt);
+                torrizo.PBiz.GlobalDml objGlobalDml = new torrizo.PBiz.GlobalDml();
+                objGlobalDml.GetDataTable(strQuery, ref ldt);
                 DataTable dt = new DataTable();
                 // UniteId and GroupeSociale are typed Int32 because the group header handlers cast
                 // Fields values straight to Int32.
