@@ -413,14 +413,14 @@ namespace torrizo.Biz
 
         public void WriteEcrituresData(TypeOfEdit typeEdit)
         {
-            int c = 0;
-            int d = 0;
+            int sensTier = 0;
+            int sensLignes = 0;
 
             if (_achatsOrVentes == TypeSaisie.Ventes && objData.TypeDoc == 0)
             {
                 TypeEcriture = TypeEcritureStand.Ventes;
-                c = 1;
-                d = 0;
+                sensTier = (int)EnumSens.Debit;
+                sensLignes = (int)EnumSens.Credit;
                 typeName = "Facture(Vente)";
                 typeArName = "فاتورة(بيع)";
             }
@@ -428,8 +428,8 @@ namespace torrizo.Biz
             else if (_achatsOrVentes == TypeSaisie.Ventes && objData.TypeDoc == 1)
             {
                 TypeEcriture = TypeEcritureStand.Ventes;
-                c = 0;
-                d = 1;
+                sensTier = (int)EnumSens.Credit;
+                sensLignes = (int)EnumSens.Debit;
                 typeName = "Avoir(Vente)";
                 typeArName = "دينا(بيع)";
             }
@@ -437,8 +437,8 @@ namespace torrizo.Biz
             else if (_achatsOrVentes == TypeSaisie.Achats && objData.TypeDoc == 0)
             {
                 TypeEcriture = TypeEcritureStand.Achats;
-                c = 0;
-                d = 1;
+                sensTier = (int)EnumSens.Credit;
+                sensLignes = (int)EnumSens.Debit;
                 typeName = "Facture(Achat)";
                 typeArName = "فاتورة(شراء)";
             }
@@ -446,8 +446,8 @@ namespace torrizo.Biz
             else if (_achatsOrVentes == TypeSaisie.Achats && objData.TypeDoc == 1)
             {
                 TypeEcriture = TypeEcritureStand.Achats;
-                c = 1;
-                d = 0;
+                sensTier = (int)EnumSens.Debit;
+                sensLignes = (int)EnumSens.Credit;
                 typeName = "Avoir(Achat)";
                 typeArName = "دينا(شراء)";
             }
@@ -466,7 +466,7 @@ namespace torrizo.Biz
                     ecLine.TierId = vtLine.BienId;
 
                     ecLine.CompteId = vtLine.CompteId;
-                    ecLine.Sens = d;
+                    ecLine.Sens = sensLignes;
                     ecLine.CommuneId = vtLine.CommuneId;
                     ecLine.TapId = vtLine.TapId;
                     ecLine.TauxTap = vtLine.TauxTap;
@@ -484,13 +484,13 @@ namespace torrizo.Biz
                     if (ecLine.Montant < 0)
                     {
                         ecLine.Montant = ecLine.Montant * -1;
-                        if (ecLine.Sens == 1)
+                        if (ecLine.Sens == (int)EnumSens.Debit)
                         {
-                            ecLine.Sens = 0;
+                            ecLine.Sens = (int)EnumSens.Credit;
                         }
-                        else if (ecLine.Sens == 0)
+                        else if (ecLine.Sens == (int)EnumSens.Credit)
                         {
-                            ecLine.Sens = 1;
+                            ecLine.Sens = (int)EnumSens.Debit;
                         }
                     }
 
@@ -502,19 +502,19 @@ namespace torrizo.Biz
 
                         ecLine.CompteId = vtLine.CompteTvaId;
                         ecLine.Montant = vtLine.MontantTVA;
-                        ecLine.Sens = d;
+                        ecLine.Sens = sensLignes;
                         ecLine.TierId = "#";
 
                         if (ecLine.Montant < 0)
                         {
                             ecLine.Montant = ecLine.Montant * -1;
-                            if (ecLine.Sens == 1)
+                            if (ecLine.Sens == (int)EnumSens.Debit)
                             {
-                                ecLine.Sens = 0;
+                                ecLine.Sens = (int)EnumSens.Credit;
                             }
-                            else if (ecLine.Sens == 0)
+                            else if (ecLine.Sens == (int)EnumSens.Credit)
                             {
-                                ecLine.Sens = 1;
+                                ecLine.Sens = (int)EnumSens.Debit;
                             }
                         }
 
@@ -527,19 +527,19 @@ namespace torrizo.Biz
 
                         ecLine.CompteId = vtLine.CompteTva1Id;
                         ecLine.Montant = vtLine.MontantTVA1;
-                        ecLine.Sens = d;
+                        ecLine.Sens = sensLignes;
                         ecLine.TierId = "#";
 
                         if (ecLine.Montant < 0)
                         {
                             ecLine.Montant = ecLine.Montant * -1;
-                            if (ecLine.Sens == 1)
+                            if (ecLine.Sens == (int)EnumSens.Debit)
                             {
-                                ecLine.Sens = 0;
+                                ecLine.Sens = (int)EnumSens.Credit;
                             }
-                            else if (ecLine.Sens == 0)
+                            else if (ecLine.Sens == (int)EnumSens.Credit)
                             {
-                                ecLine.Sens = 1;
+                                ecLine.Sens = (int)EnumSens.Debit;
                             }
                         }
 
@@ -559,18 +559,18 @@ namespace torrizo.Biz
                     ecLine.Rubrique = objData.Rubrique;
                     ecLine.Montant = objData.TimbreMontant;
                     ecLine.TierId = "#";
-                    ecLine.Sens = d;
+                    ecLine.Sens = sensLignes;
 
                     if (ecLine.Montant < 0)
                     {
                         ecLine.Montant = ecLine.Montant * -1;
-                        if (ecLine.Sens == 1)
+                        if (ecLine.Sens == (int)EnumSens.Debit)
                         {
-                            ecLine.Sens = 0;
+                            ecLine.Sens = (int)EnumSens.Credit;
                         }
-                        else if (ecLine.Sens == 0)
+                        else if (ecLine.Sens == (int)EnumSens.Credit)
                         {
-                            ecLine.Sens = 1;
+                            ecLine.Sens = (int)EnumSens.Debit;
                         }
                     }
                     ecSet.Add(ecLine);
@@ -583,7 +583,7 @@ namespace torrizo.Biz
 
                     ecLine.CompteId = objData.CompteId;
                     ecLine.Rubrique = objData.Rubrique;
-                    ecLine.Sens = c;
+                    ecLine.Sens = sensTier;
                     ecLine.Montant = objData.TotalTTC;
                     ecLine.TypeTier = typeTier;
                     ecLine.TierId = objData.TierId;
@@ -591,13 +591,13 @@ namespace torrizo.Biz
                     if (ecLine.Montant < 0)
                     {
                         ecLine.Montant = ecLine.Montant * -1;
-                        if (ecLine.Sens == 1)
+                        if (ecLine.Sens == (int)EnumSens.Debit)
                         {
-                            ecLine.Sens = 0;
+                            ecLine.Sens = (int)EnumSens.Credit;
                         }
-                        else if (ecLine.Sens == 0)
+                        else if (ecLine.Sens == (int)EnumSens.Credit)
                         {
-                            ecLine.Sens = 1;
+                            ecLine.Sens = (int)EnumSens.Debit;
                         }
                     }
 

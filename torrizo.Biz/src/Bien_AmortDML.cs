@@ -216,24 +216,24 @@ namespace torrizo.Biz
             Bien_CessionDML myBienCessionDML = new Bien_CessionDML();
             DataTable tbl_cession = myBienCessionDML.GetCessionSet(objBien.Id);
             decimal Reev = 0;
-            int ii, new_mois, anne_debut, anne_fin, jj, kk, ll, nn;
+            int jour, new_mois, anne_debut, anne_fin, nbr_annees, kk, ll, nn;
             string anne_cession, Date_cession;
             string[] tabDate;
-            int cession_mois;
+            int qte_cession;
             int mm, nn2;
             decimal dotation_prorata_fevr, dt_cumul, dt_cumul_fevr, val_amort_rest,val_amort_fin_p;
             int jj_fin_p;
             anne_debut = objBien.DateDebutAmort.Year;
             new_mois = objBien.DateDebutAmort.Month;
-            ii = objBien.DateDebutAmort.Day;
+            jour = objBien.DateDebutAmort.Day;
             anne_fin = 0;
-            jj = 0;
+            nbr_annees = 0;
 
 
             // Start-month rule: a start on or before the 15th counts its own month, so the month
             // is moved back by one. A start at 10 Jan gives 0, which is clamped to 1, so there is
             // no prorata year. A start at 10 Mar gives 2, so the schedule gets one extra year.
-            if (ii <= 15)
+            if (jour <= 15)
             {
                 new_mois -= 1;
             }
@@ -270,14 +270,14 @@ namespace torrizo.Biz
                 anne_fin = anne_debut + objBien.AnneAmort + 1;
             }
 
-            jj = anne_fin - anne_debut;
+            nbr_annees = anne_fin - anne_debut;
 
             //Amortizations writing
             //lineare and progressif amortization mode
             if(objBien.ModeAmort != 0)
             {
                 //Create Amortization
-                for (kk = 0; kk < jj; kk++)
+                for (kk = 0; kk < nbr_annees; kk++)
                 {
                     objAmortSet.Add(new Bien_Amort());
                     objAmortSet[kk].Anne = Convert.ToString(anne_debut + kk);
@@ -294,7 +294,7 @@ namespace torrizo.Biz
 
                 // A single-year schedule is fully written off in its one row, and no mode-specific
                 // calculation runs.
-                if (jj == 1)
+                if (nbr_annees == 1)
                 {
                     objAmortSet[0].DotAmort = objAmortSet[0].VOR;
                     objAmortSet[0].CumulDot = objAmortSet[0].VOR;
@@ -361,7 +361,7 @@ namespace torrizo.Biz
                     // (column Quantite).
                     anne_cession = tbl_cession.Rows[nn]["Anne"].ToString();
                     Date_cession = tbl_cession.Rows[nn]["Date"].ToString();
-                    cession_mois = (int)tbl_cession.Rows[nn]["Quantite"];
+                    qte_cession = (int)tbl_cession.Rows[nn]["Quantite"];
                     for (nn2 = 0; nn2 < objAmortSet.Count; nn2++)
                     {
                         if (Convert.ToInt32(objAmortSet[nn2].Anne) == Convert.ToInt32(anne_cession))
@@ -378,11 +378,11 @@ namespace torrizo.Biz
                             {
                                 anne_debut = Convert.ToInt32(Date_cession.Substring(0, 4));
                                 new_mois = Convert.ToInt32(Date_cession.Substring(5, 2));
-                                ii = Convert.ToInt32(Date_cession.Substring(8, 2));
+                                jour = Convert.ToInt32(Date_cession.Substring(8, 2));
                             }
                             else
                             {
-                                ii = Convert.ToInt32(Date_cession.Substring(0, 2));
+                                jour = Convert.ToInt32(Date_cession.Substring(0, 2));
                                 new_mois = Convert.ToInt32(Date_cession.Substring(3, 2));
                                 anne_debut = Convert.ToInt32(Date_cession.Substring(6, 4));
                             }
@@ -390,7 +390,7 @@ namespace torrizo.Biz
 
                             // The same 15th-of-month rule as for the start date decides how many
                             // months of the disposal year the disposed units still bear.
-                            if (ii <= 15)
+                            if (jour <= 15)
                             {
                                 new_mois -= 1;
                             }
@@ -407,8 +407,8 @@ namespace torrizo.Biz
                             // prorata of 100*4/12*6 = 200, and a new DotAmort of 100*6 + 200 =
                             // 800.
                             dt_cumul = objAmortSet[nn2].DotAmort / Convert.ToDecimal(objBien.Quantite);
-                            dotation_prorata_fevr = dt_cumul * cession_mois / (12) * new_mois;
-                            objAmortSet[nn2].DotAmort = dt_cumul * (objBien.Quantite - cession_mois) + dotation_prorata_fevr;
+                            dotation_prorata_fevr = dt_cumul * qte_cession / (12) * new_mois;
+                            objAmortSet[nn2].DotAmort = dt_cumul * (objBien.Quantite - qte_cession) + dotation_prorata_fevr;
                             if (nn2 > 0)
                             {
                                 objAmortSet[nn2].CumulDot = objAmortSet[nn2 - 1].CumulDot + objAmortSet[nn2].DotAmort;
@@ -425,9 +425,9 @@ namespace torrizo.Biz
                             // this row's opening net value) becomes the VOR of every later row. It
                             // is spread evenly over the remaining years, and the cumul restarts
                             // from zero.
-                            if (objBien.Quantite - cession_mois > 0)
+                            if (objBien.Quantite - qte_cession > 0)
                             {
-                                val_amort_rest = (objAmortSet[nn2].VCN + objAmortSet[nn2].DotAmort) / Convert.ToDecimal(objBien.Quantite) * (objBien.Quantite - cession_mois);
+                                val_amort_rest = (objAmortSet[nn2].VCN + objAmortSet[nn2].DotAmort) / Convert.ToDecimal(objBien.Quantite) * (objBien.Quantite - qte_cession);
                                 val_amort_fin_p = val_amort_rest / Convert.ToDecimal(objAmortSet.Count - nn2);
                                 objAmortSet[nn2].CumulDot = 0;
                                 dt_cumul_fevr = 0;
@@ -435,7 +435,7 @@ namespace torrizo.Biz
                                 {
                                     dt_cumul_fevr = dt_cumul_fevr + val_amort_fin_p;
                                     objAmortSet[jj_fin_p].VOR = val_amort_rest;
-                                    objAmortSet[jj_fin_p].Quantite = objBien.Quantite - cession_mois;
+                                    objAmortSet[jj_fin_p].Quantite = objBien.Quantite - qte_cession;
                                     objAmortSet[jj_fin_p].DotAmort = val_amort_fin_p;
                                     objAmortSet[jj_fin_p].CumulDot = dt_cumul_fevr;
                                     objAmortSet[jj_fin_p].VCN = objAmortSet[jj_fin_p].VOR - dt_cumul_fevr;
@@ -606,27 +606,27 @@ namespace torrizo.Biz
             decimal dt_ann_p;
             decimal dt_ann = 0;
             decimal dt_cumul = 0;
-            int jj, c_mois;
-            c_mois = objBien.DateDebutAmort.Day;
-            jj = 0;
+            int mois_premiere_annee, jour;
+            jour = objBien.DateDebutAmort.Day;
+            mois_premiere_annee = 0;
             // Months charged in the first year, by the same 15th rule. A start at 10 Apr gives 9
             // months, a start at 20 Apr gives 8.
-            if (c_mois <= 15)
+            if (jour <= 15)
             {
-                jj = 12 - (objBien.DateDebutAmort.Month - 1);
+                mois_premiere_annee = 12 - (objBien.DateDebutAmort.Month - 1);
             }
             else
             {
-                jj = 12 - (objBien.DateDebutAmort.Month);
+                mois_premiere_annee = 12 - (objBien.DateDebutAmort.Month);
             }
 
-            if (jj == 13)
+            if (mois_premiere_annee == 13)
             {
-                jj = 12;
+                mois_premiere_annee = 12;
             }
             // Example: ValAmort 12000, AnneAmort 5 and 9 months give a first year of 1800, a
             // normal year of 2400, and a last row (the sixth) of 12000 - 11400 = 600.
-            dt_ann_p = Math.Round(((jj) / (nbr_month)) * objBien.ValAmort / objBien.AnneAmort, TorrizoTools.objDossierDML.objData.NombreDecimales);
+            dt_ann_p = Math.Round(((mois_premiere_annee) / (nbr_month)) * objBien.ValAmort / objBien.AnneAmort, TorrizoTools.objDossierDML.objData.NombreDecimales);
             dt_ann = Math.Round(objBien.ValAmort / objBien.AnneAmort, TorrizoTools.objDossierDML.objData.NombreDecimales);
             for (int kk = 0; kk < objAmortSet.Count; kk++)
             {
@@ -704,18 +704,18 @@ namespace torrizo.Biz
             BienDML myBienDML = new BienDML();
             torrizo.Biz.Bien bien = myBienDML.GetBienObject(ParentId);
             List<Bien_Amort> objAmortSet = new List<torrizo.Biz.Bien_Amort>();
-            int jj = 0;
+            int nbr_annees = 0;
             int anne_debut = 0;
             int anne_fin = 0;
 
-            int anne_d, new_mois, c_mois, kk;
+            int anne_d, new_mois, jour, kk;
             anne_d = bien.DateDebutAmort.Year;
             new_mois = bien.DateDebutAmort.Month;
-            c_mois = bien.DateDebutAmort.Day;
+            jour = bien.DateDebutAmort.Day;
             // This uses a different start rule from CreateAmort: a day of 15 or later moves to the
             // next month, and a start from the 15th of December moves the whole schedule to the
             // next year.
-            if (c_mois >= 15)
+            if (jour >= 15)
             {
                 new_mois += 1;
             }
@@ -738,14 +738,14 @@ namespace torrizo.Biz
                 anne_debut = anne_d;
                 anne_fin = anne_debut + bien.AnneAmort + 1;
             }
-            jj = anne_fin - anne_debut;
+            nbr_annees = anne_fin - anne_debut;
 
             //Amortizations writing
             //lineare and progressif amortization mode
             if (bien.ModeAmort != 0)
             {
                 //Create Amortization
-                for (kk = 0; kk < jj; kk++)
+                for (kk = 0; kk < nbr_annees; kk++)
                 {
                     objAmortSet.Add(new Bien_Amort());
                     objAmortSet[kk].Anne = Convert.ToString(anne_debut + kk);
@@ -770,7 +770,7 @@ namespace torrizo.Biz
                     objAmortSet[kk].DateFin = new DateTime(anne_debut + kk, 12, 31);
                 }
 
-                if (jj == 1)
+                if (nbr_annees == 1)
                 {
                     objAmortSet[0].DotAmort = objAmortSet[0].VOR;
                     objAmortSet[0].CumulDot = objAmortSet[0].VOR;
@@ -823,9 +823,9 @@ namespace torrizo.Biz
             torrizo.Biz.Bien myBien = myBienDML.GetBienObject(parentId);
             Bien_Amort objAmort = new Bien_Amort();
             List<Bien_Amort> objAmortSetBase = GetOriginalAmortSet(myBien.Id);
-            int anne_debut, new_mois, c_mois;
+            int anne_debut, new_mois, jour;
             new_mois = myBien.DateDebutAmort.Month;
-            c_mois = myBien.DateDebutAmort.Day;
+            jour = myBien.DateDebutAmort.Day;
             SetProlong(myBien, objAmortSetBase);
             SetRevision(myBien, objAmortSetBase);
             Bien_CessionDML myBienCessionDML = new Bien_CessionDML();
@@ -834,7 +834,7 @@ namespace torrizo.Biz
             {
                 string anne_cession = tbl_cession.Rows[nn]["Anne"].ToString();
                 string Date_cession = tbl_cession.Rows[nn]["Date"].ToString();
-                int cession_mois = (int)tbl_cession.Rows[nn]["Quantite"];
+                int qte_cession = (int)tbl_cession.Rows[nn]["Quantite"];
                 for (int nn2 = 0; nn2 < objAmortSetBase.Count; nn2++)
                 {
                     if (Convert.ToInt32(objAmortSetBase[nn2].Anne) == Convert.ToInt32(anne_cession) && Convert.ToInt32(anne_cession) == an)
@@ -850,17 +850,17 @@ namespace torrizo.Biz
                         {
                             anne_debut = Convert.ToInt32(Date_cession.Substring(0, 4));
                             new_mois = Convert.ToInt32(Date_cession.Substring(5, 2));
-                            c_mois = Convert.ToInt32(Date_cession.Substring(8, 2));
+                            jour = Convert.ToInt32(Date_cession.Substring(8, 2));
                         }
                         else
                         {
-                            c_mois = Convert.ToInt32(Date_cession.Substring(0, 2));
+                            jour = Convert.ToInt32(Date_cession.Substring(0, 2));
                             new_mois = Convert.ToInt32(Date_cession.Substring(3, 2));
                             anne_debut = Convert.ToInt32(Date_cession.Substring(6, 4));
                         }
 
 
-                        if (c_mois <= 15)
+                        if (jour <= 15)
                         {
                             new_mois -= 1;
                         }
@@ -878,15 +878,15 @@ namespace torrizo.Biz
 
                         // These values are scaled to the disposed units. dt_ann_fevr prorates
                         // dt_ann by the months borne in the disposal year.
-                        decimal dt_ann = objAmortSetBase[nn2].DotAmort / (decimal)myBien.Quantite*cession_mois;
-                        decimal vor = objAmortSetBase[nn2].VOR / (decimal)myBien.Quantite * cession_mois;
-                        decimal dt_ann_fevr = (decimal)dt_ann / (12) * new_mois;
+                        decimal dt_ann = objAmortSetBase[nn2].DotAmort / (decimal)myBien.Quantite*qte_cession;
+                        decimal vor = objAmortSetBase[nn2].VOR / (decimal)myBien.Quantite * qte_cession;
+                        decimal dt_ann_fevr = dt_ann / (12) * new_mois;
                         decimal dt_cumul = new decimal();
                         decimal vcn = new decimal();
                         if (nn2 == 0)
                             dt_cumul = dt_ann_fevr;
                         else
-                            dt_cumul = objAmortSetBase[nn2 - 1].CumulDot / (decimal)myBien.Quantite * cession_mois + dt_ann_fevr;
+                            dt_cumul = objAmortSetBase[nn2 - 1].CumulDot / (decimal)myBien.Quantite * qte_cession + dt_ann_fevr;
                         vcn = vor - dt_cumul;
 
                         objAmort.DotAmort = dt_ann_fevr;
@@ -914,8 +914,8 @@ namespace torrizo.Biz
                         bool yearFirst = tabDate[0].Length == 4;
                         int year = Convert.ToInt32(yearFirst ? Date_cession.Substring(0, 4) : Date_cession.Substring(6, 4));
                         new_mois = Convert.ToInt32(Date_cession.Substring(yearFirst ? 5 : 3, 2));
-                        c_mois = Convert.ToInt32(Date_cession.Substring(yearFirst ? 8 : 0, 2));
-                        if (c_mois >= 15)
+                        jour = Convert.ToInt32(Date_cession.Substring(yearFirst ? 8 : 0, 2));
+                        if (jour >= 15)
                         {
                             new_mois += 1;
                         }
@@ -924,7 +924,7 @@ namespace torrizo.Biz
                             new_mois = 12;
                         }
                         decimal dt_ann = objAmortSetBase[nn2].DotAmort / (decimal)myBien.Quantite;
-                        decimal dt_ann_fevr = (decimal)(dt_ann * cession_mois) / (12) * new_mois;
+                        decimal dt_ann_fevr = (dt_ann * qte_cession) / (12) * new_mois;
                         objAmortSetBase[nn2].DotAmort = objAmortSetBase[nn2].DotAmort - dt_ann_fevr;
                         if (nn2 > 0)
                         {
@@ -940,9 +940,9 @@ namespace torrizo.Biz
                     {
                         // When units remain, later years are rewritten as in CreateAmort. When no
                         // units remain, the rows are kept and the scan simply stops.
-                        if (myBien.Quantite - cession_mois > 0)
+                        if (myBien.Quantite - qte_cession > 0)
                         {
-                            decimal val_amort_rest = (objAmortSetBase[nn2].VCN + objAmortSetBase[nn2].DotAmort) / myBien.Quantite * (myBien.Quantite - cession_mois);
+                            decimal val_amort_rest = (objAmortSetBase[nn2].VCN + objAmortSetBase[nn2].DotAmort) / myBien.Quantite * (myBien.Quantite - qte_cession);
                             decimal val_amort_fin_p = val_amort_rest / (objAmortSetBase.Count - nn2);
                             objAmortSetBase[nn2].CumulDot = 0;
                             decimal dt_cumul_fevr = 0;
@@ -950,7 +950,7 @@ namespace torrizo.Biz
                             {
                                 dt_cumul_fevr = dt_cumul_fevr + val_amort_fin_p;
                                 objAmortSetBase[jj_fin_p].VOR = val_amort_rest;
-                                objAmortSetBase[jj_fin_p].Quantite = myBien.Quantite - cession_mois;
+                                objAmortSetBase[jj_fin_p].Quantite = myBien.Quantite - qte_cession;
                                 objAmortSetBase[jj_fin_p].DotAmort = val_amort_fin_p;
                                 objAmortSetBase[jj_fin_p].CumulDot = dt_cumul_fevr;
                                 objAmortSetBase[jj_fin_p].VCN = objAmortSetBase[jj_fin_p].VOR - dt_cumul_fevr;

@@ -181,7 +181,7 @@ namespace torrizo.Biz
             int Type = GetJrnType(objData.JrnId);
             // Journal types 2 and 3 force IsFinance on; for other types the existing value is
             // kept, never cleared.
-            if (Type == 2 || Type == 3)
+            if (Type == (int)TypeJrn.Banques || Type == (int)TypeJrn.Caisses)
             {
                 objData.IsFinance = true;
             }
@@ -199,7 +199,7 @@ namespace torrizo.Biz
             }
             // Sens 1 means debit; every other value is stored as credit, so Debit and Credit
             // always mirror Montant on exactly one side.
-            if (objData.Sens == 1)
+            if (objData.Sens == (int)EnumSens.Debit)
             {
                 objData.Debit = objData.Montant;
                 objData.Credit = 0;
@@ -367,7 +367,7 @@ namespace torrizo.Biz
                 {
                     objData.IsFictive = false;
                 }
-                if (objData.Sens == 1)
+                if (objData.Sens == (int)EnumSens.Debit)
                 {
                     objData.Debit = objData.Montant;
                     objData.Credit = 0;
@@ -397,7 +397,7 @@ namespace torrizo.Biz
 
 
                 int Type = GetJrnType(objData.JrnId);
-                if (Type == 2 || Type == 3)
+                if (Type == (int)TypeJrn.Banques || Type == (int)TypeJrn.Caisses)
                 {
                     objData.IsFinance = true;
                 }
@@ -934,7 +934,7 @@ namespace torrizo.Biz
                                 for (int j = 0; j < dt1.Rows.Count; j++)
                                 {
                                     int sens = (int)dt1.Rows[j]["Sens"];
-                                    if (sens == 1)
+                                    if (sens == (int)EnumSens.Debit)
                                     {
                                         SDb += (decimal)dt1.Rows[j]["Montant"];
                                     }
@@ -988,7 +988,7 @@ namespace torrizo.Biz
                                 for (int j = 0; j < dt1.Rows.Count; j++)
                                 {
                                     int sens = (int)dt1.Rows[j]["Sens"];
-                                    if (sens == 1)
+                                    if (sens == (int)EnumSens.Debit)
                                     {
                                         SDb += (decimal)dt1.Rows[j]["Montant"];
                                     }
@@ -1245,7 +1245,7 @@ namespace torrizo.Biz
 
                 // Here Sens 0 is credit and anything else debit, the inverse test of GetUpdateQry,
                 // which agrees for values 0 and 1.
-                if (objData.Sens == 0)
+                if (objData.Sens == (int)EnumSens.Credit)
                 {
                     objData.Debit = 0;
                     objData.Credit = objData.Montant;
@@ -1328,7 +1328,7 @@ namespace torrizo.Biz
                 decimal odb = 0;
                 decimal ocr = 0;
                 int sens = 0;
-                bool OuvId = false;
+                bool isOuverture = false;
                 decimal Montant = 0;
 
                 strFilter = "CompteId = '" + SqlText(dt2.Rows[i]["Id"]) + "'";
@@ -1338,26 +1338,26 @@ namespace torrizo.Biz
                 for (int j = 0; j < foundRows.Length; j++)
                 {
                     sens = Convert.ToInt32(foundRows[j]["Sens"]);
-                    OuvId = Convert.ToBoolean(foundRows[j]["IsOuverture"]);
+                    isOuverture = Convert.ToBoolean(foundRows[j]["IsOuverture"]);
                     Montant = (decimal)foundRows[j]["Montant"];
 
                     // Sens 0 counts as credit and 1 as debit; other Sens values are left out of
                     // all four totals.
-                    if (sens == 0 && OuvId != false)
+                    if (sens == (int)EnumSens.Credit && isOuverture != false)
                     {
                         ocrouv += Montant;
                     }
-                    else if (sens == 0 && OuvId == false)
+                    else if (sens == (int)EnumSens.Credit && isOuverture == false)
                     {
                         ocr += Montant;
 
                     }
 
-                    else if (sens == 1 && OuvId != false)
+                    else if (sens == (int)EnumSens.Debit && isOuverture != false)
                     {
                         odbouv += Montant;
                     }
-                    else if (sens == 1 && OuvId == false)
+                    else if (sens == (int)EnumSens.Debit && isOuverture == false)
                     {
                         odb += Montant;
                     }

@@ -129,7 +129,7 @@ namespace torrizo.Edition
             Requetesql += "FROM pcn INNER JOIN Ecritures ON pcn.ID = Ecritures.CompteId ";
             
             
-            if (this.TypeSelection != 0)
+            if (this.TypeSelection != EnumPrintSelection.tout)
             {
                 if (this.IsClotureIncluded == false)
                 {
@@ -203,19 +203,19 @@ namespace torrizo.Edition
                             // Sens 0 adds to the credit side and sens 1 to the debit side.
                             // IsOuverture chooses between the opening and period columns. Any
                             // other Sens value is ignored.
-                            if (sens == 0 && isouv != false)
+                            if (sens == (int)EnumSens.Credit && isouv != false)
                             {
                                 crouv = crouv + montant;
                             }
-                            else if (sens == 0 && isouv == false)
+                            else if (sens == (int)EnumSens.Credit && isouv == false)
                             {
                                 crex = crex + montant;
                             }
-                            else if (sens == 1 && isouv != false)
+                            else if (sens == (int)EnumSens.Debit && isouv != false)
                             {
                                 dbouv = dbouv + montant;
                             }
-                            else if (sens == 1 && isouv == false)
+                            else if (sens == (int)EnumSens.Debit && isouv == false)
                             {
                                 dbex = dbex + montant;
                             }

@@ -250,7 +250,7 @@ namespace torrizo.Edition
 
             // The journal filter is added only when a selection type is set and at least one
             // journal is chosen. Otherwise every journal is included.
-            if (this.TypeSelection != 0 && this.SelectedItems.Count > 0)
+            if (this.TypeSelection != EnumPrintSelection.tout && this.SelectedItems.Count > 0)
             {
                 int liRang = 0;
                 lsSQL += " and Ecritures.JrnId IN (";
@@ -335,12 +335,12 @@ namespace torrizo.Edition
                         // Sens 0 puts the amount in the debit column and Sens 1 puts it in the
                         // credit column. Any other value leaves both columns at the zero the query
                         // selected.
-                        if (iSens == 0)
+                        if (iSens == (int)EnumSens.Credit)
                         {
                             dt.Rows[i]["Credit"] = 0;
                             dt.Rows[i]["Debit"] = ldMontant;
                         }
-                        else if (iSens == 1)
+                        else if (iSens == (int)EnumSens.Debit)
                         {
                             dt.Rows[i]["Credit"] = ldMontant;
                             dt.Rows[i]["Debit"] = 0;

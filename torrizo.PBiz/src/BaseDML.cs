@@ -1319,7 +1319,7 @@ namespace torrizo.PBiz
                                     Element.Valeur = objCalculator.CalculerFormule(Element.RubriqueObject.Formule1);
 
                                     objCalculator.pvh.Parameters["AB"].Value = objEmpDML.objData.AB;
-                                    if (objEmpDML.objData.TypeSB == 0) //type
+                                    if (objEmpDML.objData.TypeSB == (int)EnumTypeSb.HeurPM) //type
                                     {
                                         objCalculator.pvh.Parameters["CP"].Value = (objEmpDML.objData.CP * objEmpDML.objData.UniteObject.HPJ);
                                         objCalculator.pvh.Parameters["EX"].Value = (objEmpDML.objData.EX * objEmpDML.objData.UniteObject.HPJ);
@@ -1356,7 +1356,7 @@ namespace torrizo.PBiz
                                         objCalculator.pvh.Parameters[Element.RubId].Value = Element.Valeur;
                                         
                                         objCalculator.pvh.Parameters["AB"].Value = objEmpDML.objData.AB;
-                                        if (objEmpDML.objData.TypeSB == 0) //type
+                                        if (objEmpDML.objData.TypeSB == (int)EnumTypeSb.HeurPM) //type
                                         {
                                             objCalculator.pvh.Parameters["CP"].Value = (objEmpDML.objData.CP * objEmpDML.objData.UniteObject.HPJ);
                                             objCalculator.pvh.Parameters["EX"].Value = (objEmpDML.objData.EX * objEmpDML.objData.UniteObject.HPJ);
@@ -1382,7 +1382,7 @@ namespace torrizo.PBiz
                                         objCalculator.pvh.Parameters[Element.RubId].Value = Element.Valeur;
 
                                         objCalculator.pvh.Parameters["AB"].Value = objEmpDML.objData.AB;
-                                        if (objEmpDML.objData.TypeSB == 0) //type
+                                        if (objEmpDML.objData.TypeSB == (int)EnumTypeSb.HeurPM) //type
                                         {
                                             objCalculator.pvh.Parameters["CP"].Value = (objEmpDML.objData.CP * objEmpDML.objData.UniteObject.HPJ);
                                             objCalculator.pvh.Parameters["EX"].Value = (objEmpDML.objData.EX * objEmpDML.objData.UniteObject.HPJ);
@@ -1407,7 +1407,7 @@ namespace torrizo.PBiz
                                         objCalculator.pvh.Parameters[Element.RubId].Value = Element.Valeur;
 
                                         objCalculator.pvh.Parameters["AB"].Value = objEmpDML.objData.AB;
-                                        if (objEmpDML.objData.TypeSB == 0) //type
+                                        if (objEmpDML.objData.TypeSB == (int)EnumTypeSb.HeurPM) //type
                                         {
                                             objCalculator.pvh.Parameters["CP"].Value = (objEmpDML.objData.CP * objEmpDML.objData.UniteObject.HPJ);
                                             objCalculator.pvh.Parameters["EX"].Value = (objEmpDML.objData.EX * objEmpDML.objData.UniteObject.HPJ);
@@ -1517,7 +1517,7 @@ namespace torrizo.PBiz
                     valf = Math.Round(objCalculator.CalculerFormule(objRubDML.objData.Formule1), 2);
                     objCalculator.pvh.Parameters["B0001"].Value = valf;
                     objCalculator.pvh.Parameters["AB"].Value = objEmpDML.objData.AB;
-                    if (objEmpDML.objData.TypeSB == 0) //type
+                    if (objEmpDML.objData.TypeSB == (int)EnumTypeSb.HeurPM) //type
                     {
                         objCalculator.pvh.Parameters["CP"].Value = (objEmpDML.objData.CP * objEmpDML.objData.UniteObject.HPJ);
                         objCalculator.pvh.Parameters["EX"].Value = (objEmpDML.objData.EX * objEmpDML.objData.UniteObject.HPJ);
@@ -1574,7 +1574,7 @@ namespace torrizo.PBiz
                             objCalculator.pvh.Parameters[Element.RubId].Value = Element.Valeur;
 
                             objCalculator.pvh.Parameters["AB"].Value = objEmpDML.objData.AB;
-                            if (objEmpDML.objData.TypeSB == 0) //type
+                            if (objEmpDML.objData.TypeSB == (int)EnumTypeSb.HeurPM) //type
                             {
                                 objCalculator.pvh.Parameters["CP"].Value = (objEmpDML.objData.CP * objEmpDML.objData.UniteObject.HPJ);
                                 objCalculator.pvh.Parameters["EX"].Value = (objEmpDML.objData.EX * objEmpDML.objData.UniteObject.HPJ);
@@ -1602,7 +1602,7 @@ namespace torrizo.PBiz
 
 
                             objCalculator.pvh.Parameters["AB"].Value = objEmpDML.objData.AB;
-                            if (objEmpDML.objData.TypeSB == 0) //type
+                            if (objEmpDML.objData.TypeSB == (int)EnumTypeSb.HeurPM) //type
                             {
                                 objCalculator.pvh.Parameters["CP"].Value = (objEmpDML.objData.CP * objEmpDML.objData.UniteObject.HPJ);
                                 objCalculator.pvh.Parameters["EX"].Value = (objEmpDML.objData.EX * objEmpDML.objData.UniteObject.HPJ);
@@ -1627,7 +1627,7 @@ namespace torrizo.PBiz
                             objCalculator.pvh.Parameters[Element.RubId].Value = Element.Valeur;
 
                             objCalculator.pvh.Parameters["AB"].Value = objEmpDML.objData.AB;
-                            if (objEmpDML.objData.TypeSB == 0) //type
+                            if (objEmpDML.objData.TypeSB == (int)EnumTypeSb.HeurPM) //type
                             {
                                 objCalculator.pvh.Parameters["CP"].Value = (objEmpDML.objData.CP * objEmpDML.objData.UniteObject.HPJ);
                                 objCalculator.pvh.Parameters["EX"].Value = (objEmpDML.objData.EX * objEmpDML.objData.UniteObject.HPJ);
@@ -1720,7 +1720,7 @@ namespace torrizo.PBiz
                     valf = Math.Round(objCalculator.CalculerFormule(objRubDML.objData.Formule1), 2);
                     objCalculator.pvh.Parameters["E0001"].Value = valf;
                     objCalculator.pvh.Parameters["AB"].Value = objEmpDML.objData.AB;
-                    if (objEmpDML.objData.TypeSB == 0) //type
+                    if (objEmpDML.objData.TypeSB == (int)EnumTypeSb.HeurPM) //type
                     {
                         objCalculator.pvh.Parameters["CP"].Value = (objEmpDML.objData.CP * objEmpDML.objData.UniteObject.HPJ);
                         objCalculator.pvh.Parameters["EX"].Value = (objEmpDML.objData.EX * objEmpDML.objData.UniteObject.HPJ);
@@ -1779,7 +1779,7 @@ namespace torrizo.PBiz
                             objCalculator.pvh.Parameters[Element.RubId].Value = Element.Valeur;
 
                             objCalculator.pvh.Parameters["AB"].Value = objEmpDML.objData.AB;
-                            if (objEmpDML.objData.TypeSB == 0) //type
+                            if (objEmpDML.objData.TypeSB == (int)EnumTypeSb.HeurPM) //type
                             {
                                 objCalculator.pvh.Parameters["CP"].Value = (objEmpDML.objData.CP * objEmpDML.objData.UniteObject.HPJ);
                                 objCalculator.pvh.Parameters["EX"].Value = (objEmpDML.objData.EX * objEmpDML.objData.UniteObject.HPJ);
@@ -1804,7 +1804,7 @@ namespace torrizo.PBiz
                             objCalculator.pvh.Parameters[Element.RubId].Value = Element.Valeur;
 
                             objCalculator.pvh.Parameters["AB"].Value = objEmpDML.objData.AB;
-                            if (objEmpDML.objData.TypeSB == 0) //type
+                            if (objEmpDML.objData.TypeSB == (int)EnumTypeSb.HeurPM) //type
                             {
                                 objCalculator.pvh.Parameters["CP"].Value = (objEmpDML.objData.CP * objEmpDML.objData.UniteObject.HPJ);
                                 objCalculator.pvh.Parameters["EX"].Value = (objEmpDML.objData.EX * objEmpDML.objData.UniteObject.HPJ);
@@ -1829,7 +1829,7 @@ namespace torrizo.PBiz
                             objCalculator.pvh.Parameters[Element.RubId].Value = Element.Valeur;
 
                             objCalculator.pvh.Parameters["AB"].Value = objEmpDML.objData.AB;
-                            if (objEmpDML.objData.TypeSB == 0) //type
+                            if (objEmpDML.objData.TypeSB == (int)EnumTypeSb.HeurPM) //type
                             {
                                 objCalculator.pvh.Parameters["CP"].Value = (objEmpDML.objData.CP * objEmpDML.objData.UniteObject.HPJ);
                                 objCalculator.pvh.Parameters["EX"].Value = (objEmpDML.objData.EX * objEmpDML.objData.UniteObject.HPJ);
@@ -1990,7 +1990,7 @@ namespace torrizo.PBiz
         public string ConvertToLettre(decimal chiffre,int lang)
         {
             // On convertit le nombre en long pour isoler la partie entière de la partie décimale
-            long partieEntiere = (long)(chiffre / (decimal)1);
+            long partieEntiere = (long)(chiffre / 1);
             // On récupère la partie décimale en multipliant le nombre par 100 pour avoir les centimes puis en retranchant la partie entière multipliée par cent.
             long partieDecimale = (long)((chiffre) * 100) - (partieEntiere * 100);
             //on traite la partie entière
@@ -2409,7 +2409,7 @@ namespace torrizo.PBiz
             
             strQry3 = "select distinct Matr from HistoriqueElements " + strWhere;
 
-            int strCombien = GetDataCount(strQry3);
+            int effectif = GetDataCount(strQry3);
            
 
             if (isFr)
@@ -2436,9 +2436,9 @@ namespace torrizo.PBiz
                     string formule = dr["Formule1"].ToString();
                     selTaux = (decimal)dr["Taux"];
 
-                    int natem = (int)dr["Nature"];
+                    int nature = (int)dr["Nature"];
                     
-                    if (natem == 1)
+                    if (nature == 1)
                     {
                         c.pvh.Parameters["AB"].Value =  0;
                         c.pvh.Parameters["CP"].Value =  0;
@@ -2472,7 +2472,7 @@ namespace torrizo.PBiz
                     {
                         rw["Entre"] = entre;
                         rw["Sortie"] = sortie;
-                        rw["Effectif"] = strCombien;
+                        rw["Effectif"] = effectif;
                     }
                     else
                     {

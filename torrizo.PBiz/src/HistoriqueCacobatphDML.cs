@@ -155,21 +155,20 @@ namespace torrizo.PBiz
         public override string GetInsertQry()
         {
             string str = "INSERT INTO " + TableName + " (";
-            // Backtick-quoted column names. Their order must match the values appended in s1 to
-            // s9.
-            string insertQry = str + "`ID`" + ",`UniteID`" + ",`Mois`" + ",`Anne`" + ",`AnneMois`" + ",`MoisAnne`" + ",`Duree`" + ",`Salaire`" + ",`LastUpdated`" + ",`Updater`) VALUES  ('";
+            // Backtick-quoted column names. Their order must match the values appended below.
+            str = str + "`ID`" + ",`UniteID`" + ",`Mois`" + ",`Anne`" + ",`AnneMois`" + ",`MoisAnne`" + ",`Duree`" + ",`Salaire`" + ",`LastUpdated`" + ",`Updater`) VALUES  ('";
             // UniteId is numeric, so it goes in unquoted.
-            string s1 = insertQry + EscapeSql(this.objData.Id) + "'," + objData.UniteId + ",'";
-            string s2 = s1 + EscapeSql(this.objData.Mois) + "','";
-            string s3 = s2 + EscapeSql(this.objData.Anne) + "','";
-            string s4 = s3 + EscapeSql(this.objData.AnneMois) + "','";
-            string s5 = s4 + EscapeSql(this.objData.MoisAnne) + "',";
+            str = str + EscapeSql(this.objData.Id) + "'," + objData.UniteId + ",'";
+            str = str + EscapeSql(this.objData.Mois) + "','";
+            str = str + EscapeSql(this.objData.Anne) + "','";
+            str = str + EscapeSql(this.objData.AnneMois) + "','";
+            str = str + EscapeSql(this.objData.MoisAnne) + "',";
             // Comma-to-dot replacement as in GetUpdateQry, so decimals parse in any culture.
-            string s6 = s5 + this.objData.Duree.ToString().Replace(",", ".") + ",";
-            string s7 = s6 + this.objData.Salaire.ToString().Replace(",", ".") + ",'";
-            string s8 = s7 + DateTime.Now.ToString("yyyy-MM-dd") + "','";
-            string s9 = s8 + TorrizoTools.currentUser.Name.Replace("'", "''") + "')";
-            return s9;
+            str = str + this.objData.Duree.ToString().Replace(",", ".") + ",";
+            str = str + this.objData.Salaire.ToString().Replace(",", ".") + ",'";
+            str = str + DateTime.Now.ToString("yyyy-MM-dd") + "','";
+            str = str + TorrizoTools.currentUser.Name.Replace("'", "''") + "')";
+            return str;
         }
         /// <summary>
         /// Maps one history row to a Cacobatph. UniteId and Salaire are cast directly and need int
@@ -207,8 +206,7 @@ namespace torrizo.PBiz
             if (!string.IsNullOrEmpty(Limit0) && !string.IsNullOrEmpty(Limit1))
             {
                 selectByIdQry = "SELECT * From " + TableName + " WHERE (ID BETWEEN '";
-                string str = selectByIdQry;
-                selectByIdQry = str + EscapeSql(Limit0) + "' AND '" + EscapeSql(Limit1) + "') ORDER BY ID";
+                selectByIdQry = selectByIdQry + EscapeSql(Limit0) + "' AND '" + EscapeSql(Limit1) + "') ORDER BY ID";
                 return selectByIdQry;
             }
             else
@@ -231,8 +229,7 @@ namespace torrizo.PBiz
             if (!string.IsNullOrEmpty(DebutId) && !string.IsNullOrEmpty(FinId))
             {
                 selectByIdQry = "SELECT * From " + TableName + " WHERE (ID BETWEEN '";
-                string str = selectByIdQry;
-                selectByIdQry = str + EscapeSql(DebutId) + "' AND '" + EscapeSql(FinId) + "') ORDER BY ID";
+                selectByIdQry = selectByIdQry + EscapeSql(DebutId) + "' AND '" + EscapeSql(FinId) + "') ORDER BY ID";
             }
             return selectByIdQry;
         }
@@ -260,9 +257,7 @@ namespace torrizo.PBiz
         /// </summary>
         public int CreateTable()
         {
-            string str1 = string.Empty;
-            string str2 = str1 + "create table " + TableName + "(";
-            string createTable = str2 +
+            string createTable = "create table " + TableName + "(" +
 
                                                   "Id VARCHAR(10) NOT NULL Default ''" +
                                             ",UniteId INTEGER not null Default 0" +
@@ -294,7 +289,7 @@ namespace torrizo.PBiz
         public DataTable GetData(int uniteId)
         {
             this._currentSource = DBTools.currentDossierName;
-            string str1 = string.Empty;
+            string strElementN1 = string.Empty;
             string strElement = string.Empty;
             string strElementN = string.Empty;
             string str2 = string.Empty;
@@ -303,28 +298,28 @@ namespace torrizo.PBiz
             DateTime dateTime2 = new DateTime(TorrizoTools.objDossierDML.objData.Exercice, 6, 30);
             // The file name is derived by replacing the exercise year in the current database
             // name. This relies on that year appearing in the name.
-            string str3 = System.IO.Path.Combine(DBTools.currentDbPath, DBTools.currentDbName.Replace(Convert.ToString(TorrizoTools.objDossierDML.objData.Exercice), dateTime1.Year.ToString()));
-            string str4 = System.IO.Path.Combine(DBTools.currentDbPath, DBTools.currentDbName.Replace(Convert.ToString(TorrizoTools.objDossierDML.objData.Exercice), dateTime2.Year.ToString()));
+            string dbFileN1 = System.IO.Path.Combine(DBTools.currentDbPath, DBTools.currentDbName.Replace(Convert.ToString(TorrizoTools.objDossierDML.objData.Exercice), dateTime1.Year.ToString()));
+            string dbFileN = System.IO.Path.Combine(DBTools.currentDbPath, DBTools.currentDbName.Replace(Convert.ToString(TorrizoTools.objDossierDML.objData.Exercice), dateTime2.Year.ToString()));
             // Pads the month to two digits so the value compares correctly as text against
             // AnneMois. Month 7 becomes "07", giving a value like N-1 followed by 07.
-            string str5 = dateTime1.Year.ToString() + (dateTime1.Month.ToString().Trim().Length >= 2 ? dateTime1.Month.ToString() : "0" + dateTime1.Month);
-            string str6 = dateTime1.Year.ToString() + "12";
-            string str7 = dateTime2.Year.ToString() + "01";
+            string anneMoisDebutN1 = dateTime1.Year.ToString() + (dateTime1.Month.ToString().Trim().Length >= 2 ? dateTime1.Month.ToString() : "0" + dateTime1.Month);
+            string anneMoisFinN1 = dateTime1.Year.ToString() + "12";
+            string anneMoisDebutN = dateTime2.Year.ToString() + "01";
             int year = dateTime2.Year;
-            string str8 = year.ToString();
+            string strAnneeN = year.ToString();
             year = dateTime2.Month;
-            string str9 = year.ToString().Trim().Length >= 2 ? dateTime2.Month.ToString() : "0" + dateTime2.Month;
-            string str10 = str8 + str9;
+            string strMoisFinN = year.ToString().Trim().Length >= 2 ? dateTime2.Month.ToString() : "0" + dateTime2.Month;
+            string anneMoisFinN = strAnneeN + strMoisFinN;
             // Keeps only rows with a nonzero value for employees flagged as subject to the fund.
             // The uniteId argument is not used in either query.
-            str1 = "Select HistoriqueElements.* FROM HistoriqueElements INNER JOIN Employes ON Employes.Id = HistoriqueElements.Matr where ((HistoriqueElements.AnneMois >= '" + str5 + "' and HistoriqueElements.AnneMois <= '" + str6 + "') and HistoriqueElements.Valeur <> 0  and Employes.IsSoumisCacobatph = 1) order by HistoriqueElements.Matr ";
-            strElementN = "Select HistoriqueElements.* FROM HistoriqueElements INNER JOIN Employes ON Employes.Id = HistoriqueElements.Matr where ((HistoriqueElements.AnneMois >= '" + str7 + "' and HistoriqueElements.AnneMois <= '" + str10 + "') and HistoriqueElements.Valeur <> 0  and Employes.IsSoumisCacobatph = 1 ) order by HistoriqueElements.Matr ";
+            strElementN1 = "Select HistoriqueElements.* FROM HistoriqueElements INNER JOIN Employes ON Employes.Id = HistoriqueElements.Matr where ((HistoriqueElements.AnneMois >= '" + anneMoisDebutN1 + "' and HistoriqueElements.AnneMois <= '" + anneMoisFinN1 + "') and HistoriqueElements.Valeur <> 0  and Employes.IsSoumisCacobatph = 1) order by HistoriqueElements.Matr ";
+            strElementN = "Select HistoriqueElements.* FROM HistoriqueElements INNER JOIN Employes ON Employes.Id = HistoriqueElements.Matr where ((HistoriqueElements.AnneMois >= '" + anneMoisDebutN + "' and HistoriqueElements.AnneMois <= '" + anneMoisFinN + "') and HistoriqueElements.Valeur <> 0  and Employes.IsSoumisCacobatph = 1 ) order by HistoriqueElements.Matr ";
             // DataSource is switched before each read, so every query runs against its own yearly
             // file.
-            DataSource = str3;
+            DataSource = dbFileN1;
             DataTable dataTable = new DataTable();
-            GetDataTable(str1, ref dataTable);
-            DataSource = str4;
+            GetDataTable(strElementN1, ref dataTable);
+            DataSource = dbFileN;
             DataTable data = new DataTable();
             GetDataTable(strElementN, ref data);
             // Merges the two halves into one table, so callers see twelve months as one set.
@@ -377,66 +372,66 @@ namespace torrizo.PBiz
                 filter = "UniteId = " + uniteId;
                 // Turns a period ID of the form "YYYY-MM..." into the yyyyMM key. The year is
                 // characters 0 to 3 and the month is characters 5 and 6.
-                string str2 = filter + " and ((AnneMois = '" + periodeSet[0].ID.Substring(0, 4) + periodeSet[0].ID.Substring(5, 2) + "') ";
-                string str3 = str2 + " or (AnneMois = '" + periodeSet[1].ID.Substring(0, 4) + periodeSet[1].ID.Substring(5, 2) + "') ";
-                filter = str3 + " or (AnneMois = '" + periodeSet[2].ID.Substring(0, 4) + periodeSet[2].ID.Substring(5, 2) + "'))";
+                filter = filter + " and ((AnneMois = '" + periodeSet[0].ID.Substring(0, 4) + periodeSet[0].ID.Substring(5, 2) + "') ";
+                filter = filter + " or (AnneMois = '" + periodeSet[1].ID.Substring(0, 4) + periodeSet[1].ID.Substring(5, 2) + "') ";
+                filter = filter + " or (AnneMois = '" + periodeSet[2].ID.Substring(0, 4) + periodeSet[2].ID.Substring(5, 2) + "'))";
             }
             else if (mois == "Trim2")
             {
                 filter = "UniteId = " + uniteId;
-                string str2 = filter + " and ((AnneMois = '" + periodeSet[3].ID.Substring(0, 4) + periodeSet[3].ID.Substring(5, 2) + "')";
-                string str3 = str2 + " or (AnneMois = '" + periodeSet[4].ID.Substring(0, 4) + periodeSet[4].ID.Substring(5, 2) + "')";
-                filter = str3 + " or (AnneMois = '" + periodeSet[5].ID.Substring(0, 4) + periodeSet[5].ID.Substring(5, 2) + "'))";
+                filter = filter + " and ((AnneMois = '" + periodeSet[3].ID.Substring(0, 4) + periodeSet[3].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[4].ID.Substring(0, 4) + periodeSet[4].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[5].ID.Substring(0, 4) + periodeSet[5].ID.Substring(5, 2) + "'))";
             }
             else if (mois == "Trim3")
             {
                 filter = "UniteId = " + uniteId;
-                string str2 = filter + " and ((AnneMois = '" + periodeSet[6].ID.Substring(0, 4) + periodeSet[6].ID.Substring(5, 2) + "')";
-                string str3 = str2 + " or (AnneMois = '" + periodeSet[7].ID.Substring(0, 4) + periodeSet[7].ID.Substring(5, 2) + "')";
-                filter = str3 + " or (AnneMois = '" + periodeSet[8].ID.Substring(0, 4) + periodeSet[8].ID.Substring(5, 2) + "'))";
+                filter = filter + " and ((AnneMois = '" + periodeSet[6].ID.Substring(0, 4) + periodeSet[6].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[7].ID.Substring(0, 4) + periodeSet[7].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[8].ID.Substring(0, 4) + periodeSet[8].ID.Substring(5, 2) + "'))";
             }
             else if (mois == "Trim4")
             {
                 filter = "UniteId = " + uniteId;
-                string str2 = filter + " and ((AnneMois = '" + periodeSet[9].ID.Substring(0, 4) + periodeSet[9].ID.Substring(5, 2) + "'";
-                string str3 = str2 + " or AnneMois = '" + periodeSet[10].ID.Substring(0, 4) + periodeSet[10].ID.Substring(5, 2) + "'";
-                filter = str3 + " or AnneMois = '" + periodeSet[11].ID.Substring(0, 4) + periodeSet[11].ID.Substring(5, 2) + "'))";
+                filter = filter + " and ((AnneMois = '" + periodeSet[9].ID.Substring(0, 4) + periodeSet[9].ID.Substring(5, 2) + "'";
+                filter = filter + " or AnneMois = '" + periodeSet[10].ID.Substring(0, 4) + periodeSet[10].ID.Substring(5, 2) + "'";
+                filter = filter + " or AnneMois = '" + periodeSet[11].ID.Substring(0, 4) + periodeSet[11].ID.Substring(5, 2) + "'))";
             }
             else if (mois == "Sem1")
             {
                 filter = "UniteId = " + uniteId;
-                string str2 = filter + " and ((AnneMois = '" + periodeSet[0].ID.Substring(0, 4) + periodeSet[0].ID.Substring(5, 2) + "')";
-                string str3 = str2 + " or (AnneMois = '" + periodeSet[1].ID.Substring(0, 4) + periodeSet[1].ID.Substring(5, 2) + "')";
-                string str4 = str3 + " or (AnneMois = '" + periodeSet[2].ID.Substring(0, 4) + periodeSet[2].ID.Substring(5, 2) + "')";
-                string str5 = str4 + " or (AnneMois = '" + periodeSet[3].ID.Substring(0, 4) + periodeSet[3].ID.Substring(5, 2) + "')";
-                string str6 = str5 + " or (AnneMois = '" + periodeSet[4].ID.Substring(0, 4) + periodeSet[4].ID.Substring(5, 2) + "')";
-                filter = str6 + " or (AnneMois = '" + periodeSet[5].ID.Substring(0, 4) + periodeSet[5].ID.Substring(5, 2) + "'))";
+                filter = filter + " and ((AnneMois = '" + periodeSet[0].ID.Substring(0, 4) + periodeSet[0].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[1].ID.Substring(0, 4) + periodeSet[1].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[2].ID.Substring(0, 4) + periodeSet[2].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[3].ID.Substring(0, 4) + periodeSet[3].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[4].ID.Substring(0, 4) + periodeSet[4].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[5].ID.Substring(0, 4) + periodeSet[5].ID.Substring(5, 2) + "'))";
             }
             else if (mois == "Sem2")
             {
                 filter = "UniteId = " + uniteId;
-                string str2 = filter + " and ((AnneMois = '" + periodeSet[6].ID.Substring(0, 4) + periodeSet[6].ID.Substring(5, 2) + "')";
-                string str3 = str2 + " or (AnneMois = '" + periodeSet[7].ID.Substring(0, 4) + periodeSet[7].ID.Substring(5, 2) + "')";
-                string str4 = str3 + " or (AnneMois = '" + periodeSet[8].ID.Substring(0, 4) + periodeSet[8].ID.Substring(5, 2) + "')";
-                string str5 = str4 + " or (AnneMois = '" + periodeSet[9].ID.Substring(0, 4) + periodeSet[9].ID.Substring(5, 2) + "')";
-                string str6 = str5 + " or (AnneMois = '" + periodeSet[10].ID.Substring(0, 4) + periodeSet[10].ID.Substring(5, 2) + "')";
-                filter = str6 + " or (AnneMois = '" + periodeSet[11].ID.Substring(0, 4) + periodeSet[11].ID.Substring(5, 2) + "'))";
+                filter = filter + " and ((AnneMois = '" + periodeSet[6].ID.Substring(0, 4) + periodeSet[6].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[7].ID.Substring(0, 4) + periodeSet[7].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[8].ID.Substring(0, 4) + periodeSet[8].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[9].ID.Substring(0, 4) + periodeSet[9].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[10].ID.Substring(0, 4) + periodeSet[10].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[11].ID.Substring(0, 4) + periodeSet[11].ID.Substring(5, 2) + "'))";
             }
             else if (mois == "Annuel")
             {
                 filter = "UniteId = " + uniteId;
-                string str2 = filter + " and ((AnneMois = '" + periodeSet[0].ID.Substring(0, 4) + periodeSet[0].ID.Substring(5, 2) + "')";
-                string str3 = str2 + " or (AnneMois = '" + periodeSet[1].ID.Substring(0, 4) + periodeSet[1].ID.Substring(5, 2) + "')";
-                string str4 = str3 + " or (AnneMois = '" + periodeSet[2].ID.Substring(0, 4) + periodeSet[2].ID.Substring(5, 2) + "')";
-                string str5 = str4 + " or (AnneMois = '" + periodeSet[3].ID.Substring(0, 4) + periodeSet[3].ID.Substring(5, 2) + "')";
-                string str6 = str5 + " or (AnneMois = '" + periodeSet[4].ID.Substring(0, 4) + periodeSet[4].ID.Substring(5, 2) + "')";
-                string str7 = str6 + " or (AnneMois = '" + periodeSet[5].ID.Substring(0, 4) + periodeSet[5].ID.Substring(5, 2) + "')";
-                string str8 = str7 + " or (AnneMois = '" + periodeSet[6].ID.Substring(0, 4) + periodeSet[6].ID.Substring(5, 2) + "')";
-                string str9 = str8 + " or (AnneMois = '" + periodeSet[7].ID.Substring(0, 4) + periodeSet[7].ID.Substring(5, 2) + "')";
-                string str10 = str9 + " or (AnneMois = '" + periodeSet[8].ID.Substring(0, 4) + periodeSet[8].ID.Substring(5, 2) + "')";
-                string str11 = str10 + " or (AnneMois = '" + periodeSet[9].ID.Substring(0, 4) + periodeSet[9].ID.Substring(5, 2) + "')";
-                string str12 = str11 + " or (AnneMois = '" + periodeSet[10].ID.Substring(0, 4) + periodeSet[10].ID.Substring(5, 2) + "')";
-                filter = str12 + " or (AnneMois = '" + periodeSet[11].ID.Substring(0, 4) + periodeSet[11].ID.Substring(5, 2) + "'))";
+                filter = filter + " and ((AnneMois = '" + periodeSet[0].ID.Substring(0, 4) + periodeSet[0].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[1].ID.Substring(0, 4) + periodeSet[1].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[2].ID.Substring(0, 4) + periodeSet[2].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[3].ID.Substring(0, 4) + periodeSet[3].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[4].ID.Substring(0, 4) + periodeSet[4].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[5].ID.Substring(0, 4) + periodeSet[5].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[6].ID.Substring(0, 4) + periodeSet[6].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[7].ID.Substring(0, 4) + periodeSet[7].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[8].ID.Substring(0, 4) + periodeSet[8].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[9].ID.Substring(0, 4) + periodeSet[9].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[10].ID.Substring(0, 4) + periodeSet[10].ID.Substring(5, 2) + "')";
+                filter = filter + " or (AnneMois = '" + periodeSet[11].ID.Substring(0, 4) + periodeSet[11].ID.Substring(5, 2) + "'))";
             }
             // One running total per rubric Id, all starting at zero. Duplicate Ids from Rubriques
             // are swallowed by the empty catch, so each key appears once.
@@ -505,21 +500,21 @@ namespace torrizo.PBiz
             // ElementsCNAS rows for this unit and choix, sorted by Code. Each one produces one
             // output line.
             cmdQry = string.Concat(objArray);
-            DataTable data4 = new DataTable();
-            int num1 = 0;
-            if (GetDataTable(cmdQry, ref data4) && data4.Rows.Count > 0)
+            DataTable dtElements = new DataTable();
+            int numberRows = 0;
+            if (GetDataTable(cmdQry, ref dtElements) && dtElements.Rows.Count > 0)
             {
-                foreach (DataRow row1 in data4.Rows)
+                foreach (DataRow row1 in dtElements.Rows)
                 {
-                    ++num1;
+                    ++numberRows;
                     Code = row1["Code"].ToString();
                     ElemName = row1["Name"].ToString();
                     Formule1 = row1["Formule1"].ToString();
                     Taux = (Decimal)row1["Taux"];
-                    int num2 = (int)row1["Nature"];
+                    int nature = (int)row1["Nature"];
                     // Absence, leave and extra variables are set to zero and V holds the row rate
                     // before the formula runs. The amount is rounded to two decimals.
-                    if (num2 == 1)
+                    if (nature == 1)
                     {
                         calculator.pvh.Parameters["AB"].Value = 0;
                         calculator.pvh.Parameters["CP"].Value = 0;
@@ -552,7 +547,7 @@ namespace torrizo.PBiz
                     row2["Montant"] = Montant;
                     // Entries, exits and headcount go only on the first line. Later lines leave
                     // them null so the total is not repeated.
-                    if (num1 == 1)
+                    if (numberRows == 1)
                     {
                         row2["Entre"] = 0;
                         row2["Sortie"] = 0;

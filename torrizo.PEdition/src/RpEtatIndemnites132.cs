@@ -443,10 +443,10 @@ namespace torrizo.PEdition
                     //SF-------------------------------------------------------
                     switch (situation)
                     {
-                        case 0: jpRow.SF = "C"; break;
-                        case 1: jpRow.SF = "M"; break;
-                        case 2: jpRow.SF = "V"; break;
-                        case 3: jpRow.SF = "D"; break;
+                        case (int)EnumSitFamille.Celibataire: jpRow.SF = "C"; break;
+                        case (int)EnumSitFamille.Marie: jpRow.SF = "M"; break;
+                        case (int)EnumSitFamille.Veuf: jpRow.SF = "V"; break;
+                        case (int)EnumSitFamille.Divorce: jpRow.SF = "D"; break;
                     }
                     if (enfant > 0) 
                     {
@@ -464,7 +464,7 @@ namespace torrizo.PEdition
                     jpRow.JourTravail = jt.ToString();
                     // typesb 0 labels BM as hours and every other value labels it as days. Only
                     // typesb 3 also shows category/section from the grid.
-                    if (typesb == 0)
+                    if (typesb == (int)EnumTypeSb.HeurPM)
                     {
                         jpRow.lblJT = "Heures de travail:";
                     }
@@ -474,7 +474,7 @@ namespace torrizo.PEdition
                     }
 
                     grille.GetDataById(grilleId);
-                    if (typesb == 3)
+                    if (typesb == (int)EnumTypeSb.Grille)
                     {
                         jpRow.CS = grille.objData.Categorie + "/" + grille.objData.Section;
                     }else{

@@ -1388,10 +1388,10 @@ namespace torrizo.PEdition
                     // just "/n".
                     switch (SituationFamille)
                     {
-                        case 0: objJpRow.SF = "C"; break;
-                        case 1: objJpRow.SF = "M"; break;
-                        case 2: objJpRow.SF = "V"; break;
-                        case 3: objJpRow.SF = "D"; break;
+                        case (int)EnumSitFamille.Celibataire: objJpRow.SF = "C"; break;
+                        case (int)EnumSitFamille.Marie: objJpRow.SF = "M"; break;
+                        case (int)EnumSitFamille.Veuf: objJpRow.SF = "V"; break;
+                        case (int)EnumSitFamille.Divorce: objJpRow.SF = "D"; break;
                     }
 
                     // Example: status 1 with 2 children gives "M/2". With no children only the
@@ -1408,7 +1408,7 @@ namespace torrizo.PEdition
                     // TypeSB 0 counts time in hours. Excused absence EX is turned into hours by
                     // multiplying it by hours per day HPJ. For example, AB = 4 and EX = 2 with HPJ
                     // = 8 gives 20.00H. Other types add AB and EX as days.
-                    if (TypeSB == 0)
+                    if (TypeSB == (int)EnumTypeSb.HeurPM)
                     {
                         objJpRow.JourTravail = bm.ToString("#,##0.00") + "H";
                         decimal decAbsence = Convert.ToDecimal(dw["AB"]) + (Convert.ToDecimal(dw["EX"]) * hpj);
@@ -1424,7 +1424,7 @@ namespace torrizo.PEdition
                     objGrille.GetDataById(rubId);
                     // Category and section come from the grid only when TypeSB is 3. The grid is
                     // still looked up for every employee.
-                    if (TypeSB == 3)
+                    if (TypeSB == (int)EnumTypeSb.Grille)
                     {
                         objJpRow.CS = objGrille.objData.Categorie + "/" + objGrille.objData.Section;
                     }

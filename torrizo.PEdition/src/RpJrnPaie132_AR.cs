@@ -340,16 +340,16 @@ namespace torrizo.PEdition
                     #region SF
                     switch (sf)
                     {
-                        case 0:
+                        case (int)EnumSitFamille.Celibataire:
                             objRow.SF = "C";
                             break;
-                        case 1:
+                        case (int)EnumSitFamille.Marie:
                             objRow.SF = "M";
                             break;
-                        case 2:
+                        case (int)EnumSitFamille.Veuf:
                             objRow.SF = "V";
                             break;
-                        case 3:
+                        case (int)EnumSitFamille.Divorce:
                             objRow.SF = "D";
                             break;
                     }
@@ -367,7 +367,7 @@ namespace torrizo.PEdition
                     objRow.Nom = dr["ArName"].ToString().Trim(delim.ToCharArray()) + " " + dr["ArPrenom"].ToString().Trim(delim.ToCharArray());
                     objRow.lblJT = resourceManager.GetString("DureeDeTravail", cultureInfo);
                     objRow.lblABS = resourceManager.GetString("DureeAbsence", cultureInfo);
-                    if (typeSB == 0)
+                    if (typeSB == (int)EnumTypeSb.HeurPM)
                     {
                         objRow.JourTravail = npm.ToString("#,##0.00") +"س";
                         decimal ab = Convert.ToDecimal(dr["AB"]) + (Convert.ToDecimal(dr["EX"]) * hpj);
@@ -381,7 +381,7 @@ namespace torrizo.PEdition
                     }
                     grDML.GetDataById(gid);
 
-                    if (typeSB == 3)
+                    if (typeSB == (int)EnumTypeSb.Grille)
                     {
                         objRow.CS = grDML.objData.Categorie + "/" + grDML.objData.Section;
                     }
@@ -516,8 +516,8 @@ namespace torrizo.PEdition
             xlftheader = xlftheader - subHeaderWidth;
             if (subHeaderWidth <= 0.6f)
             {
-                lblFnt = new Font("Arial", (float)7, System.Drawing.FontStyle.Bold);
-                txtFnt = new Font("Arial", (float)7, System.Drawing.FontStyle.Regular);
+                lblFnt = new Font("Arial", 7, System.Drawing.FontStyle.Bold);
+                txtFnt = new Font("Arial", 7, System.Drawing.FontStyle.Regular);
 
             }
             else

@@ -40,7 +40,7 @@ namespace torrizo.PEdition {
                 GHFonction.Visible = false;
             }
             string sqlStr = string.Empty;
-            List<TypeObject> tobj = UnboundObjectDML.GetMoisSet(false, cultureInfo);
+            List<TypeObject> moisSet = UnboundObjectDML.GetMoisSet(false, cultureInfo);
 
             // Every case selects the same columns and differs only in its filter, its sort key and
             // which grouping header stays visible. The visible header's sort key must come right
@@ -330,19 +330,19 @@ namespace torrizo.PEdition {
                             // Values outside 0 to 3 leave SF null; the child count is then
                             // appended to an empty prefix, e.g. "/2".
                             switch (SituationFamille) {
-                                case 0:
+                                case (int)EnumSitFamille.Celibataire:
                                     jpr.SF = "ع";
                                     break;
 
-                                case 1:
+                                case (int)EnumSitFamille.Marie:
                                     jpr.SF = "م";
                                     break;
 
-                                case 2:
+                                case (int)EnumSitFamille.Veuf:
                                     jpr.SF = "ط";
                                     break;
 
-                                case 3:
+                                case (int)EnumSitFamille.Divorce:
                                     jpr.SF = "ا";
                                     break;
                             }
@@ -363,7 +363,7 @@ namespace torrizo.PEdition {
                             // AB plus EX converted by hours per day: AB 4, EX 2, HPJ 8 gives 4 + 2
                             // * 8 = 20.00. Other types show AB + EX unconverted, with the day
                             // suffix.
-                            if (TypeSB == 0) {
+                            if (TypeSB == (int)EnumTypeSb.HeurPM) {
                                 jpr.JourTravail = Npm.ToString("#,##0.00") + "س";
                                 decimal jr = Convert.ToDecimal(dr["AB"]) + Convert.ToDecimal(dr["EX"]) * hpj;
                                 jpr.JourAbsence = jr.ToString("#,##0.00") + "س";
@@ -375,7 +375,7 @@ namespace torrizo.PEdition {
                             grilleTypeSb.GetDataById(grille);
                             // Category/section is shown only for TypeSB 3; the grid is still
                             // fetched for every first item.
-                            if (TypeSB == 3) {
+                            if (TypeSB == (int)EnumTypeSb.Grille) {
                                 jpr.CS = grilleTypeSb.objData.Categorie + "/" + grilleTypeSb.objData.Section;
                             } else {
                                 jpr.CS = "";
@@ -445,7 +445,7 @@ namespace torrizo.PEdition {
                         objDt.Rows.Add(new object[] {
                             row.UniteId,
                             row.Mois,
-                            tobj[Convert.ToInt32(row.Mois) - 1].Name,
+                            moisSet[Convert.ToInt32(row.Mois) - 1].Name,
                             row.Matr,
                             row.Nom,
                             row.SF,

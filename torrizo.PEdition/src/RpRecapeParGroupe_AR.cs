@@ -585,8 +585,8 @@ namespace torrizo.PEdition
             {
                 #region transformer la valeur selon la column Sens
                 DataTable ldt = new DataTable();
-                torrizo.PBiz.GlobalDml ldo = new torrizo.PBiz.GlobalDml();
-                ldo.GetDataTable(strQuery, ref ldt);
+                torrizo.PBiz.GlobalDml objGlobalDml = new torrizo.PBiz.GlobalDml();
+                objGlobalDml.GetDataTable(strQuery, ref ldt);
                 DataTable dt = new DataTable();
                 // UniteId and GroupeSociale are typed Int32 because the group header handlers cast
                 // Fields values straight to Int32.
@@ -677,17 +677,17 @@ namespace torrizo.PEdition
         /// </summary>
         private void detail_BeforePrint(object sender, EventArgs e)
         {
-            float HautBouteuge = 0;
+            float maxHeight = 0;
             for (int i = 0; i < detail.Controls.Count; i++)
             {
-                if (detail.Controls[i].Height > HautBouteuge)
+                if (detail.Controls[i].Height > maxHeight)
                 {
-                    HautBouteuge = detail.Controls[i].Height;
+                    maxHeight = detail.Controls[i].Height;
                 }
             }
             for (int i = 0; i < detail.Controls.Count; i++)
             {
-                detail.Controls[i].Height = HautBouteuge;
+                detail.Controls[i].Height = maxHeight;
             }
 
 

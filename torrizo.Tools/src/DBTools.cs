@@ -203,8 +203,7 @@ namespace torrizo.Tools
             {
                 foreach (string d in System.IO.Directory.GetDirectories(sDir))
                 {
-                    string patten = fileName;
-                    string[] files = System.IO.Directory.GetFiles(d, patten);
+                    string[] files = System.IO.Directory.GetFiles(d, fileName);
                     foreach (string file in files)
                     {
                         SystemDossierName = file;
@@ -274,15 +273,15 @@ namespace torrizo.Tools
         {
             switch (LangId)
             {
-                case 1:
+                case (int)LanguageTypes.Frensh:
                     currentLang = LanguageTypes.Frensh;
                     break;
 
-                case 2:
+                case (int)LanguageTypes.English:
                     currentLang = LanguageTypes.English;
                     break;
 
-                case 3:
+                case (int)LanguageTypes.Arabic:
                     currentLang = LanguageTypes.Arabic;
                     break;
                 default:

@@ -948,12 +948,12 @@ namespace torrizo.UI
                             // mapping as the Sens drop-down (0 Credit, 1 Debit). Fictive rows feed
                             // produits (credit) and charges (debit) instead of the debit and
                             // credit totals.
-                            if (sens == 0)
+                            if (sens == (int)EnumSens.Credit)
                                 credit = credit + amount;
                             else
                                 debit = debit + amount;
                         }
-                        else if (sens == 0)
+                        else if (sens == (int)EnumSens.Credit)
                         {
                             decProdCredit += amount;
                         }
@@ -1887,20 +1887,20 @@ namespace torrizo.UI
             // Bien. TypeTier is unboxed, so it must be a non-null Int32.
             foreach (DataRow row in objDt.Rows)
             {
-                if ((int)row["TypeTier"] == 0 || row["TierId"].ToString() == "#")
+                if ((int)row["TypeTier"] == (int)TypeTier.Tous || row["TierId"].ToString() == "#")
                 {
                     row["TierType"] = "";
                     row["TierId"] = "";
                 }
-                else if ((int)row["TypeTier"] == 1 && row["TierId"].ToString() != "#")
+                else if ((int)row["TypeTier"] == (int)TypeTier.Client && row["TierId"].ToString() != "#")
                 {
                     row["TierType"] = DrarezaString.Client;
                 }
-                else if ((int)row["TypeTier"] == 2 && row["TierId"].ToString() != "#")
+                else if ((int)row["TypeTier"] == (int)TypeTier.Fournisseur && row["TierId"].ToString() != "#")
                 {
                     row["TierType"] = DrarezaString.Fournisseur;
                 }
-                else if ((int)row["TypeTier"] == 3 && row["TierId"].ToString() != "#")
+                else if ((int)row["TypeTier"] == (int)TypeTier.Bien && row["TierId"].ToString() != "#")
                 {
                     row["TierType"] = DrarezaString.Bien;
                 }
@@ -2122,17 +2122,17 @@ namespace torrizo.UI
                         break;
 
                     case 1:
-                        if (objPiece.JrnType == 1)
+                        if (objPiece.JrnType == (int)TypeJrn.Achats)
                         {
                             currentType = 1;
                             SetDataFilter(currentType);
                         }
-                        else if (objPiece.JrnType == 6)
+                        else if (objPiece.JrnType == (int)TypeJrn.Ventes)
                         {
                             currentType = 2;
                             SetDataFilter(currentType);
                         }
-                        else if ((objPiece.JrnType == 2) || (objPiece.JrnType == 3) || (objPiece.JrnType == 0))
+                        else if ((objPiece.JrnType == (int)TypeJrn.Banques) || (objPiece.JrnType == (int)TypeJrn.Caisses) || (objPiece.JrnType == (int)TypeJrn.A_Nouveaux))
                         {
                             currentType = 3;
                             SetDataFilter(currentType);

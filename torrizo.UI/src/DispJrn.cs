@@ -179,15 +179,15 @@ namespace torrizo.UI
         {
             if (objDataGrid.dt != null)
             {
-                ((BindingSource)objBindingSource).DataSource = objDataGrid.dt;
-                ((BindingNavigator)bindingNavigator).BindingSource = objBindingSource;
+                objBindingSource.DataSource = objDataGrid.dt;
+                bindingNavigator.BindingSource = objBindingSource;
                 objDataGrid.bindingSource = objBindingSource;
-                ((DataGridView)objDataGrid).DataSource = objDataGrid.bindingSource;
+                objDataGrid.DataSource = objDataGrid.bindingSource;
                             
-                ((DataGridView)objDataGrid).EditMode = DataGridViewEditMode.EditOnEnter;
-                ((DataGridView)objDataGrid).AllowUserToOrderColumns = false;
-                ((DataGridView)objDataGrid).SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-                ((DataGridView)objDataGrid).MultiSelect = false;
+                objDataGrid.EditMode = DataGridViewEditMode.EditOnEnter;
+                objDataGrid.AllowUserToOrderColumns = false;
+                objDataGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+                objDataGrid.MultiSelect = false;
                 ((DataGridView)objDataGrid).Columns["ID"].HeaderText = DrarezaString.Code;
                 DataGridViewColumn dgvID = ((DataGridView)objDataGrid).Columns["ID"];
                 dgvID.ReadOnly = true;
@@ -408,7 +408,7 @@ namespace torrizo.UI
         {
             try
             {
-                ((DataGridView)objDataGrid).Sort(((DataGridView)objDataGrid).Columns[colIndex], ListSortDirection.Ascending);
+                objDataGrid.Sort(((DataGridView)objDataGrid).Columns[colIndex], ListSortDirection.Ascending);
             }
             catch { }
         }
@@ -436,12 +436,12 @@ namespace torrizo.UI
             // The match is counted in display order and then used as a BindingSource
             // position. An empty search text matches the first row, because StartsWith("") is true.
             int selectedIndex = this.objBindingSource.Position;
-            if (SearchTypeIndex == 0) // this if search by ID
+            if (SearchTypeIndex == (int)searchOnIndex.idIndex) // this if search by ID
             {
                 foreach (DataRowView dr in this.objBindingSource)
                 {
-                    string name = dr.Row.ItemArray[idIndex].ToString();
-                    IsFound = name.StartsWith(searchInfo, StringComparison.CurrentCultureIgnoreCase);
+                    string id = dr.Row.ItemArray[idIndex].ToString();
+                    IsFound = id.StartsWith(searchInfo, StringComparison.CurrentCultureIgnoreCase);
                     if (IsFound == true)
                     {
                         index = rowIndex;
@@ -494,8 +494,8 @@ namespace torrizo.UI
                 {
                     foreach (DataGridViewRow dr in objDataGrid.Rows)
                     {
-                        string name = dr.Cells[idIndex].Value.ToString();
-                        IsFound = name.StartsWith(searchInfo, StringComparison.CurrentCultureIgnoreCase);
+                        string id = dr.Cells[idIndex].Value.ToString();
+                        IsFound = id.StartsWith(searchInfo, StringComparison.CurrentCultureIgnoreCase);
                         if (IsFound == true)
                         {
                             index = RowIndex;
@@ -565,7 +565,7 @@ namespace torrizo.UI
                 {
                     FrmEditJrn objEdit = new FrmEditJrn();
                     DBTools.SetRighToLeft(objEdit);
-                    objEdit.ID = ((DataGridView)objDataGrid).CurrentRow.Cells["ID"].Value.ToString();
+                    objEdit.ID = objDataGrid.CurrentRow.Cells["ID"].Value.ToString();
                     objEdit.EditType = TypeOfEdit.Modification;
                     objEdit.ParentUC = this;
                     objEdit.ShowDialog(this);

@@ -203,9 +203,9 @@ namespace torrizo.UI
             {
                 // Sens 0 maps to Credit and Sens 1 maps to Debit. Any other Sens value leaves both
                 // sides at zero even when Montant is nonzero.
-                if (objDataDml.objData.Sens == 0)
+                if (objDataDml.objData.Sens == (int)EnumSens.Credit)
                     objDataDml.objData.Credit = objDataDml.objData.Montant;
-                else if (objDataDml.objData.Sens == 1)
+                else if (objDataDml.objData.Sens == (int)EnumSens.Debit)
                     objDataDml.objData.Debit = objDataDml.objData.Montant;
             }
             if (Valid)
@@ -374,12 +374,12 @@ namespace torrizo.UI
                 // previous value and Montant becomes 0. If both are nonzero, Debit wins.
                 if (objDataDml.objData.Debit != 0)
                 {
-                    objDataDml.objData.Sens = 1;
+                    objDataDml.objData.Sens = (int)EnumSens.Debit;
                     objDataDml.objData.Montant = objDataDml.objData.Debit;
                 }
                 else if (objDataDml.objData.Credit != 0)
                 {
-                    objDataDml.objData.Sens = 0;
+                    objDataDml.objData.Sens = (int)EnumSens.Credit;
                     objDataDml.objData.Montant = objDataDml.objData.Credit;
                 }
                 else
@@ -654,7 +654,7 @@ namespace torrizo.UI
             // left unchanged.
             switch (objDataDml.objData.TypeTier)
             {
-                case 1:
+                case (int)TypeTier.Client:
                     TierLbl.Text = DrarezaString.TierClient;
                     if (CultureInfo.CurrentUICulture.Name == FRENCH)
                     {
@@ -665,7 +665,7 @@ namespace torrizo.UI
                         selCommand = "SELECT ID,ArName From Clients WHERE ID <> '#' ORDER BY ID";
                     }
                     break;
-                case 2:
+                case (int)TypeTier.Fournisseur:
                     TierLbl.Text = DrarezaString.TierFrn;
                     if (CultureInfo.CurrentUICulture.Name == FRENCH)
                     {
@@ -847,7 +847,7 @@ namespace torrizo.UI
             // and the calls that follow throw.
             switch (objDataDml.objData.TypeTier)
             {
-                case 1:
+                case (int)TypeTier.Client:
                     if (CultureInfo.CurrentUICulture.Name == FRENCH)
                     {
                         selCommand = "SELECT ID,Name From Clients WHERE ID <> '#' ORDER BY ID";
@@ -858,7 +858,7 @@ namespace torrizo.UI
                     }
                     Search = new FrmSearch(EnumObjectToDisp.Clients, selCommand);
                     break;
-                case 2:
+                case (int)TypeTier.Fournisseur:
                      if (CultureInfo.CurrentUICulture.Name == FRENCH)
                     {
                         selCommand = "SELECT ID,Name From Frns WHERE ID <> '#' ORDER BY ID";

@@ -607,7 +607,7 @@ namespace torrizo.UI
 
                 // Sens 0 means credit: the amount moves to Credit and Debit is zeroed. Any other
                 // Sens is a debit. Exactly one side ever carries Montant.
-                if (row.Sens == 0)
+                if (row.Sens == (int)EnumSens.Credit)
                 {
 
                     row.Credit = row.Montant;
@@ -743,13 +743,13 @@ namespace torrizo.UI
                     else
                         ecriture.SectionId = _piece.SectionId.Trim(); 
 
-                    ecriture.Type = 0;
+                    ecriture.Type = (int)TypeEcritureStand.Standard;
                     ecriture.ParentId = 0;
                     ecriture.CptParentId = 0;
 
                     // JrnType 0 marks the lines as opening entries. ExerciceOuverture is the gap
                     // between the folder's fiscal year and the piece's year.
-                    if (_piece.JrnType == 0)
+                    if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
                     {
                         ecriture.IsOuverture = true;
                         ecriture.ExerciceOuverture = TorrizoTools.objDossierDML.objData.Exercice - _piece.Date.Year;

@@ -199,17 +199,17 @@ namespace torrizo.UI
 
             objEcriture.JrnId = _piece.JrnId;
             objEcriture.Date = _piece.Date;
-            objEcriture.Type = 0;
+            objEcriture.Type = (int)TypeEcritureStand.Standard;
             // ParentId is read from the grid above and then reset to 0 here, so the grid value
             // never reaches the editor.
             objEcriture.ParentId = 0;
 
-            if (_piece.JrnType == 0)
+            if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
             {
                 objEcriture.IsOuverture = true;
                 // ExerciceOuverture is the gap in years between the file's fiscal year and the
                 // voucher date. Example: Exercice 2024 with a date in 2023 gives 1.
-                objEcriture.ExerciceOuverture = ((int)TorrizoTools.objDossierDML.objData.Exercice) - _piece.Date.Year;
+                objEcriture.ExerciceOuverture = TorrizoTools.objDossierDML.objData.Exercice - _piece.Date.Year;
             }
             else
             {
@@ -270,15 +270,15 @@ namespace torrizo.UI
             rowEcriture.Mois = _piece.Mois;
             rowEcriture.Jour = _piece.Jour;
             rowEcriture.JrnId = _piece.JrnId;
-            rowEcriture.Type = 0;
+            rowEcriture.Type = (int)TypeEcritureStand.Standard;
             rowEcriture.ParentId = 0;
 
             // A journal of type 0 is treated as an opening journal. Every line written for it is
             // flagged IsOuverture, with the year gap computed as in PieceFillObjEcriture.
-            if (_piece.JrnType == 0)
+            if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
             {
                 rowEcriture.IsOuverture = true;
-                rowEcriture.ExerciceOuverture = ((int)TorrizoTools.objDossierDML.objData.Exercice) - _piece.Date.Year;
+                rowEcriture.ExerciceOuverture = TorrizoTools.objDossierDML.objData.Exercice - _piece.Date.Year;
             }
             else
             {
@@ -327,10 +327,9 @@ namespace torrizo.UI
             rowEcriture.Sens = objEcriture.Sens;
             rowEcriture.Montant = objEcriture.Montant;
 
-            // Here the direction is tested against the literal 0, while PieceFillObjEcriture and
-            // GetSolde test against Sens.Crediteur. Both tests put Montant on the credit side for
-            // the same rows only while Crediteur equals 0.
-            if (rowEcriture.Sens == 0)
+            // Same direction test as PieceFillObjEcriture and GetSolde: a credit line puts Montant
+            // on the credit side.
+            if (rowEcriture.Sens == (int)EnumSens.Credit)
             {
                 rowEcriture.Debit = 0; rowEcriture.Credit = objEcriture.Montant;
             }
@@ -394,14 +393,14 @@ namespace torrizo.UI
                     rowUpdate.Exercice = _piece.Exercice;
                     rowUpdate.Mois = _piece.Mois;
                     rowUpdate.Jour = _piece.Jour;
-                    rowUpdate.Type = 0;
+                    rowUpdate.Type = (int)TypeEcritureStand.Standard;
                     rowUpdate.ParentId = 0;
                     rowUpdate.CptParentId = 0;
 
-                    if (_piece.JrnType == 0)
+                    if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
                     {
                         rowUpdate.IsOuverture = true;
-                        rowUpdate.ExerciceOuverture = ((int)TorrizoTools.objDossierDML.objData.Exercice) -
+                        rowUpdate.ExerciceOuverture = TorrizoTools.objDossierDML.objData.Exercice -
                                                         _piece.Date.Year;
                     }
                     else
@@ -504,7 +503,7 @@ namespace torrizo.UI
         /// </summary>
         private decimal GetSolde()
         {
-            decimal sum1 = 0, sum2 = 0;
+            decimal totalDebit = 0, totalCredit = 0;
 
             foreach (EcrituresRow item in _dtEcrt)
             {
@@ -512,15 +511,15 @@ namespace torrizo.UI
                     continue;
                 if (item.Sens == (int)EnumSens.Credit)
                 {
-                    sum2 = sum2 + item.Montant;
+                    totalCredit = totalCredit + item.Montant;
                 }
                 else
                 {
-                    sum1 = sum1 + item.Montant;
+                    totalDebit = totalDebit + item.Montant;
                 }
             }
 
-            return (sum1 - sum2);
+            return (totalDebit - totalCredit);
         }
 
         #region Ajouter & Modifier
@@ -532,7 +531,7 @@ namespace torrizo.UI
                 Ecriture objEcriture = new Ecriture();
                 objEcriture.OrderId = 0;
                 objEcriture.Id = 0;
-                objEcriture.Type = 0;
+                objEcriture.Type = (int)TypeEcritureStand.Standard;
                 objEcriture.Echeance = 0;
                 objEcriture.ParentId = 0;
                 objEcriture.OptionsSaisie = 0;

@@ -232,7 +232,7 @@ namespace torrizo.UI
         }
         private void PopulateJrn()
         {
-            DataTable dsJrns = new DataTable();
+            DataTable dtJrns = new DataTable();
             string strSelect = string.Empty;
             try
             {
@@ -244,15 +244,15 @@ namespace torrizo.UI
                     strSelect = "SELECT ID,ArName as Name From Jrns ORDER BY ID";
 
                 JrnDML objDataDml = new JrnDML();
-                objDataDml.GetDataTable(strSelect, ref dsJrns);               
+                objDataDml.GetDataTable(strSelect, ref dtJrns);               
 
                 // The column name is bracketed so the sort expression still works if it contains
                 // spaces or reserved words.
-                dsJrns.DefaultView.Sort = "[" + dsJrns.Columns[0].ColumnName + "] asc";
-                dsJrns.PrimaryKey = new DataColumn[] { dsJrns.Columns["ID"] };
+                dtJrns.DefaultView.Sort = "[" + dtJrns.Columns[0].ColumnName + "] asc";
+                dtJrns.PrimaryKey = new DataColumn[] { dtJrns.Columns["ID"] };
 
                 CmbPieceJrn.ValueMember = "ID";
-                CmbPieceJrn.DataSource = dsJrns;
+                CmbPieceJrn.DataSource = dtJrns;
                 CmbPieceJrn.MaxLength = 2;
                 CmbPieceJrn.LimitToList = true;
                 CmbPieceJrn.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
@@ -266,7 +266,7 @@ namespace torrizo.UI
 
         private void PopulatePiece()
         {
-            DataTable objDs = new DataTable();
+            DataTable objDt = new DataTable();
             string strSelect = string.Empty;
             try
             {
@@ -280,13 +280,13 @@ namespace torrizo.UI
                 else
                     strSelect = "SELECT  Distinct PieceId as ID,ArPieceName as Nom From Ecritures where Type = 0 and JrnId = '" + jrnId + "' and IsValid = false  ORDER BY PieceId";
 
-                dml.GetDataTable(strSelect, ref objDs);                
+                dml.GetDataTable(strSelect, ref objDt);                
 
-                objDs.DefaultView.Sort = objDs.Columns[0].ColumnName;
-                objDs.PrimaryKey = new DataColumn[] { objDs.Columns["ID"] };
+                objDt.DefaultView.Sort = objDt.Columns[0].ColumnName;
+                objDt.PrimaryKey = new DataColumn[] { objDt.Columns["ID"] };
 
                 CmbPiece.ValueMember = "ID";
-                CmbPiece.DataSource = objDs;
+                CmbPiece.DataSource = objDt;
                 CmbPiece.DisplayLayout.Bands[0].Columns["ID"].Header.Caption = "Piece";
                 CmbPiece.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
                 CmbPiece.AutoSuggestFilterMode = AutoSuggestFilterMode.StartsWith;
@@ -313,7 +313,7 @@ namespace torrizo.UI
 
         private void PopulateSection()
         {
-            DataTable objDs = new DataTable();
+            DataTable objDt = new DataTable();
             string strSelect = string.Empty;
             try
             {
@@ -323,20 +323,20 @@ namespace torrizo.UI
                     strSelect = "SELECT ID,ArName as Name From Sections WHERE ID <> '#' ORDER BY ID";
 
                 SectionDML objDataDml = new SectionDML();
-                objDataDml.GetDataTable(strSelect, ref objDs);
+                objDataDml.GetDataTable(strSelect, ref objDt);
 
                 // A blank first row lets the section combo show no section.
-                DataRow row = objDs.NewRow();
+                DataRow row = objDt.NewRow();
                 row[0] = "";
                 row[1] = "";
 
-                objDs.Rows.InsertAt(row, 0);
+                objDt.Rows.InsertAt(row, 0);
 
-                objDs.DefaultView.Sort = "[" + objDs.Columns[0].ColumnName + "] asc";
-                objDs.PrimaryKey = new DataColumn[] { objDs.Columns["ID"] };
+                objDt.DefaultView.Sort = "[" + objDt.Columns[0].ColumnName + "] asc";
+                objDt.PrimaryKey = new DataColumn[] { objDt.Columns["ID"] };
 
                 CmbSection.ValueMember = "ID";
-                CmbSection.DataSource = objDs;
+                CmbSection.DataSource = objDt;
             }
             catch
             {
@@ -520,8 +520,8 @@ namespace torrizo.UI
             var editorSens = new UltraComboEditor();
             // The stored Sens value is 0 for Credit and 1 for Debit, matching the tests in
             // SetAfterInsert and SetAfterUpdate.
-            editorSens.Items.Add(0, "Credit");
-            editorSens.Items.Add(1, "Debit");
+            editorSens.Items.Add((int)EnumSens.Credit, "Credit");
+            editorSens.Items.Add((int)EnumSens.Debit, "Debit");
             editorSens.ReadOnly = true;
             cmbSens.EditorComponent = editorSens;
         }
@@ -581,21 +581,21 @@ namespace torrizo.UI
             row.Cells["Exercice"].Value = _piece.Exercice;
             row.Cells["Mois"].Value = _piece.Mois;
             row.Cells["Jour"].Value = _piece.Jour;
-            row.Cells["Type"].Value = 0;
+            row.Cells["Type"].Value = (int)TypeEcritureStand.Standard;
 
             if (Solde > 0)  // Creditor
             {
-                row.Cells["Sens"].Value = 0;
+                row.Cells["Sens"].Value = (int)EnumSens.Credit;
             }
             else
             {
-                row.Cells["Sens"].Value = 1;
+                row.Cells["Sens"].Value = (int)EnumSens.Debit;
             }
             row.Cells["Montant"].Value = Math.Abs(Solde);
 
             row.Cells["ParentId"].Value = 0;
 
-            if (_piece.JrnType == 0)
+            if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
             {
                 row.Cells["IsOuverture"].Value = true;
                 // For an opening journal (JrnType 0), ExerciceOuverture holds the gap between the
@@ -654,10 +654,10 @@ namespace torrizo.UI
             // account re-types the line.
             row.Cells["TypeTier"].Value = objDataDml.GetCompteNature(row.Cells["CompteId"].Value.ToString());
             row.Cells["DossierId"].Value = TorrizoTools.objDossierDML.objData.DossierId;
-            row.Cells["Type"].Value = 0;
+            row.Cells["Type"].Value = (int)TypeEcritureStand.Standard;
             row.Cells["ParentId"].Value = 0;
 
-            if (_piece.JrnType == 0)
+            if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
             {
                 row.Cells["IsOuverture"].Value = true;
                 row.Cells["ExerciceOuverture"].Value = (TorrizoTools.objDossierDML.objData.Exercice - _piece.Date.Year);
@@ -682,7 +682,7 @@ namespace torrizo.UI
 
             // Montant and Sens are the values the user edits; Debit and Credit are derived from
             // them each time the row is updated, so exactly one of the two is non-zero.
-            if ((int)row.Cells["Sens"].Value == 1)
+            if ((int)row.Cells["Sens"].Value == (int)EnumSens.Debit)
             {
                 row.Cells["Debit"].Value = row.Cells["Montant"].Value;
                 row.Cells["Credit"].Value = 0;

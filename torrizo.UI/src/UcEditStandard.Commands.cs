@@ -564,7 +564,7 @@ namespace torrizo.UI
                     }
                     // Sens 0 means credit and any other value means debit. The other side is
                     // zeroed, so a line never carries both.
-                    if (row.Sens == 0)
+                    if (row.Sens == (int)EnumSens.Credit)
                     {
                         row.Credit = row.Montant;
                         row.Debit = 0;
@@ -666,13 +666,13 @@ namespace torrizo.UI
                         ecriture.Exercice = _piece.Exercice;
                         ecriture.Mois = _piece.Mois;
                         ecriture.Jour = _piece.Jour;
-                        ecriture.Type = 0;
+                        ecriture.Type = (int)TypeEcritureStand.Standard;
                         ecriture.ParentId = 0;
                         ecriture.CptParentId = 0;
                         // Journal type 0 marks opening entries. Their opening offset is the folder
                         // year minus the piece year; for example, a piece dated one year before
                         // the folder year gives 1.
-                        if (_piece.JrnType == 0)
+                        if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
                         {
                             ecriture.IsOuverture = true;
                             ecriture.ExerciceOuverture = TorrizoTools.objDossierDML.objData.Exercice - _piece.Date.Year;

@@ -45,10 +45,10 @@ namespace torrizo.UI
            
             // Type and ParentId are reset to 0 after the grid copy, so the ParentId read from the
             // row above never reaches the entry.
-            objEcriture.Type = 0;
+            objEcriture.Type = (int)TypeEcritureStand.Standard;
             objEcriture.ParentId = 0;
 
-            if (_piece.JrnType == 0)
+            if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
             {
                 objEcriture.IsOuverture = true;
                 // This is the offset between the dossier's exercice and the voucher year. For
@@ -75,7 +75,7 @@ namespace torrizo.UI
 
             // Sens 0 means credit, and any other value means debit. The amount goes to one side
             // and the other side is zeroed.
-            if (objEcriture.Sens == 0)
+            if (objEcriture.Sens == (int)EnumSens.Credit)
             {
                 objEcriture.Debit = 0;
                 objEcriture.Credit = objEcriture.Montant;
@@ -118,9 +118,9 @@ namespace torrizo.UI
             objRow.Mois = _piece.Mois;
             objRow.Jour = _piece.Jour;
             objRow.JrnId = _piece.JrnId;
-            objRow.Type = 0;
+            objRow.Type = (int)TypeEcritureStand.Standard;
             objRow.ParentId = 0;
-            if (_piece.JrnType == 0)
+            if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
             {
                 objRow.IsOuverture = true;
                 objRow.ExerciceOuverture = TorrizoTools.objDossierDML.objData.Exercice - _piece.Date.Year;
@@ -168,7 +168,7 @@ namespace torrizo.UI
             objRow.Montant = objEcriture.Montant;
             // Debit and Credit are derived from Sens here. PieceRefreshUpdate instead copies them
             // from the entry as given.
-            if (objRow.Sens == 0)
+            if (objRow.Sens == (int)EnumSens.Credit)
             {
                 objRow.Debit = 0;
                 objRow.Credit = objEcriture.Montant;
@@ -225,10 +225,10 @@ namespace torrizo.UI
                         objRow.Exercice = _piece.Exercice;
                         objRow.Mois = _piece.Mois;
                         objRow.Jour = _piece.Jour;                        
-                        objRow.Type = 0;
+                        objRow.Type = (int)TypeEcritureStand.Standard;
                         objRow.ParentId = 0;
                         objRow.CptParentId = 0;
-                        if (_piece.JrnType == 0)
+                        if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
                         {
                             objRow.IsOuverture = true;
                             objRow.ExerciceOuverture = TorrizoTools.objDossierDML.objData.Exercice - _piece.Date.Year;
@@ -328,23 +328,23 @@ namespace torrizo.UI
         /// </summary>
         private decimal GetSolde()
         {
-            decimal dcRow = 0;
-            decimal dcRow1 = 0;
+            decimal totalDebit = 0;
+            decimal totalCredit = 0;
             foreach (DtSet.EcrituresRow dr in _dtEcrt)
             {
                 if (dr.RowState == System.Data.DataRowState.Deleted)
                     continue;
-                if (dr.Sens == 0)
+                if (dr.Sens == (int)EnumSens.Credit)
                 {
-                    dcRow1 += dr.Montant;
+                    totalCredit += dr.Montant;
                 }
                 else
                 {
-                    dcRow += dr.Montant;
+                    totalDebit += dr.Montant;
                 }
 
             }
-            return (dcRow - dcRow1);
+            return (totalDebit - totalCredit);
         }
       
         /// <summary>
@@ -357,7 +357,7 @@ namespace torrizo.UI
                 Ecriture objEcriture = new Ecriture();
                 objEcriture.OrderId = 0;
                 objEcriture.Id = 0;
-                objEcriture.Type = 0;
+                objEcriture.Type = (int)TypeEcritureStand.Standard;
                 objEcriture.Echeance = 0;
                 objEcriture.ParentId = 0;
                 objEcriture.OptionsSaisie = 0;
@@ -376,7 +376,7 @@ namespace torrizo.UI
                 objEcriture.ArDocumentName = _piece.ArDocName;
                 objEcriture.DocumentDate = _piece.Date;
                 objEcriture.CompteId = string.Empty;
-                objEcriture.TypeTier = 0;
+                objEcriture.TypeTier = (int)TypeTier.Tous;
                 // New lines start with the "#" placeholder, which the insert and update callbacks
                 // turn into an empty string.
                 objEcriture.TierId = "#";
@@ -392,14 +392,14 @@ namespace torrizo.UI
                     objEcriture.Credit = Math.Abs(objTotDebit.totals - objTotCredit.totals);
                     objEcriture.Debit = 0;
                     objEcriture.Montant = objEcriture.Credit;
-                    objEcriture.Sens = 0;
+                    objEcriture.Sens = (int)EnumSens.Credit;
                 }
                 else if (objTotCredit.totals > objTotDebit.totals)
                 {
                     objEcriture.Debit = Math.Abs(objTotCredit.totals - objTotDebit.totals);
                     objEcriture.Credit = 0;
                     objEcriture.Montant = objEcriture.Debit;
-                    objEcriture.Sens = 1;
+                    objEcriture.Sens = (int)EnumSens.Debit;
                 }
                 else
                 {
@@ -408,7 +408,7 @@ namespace torrizo.UI
                     objEcriture.Credit = 0;
                     objEcriture.Debit = 0;
                     objEcriture.Montant = 0;
-                    objEcriture.Sens = 1;
+                    objEcriture.Sens = (int)EnumSens.Debit;
                 }
 
                 // Clears any earlier grid error before the editor opens.

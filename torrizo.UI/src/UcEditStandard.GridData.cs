@@ -433,17 +433,17 @@ namespace torrizo.UI
             row.Cells["Exercice"].Value = _piece.Exercice;
             row.Cells["Mois"].Value = _piece.Mois;
             row.Cells["Jour"].Value = _piece.Jour;
-            row.Cells["Type"].Value = 0;
+            row.Cells["Type"].Value = (int)TypeEcritureStand.Standard;
             if (montant > 0)
-                row.Cells["Sens"].Value = 0;
+                row.Cells["Sens"].Value = (int)EnumSens.Credit;
             else
-                row.Cells["Sens"].Value = 1;
+                row.Cells["Sens"].Value = (int)EnumSens.Debit;
             row.Cells["Montant"].Value = Math.Abs(montant);
             row.Cells["ParentId"].Value = 0;
             // JrnType 0 marks an opening-balance journal; ExerciceOuverture then holds the gap in
             // years between the file's fiscal year and the piece date, for example 2 when the file
             // year is two years after the piece year.
-            if (_piece.JrnType == 0)
+            if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
             {
                 row.Cells["IsOuverture"].Value = true;
                 row.Cells["ExerciceOuverture"].Value = TorrizoTools.objDossierDML.objData.Exercice - _piece.Date.Year;
@@ -490,9 +490,9 @@ namespace torrizo.UI
             row.Cells["TypeTier"].Value = objDataDml.GetCompteNature(row.Cells["CompteId"].Value.ToString());
 
             row.Cells["DossierId"].Value = TorrizoTools.objDossierDML.objData.DossierId;
-            row.Cells["Type"].Value = 0;
+            row.Cells["Type"].Value = (int)TypeEcritureStand.Standard;
             row.Cells["ParentId"].Value = 0;
-            if (_piece.JrnType == 0)
+            if (_piece.JrnType == (int)TypeJrn.A_Nouveaux)
             {
                 row.Cells["IsOuverture"].Value = true;
                 row.Cells["ExerciceOuverture"].Value = TorrizoTools.objDossierDML.objData.Exercice - _piece.Date.Year;
@@ -520,7 +520,7 @@ namespace torrizo.UI
             }
             // Sens is taken as an int: 1 puts Montant in Debit and anything else puts it in
             // Credit, keeping exactly one of the two columns non-zero.
-            if ((int)row.Cells["Sens"].Value == 1)
+            if ((int)row.Cells["Sens"].Value == (int)EnumSens.Debit)
             {
                 row.Cells["Debit"].Value = row.Cells["Montant"].Value;
                 row.Cells["Credit"].Value = 0;
