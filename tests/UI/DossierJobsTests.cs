@@ -186,6 +186,19 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void Open_FileWithoutTypeNames_NamesOtherAndOpeningExpensesEachTheirOwn()
+        {
+            GlobalDml dml = new GlobalDml();
+            dml.InsertUpdateDelete("ALTER TABLE Ecritures DROP COLUMN TypeName, TypeArName");
+            dml.InsertUpdateDelete("INSERT INTO Ecritures (ID, Type) VALUES (1, 34)");
+            dml.InsertUpdateDelete("INSERT INTO Ecritures (ID, Type) VALUES (2, 35)");
+
+            new FrmOpenProgress().ShowDialog();
+
+            Assert.Equal(new object[] { "Autre dépense", "Ouverture(Dépense)" }, Table("SELECT TypeName FROM Ecritures ORDER BY Type").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
+        [Fact]
         public void Validation_OfTheJournalsOfThePeriod_ValidatesTheirEntriesAndItsCancellationUndoesIt()
         {
             Post(1, "5120000", "1010000", 5000m);

@@ -140,8 +140,8 @@ namespace torrizo.UI
 
                 s1 = resourceManager.GetString("Ouverture", cultureInfoFr) + "(" + resourceManager.GetString("Depense", cultureInfoFr) + ")";
                 s2 = resourceManager.GetString("Ouverture", cultureInfoAr) + "(" + resourceManager.GetString("Depense", cultureInfoAr) + ")";
-                requette.Add("UPDATE Ecritures SET TypeName = '" + EscapeSql(s1) + "' where Type = 34 ");
-                requette.Add("UPDATE Ecritures SET TypeArName = '" + EscapeSql(s2) + "' where Type = 34 ");
+                requette.Add("UPDATE Ecritures SET TypeName = '" + EscapeSql(s1) + "' where Type = 35 ");
+                requette.Add("UPDATE Ecritures SET TypeArName = '" + EscapeSql(s2) + "' where Type = 35 ");
 
                 s1 = resourceManager.GetString("Facture", cultureInfoFr) + "(" + resourceManager.GetString("achat", cultureInfoFr) + ")";
                 s2 = resourceManager.GetString("Facture", cultureInfoAr) + "(" + resourceManager.GetString("achat", cultureInfoAr) + ")";
