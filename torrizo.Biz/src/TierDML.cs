@@ -28,7 +28,7 @@ namespace torrizo.Biz
             if (objData.Id.Length > 0)
             {
                 DataSqlParameters param = new DataSqlParameters();
-                result = InsertUpdateDelete(param, GetUpdateQry());
+                result = InsertUpdateDelete(param, GetUpdateQry(param));
             }
             return result;
         }
@@ -39,7 +39,7 @@ namespace torrizo.Biz
             if (objData.Id.Length > 0)
             {
                 DataSqlParameters param = new DataSqlParameters();
-                result = InsertUpdateDelete(param, GetDeleteQry());
+                result = InsertUpdateDelete(param, GetDeleteQry(param));
             }
             return result;
         }
@@ -50,15 +50,15 @@ namespace torrizo.Biz
             if (objData.Id.Length > 0)
             {
                 DataSqlParameters param = new DataSqlParameters();
-                result = InsertUpdateDelete(param, GetInsertQry());
+                result = InsertUpdateDelete(param, GetInsertQry(param));
             }
             return result;
         }
         #region GetCommande
 
-        public string GetDeleteQry()
+        public string GetDeleteQry(DataSqlParameters param)
         {
-            string result = "DELETE FROM " + TableName + " WHERE (ID = '" + EscapeSql(objData.Id) + "')";
+            string result = "DELETE FROM " + TableName + " WHERE (ID = " + AddValue(param, objData.Id) + ")";
             return result;
         }
         public string GetDeleteAllQry()
@@ -69,49 +69,47 @@ namespace torrizo.Biz
         /// <summary>
         /// Fills an empty ArName from Name as a side effect on objData.
         /// </summary>
-        public string GetUpdateQry()
+        public string GetUpdateQry(DataSqlParameters param)
         {
             if (string.IsNullOrEmpty(objData.ArName))
             {
                 objData.ArName = objData.Name;
             }
             string result = "";
-            result += @"UPDATE " + TableName + " SET ID = '" + EscapeSql(objData.Id) + "'";
+            result += @"UPDATE " + TableName + " SET ID = " + AddValue(param, objData.Id);
             result += ",DossierId = " + objData.DossierId;
-            // Text fields are quote-doubled with Replace, so every one of them must be non-null or
-            // this throws.
-            result += ",Name = '" + objData.Name.Replace("'","''") + "'";
-            result += ",ArName = '" + objData.ArName.Replace("'", "''") + "'";
+            result += ",Name = " + AddValue(param, objData.Name);
+            result += ",ArName = " + AddValue(param, objData.ArName);
             // Imposable and TitreContact are written without quotes, so they must give plain SQL
             // literals through ToString.
             result += ",Imposable = " + objData.Imposable;
             result += ",TitreContact = " + objData.TitreContact;
-            result += ",NomContact = '" + objData.NomContact.Replace("'", "''") + "'";
-            result += ",PrenomContact = '" + objData.PrenomContact.Replace("'", "''") + "'";
-            result += ",Adresse = '" + objData.Adresse.Replace("'", "''") + "'";
-            result += ",Ville = '" + objData.Ville.Replace("'", "''") + "'";
-            result += ",CodePostal = '" + objData.CodePostal.Replace("'", "''") + "'";
-            result += ",Region = '" + objData.Region.Replace("'", "''") + "'";
-            result += ",Pays = '" + objData.Pays.Replace("'", "''") + "'";
-            result += ",ArNomContact = '" + objData.ArNomContact.Replace("'", "''") + "'";
-            result += ",ArPrenomContact = '" + objData.ArPrenomContact.Replace("'", "''") + "'";
-            result += ",ArAdresse = '" + objData.ArAdresse.Replace("'", "''") + "'";
-            result += ",ArVille = '" + objData.ArVille.Replace("'", "''") + "'";
-            result += ",ArCodePostal = '" + objData.ArCodePostal.Replace("'", "''") + "'";
-            result += ",ArRegion = '" + objData.ArRegion.Replace("'", "''") + "'";
-            result += ",ArPays = '" + objData.ArPays.Replace("'", "''") + "'";
-            result += ",Tel = '" + objData.Tel.Replace("'", "''") + "'";
-            result += ",Fax = '" + objData.Fax.Replace("'", "''") + "'";
-            result += ",Email = '" + objData.Email.Replace("'", "''") + "'";
-            result += ",Url = '" + objData.Url.Replace("'", "''") + "'";
-            result += ",RcID = '" + objData.RcID.Replace("'", "''") + "'";
-            result += ",ArtID = '" + objData.ArtID.Replace("'", "''") + "'";
-            result += ",FiscalID = '" + objData.FiscalID.Replace("'", "''") + "'";
-            result += ",Notes = '" + objData.Notes.Replace("'", "''") + "'";
+            result += ",NomContact = " + AddValue(param, objData.NomContact);
+            result += ",PrenomContact = " + AddValue(param, objData.PrenomContact);
+            result += ",Adresse = " + AddValue(param, objData.Adresse);
+            result += ",Ville = " + AddValue(param, objData.Ville);
+            result += ",CodePostal = " + AddValue(param, objData.CodePostal);
+            result += ",Region = " + AddValue(param, objData.Region);
+            result += ",Pays = " + AddValue(param, objData.Pays);
+            result += ",ArNomContact = " + AddValue(param, objData.ArNomContact);
+            result += ",ArPrenomContact = " + AddValue(param, objData.ArPrenomContact);
+            result += ",ArAdresse = " + AddValue(param, objData.ArAdresse);
+            result += ",ArVille = " + AddValue(param, objData.ArVille);
+            result += ",ArCodePostal = " + AddValue(param, objData.ArCodePostal);
+            result += ",ArRegion = " + AddValue(param, objData.ArRegion);
+            result += ",ArPays = " + AddValue(param, objData.ArPays);
+            result += ",Tel = " + AddValue(param, objData.Tel);
+            result += ",Fax = " + AddValue(param, objData.Fax);
+            result += ",Email = " + AddValue(param, objData.Email);
+            result += ",Url = " + AddValue(param, objData.Url);
+            result += ",RcID = " + AddValue(param, objData.RcID);
+            result += ",ArtID = " + AddValue(param, objData.ArtID);
+            result += ",FiscalID = " + AddValue(param, objData.FiscalID);
+            result += ",Notes = " + AddValue(param, objData.Notes);
             result += ",LastUpdated = '" + System.DateTime.Now + "'";
-            result += ",Updater = '" + TorrizoTools.currentUser.Name.Replace("'","''") + "'";
+            result += ",Updater = " + AddValue(param, TorrizoTools.currentUser.Name);
             // Matching on InitialId allows the ID itself to change in the same statement.
-            result += " WHERE (ID = '" + EscapeSql(objData.InitialId) + "')";
+            result += " WHERE (ID = " + AddValue(param, objData.InitialId) + ")";
             return result;
         }
 
@@ -119,7 +117,7 @@ namespace torrizo.Biz
         /// The column list and the VALUES list follow different orders; the value for each column
         /// must keep the same position as its name, as ArtID, FiscalID and RcID do here.
         /// </summary>
-        public string GetInsertQry()
+        public string GetInsertQry(DataSqlParameters param)
         {
             if (string.IsNullOrEmpty(objData.ArName))
             {
@@ -155,22 +153,22 @@ namespace torrizo.Biz
             result += @", `Imposable`";
             result += @", `Notes`";
             result += @", `LastUpdated`";
-            result += @", `Updater`) VALUES  ('";
+            result += @", `Updater`) VALUES  (";
             // DossierID comes from the open dossier, not from objData.DossierId as in the update.
-            result += objData.Id.Replace("'", "''") + "'," + TorrizoTools.objDossierDML.objData.Id + ",'";
-            result += objData.Name.Replace("'", "''") + "','" + objData.ArName.Replace("'", "''") + "'," + objData.TitreContact + ",'";
-            result += objData.NomContact.Replace("'", "''") + "','" + objData.PrenomContact.Replace("'", "''") + "','";
-            result += objData.Adresse.Replace("'", "''") + "','" + objData.Ville.Replace("'", "''") + "','";
-            result += objData.CodePostal.Replace("'", "''") + "','" + objData.Region.Replace("'", "''") + "','";
-            result += objData.Pays.Replace("'", "''") + "','" + objData.ArNomContact.Replace("'", "''") + "','";
-            result += objData.ArPrenomContact.Replace("'", "''") + "','" + objData.ArAdresse.Replace("'", "''") + "','";
-            result += objData.ArVille.Replace("'", "''") + "','" + objData.ArCodePostal.Replace("'", "''") + "','";
-            result += objData.ArRegion.Replace("'", "''") + "','" + objData.ArPays.Replace("'", "''") + "','";
-            result += objData.Tel.Replace("'", "''") + "','" + objData.Fax.Replace("'", "''") + "','";
-            result += objData.Email.Replace("'", "''") + "','" + objData.Url.Replace("'", "''") + "','";
-            result += objData.ArtID.Replace("'", "''") + "','" + objData.FiscalID.Replace("'", "''") + "','";
-            result += objData.RcID.Replace("'", "''") + "'," + objData.Imposable + ",'";
-            result += objData.Notes.Replace("'", "''") + "','" + System.DateTime.Now + "','" + TorrizoTools.currentUser.Name.Replace("'", "''") + "')";
+            result += AddValue(param, objData.Id) + "," + TorrizoTools.objDossierDML.objData.Id + ",";
+            result += AddValue(param, objData.Name) + "," + AddValue(param, objData.ArName) + "," + objData.TitreContact + ",";
+            result += AddValue(param, objData.NomContact) + "," + AddValue(param, objData.PrenomContact) + ",";
+            result += AddValue(param, objData.Adresse) + "," + AddValue(param, objData.Ville) + ",";
+            result += AddValue(param, objData.CodePostal) + "," + AddValue(param, objData.Region) + ",";
+            result += AddValue(param, objData.Pays) + "," + AddValue(param, objData.ArNomContact) + ",";
+            result += AddValue(param, objData.ArPrenomContact) + "," + AddValue(param, objData.ArAdresse) + ",";
+            result += AddValue(param, objData.ArVille) + "," + AddValue(param, objData.ArCodePostal) + ",";
+            result += AddValue(param, objData.ArRegion) + "," + AddValue(param, objData.ArPays) + ",";
+            result += AddValue(param, objData.Tel) + "," + AddValue(param, objData.Fax) + ",";
+            result += AddValue(param, objData.Email) + "," + AddValue(param, objData.Url) + ",";
+            result += AddValue(param, objData.ArtID) + "," + AddValue(param, objData.FiscalID) + ",";
+            result += AddValue(param, objData.RcID) + "," + objData.Imposable + ",";
+            result += AddValue(param, objData.Notes) + ",'" + System.DateTime.Now + "'," + AddValue(param, TorrizoTools.currentUser.Name) + ")";
             return result;
         }
 
@@ -225,6 +223,15 @@ namespace torrizo.Biz
 
 
         #endregion
+
+        /// <summary>
+        /// Adds the value to the statement's parameters and gives its placeholder.
+        /// </summary>
+        private static string AddValue(DataSqlParameters param, object value)
+        {
+            param.Add(new OleDbParameter("p" + param.Count, value));
+            return "?";
+        }
 
         private static string EscapeSql(object value)
         {
