@@ -27,9 +27,7 @@ namespace torrizo.Biz
             if (objData.Id.Length > 0)
             {
                 Dal.DataSqlParameters myParameters = new Dal.DataSqlParameters();
-                // The parameter list is passed empty because every value is written into the SQL
-                // text itself.
-                x = InsertUpdateDelete(myParameters, GetUpdateQry());
+                x = InsertUpdateDelete(myParameters, GetUpdateQry(myParameters));
             }
             return x;
         }
@@ -40,7 +38,7 @@ namespace torrizo.Biz
             if (objData.Id.Length > 0)
             {
                 Dal.DataSqlParameters myParameters = new Dal.DataSqlParameters();
-                x = InsertUpdateDelete(myParameters, GetDeleteQry());
+                x = InsertUpdateDelete(myParameters, GetDeleteQry(myParameters));
             }
             return x;
         }
@@ -55,18 +53,17 @@ namespace torrizo.Biz
             if (objData.Id.Length > 0)
             {
                 Dal.DataSqlParameters myParameters = new Dal.DataSqlParameters();
-                x = InsertUpdateDelete(myParameters, GetInsertQry());
+                x = InsertUpdateDelete(myParameters, GetInsertQry(myParameters));
             }
             return x;
         }
         #endregion
         #region SQL And Related
-        public string GetDeleteQry()
+        public string GetDeleteQry(Dal.DataSqlParameters param)
         {
             string qry;
-            // Single quotes are doubled so a key holding a quote stays inside its string literal;
-            // a null Id becomes an empty key.
-            qry = "DELETE FROM " + TableName + " WHERE (ID = '" + (objData.Id ?? string.Empty).Replace("'", "''") + "')";
+            // A null Id becomes an empty key.
+            qry = "DELETE FROM " + TableName + " WHERE (ID = " + AddValue(param, objData.Id ?? string.Empty) + ")";
             return qry;
         }
 
@@ -76,55 +73,52 @@ namespace torrizo.Biz
             return qry;
         }
 
-        public string GetUpdateQry()
+        public string GetUpdateQry(Dal.DataSqlParameters param)
         {
             // A missing Arabic name falls back to the Latin name, and this write is made on
             // objData itself, not only in the SQL.
             if (string.IsNullOrEmpty(objData.ArName)) objData.ArName = objData.Name;
             // The key is itself one of the columns set, while the row is found by InitialId, so a
             // changed client code is renamed in place.
-            string qry = ""; qry += "UPDATE " + TableName + " SET ID = '" + (objData.Id ?? string.Empty).Replace("'", "''") + "'";
-            // DossierId, Imposable and TitreContact go in unquoted as numbers or booleans, so they
-            // need no quote doubling.
+            string qry = ""; qry += "UPDATE " + TableName + " SET ID = " + AddValue(param, objData.Id ?? string.Empty);
+            // DossierId, Imposable and TitreContact go in unquoted as numbers or booleans.
             qry += ",DossierId = " + objData.DossierId;
-            // The text fields below are read without a null check and must not be null when the
-            // query is built.
-            qry += ",Name = '" + objData.Name.Replace("'", "''") + "'";
-            qry += ",ArName = '" + objData.ArName.Replace("'", "''") + "'";
+            qry += ",Name = " + AddValue(param, objData.Name);
+            qry += ",ArName = " + AddValue(param, objData.ArName);
             qry += ",Imposable = " + objData.Imposable;
             qry += ",TitreContact = " + objData.TitreContact ;
-            qry += ",NomContact = '" + objData.NomContact.Replace("'", "''") + "'";
-            qry += ",PrenomContact = '" + objData.PrenomContact.Replace("'", "''") + "'";
-            qry += ",Adresse = '" + objData.Adresse.Replace("'", "''") + "'";
-            qry += ",Ville = '" + objData.Ville.Replace("'", "''") + "'";
-            qry += ",CodePostal = '" + objData.CodePostal.Replace("'", "''") + "'";
-            qry += ",Region = '" + objData.Region.Replace("'", "''") + "'";
-            qry += ",Pays = '" + objData.Pays.Replace("'", "''") + "'";
-            qry += ",ArNomContact = '" + objData.ArNomContact.Replace("'", "''") + "'";
-            qry += ",ArPrenomContact = '" + objData.ArPrenomContact.Replace("'", "''") + "'";
-            qry += ",ArAdresse = '" + objData.ArAdresse.Replace("'", "''") + "'";
-            qry += ",ArVille = '" + objData.ArVille.Replace("'", "''") + "'";
-            qry += ",ArCodePostal = '" + objData.ArCodePostal.Replace("'", "''") + "'";
-            qry += ",ArRegion = '" + objData.ArRegion.Replace("'", "''") + "'";
-            qry += ",ArPays = '" + objData.ArPays.Replace("'", "''") + "'";
-            qry += ",Tel = '" + objData.Tel.Replace("'", "''") + "'";
-            qry += ",Fax = '" + objData.Fax.Replace("'", "''") + "'";
-            qry += ",Email = '" + objData.Email.Replace("'", "''") + "'";
-            qry += ",Url = '" + objData.Url.Replace("'", "''") + "'";
-            qry += ",RcID = '" + objData.RcID.Replace("'", "''") + "'";
-            qry += ",ArtID = '" + objData.ArtID.Replace("'", "''") + "'";
-            qry += ",FiscalID = '" + objData.FiscalID.Replace("'", "''") + "'";
-            qry += ",Notes = '" + objData.Notes.Replace("'", "''") + "'";
+            qry += ",NomContact = " + AddValue(param, objData.NomContact);
+            qry += ",PrenomContact = " + AddValue(param, objData.PrenomContact);
+            qry += ",Adresse = " + AddValue(param, objData.Adresse);
+            qry += ",Ville = " + AddValue(param, objData.Ville);
+            qry += ",CodePostal = " + AddValue(param, objData.CodePostal);
+            qry += ",Region = " + AddValue(param, objData.Region);
+            qry += ",Pays = " + AddValue(param, objData.Pays);
+            qry += ",ArNomContact = " + AddValue(param, objData.ArNomContact);
+            qry += ",ArPrenomContact = " + AddValue(param, objData.ArPrenomContact);
+            qry += ",ArAdresse = " + AddValue(param, objData.ArAdresse);
+            qry += ",ArVille = " + AddValue(param, objData.ArVille);
+            qry += ",ArCodePostal = " + AddValue(param, objData.ArCodePostal);
+            qry += ",ArRegion = " + AddValue(param, objData.ArRegion);
+            qry += ",ArPays = " + AddValue(param, objData.ArPays);
+            qry += ",Tel = " + AddValue(param, objData.Tel);
+            qry += ",Fax = " + AddValue(param, objData.Fax);
+            qry += ",Email = " + AddValue(param, objData.Email);
+            qry += ",Url = " + AddValue(param, objData.Url);
+            qry += ",RcID = " + AddValue(param, objData.RcID);
+            qry += ",ArtID = " + AddValue(param, objData.ArtID);
+            qry += ",FiscalID = " + AddValue(param, objData.FiscalID);
+            qry += ",Notes = " + AddValue(param, objData.Notes);
             // The timestamp is written in the current culture's date format.
             qry += ",LastUpdated = '" + DateTime.Now + "'";
-            qry += ",Updater = '" + TorrizoTools.currentUser.Name.Replace("'", "''") + "'";
+            qry += ",Updater = " + AddValue(param, TorrizoTools.currentUser.Name);
 
             // A null InitialId becomes an empty key, which the WHERE clause then matches against.
-            qry += " WHERE (ID = '" + (objData.InitialId ?? string.Empty).Replace("'", "''") + "')";
+            qry += " WHERE (ID = " + AddValue(param, objData.InitialId ?? string.Empty) + ")";
             return qry;
         }
 
-        public string GetInsertQry()
+        public string GetInsertQry(Dal.DataSqlParameters param)
         {
             if (string.IsNullOrEmpty(objData.ArName)) objData.ArName = objData.Name;
             string qry = "INSERT INTO " + TableName + " (";
@@ -141,40 +135,40 @@ namespace torrizo.Biz
             qry += ", `ArtID`"; qry += ", `FiscalID`"; qry += ", `RcID`"; 
             qry += ", `Imposable`";
             qry += ", `Notes`"; qry += ", `LastUpdated`";
-            qry += ", `Updater`) VALUES  ('";
-            qry += objData.Id.Replace("'", "''") + "',";
+            qry += ", `Updater`) VALUES  (";
+            qry += AddValue(param, objData.Id) + ",";
             // The folder comes from the global open folder, not from objData.DossierId as Update
             // uses.
-            qry += TorrizoTools.objDossierDML.objData.Id + ",'";
-            qry += objData.Name.Replace("'", "''") + "','";
+            qry += TorrizoTools.objDossierDML.objData.Id + ",";
+            qry += AddValue(param, objData.Name) + ",";
 
-            qry += objData.ArName.Replace("'", "''") + "',";
-            qry += objData.TitreContact +  ",'";
-            qry += objData.NomContact.Replace("'", "''") + "','";
-            qry += objData.PrenomContact.Replace("'", "''") + "','";
-            qry += objData.Adresse.Replace("'", "''") + "','";
-            qry += objData.Ville.Replace("'", "''") + "','";
-            qry += objData.CodePostal.Replace("'", "''") + "','";
-            qry += objData.Region.Replace("'", "''") + "','";
-            qry += objData.Pays.Replace("'", "''") + "','";
-            qry += objData.ArNomContact.Replace("'", "''") + "','";
-            qry += objData.ArPrenomContact.Replace("'", "''") + "','";
-            qry += objData.ArAdresse.Replace("'", "''") + "','";
-            qry += objData.ArVille.Replace("'", "''") + "','";
-            qry += objData.ArCodePostal.Replace("'", "''") + "','";
-            qry += objData.ArRegion.Replace("'", "''") + "','";
-            qry += objData.ArPays.Replace("'", "''") + "','";
-            qry += objData.Tel.Replace("'", "''") + "','";
-            qry += objData.Fax.Replace("'", "''") + "','";
-            qry += objData.Email.Replace("'", "''") + "','";
-            qry += objData.Url.Replace("'", "''") + "','";
-            qry += objData.ArtID.Replace("'", "''") + "','";
-            qry += objData.FiscalID.Replace("'", "''") + "','";
-            qry += objData.RcID.Replace("'", "''") + "',";
-            qry += objData.Imposable + ",'";
-            qry += objData.Notes.Replace("'", "''") + "','";
-            qry += DateTime.Now + "','";
-            qry += TorrizoTools.currentUser.Name.Replace("'", "''") + "')";
+            qry += AddValue(param, objData.ArName) + ",";
+            qry += objData.TitreContact +  ",";
+            qry += AddValue(param, objData.NomContact) + ",";
+            qry += AddValue(param, objData.PrenomContact) + ",";
+            qry += AddValue(param, objData.Adresse) + ",";
+            qry += AddValue(param, objData.Ville) + ",";
+            qry += AddValue(param, objData.CodePostal) + ",";
+            qry += AddValue(param, objData.Region) + ",";
+            qry += AddValue(param, objData.Pays) + ",";
+            qry += AddValue(param, objData.ArNomContact) + ",";
+            qry += AddValue(param, objData.ArPrenomContact) + ",";
+            qry += AddValue(param, objData.ArAdresse) + ",";
+            qry += AddValue(param, objData.ArVille) + ",";
+            qry += AddValue(param, objData.ArCodePostal) + ",";
+            qry += AddValue(param, objData.ArRegion) + ",";
+            qry += AddValue(param, objData.ArPays) + ",";
+            qry += AddValue(param, objData.Tel) + ",";
+            qry += AddValue(param, objData.Fax) + ",";
+            qry += AddValue(param, objData.Email) + ",";
+            qry += AddValue(param, objData.Url) + ",";
+            qry += AddValue(param, objData.ArtID) + ",";
+            qry += AddValue(param, objData.FiscalID) + ",";
+            qry += AddValue(param, objData.RcID) + ",";
+            qry += objData.Imposable + ",";
+            qry += AddValue(param, objData.Notes) + ",";
+            qry += "'" + DateTime.Now + "',";
+            qry += AddValue(param, TorrizoTools.currentUser.Name) + ")";
             return qry;
         }
         public string GetSelectByIdQry()
@@ -217,6 +211,15 @@ namespace torrizo.Biz
             return qry;
         }
         #endregion
+
+        /// <summary>
+        /// Adds the value to the statement's parameters and gives its placeholder.
+        /// </summary>
+        private static string AddValue(Dal.DataSqlParameters param, object value)
+        {
+            param.Add(new OleDbParameter("p" + param.Count, value));
+            return "?";
+        }
     }
 
 }

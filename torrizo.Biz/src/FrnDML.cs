@@ -19,7 +19,7 @@ namespace torrizo.Biz
             if (objData.Id.Length > 0)
             {
                 DataSqlParameters objParams = new DataSqlParameters();
-                _Result = InsertUpdateDelete(objParams, GetUpdateQry());
+                _Result = InsertUpdateDelete(objParams, GetUpdateQry(objParams));
             }
             return _Result;
         }
@@ -30,7 +30,7 @@ namespace torrizo.Biz
             if (objData.Id.Length > 0)
             {
                 DataSqlParameters objParams = new DataSqlParameters();
-                _Result = InsertUpdateDelete(objParams, GetDeleteQry());
+                _Result = InsertUpdateDelete(objParams, GetDeleteQry(objParams));
             }
             return _Result;
         }
@@ -41,15 +41,15 @@ namespace torrizo.Biz
             if (objData.Id.Length > 0)
             {
                 DataSqlParameters objParams = new DataSqlParameters();
-                _Result = InsertUpdateDelete(objParams, GetInsertQry());
+                _Result = InsertUpdateDelete(objParams, GetInsertQry(objParams));
             }
             return _Result;
         }
 
-        public string GetDeleteQry()
+        public string GetDeleteQry(DataSqlParameters param)
         {
             string _Result;
-            _Result = "DELETE * FROM " + TableName + " WHERE (ID = '" + (objData.Id ?? "").Replace("'", "''") + "')";
+            _Result = "DELETE * FROM " + TableName + " WHERE (ID = " + AddValue(param, objData.Id ?? "") + ")";
             return _Result;
         }
 
@@ -59,7 +59,7 @@ namespace torrizo.Biz
             return _Result;
         }
 
-        public string GetUpdateQry()
+        public string GetUpdateQry(DataSqlParameters param)
         {
             if (String.IsNullOrEmpty(objData.ArName))
             {
@@ -67,41 +67,41 @@ namespace torrizo.Biz
             }
             string _Result = "";
             _Result = _Result + "UPDATE " + TableName + " SET ";
-            _Result = _Result + "ID = '" + (objData.Id ?? "").Replace("'", "''") + "'";
+            _Result = _Result + "ID = " + AddValue(param, objData.Id ?? "");
             _Result = _Result + ",DossierId = " + objData.DossierId;
-            _Result = _Result + ",Name = '" + objData.Name.Replace("'", "''") + "'";
-            _Result = _Result + ",ArName = '" + objData.ArName.Replace("'", "''") + "'";
+            _Result = _Result + ",Name = " + AddValue(param, objData.Name);
+            _Result = _Result + ",ArName = " + AddValue(param, objData.ArName);
             _Result = _Result + ",Imposable = " + objData.Imposable;
             _Result = _Result + ",TitreContact = " + objData.TitreContact;
-            _Result = _Result + ",NomContact = '" + objData.NomContact.Replace("'", "''") + "'";
-            _Result = _Result + ",PrenomContact = '" + objData.PrenomContact.Replace("'", "''") + "'";
-            _Result = _Result + ",Adresse = '" + objData.Adresse.Replace("'", "''") + "'";
-            _Result = _Result + ",Ville = '" + objData.Ville.Replace("'", "''") + "'";
-            _Result = _Result + ",CodePostal = '" + objData.CodePostal.Replace("'", "''") + "'";
-            _Result = _Result + ",Region = '" + objData.Region.Replace("'", "''") + "'";
-            _Result = _Result + ",Pays = '" + objData.Pays.Replace("'", "''") + "'";
-            _Result = _Result + ",ArNomContact = '" + objData.ArNomContact.Replace("'", "''") + "'";
-            _Result = _Result + ",ArPrenomContact = '" + objData.ArPrenomContact.Replace("'", "''") + "'";
-            _Result = _Result + ",ArAdresse = '" + objData.ArAdresse.Replace("'", "''") + "'";
-            _Result = _Result + ",ArVille = '" + objData.ArVille.Replace("'", "''") + "'";
-            _Result = _Result + ",ArCodePostal = '" + objData.ArCodePostal.Replace("'", "''") + "'";
-            _Result = _Result + ",ArRegion = '" + objData.ArRegion.Replace("'", "''") + "'";
-            _Result = _Result + ",ArPays = '" + objData.ArPays.Replace("'", "''") + "'";
-            _Result = _Result + ",Tel = '" + objData.Tel.Replace("'", "''") + "'";
-            _Result = _Result + ",Fax = '" + objData.Fax.Replace("'", "''") + "'";
-            _Result = _Result + ",Email = '" + objData.Email.Replace("'", "''") + "'";
-            _Result = _Result + ",Url = '" + objData.Url.Replace("'", "''") + "'";
-            _Result = _Result + ",RcID = '" + objData.RcID.Replace("'", "''") + "'";
-            _Result = _Result + ",ArtID = '" + objData.ArtID.Replace("'", "''") + "'";
-            _Result = _Result + ",FiscalID = '" + objData.FiscalID.Replace("'", "''") + "'";
-            _Result = _Result + ",Notes = '" + objData.Notes.Replace("'", "''") + "'";
+            _Result = _Result + ",NomContact = " + AddValue(param, objData.NomContact);
+            _Result = _Result + ",PrenomContact = " + AddValue(param, objData.PrenomContact);
+            _Result = _Result + ",Adresse = " + AddValue(param, objData.Adresse);
+            _Result = _Result + ",Ville = " + AddValue(param, objData.Ville);
+            _Result = _Result + ",CodePostal = " + AddValue(param, objData.CodePostal);
+            _Result = _Result + ",Region = " + AddValue(param, objData.Region);
+            _Result = _Result + ",Pays = " + AddValue(param, objData.Pays);
+            _Result = _Result + ",ArNomContact = " + AddValue(param, objData.ArNomContact);
+            _Result = _Result + ",ArPrenomContact = " + AddValue(param, objData.ArPrenomContact);
+            _Result = _Result + ",ArAdresse = " + AddValue(param, objData.ArAdresse);
+            _Result = _Result + ",ArVille = " + AddValue(param, objData.ArVille);
+            _Result = _Result + ",ArCodePostal = " + AddValue(param, objData.ArCodePostal);
+            _Result = _Result + ",ArRegion = " + AddValue(param, objData.ArRegion);
+            _Result = _Result + ",ArPays = " + AddValue(param, objData.ArPays);
+            _Result = _Result + ",Tel = " + AddValue(param, objData.Tel);
+            _Result = _Result + ",Fax = " + AddValue(param, objData.Fax);
+            _Result = _Result + ",Email = " + AddValue(param, objData.Email);
+            _Result = _Result + ",Url = " + AddValue(param, objData.Url);
+            _Result = _Result + ",RcID = " + AddValue(param, objData.RcID);
+            _Result = _Result + ",ArtID = " + AddValue(param, objData.ArtID);
+            _Result = _Result + ",FiscalID = " + AddValue(param, objData.FiscalID);
+            _Result = _Result + ",Notes = " + AddValue(param, objData.Notes);
             _Result = _Result + ",LastUpdated = '" + DateTime.Now + "'";
-            _Result = _Result + ",Updater = '" + TorrizoTools.currentUser.Name.Replace("'", "''") + "'";
-            _Result = _Result + " WHERE (ID = '" + (objData.InitialId ?? "").Replace("'", "''") + "')";
+            _Result = _Result + ",Updater = " + AddValue(param, TorrizoTools.currentUser.Name);
+            _Result = _Result + " WHERE (ID = " + AddValue(param, objData.InitialId ?? "") + ")";
             return _Result;
         }
 
-        public string GetInsertQry()
+        public string GetInsertQry(DataSqlParameters param)
         {
             if (String.IsNullOrEmpty(objData.ArName))
             {
@@ -137,36 +137,36 @@ namespace torrizo.Biz
             _Result = _Result + ", `Imposable`";
             _Result = _Result + ", `Notes`";
             _Result = _Result + ", `LastUpdated`";
-            _Result = _Result + ", `Updater`) VALUES  ('";
-            _Result = _Result + objData.Id.Replace("'", "''") +"'," + TorrizoTools.objDossierDML.objData.Id +",'";
-            _Result = _Result + objData.Name.Replace("'", "''") + "','";
-            _Result = _Result + objData.ArName.Replace("'", "''") + "',";
-            _Result = _Result + objData.TitreContact + ",'";
-            _Result = _Result + objData.NomContact.Replace("'", "''") + "','";
-            _Result = _Result + objData.PrenomContact.Replace("'", "''") + "','";
-            _Result = _Result + objData.Adresse.Replace("'", "''") + "','";
-            _Result = _Result + objData.Ville.Replace("'", "''") + "','";
-            _Result = _Result + objData.CodePostal.Replace("'", "''") + "','";
-            _Result = _Result + objData.Region.Replace("'", "''") + "','";
-            _Result = _Result + objData.Pays.Replace("'", "''") + "','";
-            _Result = _Result + objData.ArNomContact.Replace("'", "''") + "','";
-            _Result = _Result + objData.ArPrenomContact.Replace("'", "''") + "','";
-            _Result = _Result + objData.ArAdresse.Replace("'", "''") + "','";
-            _Result = _Result + objData.ArVille.Replace("'", "''") + "','";
-            _Result = _Result + objData.ArCodePostal.Replace("'", "''") + "','";
-            _Result = _Result + objData.ArRegion.Replace("'", "''") + "','";
-            _Result = _Result + objData.ArPays.Replace("'", "''") + "','";
-            _Result = _Result + objData.Tel.Replace("'", "''") + "','";
-            _Result = _Result + objData.Fax.Replace("'", "''") + "','";
-            _Result = _Result + objData.Email.Replace("'", "''") + "','";
-            _Result = _Result + objData.Url.Replace("'", "''") + "','";
-            _Result = _Result + objData.ArtID.Replace("'", "''") + "','";
-            _Result = _Result + objData.FiscalID.Replace("'", "''") + "','";
-            _Result = _Result + objData.RcID.Replace("'", "''") + "',";
-            _Result = _Result + objData.Imposable + ",'";
-            _Result = _Result + objData.Notes.Replace("'", "''") + "','";
-            _Result = _Result + DateTime.Now + "','";
-            _Result = _Result + TorrizoTools.currentUser.Name.Replace("'", "''") + "')";
+            _Result = _Result + ", `Updater`) VALUES  (";
+            _Result = _Result + AddValue(param, objData.Id) + "," + TorrizoTools.objDossierDML.objData.Id +",";
+            _Result = _Result + AddValue(param, objData.Name) + ",";
+            _Result = _Result + AddValue(param, objData.ArName) + ",";
+            _Result = _Result + objData.TitreContact + ",";
+            _Result = _Result + AddValue(param, objData.NomContact) + ",";
+            _Result = _Result + AddValue(param, objData.PrenomContact) + ",";
+            _Result = _Result + AddValue(param, objData.Adresse) + ",";
+            _Result = _Result + AddValue(param, objData.Ville) + ",";
+            _Result = _Result + AddValue(param, objData.CodePostal) + ",";
+            _Result = _Result + AddValue(param, objData.Region) + ",";
+            _Result = _Result + AddValue(param, objData.Pays) + ",";
+            _Result = _Result + AddValue(param, objData.ArNomContact) + ",";
+            _Result = _Result + AddValue(param, objData.ArPrenomContact) + ",";
+            _Result = _Result + AddValue(param, objData.ArAdresse) + ",";
+            _Result = _Result + AddValue(param, objData.ArVille) + ",";
+            _Result = _Result + AddValue(param, objData.ArCodePostal) + ",";
+            _Result = _Result + AddValue(param, objData.ArRegion) + ",";
+            _Result = _Result + AddValue(param, objData.ArPays) + ",";
+            _Result = _Result + AddValue(param, objData.Tel) + ",";
+            _Result = _Result + AddValue(param, objData.Fax) + ",";
+            _Result = _Result + AddValue(param, objData.Email) + ",";
+            _Result = _Result + AddValue(param, objData.Url) + ",";
+            _Result = _Result + AddValue(param, objData.ArtID) + ",";
+            _Result = _Result + AddValue(param, objData.FiscalID) + ",";
+            _Result = _Result + AddValue(param, objData.RcID) + ",";
+            _Result = _Result + objData.Imposable + ",";
+            _Result = _Result + AddValue(param, objData.Notes) + ",";
+            _Result = _Result + "'" + DateTime.Now + "',";
+            _Result = _Result + AddValue(param, TorrizoTools.currentUser.Name) + ")";
             return _Result;
         }
  
@@ -207,6 +207,15 @@ namespace torrizo.Biz
             _Result = "SELECT * From " + TableName + " WHERE ID <> '#' ORDER BY ID";
 
             return _Result;
+        }
+
+        /// <summary>
+        /// Adds the value to the statement's parameters and gives its placeholder.
+        /// </summary>
+        private static string AddValue(DataSqlParameters param, object value)
+        {
+            param.Add(new OleDbParameter("p" + param.Count, value));
+            return "?";
         }
     }
 }
