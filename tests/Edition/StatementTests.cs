@@ -187,6 +187,37 @@ namespace torrizo.Tests.Edition
         }
 
         [Fact]
+        public void EquityStatement_EachBalanceRowCarriesThePreviousBalance_InEitherLanguage()
+        {
+            EcritureDML dml = new EcritureDML();
+            foreach (string compte in new[] { "1010000", "5120000" })
+            {
+                PcnDML pcn = new PcnDML();
+                pcn.objData.Id = compte;
+                pcn.objData.Name = "Compte " + compte;
+                pcn.Insert();
+            }
+            // Capital of 2,000 at the end of N-2, 5,000 and 3,000 under two headings in N-1, 1,000 in N.
+            int[,] entries = { { 2022, 2000, 6000 }, { 2023, 5000, 6000 }, { 2023, 3000, 1000 }, { 2024, 1000, 6000 } };
+            for (int i = 0; i < entries.GetLength(0); i++)
+            {
+                DateTime date = new DateTime(entries[i, 0], 2, 1);
+                dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = i + 1, OrderId = 1, Date = date, CompteId = "5120000", Sens = (int)EnumSens.Debit, Montant = entries[i, 1], PieceName = "P", ArPieceName = "P" });
+                dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = i + 1, OrderId = 2, Date = date, CompteId = "1010000", Sens = (int)EnumSens.Credit, Montant = entries[i, 1], Rubrique = entries[i, 2], PieceName = "P", ArPieceName = "P" });
+                dml.WriteDetailsData("OD", i + 1);
+                dml.EcritureSet.Clear();
+            }
+            foreach (string language in new[] { "FrRB", "ArRB" })
+            {
+                E.FrmTableauxSelect form = new E.FrmTableauxSelect(E.EnumObjectEtatToPrint.CapitauxPropres);
+                ((RadioButton)form.Controls.Find(language, true)[0]).Checked = true;
+                string[] lines = Preview(form);
+                Assert.Contains(lines, l => l.Contains("| -10000.00 |") && l.Contains("Solde au 31/12/N-1"));
+                Assert.Contains(lines, l => l.Contains("| -11000.00 |") && l.Contains("Solde au 31/12/N"));
+            }
+        }
+
+        [Fact]
         public void ManualG50_Refresh_ComputesTheReturnAndListsThePeriodsPurchaseInvoices()
         {
             new torrizo.UI.clsRepareDossier().CreateTables(file);

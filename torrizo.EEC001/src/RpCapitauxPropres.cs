@@ -213,8 +213,8 @@ namespace torrizo.Edition
 
         /// <summary>
         /// Adds one movement row per Rubrique in cpSet order for the filtered period, then a
-        /// balance row. The ex argument chooses the balance label: 1 selects the N-1 label and 0
-        /// selects the N label.
+        /// balance row: the balance row above it plus these movements. The ex argument chooses the
+        /// balance label: 1 selects the N-1 label and 0 selects the N label.
         /// </summary>
         private void fillN_1(string filter, ref DataTable dt, ref DataTable dtl, int ex)
         {
@@ -223,6 +223,7 @@ namespace torrizo.Edition
             string filterex = "";
             DataRow dr;
             DataRow[] foundRows;
+            DataRow solde = dtl.Rows[dtl.Rows.Count - 1];
             foreach (TypeObject item in cpSet)
             {
                 // The accumulators are cleared at the start of every item. After the loop, they
@@ -313,11 +314,11 @@ namespace torrizo.Edition
                 dr["Name"] = resourceManager.GetString("SoldeAu3112N", _culture);
             else
                 dr["Name"] = resourceManager.GetString("SoldeAu3112N_1", _culture);
-            dr["cs"] = tdbcs - tcrcs;
-            dr["pe"] = tdbpe - tcrpe;
-            dr["ee"] = tdbee - tcree;
-            dr["er"] = tdber - tcrer;
-            dr["rr"] = tdbrr - tcrrr;
+            dr["cs"] = (decimal)solde["cs"] + tdbcs - tcrcs;
+            dr["pe"] = (decimal)solde["pe"] + tdbpe - tcrpe;
+            dr["ee"] = (decimal)solde["ee"] + tdbee - tcree;
+            dr["er"] = (decimal)solde["er"] + tdber - tcrer;
+            dr["rr"] = (decimal)solde["rr"] + tdbrr - tcrrr;
             dr["IsTot"] = true;
             dtl.Rows.Add(dr);
             dtl.AcceptChanges();
@@ -337,6 +338,7 @@ namespace torrizo.Edition
             string filterex = "";
             DataRow dr;
             DataRow[] foundRows;
+            DataRow solde = dtl.Rows[dtl.Rows.Count - 1];
             foreach (TypeObject item in cpSet)
             {
                 dbcs = 0; crcs = 0; dbpe = 0; crpe = 0; dbee = 0; cree = 0; dber = 0; crer = 0; dbrr = 0; crrr = 0;
@@ -417,11 +419,11 @@ namespace torrizo.Edition
                 dr["Name"] = resourceManager.GetString("SoldeAu3112N", _culture);
             else
                 dr["Name"] = resourceManager.GetString("SoldeAu3112N_1", _culture);
-            dr["cs"] = tdbcs - tcrcs;
-            dr["pe"] = tdbpe - tcrpe;
-            dr["ee"] = tdbee - tcree;
-            dr["er"] = tdber - tcrer;
-            dr["rr"] = tdbrr - tcrrr;
+            dr["cs"] = (decimal)solde["cs"] + tdbcs - tcrcs;
+            dr["pe"] = (decimal)solde["pe"] + tdbpe - tcrpe;
+            dr["ee"] = (decimal)solde["ee"] + tdbee - tcree;
+            dr["er"] = (decimal)solde["er"] + tdber - tcrer;
+            dr["rr"] = (decimal)solde["rr"] + tdbrr - tcrrr;
             dr["IsTot"] = true;
             dtl.Rows.Add(dr);
             dtl.AcceptChanges();

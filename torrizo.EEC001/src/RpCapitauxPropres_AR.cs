@@ -203,12 +203,13 @@ namespace torrizo.Edition
 
 		/// <summary>
 		/// Appends one movement row per category in cpSet order for the given date filter, then a
-		/// closing total row. ex selects the label: 0 gives the N label, anything else the N-1
-		/// label.
+		/// closing total row: the total row above it plus these movements. ex selects the label: 0
+		/// gives the N label, anything else the N-1 label.
 		/// </summary>
 		private void fillN_1(string filter, ref DataTable dt, ref DataTable dtl, int ex)
 		{
 			int j = 0;
+			DataRow solde = dtl.Rows[dtl.Rows.Count - 1];
 
 			tdbcs = 0;
 			tcrcs = 0;
@@ -305,11 +306,11 @@ namespace torrizo.Edition
 				_row1["Name"] = resourceManager.GetString("SoldeAu3112N", cultureInfo);
 			else
 				_row1["Name"] = resourceManager.GetString("SoldeAu3112N_1", cultureInfo);
-			_row1["cs"] = tdbcs - tcrcs;
-			_row1["pe"] = tdbpe - tcrpe;
-			_row1["ee"] = tdbee - tcree;
-			_row1["er"] = tdber - tcrer;
-			_row1["rr"] = tdbrr - tcrrr;
+			_row1["cs"] = (decimal)solde["cs"] + tdbcs - tcrcs;
+			_row1["pe"] = (decimal)solde["pe"] + tdbpe - tcrpe;
+			_row1["ee"] = (decimal)solde["ee"] + tdbee - tcree;
+			_row1["er"] = (decimal)solde["er"] + tdber - tcrer;
+			_row1["rr"] = (decimal)solde["rr"] + tdbrr - tcrrr;
 			_row1["IsTot"] = true;
 			dtl.Rows.Add(_row1);
 			dtl.AcceptChanges();
@@ -322,6 +323,7 @@ namespace torrizo.Edition
 		private void fillN(string filter, ref DataTable dt, ref DataTable dtl, int ex)
 		{
 			int j = 0;
+			DataRow solde = dtl.Rows[dtl.Rows.Count - 1];
 
 			tdbcs = 0;
 			tcrcs = 0;
@@ -413,11 +415,11 @@ namespace torrizo.Edition
 				_row1["Name"] = resourceManager.GetString("SoldeAu3112N", cultureInfo);
 			else
 				_row1["Name"] = resourceManager.GetString("SoldeAu3112N_1", cultureInfo);
-			_row1["cs"] = tdbcs - tcrcs;
-			_row1["pe"] = tdbpe - tcrpe;
-			_row1["ee"] = tdbee - tcree;
-			_row1["er"] = tdber - tcrer;
-			_row1["rr"] = tdbrr - tcrrr;
+			_row1["cs"] = (decimal)solde["cs"] + tdbcs - tcrcs;
+			_row1["pe"] = (decimal)solde["pe"] + tdbpe - tcrpe;
+			_row1["ee"] = (decimal)solde["ee"] + tdbee - tcree;
+			_row1["er"] = (decimal)solde["er"] + tdber - tcrer;
+			_row1["rr"] = (decimal)solde["rr"] + tdbrr - tcrrr;
 			_row1["IsTot"] = true;
 			dtl.Rows.Add(_row1);
 			dtl.AcceptChanges();
