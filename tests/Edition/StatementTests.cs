@@ -218,6 +218,27 @@ namespace torrizo.Tests.Edition
         }
 
         [Fact]
+        public void CashFlow_InterestPaidOfThePeriodCountsAccount518()
+        {
+            Journal("BQ", 4, TypeJrn.Banques);
+            EcritureDML dml = new EcritureDML();
+            foreach (string compte in new[] { "5180000", "5120000" })
+            {
+                PcnDML pcn = new PcnDML();
+                pcn.objData.Id = compte;
+                pcn.objData.Name = "Compte " + compte;
+                pcn.Insert();
+            }
+            dml.EcritureSet.Add(new Ecriture { JrnId = "BQ", PieceId = 1, OrderId = 1, Date = new DateTime(2024, 3, 20), CompteId = "5180000", Sens = (int)EnumSens.Debit, Montant = 300m, PieceName = "P1", ArPieceName = "P1" });
+            dml.EcritureSet.Add(new Ecriture { JrnId = "BQ", PieceId = 1, OrderId = 2, Date = new DateTime(2024, 3, 20), CompteId = "5120000", Sens = (int)EnumSens.Credit, Montant = 300m, PieceName = "P1", ArPieceName = "P1" });
+            dml.WriteDetailsData("BQ", 1);
+            new GlobalDml().InsertUpdateDelete(new torrizo.Dal.DataSqlParameters(), "UPDATE Ecritures SET Cpt1 = Left(CompteId,1), Cpt2 = Left(CompteId,2), Cpt3 = Left(CompteId,3)");
+            string[] lines = Preview(new E.FrmTableauxSelect(E.EnumObjectEtatToPrint.flux));
+            Assert.Contains("Intérêts | 300.00", lines);
+            Assert.Contains("Variations trésorerie période | -300.00", lines);
+        }
+
+        [Fact]
         public void ManualG50_Refresh_ComputesTheReturnAndListsThePeriodsPurchaseInvoices()
         {
             new torrizo.UI.clsRepareDossier().CreateTables(file);

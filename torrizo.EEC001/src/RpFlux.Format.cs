@@ -164,12 +164,11 @@ namespace torrizo.Edition
                 // CalculeRubrique must run on the new Dt before the SF and SC sums below are read.
                 CalculeRubrique();
                 SFD51 = 0;
-                SFD518 = 0;
                 SFD52 = 0;
                 SFD53 = 0;
                 SFD54 = 0;
-                // Account 518 is kept out of 51 so that it is not counted twice. SFD518 appears
-                // separately in line 3 and is subtracted in the cash at end.
+                // Account 518 is kept out of 51 so that it is not counted twice. SFD518, summed by
+                // CalculeRubrique, appears separately in line 3.
                 strFilter = "Cpt2 = '51' and Cpt3 <> '518'";
                 foundRows = this.Dt.Select(strFilter);
                 CalcCdDb(foundRows);
