@@ -44,7 +44,7 @@ namespace torrizo.Edition
         {
             InitializeComponent();
             // Set before ReportStart runs, because the header copies Title when it is created.
-            this.Title = DrarezaString.ListeDesBiens;
+            this.Title = DrarezaString.ListeDesUtilisateurs;
             Multilang();
             Traitement();
             this.ReportEnd += new System.EventHandler(this.RpUsersOnly_ReportEnd);

@@ -15,7 +15,7 @@ namespace torrizo.Edition
         public RpUsers_AR()
         {
             InitializeComponent();
-            Title = DrarezaString.ListeDesBiens;
+            Title = DrarezaString.ListeDesUtilisateurs;
             Multilang();
             Traitement();
         }
