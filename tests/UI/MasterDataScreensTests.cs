@@ -140,6 +140,27 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void Taxes_NewRateSavedWithF11_IsSavedOnceAndNothingIsMarked()
+        {
+            foreach (string id in new[] { "4457100", "4456200", "4456600" })
+                new GlobalDml().InsertUpdateDelete("INSERT INTO Pcn (ID, Name, ArName, Type) VALUES ('" + id + "', 'TVA', 'TVA', 1)");
+            FrmEditTaxe edit = new FrmEditTaxe { EditType = TypeOfEdit.Creation };
+            edit.Show();
+            Find<MaskedTextBox>(edit, "IDTxt").Text = "T19";
+            Control taux = Find<Control>(edit, "TauxTxt");
+            taux.Text = "19";
+            foreach (string combo in new[] { "CmbCptTaxeVente", "CmbCptTaxeAchatBiens", "CmbCptTaxeAchat" })
+                Find<ComboBox>(edit, combo).SelectedIndex = 0;
+
+            Message f11 = Message.Create(edit.Handle, 0x0100, (IntPtr)Keys.F11, IntPtr.Zero);
+            edit.PreProcessMessage(ref f11);
+
+            Assert.Equal(new[] { "T19" }, Table("SELECT ID FROM Taxes").Rows.Cast<DataRow>().Select(r => (string)r["ID"]));
+            ErrorProvider marks = (ErrorProvider)typeof(FrmEditTaxe).GetField("errorProvider1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edit);
+            Assert.Equal("", marks.GetError(taux));
+        }
+
+        [Fact]
         public void AssetSchedule_OfAnAsset_ShowsItsNetBookValue()
         {
             new GlobalDml().InsertUpdateDelete("INSERT INTO Biens (ID, Name, ArName) VALUES ('B1', 'Camion', 'Camion')");

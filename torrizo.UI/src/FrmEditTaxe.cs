@@ -112,10 +112,9 @@ namespace torrizo.UI
                     result = true;
                     break;
 
-                // F11 clicks OK and then calls InsertUpdate directly.
+                // F11 clicks OK, whose handler saves the rate.
                 case Keys.F11:
                     this.OkBtn.PerformClick();
-                    this.InsertUpdate();
                     result = true;
                     break;
 
