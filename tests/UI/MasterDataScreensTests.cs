@@ -188,6 +188,23 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void Accountants_OneOfTwoDeleted_TheOtherStaysListed()
+        {
+            new clsRepareDossier().CreateTables(DBTools.currentDossierName);
+            foreach (string name in new[] { "Amrani", "Belkacem" })
+                new GlobalDml().InsertUpdateDelete("INSERT INTO Comptables (Name, Prenom, ArName, ArPrenom, LastUpdated, Updater) VALUES ('" + name + "', 'Ali', '', '', Date(), 'Admin')");
+            DispComptables list = new DispComptables();
+            Form main = new Form();
+            main.Controls.Add(list);
+            main.Show();
+
+            EntriesTests.AnsweringYes(() => Find<ToolStrip>(list, "bindingNavigator").Items["BtnDelete"].PerformClick());
+
+            Assert.Equal(1, Table("SELECT Id FROM Comptables").Rows.Count);
+            Assert.Equal(1, list.objGrid.Rows.Count);
+        }
+
+        [Fact]
         public void Communes_F3OnTheLast_MovesBackOneRow()
         {
             new clsRepareDossier().CreateTables(DBTools.currentDossierName);

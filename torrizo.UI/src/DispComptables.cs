@@ -75,6 +75,7 @@ namespace torrizo.UI
       // If the query fails, the grid keeps its previous data and binding.
       if (isQrySucceeded)
       {
+        objDataGrid.da = objDataDml.GetDataAdapter(strQuery);
         objDataGrid.dt = objDataSet.Tables[0];
         // Only the exact culture name "fr-FR" uses the French columns. Any other culture, such as
         // "fr-CA" or "en-US", uses the Arabic ones.
