@@ -440,5 +440,27 @@ namespace torrizo.Tests.PBiz
             Assert.Equal(40000m, employe.objData.SalBase);
             Assert.Equal(new[] { "A0000", "A0010" }, employe.objData.Elements.Select(e => e.RubId));
         }
+
+        [Fact]
+        public void HistorySnapshot_UpdatedForItsMonth_LeavesTheOtherMonths()
+        {
+            EmployeDML employe = new EmployeDML();
+            employe.FillObject(Matr);
+            HistoriqueEmployeDML historique = new HistoriqueEmployeDML { objData = employe.objData };
+            historique.SetPhotoEmpty();
+            historique.objData.Anne = "2024";
+            foreach (string mois in new[] { "02", "03" })
+            {
+                historique.objData.Mois = mois;
+                historique.Insert();
+            }
+            historique.objData.SalBase = 45000;
+            historique.Update();
+
+            DataTable rows = new DataTable();
+            historique.GetDataTable("SELECT Mois, SalBase FROM HistoriqueEmployes ORDER BY Mois", ref rows);
+            Assert.Equal(new[] { "02", "03" }, rows.Rows.Cast<DataRow>().Select(r => r["Mois"].ToString()));
+            Assert.Equal(new[] { 40000m, 45000m }, rows.Rows.Cast<DataRow>().Select(r => (decimal)r["SalBase"]));
+        }
     }
 }

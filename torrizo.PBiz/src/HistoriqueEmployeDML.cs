@@ -238,8 +238,8 @@ namespace torrizo.PBiz
             string qry = "";
             qry = qry + "UPDATE " + TableName + " SET ";
 
-            // This updates every column of the rows matching objData.Id, including the period
-            // fields. Every Id-only row is overwritten, not just one month.
+            // This updates every column of the row of objData.Id for objData's month and year,
+            // so the employee's other monthly snapshots are left as they are.
             qry = qry + " UniteId = " + objData.UniteId;
             qry = qry + ", MoisAnne = '" + SqlText(objData.MoisAnne) + "'";
             qry = qry + ", Mois = '" + SqlText(objData.Mois) + "'";
@@ -377,7 +377,7 @@ namespace torrizo.PBiz
             qry = qry + ", Email= '" + (objData.Email ?? "").Replace("'", "''") + "'";
             qry = qry + ", LastUpdated = '" + DateTime.Now.ToString("yyyy-MM-dd") + "'";
             qry = qry + ", Updater = '" + TorrizoTools.currentUser.Name.Replace("'", "''") + "'";
-            qry = qry + " WHERE (ID = '" + SqlText(objData.Id) + "')";
+            qry = qry + " WHERE (ID = '" + SqlText(objData.Id) + "' and Mois = '" + SqlText(objData.Mois) + "' and Anne = '" + SqlText(objData.Anne) + "')";
             return qry;
         }
         //---------------------------------------
