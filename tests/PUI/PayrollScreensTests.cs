@@ -137,6 +137,14 @@ namespace torrizo.Tests.PUI
             Assert.Equal(torrizo.ElbeRel.Properties.DrarezaString.Directions, screen.HeadingText);
             Assert.Equal("Direction générale", screen.objGrid.Rows[0].Cells["Name"].Value);
             Assert.Null(Factory.GetObjectInstance(EnumObjectToDisp.ElementsCacobatph));
+
+            using (FrmEdiEmplacement update = new FrmEdiEmplacement(EnumTypeEmplacement.Direction) { EditType = TypeOfEdit.Modification, ID = "D01" })
+            {
+                update.Show();
+                Assert.Equal(torrizo.ElbeRel.Properties.DrarezaString.Direction, update.Text);
+                Assert.StartsWith(torrizo.ElbeRel.Properties.DrarezaString.Unite, Field<Label>(update, "UniteLbl").Text);
+                Assert.Equal("Direction générale", Field<TextBox>(update, "NameTxt").Text);
+            }
         }
 
         [Fact]

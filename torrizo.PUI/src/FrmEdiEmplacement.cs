@@ -136,6 +136,7 @@ namespace torrizo.PUI
             {
                 FillObject();
                 ClearError();
+                MultiLang();
                 // In updating mode the key cannot be edited.
                 IdTxt.ReadOnly = true;
             }
