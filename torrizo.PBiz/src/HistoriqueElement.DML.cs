@@ -170,7 +170,7 @@ namespace torrizo.PBiz {
                 szSql = szSql + ",PretId = '" + Sql(objData.PretId) + "'";
             szSql = szSql + ",LastUpdated = '" + DateTime.Now.ToString("yyyy-MM-dd") + "'";
             szSql = szSql + ",Updater = '" + TorrizoTools.currentUser.Name.Replace("'","''") + "'";
-            szSql = szSql + " WHERE (ID = '" + Sql(objData.Id) + "')";
+            szSql = szSql + " WHERE (ID = '" + Sql(objData.Id) + "' and Mois = '" + Sql(objData.Mois) + "' and Anne = '" + Sql(objData.Anne) + "')";
             
             return szSql;
         }
