@@ -440,6 +440,7 @@ namespace torrizo.UI
             if (bln)
             {
                 // Only the first table of the result set is used.
+                this.objDataGrid.da = this.objDataDml.GetDataAdapter(strQuery);
                 this.objDataGrid.dt = dset.Tables[0];
 
                 // Only the exact culture name "fr-FR" picks the Name column. Any other culture,

@@ -77,6 +77,7 @@ namespace torrizo.UI
             bool boolResult = objDataDml.GetDataSet(strQuery, ref dsDefault);
             if (boolResult)
             {
+                objDataGrid.da = objDataDml.GetDataAdapter(strQuery);
                 objDataGrid.dt = dsDefault.Tables[0];
                 // Any UI culture other than exactly "fr-FR" gets the Arabic column set, and the
                 // layout direction is decided separately from DBTools.currentLang.

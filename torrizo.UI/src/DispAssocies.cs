@@ -70,6 +70,7 @@ namespace torrizo.UI
             bool b = objDataDml.GetDataSet(strQuery, ref objDataSet);
             if (b)
             {
+                objDataGrid.da = objDataDml.GetDataAdapter(strQuery);
                 objDataGrid.dt = objDataSet.Tables[0];
                 // The column set depends on the exact culture name: only "fr-FR" gets the Latin
                 // Name/Prenom columns, and every other culture, including other French variants,

@@ -116,6 +116,7 @@ namespace torrizo.UI
 
             if (result)
             {
+                objDataGrid.da = objDataDml.GetDataAdapter(strQuery);
                 objDataGrid.dt = userDataSet.Tables[0];
 
                 // The column set follows CurrentUICulture, while the layout direction in
