@@ -1195,6 +1195,14 @@ namespace torrizo.Biz
             return value.Replace("'", "''");
         }
         /// <summary>
+        /// Adds the value to the statement's parameters and gives its placeholder.
+        /// </summary>
+        protected static string AddValue(DataSqlParameters param, object value)
+        {
+            param.Add(new OleDbParameter("p" + param.Count, value));
+            return "?";
+        }
+        /// <summary>
         /// Builds the password operand for ALTER DATABASE PASSWORD. Null, an empty string or the
         /// text "NULL" in any letter case all give the bare keyword NULL, which stands for no
         /// password. Any other value is put in square brackets, so a value holding a bracket cannot

@@ -211,15 +211,6 @@ namespace torrizo.Biz
             return qry;
         }
         #endregion
-
-        /// <summary>
-        /// Adds the value to the statement's parameters and gives its placeholder.
-        /// </summary>
-        private static string AddValue(Dal.DataSqlParameters param, object value)
-        {
-            param.Add(new OleDbParameter("p" + param.Count, value));
-            return "?";
-        }
     }
 
 }

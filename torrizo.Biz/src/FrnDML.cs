@@ -208,14 +208,5 @@ namespace torrizo.Biz
 
             return _Result;
         }
-
-        /// <summary>
-        /// Adds the value to the statement's parameters and gives its placeholder.
-        /// </summary>
-        private static string AddValue(DataSqlParameters param, object value)
-        {
-            param.Add(new OleDbParameter("p" + param.Count, value));
-            return "?";
-        }
     }
 }

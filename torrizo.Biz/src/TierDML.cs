@@ -224,15 +224,6 @@ namespace torrizo.Biz
 
         #endregion
 
-        /// <summary>
-        /// Adds the value to the statement's parameters and gives its placeholder.
-        /// </summary>
-        private static string AddValue(DataSqlParameters param, object value)
-        {
-            param.Add(new OleDbParameter("p" + param.Count, value));
-            return "?";
-        }
-
         private static string EscapeSql(object value)
         {
             return Convert.ToString(value).Replace("'", "''");
