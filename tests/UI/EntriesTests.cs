@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
 using torrizo.Biz;
 using torrizo.Tools;
 using torrizo.UI;
@@ -222,6 +223,32 @@ namespace torrizo.Tests.UI
             ((Button)typeof(FrmPiece).GetField("PieceBtnOk", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
 
             Assert.Equal(new object[] { "6260000", "4110000" }, Table("SELECT CompteId FROM Ecritures WHERE PieceId = 1 ORDER BY OrderId").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
+        [Fact]
+        public void Piece_LineEnteredInTheGrid_OpensInTheLineDialogOnModify()
+        {
+            Piece();
+            FrmPiece form = new FrmPiece(new EcritureDML().GetPiece(0, 1, "OD"), TypeOfEdit.Modification, (jrn, piece) => { }, piece => { });
+            form.Show();
+            UltraGrid grid = (UltraGrid)typeof(FrmPiece).GetField("objDataGrid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            CheckBox gridEntry = (CheckBox)typeof(FrmPiece).GetField("ultraChkTypeEcritures", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            gridEntry.Checked = true;
+            UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
+            row.Cells["CompteId"].Value = "7000000";
+            row.Cells["Montant"].Value = 50m;
+            row.Update();
+            gridEntry.Checked = false;
+            grid.ActiveRow = row;
+            bool opened = false;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate { foreach (FrmEditEcriture line in Application.OpenForms.OfType<FrmEditEcriture>().ToList()) { opened = true; line.Close(); } };
+                timer.Start();
+                ((ToolStripButton)typeof(FrmPiece).GetField("PieceBtnUpdate", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
+            }
+
+            Assert.True(opened);
         }
 
         static FrmEditTrs Operation(FrmEditTrs form, TypeOfEdit edit, string compte, string montant, string tier = null)

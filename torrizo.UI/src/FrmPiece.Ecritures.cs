@@ -194,8 +194,9 @@ namespace torrizo.UI
             objEcriture.Sens = (int)objDataGrid.ActiveRow.Cells["Sens"].Value;
             objEcriture.Montant = (decimal)objDataGrid.ActiveRow.Cells["Montant"].Value;
 
-            objEcriture.IsDeductible = (bool)objDataGrid.ActiveRow.Cells["IsDeductible"].Value;
-            objEcriture.IsFinance = (bool)objDataGrid.ActiveRow.Cells["IsFinance"].Value;
+            // A line entered in the grid holds no flags: read as false, as the save stores them.
+            objEcriture.IsDeductible = objDataGrid.ActiveRow.Cells["IsDeductible"].Value != DBNull.Value && (bool)objDataGrid.ActiveRow.Cells["IsDeductible"].Value;
+            objEcriture.IsFinance = objDataGrid.ActiveRow.Cells["IsFinance"].Value != DBNull.Value && (bool)objDataGrid.ActiveRow.Cells["IsFinance"].Value;
 
             objEcriture.JrnId = _piece.JrnId;
             objEcriture.Date = _piece.Date;
