@@ -251,6 +251,21 @@ namespace torrizo.Tests.UI
             Assert.True(opened);
         }
 
+        [Fact]
+        public void Piece_WithALineOnATwoDigitAccount_IsNotSavedWithoutIt()
+        {
+            // A file whose accounts may be two digits long (its minimum account length set to 2).
+            EcritureDML dml = new EcritureDML();
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 1, Date = new DateTime(2024, 3, 20), CompteId = "6260000", Sens = (int)EnumSens.Debit, Montant = 100m, PieceName = "Loyer", ArPieceName = "Loyer" });
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 2, Date = new DateTime(2024, 3, 20), CompteId = "51", Sens = (int)EnumSens.Credit, Montant = 100m, PieceName = "Loyer", ArPieceName = "Loyer" });
+            dml.WriteDetailsData("OD", 1);
+            FrmPiece form = new FrmPiece(new EcritureDML().GetPiece(0, 1, "OD"), TypeOfEdit.Modification, (jrn, piece) => { }, piece => { });
+            form.Show();
+            AnsweringYes(() => ((Button)typeof(FrmPiece).GetField("PieceBtnOk", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick());
+
+            Assert.Equal(new object[] { "6260000", "51" }, Table("SELECT CompteId FROM Ecritures ORDER BY OrderId").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
         static FrmEditTrs Operation(FrmEditTrs form, TypeOfEdit edit, string compte, string montant, string tier = null)
         {
             form.EditType = edit;

@@ -689,8 +689,8 @@ namespace torrizo.UI
     {
         try
         {
-            // Rebuilds objDataDml.EcritureSet from the table. Any exception stops the loop
-            // silently and leaves the set partly filled.
+            // Rebuilds objDataDml.EcritureSet from the table. Any exception stops the loop, empties
+            // the set, so that WriteDetailsData leaves the stored lines as they were, and is shown.
             objDataDml.EcritureSet.Clear();
             int intLoop = 0;
             Ecriture ecriture;
@@ -839,8 +839,10 @@ namespace torrizo.UI
                 }
             }
         }
-        catch (Exception)
+        catch (Exception ex)
         {
+            objDataDml.EcritureSet.Clear();
+            MessageBox.Show(ex.Message);
         }
     }
 
