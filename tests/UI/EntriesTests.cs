@@ -266,6 +266,24 @@ namespace torrizo.Tests.UI
             Assert.Equal(new object[] { "6260000", "51" }, Table("SELECT CompteId FROM Ecritures ORDER BY OrderId").Rows.Cast<DataRow>().Select(r => r[0]));
         }
 
+        [Fact]
+        public void Piece_DuplicatedUnderANumberThatBeginsWithItsOwn_IsWritten()
+        {
+            // Piece 12 of eleven lines copied as piece 121: its line 1 and the source's line 11
+            // must not share an ID.
+            EcritureDML dml = new EcritureDML();
+            for (int order = 1; order <= 11; order++)
+                dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 12, OrderId = order, Date = new DateTime(2024, 3, 20), CompteId = "6260000", Sens = (int)EnumSens.Debit, Montant = 10m, PieceName = "Loyer", ArPieceName = "Loyer" });
+            dml.WriteDetailsData("OD", 12);
+            Piece("OD", 120);
+            FrmPiece form = new FrmPiece(new EcritureDML().GetPiece(0, 12, "OD"), TypeOfEdit.Modification, (jrn, piece) => { }, piece => { });
+            form.Show();
+            ((CheckBox)typeof(FrmPiece).GetField("chkDuplicate", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Checked = true;
+            ((Button)typeof(FrmPiece).GetField("PieceBtnOk", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
+
+            Assert.Equal(11, Table("SELECT * FROM Ecritures WHERE PieceId = 121").Rows.Count);
+        }
+
         static FrmEditTrs Operation(FrmEditTrs form, TypeOfEdit edit, string compte, string montant, string tier = null)
         {
             form.EditType = edit;

@@ -623,14 +623,16 @@ namespace torrizo.UI
             if (_editType == TypeOfEdit.Creation || _editType == TypeOfEdit.Duplication)
             {
                 row.JrnId = _piece.JrnId;
-                // The line ID concatenates journal number, month, piece number and OrderId, then
-                // parses the result as Int32. Example: 3, "07", 42, 5 gives 307425. Long journal
-                // or piece numbers can exceed Int32 and make Convert throw.
+                // The line ID concatenates journal number, month, piece number and OrderId, the
+                // last two on at least two digits as the insert stores them, so a copy's new IDs
+                // never meet the source lines' IDs still in the table, then parses the result as
+                // Int32. Example: 3, "07", 42, 5 gives 3074205. Long journal or piece numbers can
+                // exceed Int32 and make Convert throw.
                 row.ID = Convert.ToInt32(
                 _piece.JrnNumber.ToString()
                 + strDteTest.Substring(4, 2)
-                + newPieceId.ToString()
-                + row["OrderId"]
+                + newPieceId.ToString("00")
+                + row.OrderId.ToString("00")
                 );
                 row.PieceId = newPieceId;
             }
