@@ -195,6 +195,17 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void SaleJournal_ClearedWhileClosed_EmptiesTheJournal()
+        {
+            FrmEditAchatVente sale = new FrmEditAchatVente(TypeOfEdit.Creation, new Piece { Date = new DateTime(2024, 3, 20), JrnId = "VT" }, (jrn, piece) => { }, piece => { }) { AVAchatsOrVentes = TypeSaisie.Ventes };
+            sale.Show();
+            // The journal's selection cleared from code, its dropdown closed.
+            ((Infragistics.Win.UltraWinGrid.UltraCombo)sale.Controls.Find("AVCmbJrn", true)[0]).Value = null;
+
+            Assert.Equal("", sale.Controls.Find("AVJrnNameTxt", true)[0].Text);
+        }
+
+        [Fact]
         public void Piece_DuplicatedWithALineDeleted_IsWrittenWithoutIt()
         {
             Piece();

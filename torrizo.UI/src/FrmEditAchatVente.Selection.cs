@@ -44,15 +44,20 @@ namespace torrizo.UI
                     AVJrnNameTxt.Text = "";
                 }
             }
-            else
+            else if (AVCmbJrn.SelectedRow != null)
             {
-                // The closed-dropdown path reads SelectedRow without a null check, so it assumes a
-                // row is always selected here.
                 AVobjDataDml.objData.JrnId = AVCmbJrn.SelectedRow.Cells["ID"].Value.ToString();
                 AVJrnNameTxt.Text = AVCmbJrn.SelectedRow.Cells["Name"].Value.ToString();
 
                 _piece.JrnId = AVobjDataDml.objData.JrnId;
                 _piece.JrnName = AVJrnNameTxt.Text;
+            }
+            else
+            {
+                // A selection cleared while the dropdown is closed empties the journal as an open
+                // dropdown's does.
+                AVobjDataDml.objData.JrnId = "";
+                AVJrnNameTxt.Text = "";
             }
 
         }
