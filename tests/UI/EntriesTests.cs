@@ -206,6 +206,32 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void SaleLine_AddedWhereParentAndOrderJoinToAStoredLinesId_IsAdded()
+        {
+            AchatVenteDML first = new AchatVenteDML(TypeSaisie.Ventes);
+            AchatVenteDML second = new AchatVenteDML(TypeSaisie.Ventes);
+            foreach (AchatVenteDML sale in new[] { first, second })
+            {
+                sale.objData.Id = sale.GetNewId();
+                sale.objData.JrnId = "VT";
+                sale.objData.Date = new DateTime(2024, 3, 20);
+                sale.objData.CompteId = "4110000";
+                for (int i = 0; i < (sale == first ? 1 : 10); i++) sale.AchatVenteDetailsSet.Add(new AchatVente_Details { CompteId = "7000000", MontantHT = 10m, MontantTTC = 10m });
+                sale.Insert();
+            }
+            // Saved again after the second sale's ten lines, the first sale's line is stored under
+            // ID 12, the ID that sale 1 and order 2 make side by side.
+            first.Update();
+            UcEditAchatVente edit = new UcEditAchatVente(TypeOfEdit.Modification, new Piece { Date = new DateTime(2024, 3, 20), JrnId = "VT", ParentId = 1 }, (jrn, piece) => { }, piece => { }) { AVAchatsOrVentes = TypeSaisie.Ventes };
+            Form host = new Form();
+            host.Controls.Add(edit);
+            host.Show();
+            edit.AVRefreshInsert(new AchatVente_Details { ParentId = 1, CompteId = "7000000", MontantHT = 5m, MontantTTC = 5m });
+
+            Assert.Equal(2, ((Infragistics.Win.UltraWinGrid.UltraGrid)edit.Controls.Find("AVobjDataGrid", true)[0]).Rows.Count);
+        }
+
+        [Fact]
         public void Piece_DuplicatedWithALineDeleted_IsWrittenWithoutIt()
         {
             Piece();

@@ -288,10 +288,11 @@ namespace torrizo.UI
                     break;
             }
 
-            // The line ID is made by writing the parent ID and the order number side by side as
-            // text. Parent 12 with order 3 gives 123, but parent 1 with order 23 gives the same
-            // 123, and long results overflow Int32 and throw.
-            row.Cells["ID"].Value = Convert.ToInt32(objAchatVente_Details.ParentId.ToString() + objAchatVente_Details.OrderID.ToString());
+            // The line ID is the parent ID and the order number written side by side as text,
+            // negated: parent 12 with order 3 gives -123. Saved lines have positive IDs, numbered
+            // on save after the largest ID of the table, so a new line never takes the ID of a
+            // saved one. Long results overflow Int32 and throw.
+            row.Cells["ID"].Value = -Convert.ToInt32(objAchatVente_Details.ParentId.ToString() + objAchatVente_Details.OrderID.ToString());
             row.Cells["OrderId"].Value = objAchatVente_Details.OrderID;
             row.Cells["ParentId"].Value = objAchatVente_Details.ParentId;
             row.Cells["TapId"].Value = objAchatVente_Details.TapId;
