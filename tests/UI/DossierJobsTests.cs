@@ -214,6 +214,19 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void ValidationBefore_WithTheSalesBoxTicked_ValidatesTheSalesEntriesOfThePeriod()
+        {
+            EcritureDML dml = new EcritureDML();
+            dml.EcritureSet.Add(new Ecriture { JrnId = "VT", PieceId = 1, OrderId = 1, Type = 2, Date = new DateTime(2024, 3, 20), CompteId = "4110000", Sens = (int)EnumSens.Debit, Montant = 100m });
+            dml.WriteDetailsData("VT", 1);
+            FrmValidationEcrituresAvant validation = new FrmValidationEcrituresAvant { ValidEcriture = true };
+            validation.Show();
+            validation.Controls.Find("BtnOk", true).Cast<Button>().Single().PerformClick();
+
+            Assert.True(Convert.ToBoolean(Table("SELECT IsValid FROM Ecritures").Rows[0][0]));
+        }
+
+        [Fact]
         public void YearEndClosing_NextYearsFileOpensWithTheBalancesThatItsBalanceSheetShowsForTheClosedYear()
         {
             Post(1, "2150000", "1010000", 5000m);

@@ -624,8 +624,6 @@ namespace torrizo.UI
         /// </summary>
         private void ValidateEcritures(bool TrueFalse)
         {
-            string CollectifClient = "";
-
             int valmin, valmax;
             // Both picker dates are turned into integers and compared with DateCustom. Both bounds
             // are inclusive, so equal From and To dates select a single day.
@@ -653,7 +651,7 @@ namespace torrizo.UI
             }
             if (EcrtVentes.Checked)
             {
-                str = "UPDATE Ecritures SET IsValid = " + TrueFalse + " WHERE (JrnId = '" + CollectifClient + "') and (Type = 2 and (DateCustom>=" + valmin + " And DateCustom<= " + valmax + "))";
+                str = "UPDATE Ecritures SET IsValid = " + TrueFalse + " WHERE (Type = 2 and (DateCustom>=" + valmin + " And DateCustom<= " + valmax + "))";
                 Obj.InsertUpdateDelete(str);
             }
             if (EcrtTresore1.Checked)
