@@ -227,6 +227,23 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void Restore_WithAWrongPasswordOrATargetThatCannotBeWritten_IsShownAsAFailureAndKeepsTheArchive()
+        {
+            string zip = Path.Combine(dir, "save.zip");
+            FrmSaveProgress save = new FrmSaveProgress(new System.Collections.Generic.List<string> { file }, zip, "secret");
+            Assert.NotEqual(IntPtr.Zero, save.Handle);
+            save.ZipFiles();
+            Directory.CreateDirectory(Path.Combine(dir, "blocked", Path.GetFileName(file)));
+            foreach (string[] restore in new[] { new[] { "restored", "wrong" }, new[] { "blocked", "secret" } })
+            {
+                FrmSaveProgress progress = new FrmSaveProgress(zip, Path.Combine(dir, restore[0]), restore[1], false, true);
+                Assert.NotEqual(IntPtr.Zero, progress.Handle);
+                EntriesTests.AnsweringYes(progress.UnZipFiles);
+                Assert.True(File.Exists(zip));
+            }
+        }
+
+        [Fact]
         public void YearEndClosing_NextYearsFileOpensWithTheBalancesThatItsBalanceSheetShowsForTheClosedYear()
         {
             Post(1, "2150000", "1010000", 5000m);

@@ -60,7 +60,7 @@ namespace torrizo.UI
         /// <summary>
         /// Restore mode. When confirme is true, each existing target file is only overwritten after
         /// the user answers Yes; when deleteZipFile is true the archive is deleted after
-        /// extraction, even if extraction stopped early.
+        /// extraction, unless extraction stopped on an error.
         /// </summary>
         public FrmSaveProgress(string zipPathAndFile, string outputFolder, string Password, bool confirme, bool deleteZipFile)
         {
@@ -192,53 +192,54 @@ namespace torrizo.UI
                         if (!Directory.Exists(fileName))
                             Directory.CreateDirectory(fileName);
 
-                        try
+                        // Without confirmation, existing files are overwritten silently.
+                        if (File.Exists(fullPath) && _confirme)
                         {
-                            // Without confirmation, existing files are overwritten silently.
-                            if (File.Exists(fullPath) && _confirme)
-                            {
-                                ConfirmeUnzip confirmeUnzip = new ConfirmeUnzip(confirmer);
-                                // The message box must be shown on the UI thread; Invoke blocks
-                                // this thread until the user answers.
-                                existe = (bool)Invoke(confirmeUnzip, new object[] { entry.Name });
-                            }
-
-                            if (existe)
-                            {
-                                FileStream streamWriter = File.Create(fullPath);
-
-                                int size = 2048;
-                                byte[] data = new byte[2048];
-                                while (true)
-                                {
-                                    // Copies in 2048-byte blocks; a read of 0 bytes marks the end
-                                    // of the current entry.
-                                    size = zipStream.Read(data, 0, data.Length);
-
-                                    if (size > 0)
-                                    {
-                                        currentByteRead += size;
-
-                                        streamWriter.Write(data, 0, size);
-
-                                        UnZipProgessCallback unZipProgessCallback = new UnZipProgessCallback(UnZipProgress);
-                                        // Percentage is bytes written so far over the total from
-                                        // the counting pass. Example: 1500 of 6000 bytes shows
-                                        // 25%.
-                                        Invoke(unZipProgessCallback, new object[] { currentFileRank, totalFiles, totalByteRead, currentByteRead, sFileName });
-                                    }
-                                    else
-                                        break;
-                                }
-
-                                streamWriter.Close();
-                            }
+                            ConfirmeUnzip confirmeUnzip = new ConfirmeUnzip(confirmer);
+                            // The message box must be shown on the UI thread; Invoke blocks
+                            // this thread until the user answers.
+                            existe = (bool)Invoke(confirmeUnzip, new object[] { entry.Name });
                         }
-                        catch
+
+                        if (existe)
                         {
+                            FileStream streamWriter = File.Create(fullPath);
+
+                            int size = 2048;
+                            byte[] data = new byte[2048];
+                            while (true)
+                            {
+                                // Copies in 2048-byte blocks; a read of 0 bytes marks the end
+                                // of the current entry.
+                                size = zipStream.Read(data, 0, data.Length);
+
+                                if (size > 0)
+                                {
+                                    currentByteRead += size;
+
+                                    streamWriter.Write(data, 0, size);
+
+                                    UnZipProgessCallback unZipProgessCallback = new UnZipProgessCallback(UnZipProgress);
+                                    // Percentage is bytes written so far over the total from
+                                    // the counting pass. Example: 1500 of 6000 bytes shows
+                                    // 25%.
+                                    Invoke(unZipProgessCallback, new object[] { currentFileRank, totalFiles, totalByteRead, currentByteRead, sFileName });
+                                }
+                                else
+                                    break;
+                            }
+
+                            streamWriter.Close();
                         }
                     }
                 }
+            }
+            catch (Exception ex)
+            {
+                // A wrong password, or an entry that cannot be read or written, stops the restore:
+                // the user is told, and the archive is kept.
+                _deleteZipFile = false;
+                Invoke(new MethodInvoker(delegate { MessageBox.Show(this, ex.Message); }));
             }
             finally
             {
