@@ -227,12 +227,15 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
-        public void Restore_WithAWrongPasswordOrATargetThatCannotBeWritten_IsShownAsAFailureAndKeepsTheArchive()
+        public void BackupOrRestore_ThatCannotReadOrWriteAFileOrHasAWrongPassword_IsShownAsAFailureAndKeepsTheArchive()
         {
             string zip = Path.Combine(dir, "save.zip");
-            FrmSaveProgress save = new FrmSaveProgress(new System.Collections.Generic.List<string> { file }, zip, "secret");
-            Assert.NotEqual(IntPtr.Zero, save.Handle);
-            save.ZipFiles();
+            foreach (string saved in new[] { Path.Combine(dir, "missing.torrizo"), file })
+            {
+                FrmSaveProgress save = new FrmSaveProgress(new System.Collections.Generic.List<string> { saved }, zip, "secret");
+                Assert.NotEqual(IntPtr.Zero, save.Handle);
+                EntriesTests.AnsweringYes(save.ZipFiles);
+            }
             Directory.CreateDirectory(Path.Combine(dir, "blocked", Path.GetFileName(file)));
             foreach (string[] restore in new[] { new[] { "restored", "wrong" }, new[] { "blocked", "secret" } })
             {

@@ -114,6 +114,12 @@ namespace torrizo.UI
                         fs.Close();
                     }
                 }
+                catch (Exception ex)
+                {
+                    // A file that cannot be read, or a write to the archive that fails, stops the
+                    // backup, and the user is told.
+                    Invoke(new MethodInvoker(delegate { MessageBox.Show(this, ex.Message); }));
+                }
                 finally
                 {
                     // Finish writes the archive's central directory; the archive is not readable
