@@ -221,6 +221,16 @@ namespace torrizo.Tests.Edition
         }
 
         [Fact]
+        public void IncomeStatementInArabic_RunWithoutThenWithTheLogo_BuildsEachRunsHeader()
+        {
+            PostYear();
+            E.BaseReport report = Run(E.EnumObjectEtatToPrint.tcr_AR, E.EnumTypeEtatToPrint.None, new DateTime(2024, 1, 1), new DateTime(2024, 12, 31));
+            report.ImprimerLogo = true;
+            report.Run();
+            Assert.False(report.IsNoData);
+        }
+
+        [Fact]
         public void BalanceSheet_PrintsTheAssetsThenTheLiabilities()
         {
             PostYear();

@@ -565,7 +565,7 @@ namespace torrizo.Edition
 		/// </summary>
 		private void RpBilPass_ReportEnd(object sender, System.EventArgs e)
 		{
-			if(this.ImprimerLogo)
+			if(this.objHeaderSubReport != null)
 			{
 				if (this.ImprimerLogo)
 				{
