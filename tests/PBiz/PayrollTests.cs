@@ -259,6 +259,30 @@ namespace torrizo.Tests.PBiz
         }
 
         [Fact]
+        public void CnasContributions_OfTheYear_SumBothHalves()
+        {
+            string file = DBTools.currentDossierName;
+            Execute(file, "SELECT * INTO ElementsCNAS FROM ElementsEntreprise");
+            Execute(file, "ALTER TABLE ElementsCNAS ADD Choix INTEGER NOT NULL DEFAULT 0");
+            ElementSocDML cnas = new ElementSocDML(1);
+            cnas.objData.Id = "1";
+            cnas.objData.Code = "C1";
+            cnas.objData.UniteId = 1;
+            cnas.objData.RubId = "C0001";
+            cnas.objData.Taux = 26;
+            cnas.objData.ListId = Matr;
+            cnas.Insert();
+            History(file, "202403", "B0000", 44000m);
+            History(file, "202409", "B0000", 10000m);
+
+            DataTable cotisations = new ElementSocDML(1).GetCotisData(1, "Annuel", "2024", new DateTime(2024, 1, 1), new DateTime(2024, 12, 31), true, true);
+
+            DataRow row = cotisations.Rows.Cast<DataRow>().Single();
+            Assert.Equal(54000m, row["Assiette"]);
+            Assert.Equal(14040m, row["Montant"]);
+        }
+
+        [Fact]
         public void CacobatphDeclaration_ReadsThePreviousYearFromItsOwnFile()
         {
             string file2024 = DBTools.currentDossierName;

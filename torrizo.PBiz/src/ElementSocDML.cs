@@ -992,8 +992,8 @@ namespace torrizo.PBiz
             }
             else if (mois == "Annuel")
             {
-                // The annual CNAS report filters on all twelve AnneMois values with one filter. It
-                // is later run on both year files (see the Annuel branch in the element loop).
+                // For CNAS the hire and leaver counts are read over all twelve periods. The
+                // history of both funds is read through the two half-year filters below.
                 if (IsCnas)
                 {
                     qry = "where UniteId = " + uniteId;
@@ -1039,26 +1039,23 @@ namespace torrizo.PBiz
                     entre = (int) this.GetObjectValue(strQryEntre);
                     sortie = (int) this.GetObjectValue(strQrySortie);
                 }
-                else
-                {
-                    // For the other fund, the annual history is split into two filters.
-                    // strWhereDeb covers the first six periods and is run on the dtDeb-year file.
-                    // strWhereFin covers the last six and is run on the dtFin-year file.
-                    strWhereDeb = "where UniteId = " + uniteId;
-                    strWhereDeb = strWhereDeb + " and ((AnneMois = '" + periodeSet[0].ID.Substring(0, 4) + periodeSet[0].ID.Substring(5, 2) + "')";
-                    strWhereDeb = strWhereDeb + " or (AnneMois = '" + periodeSet[1].ID.Substring(0, 4) + periodeSet[1].ID.Substring(5, 2) + "')";
-                    strWhereDeb = strWhereDeb + " or (AnneMois = '" + periodeSet[2].ID.Substring(0, 4) + periodeSet[2].ID.Substring(5, 2) + "')";
-                    strWhereDeb = strWhereDeb + " or (AnneMois = '" + periodeSet[3].ID.Substring(0, 4) + periodeSet[3].ID.Substring(5, 2) + "')";
-                    strWhereDeb = strWhereDeb + " or (AnneMois = '" + periodeSet[4].ID.Substring(0, 4) + periodeSet[4].ID.Substring(5, 2) + "')";
-                    strWhereDeb = strWhereDeb + " or (AnneMois = '" + periodeSet[5].ID.Substring(0, 4) + periodeSet[5].ID.Substring(5, 2) + "'))";
-                    strWhereFin = "where UniteId = " + uniteId;
-                    strWhereFin = strWhereFin + " and ((AnneMois = '" + periodeSet[6].ID.Substring(0, 4) + periodeSet[6].ID.Substring(5, 2) + "')";
-                    strWhereFin = strWhereFin + " or (AnneMois = '" + periodeSet[7].ID.Substring(0, 4) + periodeSet[7].ID.Substring(5, 2) + "')";
-                    strWhereFin = strWhereFin + " or (AnneMois = '" + periodeSet[8].ID.Substring(0, 4) + periodeSet[8].ID.Substring(5, 2) + "')";
-                    strWhereFin = strWhereFin + " or (AnneMois = '" + periodeSet[9].ID.Substring(0, 4) + periodeSet[9].ID.Substring(5, 2) + "')";
-                    strWhereFin = strWhereFin + " or (AnneMois = '" + periodeSet[10].ID.Substring(0, 4) + periodeSet[10].ID.Substring(5, 2) + "')";
-                    strWhereFin = strWhereFin + " or (AnneMois = '" + periodeSet[11].ID.Substring(0, 4) + periodeSet[11].ID.Substring(5, 2) + "'))";
-                }
+                // For both funds, the annual history is split into two filters.
+                // strWhereDeb covers the first six periods and is run on the dtDeb-year file.
+                // strWhereFin covers the last six and is run on the dtFin-year file.
+                strWhereDeb = "where UniteId = " + uniteId;
+                strWhereDeb = strWhereDeb + " and ((AnneMois = '" + periodeSet[0].ID.Substring(0, 4) + periodeSet[0].ID.Substring(5, 2) + "')";
+                strWhereDeb = strWhereDeb + " or (AnneMois = '" + periodeSet[1].ID.Substring(0, 4) + periodeSet[1].ID.Substring(5, 2) + "')";
+                strWhereDeb = strWhereDeb + " or (AnneMois = '" + periodeSet[2].ID.Substring(0, 4) + periodeSet[2].ID.Substring(5, 2) + "')";
+                strWhereDeb = strWhereDeb + " or (AnneMois = '" + periodeSet[3].ID.Substring(0, 4) + periodeSet[3].ID.Substring(5, 2) + "')";
+                strWhereDeb = strWhereDeb + " or (AnneMois = '" + periodeSet[4].ID.Substring(0, 4) + periodeSet[4].ID.Substring(5, 2) + "')";
+                strWhereDeb = strWhereDeb + " or (AnneMois = '" + periodeSet[5].ID.Substring(0, 4) + periodeSet[5].ID.Substring(5, 2) + "'))";
+                strWhereFin = "where UniteId = " + uniteId;
+                strWhereFin = strWhereFin + " and ((AnneMois = '" + periodeSet[6].ID.Substring(0, 4) + periodeSet[6].ID.Substring(5, 2) + "')";
+                strWhereFin = strWhereFin + " or (AnneMois = '" + periodeSet[7].ID.Substring(0, 4) + periodeSet[7].ID.Substring(5, 2) + "')";
+                strWhereFin = strWhereFin + " or (AnneMois = '" + periodeSet[8].ID.Substring(0, 4) + periodeSet[8].ID.Substring(5, 2) + "')";
+                strWhereFin = strWhereFin + " or (AnneMois = '" + periodeSet[9].ID.Substring(0, 4) + periodeSet[9].ID.Substring(5, 2) + "')";
+                strWhereFin = strWhereFin + " or (AnneMois = '" + periodeSet[10].ID.Substring(0, 4) + periodeSet[10].ID.Substring(5, 2) + "')";
+                strWhereFin = strWhereFin + " or (AnneMois = '" + periodeSet[11].ID.Substring(0, 4) + periodeSet[11].ID.Substring(5, 2) + "'))";
             }
             // Each element's totals come from HistoriqueElements rows, filtered by unit and
             // AnneMois, and for a selected list also by employee (Matr).
