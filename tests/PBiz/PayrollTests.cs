@@ -486,5 +486,30 @@ namespace torrizo.Tests.PBiz
             Assert.Equal(new[] { "02", "03" }, rows.Rows.Cast<DataRow>().Select(r => r["Mois"].ToString()));
             Assert.Equal(new[] { 40000m, 45000m }, rows.Rows.Cast<DataRow>().Select(r => (decimal)r["SalBase"]));
         }
+
+        [Fact]
+        public void HistorySnapshot_LoadedAndSaved_KeepsItsCorpsMonthAndFunction()
+        {
+            EmployeDML employe = new EmployeDML();
+            employe.FillObject(Matr);
+            HistoriqueEmployeDML historique = new HistoriqueEmployeDML { objData = employe.objData };
+            historique.SetPhotoEmpty();
+            historique.objData.Mois = "03";
+            historique.objData.Anne = "2024";
+            historique.objData.MoisAnne = "032024";
+            historique.objData.CorpId = "K1";
+            historique.objData.FonctionId = 2;
+            historique.Insert();
+
+            HistoriqueEmployeDML edit = new HistoriqueEmployeDML();
+            edit.FillObject(Matr);
+            edit.Update();
+
+            DataTable rows = new DataTable();
+            edit.GetDataTable("SELECT CorpId, MoisAnne, FonctionId FROM HistoriqueEmployes", ref rows);
+            Assert.Equal("K1", rows.Rows[0]["CorpId"]);
+            Assert.Equal("032024", rows.Rows[0]["MoisAnne"]);
+            Assert.Equal(2, rows.Rows[0]["FonctionId"]);
+        }
     }
 }

@@ -705,6 +705,7 @@ namespace torrizo.PBiz
                 // types. A null or mismatched value throws, and the exception is rethrown.
                 objData.UniteId = (int)dt.Rows[row]["UniteId"];
 
+                objData.MoisAnne = dt.Rows[row]["MoisAnne"].ToString();
                 objData.Mois = dt.Rows[row]["Mois"].ToString();
                 objData.Anne = dt.Rows[row]["Anne"].ToString();
 
@@ -726,6 +727,7 @@ namespace torrizo.PBiz
                 objData.DirId = dt.Rows[row]["DirId"].ToString();
                 objData.DepId = dt.Rows[row]["DepId"].ToString();
                 objData.SerId = dt.Rows[row]["SerId"].ToString();
+                objData.CorpId = dt.Rows[row]["CorpId"].ToString();
                 objData.CaisseId = dt.Rows[row]["CaisseId"].ToString();
 
                 // A null grid is read back as 0, the same sentinel the writers turn into
@@ -745,6 +747,7 @@ namespace torrizo.PBiz
                 objData.ArLieuNaissance = dt.Rows[row]["ArLieuNaissance"].ToString().Replace("''", "'");
                 objData.Name = dt.Rows[row]["Name"].ToString().Replace("''", "'");
                 objData.Prenom = dt.Rows[row]["Prenom"].ToString().Replace("''", "'");
+                objData.FonctionId = (int)dt.Rows[row]["FonctionId"];
                 objData.Fonction = dt.Rows[row]["Fonction"].ToString().Replace("''", "'");
                 objData.Adresse = dt.Rows[row]["Adresse"].ToString().Replace("''", "'");
                 objData.Ville = dt.Rows[row]["Ville"].ToString().Replace("''", "'");
