@@ -386,6 +386,17 @@ namespace torrizo.Tests.PEdition
             Assert.Equal(1, dialog.UniteId);
         }
         [Fact]
+        public void WorkCertificates_OfTwoUnits_EachUnderItsOwnUnitsHeader()
+        {
+            Execute("INSERT INTO Unites (ID, DossierId, Name, RaisonSociale, Ville) VALUES (?, ?, ?, ?, ?)", 2, 1, "Annexe", "Société test", "Tlemcen");
+            Execute("INSERT INTO Employes (ID, UniteId, Name, Prenom) VALUES (?, ?, ?, ?)", "E002", 2, "Haddad", "Omar");
+
+            string text = Print(new FrmEtatAttestation(EnumObjectEtatToPrint.AttestationDeTravail), 1, false);
+
+            Assert.Contains("Ville | Oran", text);
+            Assert.Contains("Ville | Tlemcen", text);
+        }
+        [Fact]
         public void AbsencesStatement_ListsTheEmployeesAbsentThatMonth()
         {
             Assert.Null(Print(new FrmEtatSelect(EnumObjectEtatToPrint.EtatDesAbsences), 3, false));

@@ -50,11 +50,10 @@ namespace torrizo.PEdition
         {
             // Chooses the header subreport per print: BaseHeaderReportAttes0 when the logo is
             // wanted, BaseHeaderReportAttes1 otherwise. Runs on each GHUnite format, so every unit
-            // header gets a fresh subreport instance.
+            // header gets a fresh subreport instance, built for the unit of the group.
+            _currentUnite = (int)this.Fields["UniteId"].Value;
             if (ImprimerLogo)
             {
-                // Both branches build the header from _currentUnite, the unit given to the
-                // constructor, not from the UniteId of the group being formatted.
                 this.objHeaderSubReport = new BaseHeaderReportAttes0(_currentUnite);
                 this.objHeaderSubReport.ImprimerLogo = this.ImprimerLogo;
                 this.objHeaderSubReport.IsPrintDate = this.IsPrintDate;
