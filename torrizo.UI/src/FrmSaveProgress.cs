@@ -198,52 +198,63 @@ namespace torrizo.UI
                         if (!Directory.Exists(fileName))
                             Directory.CreateDirectory(fileName);
 
-                        // Without confirmation, existing files are overwritten silently.
-                        if (File.Exists(fullPath) && _confirme)
+                        try
                         {
-                            ConfirmeUnzip confirmeUnzip = new ConfirmeUnzip(confirmer);
-                            // The message box must be shown on the UI thread; Invoke blocks
-                            // this thread until the user answers.
-                            existe = (bool)Invoke(confirmeUnzip, new object[] { entry.Name });
-                        }
-
-                        if (existe)
-                        {
-                            FileStream streamWriter = File.Create(fullPath);
-
-                            int size = 2048;
-                            byte[] data = new byte[2048];
-                            while (true)
+                            // Without confirmation, existing files are overwritten silently.
+                            if (File.Exists(fullPath) && _confirme)
                             {
-                                // Copies in 2048-byte blocks; a read of 0 bytes marks the end
-                                // of the current entry.
-                                size = zipStream.Read(data, 0, data.Length);
-
-                                if (size > 0)
-                                {
-                                    currentByteRead += size;
-
-                                    streamWriter.Write(data, 0, size);
-
-                                    UnZipProgessCallback unZipProgessCallback = new UnZipProgessCallback(UnZipProgress);
-                                    // Percentage is bytes written so far over the total from
-                                    // the counting pass. Example: 1500 of 6000 bytes shows
-                                    // 25%.
-                                    Invoke(unZipProgessCallback, new object[] { currentFileRank, totalFiles, totalByteRead, currentByteRead, sFileName });
-                                }
-                                else
-                                    break;
+                                ConfirmeUnzip confirmeUnzip = new ConfirmeUnzip(confirmer);
+                                // The message box must be shown on the UI thread; Invoke blocks
+                                // this thread until the user answers.
+                                existe = (bool)Invoke(confirmeUnzip, new object[] { entry.Name });
                             }
 
-                            streamWriter.Close();
+                            if (existe)
+                            {
+                                FileStream streamWriter = File.Create(fullPath);
+
+                                int size = 2048;
+                                byte[] data = new byte[2048];
+                                while (true)
+                                {
+                                    // Copies in 2048-byte blocks; a read of 0 bytes marks the end
+                                    // of the current entry.
+                                    size = zipStream.Read(data, 0, data.Length);
+
+                                    if (size > 0)
+                                    {
+                                        currentByteRead += size;
+
+                                        streamWriter.Write(data, 0, size);
+
+                                        UnZipProgessCallback unZipProgessCallback = new UnZipProgessCallback(UnZipProgress);
+                                        // Percentage is bytes written so far over the total from
+                                        // the counting pass. Example: 1500 of 6000 bytes shows
+                                        // 25%.
+                                        Invoke(unZipProgessCallback, new object[] { currentFileRank, totalFiles, totalByteRead, currentByteRead, sFileName });
+                                    }
+                                    else
+                                        break;
+                                }
+
+                                streamWriter.Close();
+                            }
+                        }
+                        catch (Exception ex)
+                        {
+                            // A file that cannot be written stops the restore: the user is told,
+                            // and the archive is kept.
+                            _deleteZipFile = false;
+                            Invoke(new MethodInvoker(delegate { MessageBox.Show(this, ex.Message); }));
+                            break;
                         }
                     }
                 }
             }
             catch (Exception ex)
             {
-                // A wrong password, or an entry that cannot be read or written, stops the restore:
-                // the user is told, and the archive is kept.
+                // A wrong password, or an entry that cannot be read, stops the restore: the user
+                // is told, and the archive is kept.
                 _deleteZipFile = false;
                 Invoke(new MethodInvoker(delegate { MessageBox.Show(this, ex.Message); }));
             }
