@@ -14,7 +14,8 @@ namespace torrizo.UI
         /// <summary>
         /// Builds a new Ecriture from the active grid row and assigns it to the ref argument, so
         /// the caller's variable points to a fresh object and any instance passed in is discarded.
-        /// An active row is required, and every cell must hold a value of the cast type.
+        /// An active row is required, and every cell but the two flags must hold a value of the cast
+        /// type.
         /// </summary>
         public void PieceFillObjEcriture(ref torrizo.Biz.Ecriture objEcriture){
             objEcriture = new Ecriture();
@@ -37,8 +38,9 @@ namespace torrizo.UI
             objEcriture.Rubrique = (int)objDataGrid.ActiveRow.Cells["Rubrique"].Value;
             objEcriture.Sens = (int)objDataGrid.ActiveRow.Cells["Sens"].Value;
             objEcriture.Montant = (decimal)objDataGrid.ActiveRow.Cells["Montant"].Value;
-            objEcriture.IsDeductible = (bool) objDataGrid.ActiveRow.Cells["IsDeductible"].Value;
-            objEcriture.IsFinance = (bool)objDataGrid.ActiveRow.Cells["IsFinance"].Value;
+            // A line entered in the grid holds no flags: read as false, as the save stores them.
+            objEcriture.IsDeductible = objDataGrid.ActiveRow.Cells["IsDeductible"].Value != DBNull.Value && (bool)objDataGrid.ActiveRow.Cells["IsDeductible"].Value;
+            objEcriture.IsFinance = objDataGrid.ActiveRow.Cells["IsFinance"].Value != DBNull.Value && (bool)objDataGrid.ActiveRow.Cells["IsFinance"].Value;
 
             objEcriture.JrnId = this._piece.JrnId;
             objEcriture.Date = _piece.Date;
