@@ -214,6 +214,39 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void ValidationBefore_WithTheSalesBoxTicked_ValidatesTheSalesEntriesOfThePeriod()
+        {
+            EcritureDML dml = new EcritureDML();
+            dml.EcritureSet.Add(new Ecriture { JrnId = "VT", PieceId = 1, OrderId = 1, Type = 2, Date = new DateTime(2024, 3, 20), CompteId = "4110000", Sens = (int)EnumSens.Debit, Montant = 100m });
+            dml.WriteDetailsData("VT", 1);
+            FrmValidationEcrituresAvant validation = new FrmValidationEcrituresAvant { ValidEcriture = true };
+            validation.Show();
+            validation.Controls.Find("BtnOk", true).Cast<Button>().Single().PerformClick();
+
+            Assert.True(Convert.ToBoolean(Table("SELECT IsValid FROM Ecritures").Rows[0][0]));
+        }
+
+        [Fact]
+        public void BackupOrRestore_ThatCannotReadOrWriteAFileOrHasAWrongPassword_IsShownAsAFailureAndKeepsTheArchive()
+        {
+            string zip = Path.Combine(dir, "save.zip");
+            foreach (string saved in new[] { Path.Combine(dir, "missing.torrizo"), file })
+            {
+                FrmSaveProgress save = new FrmSaveProgress(new System.Collections.Generic.List<string> { saved }, zip, "secret");
+                Assert.NotEqual(IntPtr.Zero, save.Handle);
+                EntriesTests.AnsweringYes(save.ZipFiles);
+            }
+            Directory.CreateDirectory(Path.Combine(dir, "blocked", Path.GetFileName(file)));
+            foreach (string[] restore in new[] { new[] { "restored", "wrong" }, new[] { "blocked", "secret" } })
+            {
+                FrmSaveProgress progress = new FrmSaveProgress(zip, Path.Combine(dir, restore[0]), restore[1], false, true);
+                Assert.NotEqual(IntPtr.Zero, progress.Handle);
+                EntriesTests.AnsweringYes(progress.UnZipFiles);
+                Assert.True(File.Exists(zip));
+            }
+        }
+
+        [Fact]
         public void YearEndClosing_NextYearsFileOpensWithTheBalancesThatItsBalanceSheetShowsForTheClosedYear()
         {
             Post(1, "2150000", "1010000", 5000m);

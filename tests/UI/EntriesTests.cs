@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
 using torrizo.Biz;
 using torrizo.Tools;
 using torrizo.UI;
@@ -194,6 +195,43 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void SaleJournal_ClearedWhileClosed_EmptiesTheJournal()
+        {
+            FrmEditAchatVente sale = new FrmEditAchatVente(TypeOfEdit.Creation, new Piece { Date = new DateTime(2024, 3, 20), JrnId = "VT" }, (jrn, piece) => { }, piece => { }) { AVAchatsOrVentes = TypeSaisie.Ventes };
+            sale.Show();
+            // The journal's selection cleared from code, its dropdown closed.
+            ((Infragistics.Win.UltraWinGrid.UltraCombo)sale.Controls.Find("AVCmbJrn", true)[0]).Value = null;
+
+            Assert.Equal("", sale.Controls.Find("AVJrnNameTxt", true)[0].Text);
+        }
+
+        [Fact]
+        public void SaleLine_AddedWhereParentAndOrderJoinToAStoredLinesId_IsAdded()
+        {
+            AchatVenteDML first = new AchatVenteDML(TypeSaisie.Ventes);
+            AchatVenteDML second = new AchatVenteDML(TypeSaisie.Ventes);
+            foreach (AchatVenteDML sale in new[] { first, second })
+            {
+                sale.objData.Id = sale.GetNewId();
+                sale.objData.JrnId = "VT";
+                sale.objData.Date = new DateTime(2024, 3, 20);
+                sale.objData.CompteId = "4110000";
+                for (int i = 0; i < (sale == first ? 1 : 10); i++) sale.AchatVenteDetailsSet.Add(new AchatVente_Details { CompteId = "7000000", MontantHT = 10m, MontantTTC = 10m });
+                sale.Insert();
+            }
+            // Saved again after the second sale's ten lines, the first sale's line is stored under
+            // ID 12, the ID that sale 1 and order 2 make side by side.
+            first.Update();
+            UcEditAchatVente edit = new UcEditAchatVente(TypeOfEdit.Modification, new Piece { Date = new DateTime(2024, 3, 20), JrnId = "VT", ParentId = 1 }, (jrn, piece) => { }, piece => { }) { AVAchatsOrVentes = TypeSaisie.Ventes };
+            Form host = new Form();
+            host.Controls.Add(edit);
+            host.Show();
+            edit.AVRefreshInsert(new AchatVente_Details { ParentId = 1, CompteId = "7000000", MontantHT = 5m, MontantTTC = 5m });
+
+            Assert.Equal(2, ((Infragistics.Win.UltraWinGrid.UltraGrid)edit.Controls.Find("AVobjDataGrid", true)[0]).Rows.Count);
+        }
+
+        [Fact]
         public void Piece_DuplicatedWithALineDeleted_IsWrittenWithoutIt()
         {
             Piece();
@@ -222,6 +260,65 @@ namespace torrizo.Tests.UI
             ((Button)typeof(FrmPiece).GetField("PieceBtnOk", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
 
             Assert.Equal(new object[] { "6260000", "4110000" }, Table("SELECT CompteId FROM Ecritures WHERE PieceId = 1 ORDER BY OrderId").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
+        [Fact]
+        public void Piece_LineEnteredInTheGrid_OpensInTheLineDialogOnModify()
+        {
+            Piece();
+            FrmPiece form = new FrmPiece(new EcritureDML().GetPiece(0, 1, "OD"), TypeOfEdit.Modification, (jrn, piece) => { }, piece => { });
+            form.Show();
+            UltraGrid grid = (UltraGrid)typeof(FrmPiece).GetField("objDataGrid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            CheckBox gridEntry = (CheckBox)typeof(FrmPiece).GetField("ultraChkTypeEcritures", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            gridEntry.Checked = true;
+            UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
+            row.Cells["CompteId"].Value = "7000000";
+            row.Cells["Montant"].Value = 50m;
+            row.Update();
+            gridEntry.Checked = false;
+            grid.ActiveRow = row;
+            bool opened = false;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate { foreach (FrmEditEcriture line in Application.OpenForms.OfType<FrmEditEcriture>().ToList()) { opened = true; line.Close(); } };
+                timer.Start();
+                ((ToolStripButton)typeof(FrmPiece).GetField("PieceBtnUpdate", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
+            }
+
+            Assert.True(opened);
+        }
+
+        [Fact]
+        public void Piece_WithALineOnATwoDigitAccount_IsNotSavedWithoutIt()
+        {
+            // A file whose accounts may be two digits long (its minimum account length set to 2).
+            EcritureDML dml = new EcritureDML();
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 1, Date = new DateTime(2024, 3, 20), CompteId = "6260000", Sens = (int)EnumSens.Debit, Montant = 100m, PieceName = "Loyer", ArPieceName = "Loyer" });
+            dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 1, OrderId = 2, Date = new DateTime(2024, 3, 20), CompteId = "51", Sens = (int)EnumSens.Credit, Montant = 100m, PieceName = "Loyer", ArPieceName = "Loyer" });
+            dml.WriteDetailsData("OD", 1);
+            FrmPiece form = new FrmPiece(new EcritureDML().GetPiece(0, 1, "OD"), TypeOfEdit.Modification, (jrn, piece) => { }, piece => { });
+            form.Show();
+            AnsweringYes(() => ((Button)typeof(FrmPiece).GetField("PieceBtnOk", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick());
+
+            Assert.Equal(new object[] { "6260000", "51" }, Table("SELECT CompteId FROM Ecritures ORDER BY OrderId").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
+        [Fact]
+        public void Piece_DuplicatedUnderANumberThatBeginsWithItsOwn_IsWritten()
+        {
+            // Piece 12 of eleven lines copied as piece 121: its line 1 and the source's line 11
+            // must not share an ID.
+            EcritureDML dml = new EcritureDML();
+            for (int order = 1; order <= 11; order++)
+                dml.EcritureSet.Add(new Ecriture { JrnId = "OD", PieceId = 12, OrderId = order, Date = new DateTime(2024, 3, 20), CompteId = "6260000", Sens = (int)EnumSens.Debit, Montant = 10m, PieceName = "Loyer", ArPieceName = "Loyer" });
+            dml.WriteDetailsData("OD", 12);
+            Piece("OD", 120);
+            FrmPiece form = new FrmPiece(new EcritureDML().GetPiece(0, 12, "OD"), TypeOfEdit.Modification, (jrn, piece) => { }, piece => { });
+            form.Show();
+            ((CheckBox)typeof(FrmPiece).GetField("chkDuplicate", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Checked = true;
+            ((Button)typeof(FrmPiece).GetField("PieceBtnOk", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
+
+            Assert.Equal(11, Table("SELECT * FROM Ecritures WHERE PieceId = 121").Rows.Count);
         }
 
         static FrmEditTrs Operation(FrmEditTrs form, TypeOfEdit edit, string compte, string montant, string tier = null)

@@ -60,7 +60,7 @@ namespace torrizo.UI
         /// <summary>
         /// Restore mode. When confirme is true, each existing target file is only overwritten after
         /// the user answers Yes; when deleteZipFile is true the archive is deleted after
-        /// extraction, even if extraction stopped early.
+        /// extraction, unless extraction stopped on an error.
         /// </summary>
         public FrmSaveProgress(string zipPathAndFile, string outputFolder, string Password, bool confirme, bool deleteZipFile)
         {
@@ -113,6 +113,12 @@ namespace torrizo.UI
                         zipoutputstream.Write(buffer, 0, buffer.Length);
                         fs.Close();
                     }
+                }
+                catch (Exception ex)
+                {
+                    // A file that cannot be read, or a write to the archive that fails, stops the
+                    // backup, and the user is told.
+                    Invoke(new MethodInvoker(delegate { MessageBox.Show(this, ex.Message); }));
                 }
                 finally
                 {
@@ -234,11 +240,23 @@ namespace torrizo.UI
                                 streamWriter.Close();
                             }
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            // A file that cannot be written stops the restore: the user is told,
+                            // and the archive is kept.
+                            _deleteZipFile = false;
+                            Invoke(new MethodInvoker(delegate { MessageBox.Show(this, ex.Message); }));
+                            break;
                         }
                     }
                 }
+            }
+            catch (Exception ex)
+            {
+                // A wrong password, or an entry that cannot be read, stops the restore: the user
+                // is told, and the archive is kept.
+                _deleteZipFile = false;
+                Invoke(new MethodInvoker(delegate { MessageBox.Show(this, ex.Message); }));
             }
             finally
             {
