@@ -158,6 +158,22 @@ namespace torrizo.Tests.PBiz
                 rubId + Matr, 1, Matr, rubId, anneMois.Substring(4), anneMois.Substring(0, 4), anneMois, valeur);
         }
 
+        /// A fund's company element (choice 1 CNAS, 2 CACOBATPH) on C0001 for unit 1, in the
+        /// ElementsCNAS table that the declarations read, made from the company elements' table.
+        static void FundElement(string file, int choix, string code, decimal taux, string listId = "")
+        {
+            Execute(file, "SELECT * INTO ElementsCNAS FROM ElementsEntreprise");
+            Execute(file, "ALTER TABLE ElementsCNAS ADD Choix INTEGER NOT NULL DEFAULT 0");
+            ElementSocDML element = new ElementSocDML(choix);
+            element.objData.Id = "1";
+            element.objData.Code = code;
+            element.objData.UniteId = 1;
+            element.objData.RubId = "C0001";
+            element.objData.Taux = taux;
+            element.objData.ListId = listId;
+            element.Insert();
+        }
+
         [Fact]
         public void MonthPay_ComputesSalaryBonusSocialSecurityIrgAndNet()
         {
@@ -234,15 +250,7 @@ namespace torrizo.Tests.PBiz
         {
             string file = DBTools.currentDossierName;
             new HistoriqueCnasDML().CreateTableau();
-            Execute(file, "SELECT * INTO ElementsCNAS FROM ElementsEntreprise");
-            Execute(file, "ALTER TABLE ElementsCNAS ADD Choix INTEGER NOT NULL DEFAULT 0");
-            ElementSocDML cnas = new ElementSocDML(1);
-            cnas.objData.Id = "1";
-            cnas.objData.Code = "C1";
-            cnas.objData.UniteId = 1;
-            cnas.objData.RubId = "C0001";
-            cnas.objData.Taux = 26;
-            cnas.Insert();
+            FundElement(file, 1, "C1", 26);
             History(file, "202403", "B0000", 44000m);
             History(file, "202403", "G0000", 44000m);
             History(file, "202404", "B0000", 50000m);
@@ -262,16 +270,7 @@ namespace torrizo.Tests.PBiz
         public void CnasContributions_OfTheYear_SumBothHalves()
         {
             string file = DBTools.currentDossierName;
-            Execute(file, "SELECT * INTO ElementsCNAS FROM ElementsEntreprise");
-            Execute(file, "ALTER TABLE ElementsCNAS ADD Choix INTEGER NOT NULL DEFAULT 0");
-            ElementSocDML cnas = new ElementSocDML(1);
-            cnas.objData.Id = "1";
-            cnas.objData.Code = "C1";
-            cnas.objData.UniteId = 1;
-            cnas.objData.RubId = "C0001";
-            cnas.objData.Taux = 26;
-            cnas.objData.ListId = Matr;
-            cnas.Insert();
+            FundElement(file, 1, "C1", 26, Matr);
             History(file, "202403", "B0000", 44000m);
             History(file, "202409", "B0000", 10000m);
 
@@ -288,15 +287,7 @@ namespace torrizo.Tests.PBiz
             string file2024 = DBTools.currentDossierName;
             string file2023 = Path.Combine(dir, "PAI_Test_2023.torrizo");
             File.Copy(file2024, file2023);
-            Execute(file2024, "SELECT * INTO ElementsCNAS FROM ElementsEntreprise");
-            Execute(file2024, "ALTER TABLE ElementsCNAS ADD Choix INTEGER NOT NULL DEFAULT 0");
-            ElementSocDML cacobatph = new ElementSocDML(2);
-            cacobatph.objData.Id = "1";
-            cacobatph.objData.Code = "K1";
-            cacobatph.objData.UniteId = 1;
-            cacobatph.objData.RubId = "C0001";
-            cacobatph.objData.Taux = 12.5m;
-            cacobatph.Insert();
+            FundElement(file2024, 2, "K1", 12.5m);
             History(file2023, "202311", "B0000", 30000m);
             History(file2023, "202311", "G0000", 30000m);
             History(file2024, "202403", "B0000", 44000m);
