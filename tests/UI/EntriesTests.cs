@@ -263,6 +263,25 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void Piece_SectionChosenAfterALineIsDeleted_IsSavedOnTheOthers()
+        {
+            SectionDML section = new SectionDML();
+            section.objData.Id = "S1";
+            section.objData.Name = "Atelier";
+            section.Insert();
+            Piece();
+            FrmPiece form = new FrmPiece(new EcritureDML().GetPiece(0, 1, "OD"), TypeOfEdit.Modification, (jrn, piece) => { }, piece => { });
+            form.Show();
+            DataGridView grid = ((Control)typeof(FrmPiece).GetField("objDataGrid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Controls.OfType<DataGridView>().First();
+            grid.CurrentCell = grid.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            AnsweringYes(() => ((ToolStripButton)typeof(FrmPiece).GetField("PieceBtnDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick());
+            ((UltraCombo)typeof(FrmPiece).GetField("CmbSection", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Value = "S1";
+            ((Button)typeof(FrmPiece).GetField("PieceBtnOk", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
+
+            Assert.Equal(new object[] { "S1" }, Table("SELECT SectionId FROM Ecritures").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
+        [Fact]
         public void Piece_LineEnteredInTheGrid_OpensInTheLineDialogOnModify()
         {
             Piece();

@@ -620,10 +620,12 @@ namespace torrizo.UI
                 SectionTxt.Text = "";
             }
 
-            // Every line in the voucher takes the new section, including the case where the
-            // selection is cleared to an empty string.
+            // Every line in the voucher not deleted takes the new section, including the case
+            // where the selection is cleared to an empty string.
             foreach (var row in _dtEcrt)
             {
+                if (row.RowState == System.Data.DataRowState.Deleted)
+                    continue;
                 row.SectionId = objDataDml.objData.SectionId;
             }
         }
