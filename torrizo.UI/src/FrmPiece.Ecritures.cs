@@ -617,6 +617,7 @@ namespace torrizo.UI
             else
             {
                 objDataDml.objData.SectionId = "";
+                _piece.SectionId = objDataDml.objData.SectionId;
                 SectionTxt.Text = "";
             }
 
