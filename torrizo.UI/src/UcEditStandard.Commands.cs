@@ -577,10 +577,12 @@ namespace torrizo.UI
                     if (_editType == TypeOfEdit.Creation || _editType == TypeOfEdit.Duplication)
                     {
                         row.JrnId = _piece.JrnId;
-                        // The row id concatenates journal number, month, piece number and OrderId.
-                        // For example, 2, "03", 15 and 4 give 20,3154. Convert.ToInt32 throws once
-                        // the digits exceed 2147483647.
-                        row.ID = Convert.ToInt32(_piece.JrnNumber.ToString() + dateValue.Substring(4, 2) + nextPieceId.ToString() + row["OrderId"].ToString());
+                        // The row id concatenates journal number, month, piece number and OrderId,
+                        // the last two on at least two digits as the insert stores them, so a
+                        // copy's new ids never meet the source lines' ids still in the table. For
+                        // example, 2, "03", 15 and 4 give 2031504. Convert.ToInt32 throws once the
+                        // digits exceed 2147483647.
+                        row.ID = Convert.ToInt32(_piece.JrnNumber.ToString() + dateValue.Substring(4, 2) + nextPieceId.ToString("00") + row.OrderId.ToString("00"));
                         row.PieceId = nextPieceId;
                     }
                 }
