@@ -514,9 +514,10 @@ namespace torrizo.UI
             }
             else
             {
-                // On clearing, an empty SectionId is pushed to the rows below. The voucher
-                // header's SectionId keeps its previous value.
+                // On clearing, an empty SectionId is pushed to the voucher header and the rows
+                // below.
                 this.objDataDml.objData.SectionId = "";
+                _piece.SectionId = this.objDataDml.objData.SectionId;
                 this.SectionTxt.Text = "";
             }
             // The section applies to every line of the voucher, and it overwrites any section set
