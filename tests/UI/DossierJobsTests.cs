@@ -214,6 +214,22 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void Validation_OfStandardEntriesThatCannotBeWritten_DoesNotCloseAsDone()
+        {
+            Post(1, "5120000", "1010000", 5000m);
+            FrmValidationEcritures validation = new FrmValidationEcritures { ValidEcriture = true };
+            validation.Show();
+            foreach (string box in new[] { "EcrtAchats", "EcrtVentes", "EcrtTresore1", "EcrtTresore2", "EcrtTresore3", "EcrtTresore4" })
+                ((CheckBox)validation.Controls.Find(box, true)[0]).Checked = false;
+            File.Move(file, file + ".away");
+
+            Assert.ThrowsAny<Exception>(() => ((Button)validation.Controls.Find("BtnOk", true)[0]).PerformClick());
+            File.Move(file + ".away", file);
+
+            Assert.NotEqual(DialogResult.OK, validation.DialogResult);
+        }
+
+        [Fact]
         public void ValidationBefore_WithTheSalesBoxTicked_ValidatesTheSalesEntriesOfThePeriod()
         {
             EcritureDML dml = new EcritureDML();

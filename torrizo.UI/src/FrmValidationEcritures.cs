@@ -857,9 +857,9 @@ namespace torrizo.UI
 
 
             // Only standard entries (types 0, 4, 5 and 6) are limited to the journals ticked in
-            // the grid. The other entry types below are updated in every journal within the
-            // period.
-            if (EcrtStandard.Checked == true)
+            // the grid, and none is updated when no journal is ticked. The other entry types below
+            // are updated in every journal within the period.
+            if (EcrtStandard.Checked == true && j > 0)
             {
                 try
                 {
@@ -873,15 +873,14 @@ namespace torrizo.UI
                 }
                 catch
                 {
-
+                    throw;
                 }
             }
 
             if (EcrtAchats.Checked == true)
             {
-                // Purchases, sales and the four treasury types are not wrapped in try/catch. A
-                // failure there propagates out of BtnOk_Click after any earlier updates have
-                // already been applied.
+                // As for the standard entries, a failure propagates out of BtnOk_Click before the
+                // dialog closes, after any earlier updates have already been applied.
                 sSql = "UPDATE Ecritures SET IsValid = " + TrueFalse +
                     " WHERE " +
                         " (Type = 1" +
