@@ -205,6 +205,38 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void Annexes_InArabic_ListTheirArabicAddressAndShowADeleteThatCannotBeWritten()
+        {
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentUICulture;
+            System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("ar-DZ");
+            new clsRepareDossier().CreateTables(DBTools.currentDossierName);
+            new GlobalDml().InsertUpdateDelete("INSERT INTO Annexes (Name, AdresseAr, LastUpdated, Updater) VALUES ('Oran', 'Wahran', Date(), 'Admin')");
+            DispAnnexes list = new DispAnnexes();
+            Form main = new Form();
+            main.Controls.Add(list);
+            main.Show();
+            System.Threading.Thread.CurrentThread.CurrentUICulture = culture;
+            Assert.Equal("Wahran", list.objGrid.Rows[0].Cells["AdresseAr"].FormattedValue);
+
+            File.Move(DBTools.currentDossierName, DBTools.currentDossierName + ".away");
+            int boxes = 0;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                // Each message box is counted and answered with its first button, Yes for the question.
+                timer.Tick += delegate
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance) != null);
+                    if (box != null) { boxes++; box.Controls.OfType<Button>().First().PerformClick(); }
+                };
+                timer.Start();
+                Find<ToolStrip>(list, "bindingNavigator").Items["BtnDelete"].PerformClick();
+            }
+            File.Move(DBTools.currentDossierName + ".away", DBTools.currentDossierName);
+
+            Assert.Equal(2, boxes);
+        }
+
+        [Fact]
         public void Communes_F3OnTheLast_MovesBackOneRow()
         {
             new clsRepareDossier().CreateTables(DBTools.currentDossierName);

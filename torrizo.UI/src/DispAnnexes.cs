@@ -264,21 +264,21 @@ namespace torrizo.UI
                 objDataGrid.Columns["NameAr"].HeaderText = DrarezaString.Name;
                 this.objDataGrid.Columns["NameAr"].ReadOnly = true;
                 this.objDataGrid.Columns["NameAr"].SortMode = DataGridViewColumnSortMode.NotSortable;
-                objDataGrid.Columns["ArAdresse"].HeaderText = DrarezaString.adresse;
-                this.objDataGrid.Columns["ArAdresse"].ReadOnly = true;
-                this.objDataGrid.Columns["ArAdresse"].SortMode = DataGridViewColumnSortMode.NotSortable;
-                objDataGrid.Columns["ArCommune"].HeaderText = DrarezaString.Commune;
-                this.objDataGrid.Columns["ArCommune"].ReadOnly = true;
-                this.objDataGrid.Columns["ArCommune"].SortMode = DataGridViewColumnSortMode.NotSortable;
-                objDataGrid.Columns["ArWilaya"].HeaderText = "ولاية";
-                this.objDataGrid.Columns["ArWilaya"].ReadOnly = true;
-                this.objDataGrid.Columns["ArWilaya"].SortMode = DataGridViewColumnSortMode.NotSortable;
+                objDataGrid.Columns["AdresseAr"].HeaderText = DrarezaString.adresse;
+                this.objDataGrid.Columns["AdresseAr"].ReadOnly = true;
+                this.objDataGrid.Columns["AdresseAr"].SortMode = DataGridViewColumnSortMode.NotSortable;
+                objDataGrid.Columns["CommuneAr"].HeaderText = DrarezaString.Commune;
+                this.objDataGrid.Columns["CommuneAr"].ReadOnly = true;
+                this.objDataGrid.Columns["CommuneAr"].SortMode = DataGridViewColumnSortMode.NotSortable;
+                objDataGrid.Columns["WilayaAr"].HeaderText = "ولاية";
+                this.objDataGrid.Columns["WilayaAr"].ReadOnly = true;
+                this.objDataGrid.Columns["WilayaAr"].SortMode = DataGridViewColumnSortMode.NotSortable;
 
                 foreach (DataGridViewColumn dc in objDataGrid.Columns)
                 {
-                    // The Arabic view shows the Ar-prefixed columns and hides the French ones, and
+                    // The Arabic view shows the Arabic columns and hides the French ones, and
                     // the reverse holds in Traitement.
-                    if (dc.Name != "ID" && dc.Name != "ArtID" && dc.Name != "NameAr" && dc.Name != "ArAdresse" && dc.Name != "ArCommune" && dc.Name != "ArWilaya")
+                    if (dc.Name != "ID" && dc.Name != "ArtID" && dc.Name != "NameAr" && dc.Name != "AdresseAr" && dc.Name != "CommuneAr" && dc.Name != "WilayaAr")
                     {
                         dc.Visible = false;
                     }
@@ -570,7 +570,7 @@ namespace torrizo.UI
             }
             catch (Exception exc)
             {
-
+                MessageBox.Show(exc.Message);
             }
         }
 
