@@ -237,6 +237,21 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void Chequebooks_RefreshedAfterOneIsAdded_ListEachOnce()
+        {
+            ChequierDML chequier = new ChequierDML();
+            chequier.objData.Id = "CH1";
+            chequier.Insert();
+            IBase list = Open(EnumObjectToDisp.Chequiers);
+            chequier.objData.Id = "CH2";
+            chequier.Insert();
+
+            list.RefreshData();
+
+            Assert.Equal(2, list.objGrid.Rows.Count);
+        }
+
+        [Fact]
         public void Communes_F3OnTheLast_MovesBackOneRow()
         {
             new clsRepareDossier().CreateTables(DBTools.currentDossierName);

@@ -750,6 +750,7 @@ namespace torrizo.UI
         #region Events Handlers
         public void RefreshData()
         {
+            objDataGrid.dt.Clear();
             objDataGrid.da.Fill(objDataGrid.dt);
         }
         private void objDataGrid_EscapeOnFirstRowPressed(object sender, EventArgs e)
