@@ -237,7 +237,7 @@ namespace torrizo.Biz
                 objData = objDetail;
                 sqlQryList.Add(GetInsertQry());
             }
-            // The batch is skipped for an empty list so no empty command list is sent.
+            // The list always holds the delete, so the batch always runs.
             if (sqlQryList.Count > 0)
             {
                 InsertUpdateDelete(sqlQryList);
