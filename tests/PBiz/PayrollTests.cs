@@ -160,7 +160,7 @@ namespace torrizo.Tests.PBiz
 
         /// A fund's company element (choice 1 CNAS, 2 CACOBATPH) on C0001 for unit 1, in the
         /// ElementsCNAS table that the declarations read, made from the company elements' table.
-        static void FundElement(string file, int choix, string code, decimal taux, string listId = "")
+        static void FundElement(string file, int choix, string code, decimal taux, string listId = "", int isAll = 0)
         {
             Execute(file, "SELECT * INTO ElementsCNAS FROM ElementsEntreprise");
             Execute(file, "ALTER TABLE ElementsCNAS ADD Choix INTEGER NOT NULL DEFAULT 0");
@@ -171,6 +171,7 @@ namespace torrizo.Tests.PBiz
             element.objData.RubId = "C0001";
             element.objData.Taux = taux;
             element.objData.ListId = listId;
+            element.objData.IsAll = isAll;
             element.Insert();
         }
 
@@ -279,6 +280,20 @@ namespace torrizo.Tests.PBiz
             DataRow row = cotisations.Rows.Cast<DataRow>().Single();
             Assert.Equal(54000m, row["Assiette"]);
             Assert.Equal(14040m, row["Montant"]);
+        }
+
+        [Fact]
+        public void CnasContributions_OfAMonthForAllEmployees_SumTheUnitsHistory()
+        {
+            string file = DBTools.currentDossierName;
+            FundElement(file, 1, "C1", 26, isAll: 1);
+            History(file, "202403", "B0000", 44000m);
+
+            DataTable cotisations = new ElementSocDML(1).GetCotisData(1, "03", "2024", new DateTime(2024, 1, 1), new DateTime(2024, 12, 31), true, true);
+
+            DataRow row = cotisations.Rows.Cast<DataRow>().Single();
+            Assert.Equal(44000m, row["Assiette"]);
+            Assert.Equal(11440m, row["Montant"]);
         }
 
         [Fact]

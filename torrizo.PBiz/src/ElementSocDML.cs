@@ -1136,10 +1136,16 @@ namespace torrizo.PBiz
                             objCalc.pvh.Parameters[rubriqueSet[k]].Value = 0;
                         }
                         base.DataSource = dbFileDeb;
-                        strFilterMatr = strFilterMatr + " AND (Matr In (" + strListId + "))";
+                        if (num4 == 0)
+                        {
+                            strFilterMatr = strFilterMatr + " AND (Matr In (" + strListId + "))";
+                        }
                         this.PutInMemory(sql + strWhereDeb + strFilterMatr, ref objCalc, true);
                         base.DataSource = dbFileFin;
-                        strFilterMatr = strFilterMatr + " AND (Matr In (" + strListId + "))";
+                        if (num4 == 0)
+                        {
+                            strFilterMatr = strFilterMatr + " AND (Matr In (" + strListId + "))";
+                        }
                         this.PutInMemory(sql + strWhereFin + strFilterMatr, ref objCalc, true);
                         // Switches back to the connection in use on entry, so that later elements
                         // and the caller see it unchanged.
@@ -1147,7 +1153,10 @@ namespace torrizo.PBiz
                     }
                     else
                     {
-                        strFilterMatr = strFilterMatr + " AND (Matr In (" + strListId + "))";
+                        if (num4 == 0)
+                        {
+                            strFilterMatr = strFilterMatr + " AND (Matr In (" + strListId + "))";
+                        }
                         // For a non-annual period, PutInMemory starts a new zeroed calculator for
                         // each element. Sums from one element therefore never carry into the next.
                         this.PutInMemory(sql + qry + strFilterMatr, ref objCalc, false);
