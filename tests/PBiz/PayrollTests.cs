@@ -283,17 +283,20 @@ namespace torrizo.Tests.PBiz
         }
 
         [Fact]
-        public void CnasContributions_OfAMonthForAllEmployees_SumTheUnitsHistory()
+        public void CnasContributions_OfAMonthForAllEmployees_SumTheUnitsHistoryAndCountOnlyItsHiresAndLeavers()
         {
             string file = DBTools.currentDossierName;
             FundElement(file, 1, "C1", 26, isAll: 1);
             History(file, "202403", "B0000", 44000m);
+            Execute(file, "INSERT INTO Employes (ID, UniteId, Name, IsSoumisSS, DateRecrutement, DateSortie) VALUES ('E002', 2, 'Other', 1, ?, ?)", new DateTime(2024, 3, 4), new DateTime(2024, 3, 28));
 
             DataTable cotisations = new ElementSocDML(1).GetCotisData(1, "03", "2024", new DateTime(2024, 1, 1), new DateTime(2024, 12, 31), true, true);
 
             DataRow row = cotisations.Rows.Cast<DataRow>().Single();
             Assert.Equal(44000m, row["Assiette"]);
             Assert.Equal(11440m, row["Montant"]);
+            Assert.Equal(0, row["Entre"]);
+            Assert.Equal(0, row["Sortie"]);
         }
 
         [Fact]

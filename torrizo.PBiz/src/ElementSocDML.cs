@@ -815,8 +815,8 @@ namespace torrizo.PBiz
                 qry = "where UniteId = " + uniteId + " and AnneMois = '" + anne.Trim() + mois + "'";
                 if (IsCnas)
                 {
-                    strQryEntre = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter + " and  Month(DateRecrutement)= " + Convert.ToInt32(mois) + " and Year(DateRecrutement)= " + Convert.ToInt32(anne);
-                    strQrySortie = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where IsSoumisSS = 1 and  Month(DateSortie)= " + Convert.ToInt32(mois) + " and Year(DateSortie)= " + Convert.ToInt32(anne);
+                    strQryEntre = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter + " and UniteId = " + uniteId + " and  Month(DateRecrutement)= " + Convert.ToInt32(mois) + " and Year(DateRecrutement)= " + Convert.ToInt32(anne);
+                    strQrySortie = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where IsSoumisSS = 1 and UniteId = " + uniteId + " and  Month(DateSortie)= " + Convert.ToInt32(mois) + " and Year(DateSortie)= " + Convert.ToInt32(anne);
                     // Hire and leaver counts are read only for CNAS, and always from the current
                     // file.
                     base.DataSource = dataSource;
@@ -849,11 +849,11 @@ namespace torrizo.PBiz
                 qry = qry + " or (AnneMois = '" + periodeSet[2].ID.Substring(0, 4) + periodeSet[2].ID.Substring(5, 2) + "'))";
                 if (IsCnas)
                 {
-                    strQryEntre = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQryEntre = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter + " and UniteId = " + uniteId;
                     strQryEntre = strQryEntre + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
                     strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
                     strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + "))";
-                    strQrySortie = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQrySortie = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter + " and UniteId = " + uniteId;
                     strQrySortie = strQrySortie + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
                     strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
                     strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + "))";
@@ -870,11 +870,11 @@ namespace torrizo.PBiz
                 qry = qry + " or (AnneMois = '" + periodeSet[5].ID.Substring(0, 4) + periodeSet[5].ID.Substring(5, 2) + "'))";
                 if (IsCnas)
                 {
-                    strQryEntre = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQryEntre = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter + " and UniteId = " + uniteId;
                     strQryEntre = strQryEntre + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
                     strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
                     strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + "))";
-                    strQrySortie = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQrySortie = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter + " and UniteId = " + uniteId;
                     strQrySortie = strQrySortie + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
                     strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
                     strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + "))";
@@ -894,11 +894,11 @@ namespace torrizo.PBiz
                     // The history filter stays on the dtFin-year file. Only the two counts below
                     // must run on the current file, so the connection is switched before they run.
                     base.DataSource = dataSource;
-                    strQryEntre = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQryEntre = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter + " and UniteId = " + uniteId;
                     strQryEntre = strQryEntre + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
                     strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
                     strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + "))";
-                    strQrySortie = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQrySortie = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter + " and UniteId = " + uniteId;
                     strQrySortie = strQrySortie + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
                     strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
                     strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + "))";
@@ -916,11 +916,11 @@ namespace torrizo.PBiz
                 if (IsCnas)
                 {
                     base.DataSource = dataSource;
-                    strQryEntre = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQryEntre = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter + " and UniteId = " + uniteId;
                     strQryEntre = strQryEntre + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
                     strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
                     strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
-                    strQrySortie = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQrySortie = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter + " and UniteId = " + uniteId;
                     strQrySortie = strQrySortie + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
                     strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
                     strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
@@ -941,14 +941,14 @@ namespace torrizo.PBiz
                 if (IsCnas)
                 {
                     base.DataSource = dataSource;
-                    strQryEntre = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQryEntre = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter + " and UniteId = " + uniteId;
                     strQryEntre = strQryEntre + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
                     strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
                     strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + ")";
                     strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[3].ID.Substring(0, 4)) + ")";
                     strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[4].ID.Substring(0, 4)) + ")";
                     strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[5].ID.Substring(0, 4)) + "))";
-                    strQrySortie = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQrySortie = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter + " and UniteId = " + uniteId;
                     strQrySortie = strQrySortie + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
                     strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
                     strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + ")";
@@ -972,14 +972,14 @@ namespace torrizo.PBiz
                 if (IsCnas)
                 {
                     base.DataSource = dataSource;
-                    strQryEntre = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQryEntre = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter + " and UniteId = " + uniteId;
                     strQryEntre = strQryEntre + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
                     strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
                     strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + ")";
                     strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
                     strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
                     strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
-                    strQrySortie = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQrySortie = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter + " and UniteId = " + uniteId;
                     strQrySortie = strQrySortie + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[6].ID.Substring(0, 4)) + ")";
                     strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[7].ID.Substring(0, 4)) + ")";
                     strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[8].ID.Substring(0, 4)) + ")";
@@ -1009,7 +1009,7 @@ namespace torrizo.PBiz
                     qry = qry + " OR (AnneMois = '" + periodeSet[9].ID.Substring(0, 4) + periodeSet[9].ID.Substring(5, 2) + "')";
                     qry = qry + " OR (AnneMois = '" + periodeSet[10].ID.Substring(0, 4) + periodeSet[10].ID.Substring(5, 2) + "')";
                     qry = qry + " OR (AnneMois = '" + periodeSet[11].ID.Substring(0, 4) + periodeSet[11].ID.Substring(5, 2) + "'))";
-                    strQryEntre = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQryEntre = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter + " and UniteId = " + uniteId;
                     strQryEntre = strQryEntre + " and ((Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
                     strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
                     strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + ")";
@@ -1022,7 +1022,7 @@ namespace torrizo.PBiz
                     strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[9].ID.Substring(0, 4)) + ")";
                     strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[10].ID.Substring(0, 4)) + ")";
                     strQryEntre = strQryEntre + " or (Month(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(5, 2)) + " and Year(DateRecrutement)= " + Convert.ToInt32(periodeSet[11].ID.Substring(0, 4)) + "))";
-                    strQrySortie = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter;
+                    strQrySortie = "SELECT COUNT(*) AS NumberOfOrders FROM Employes where " + soumisFilter + " and UniteId = " + uniteId;
                     strQrySortie = strQrySortie + " and ((Month(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[0].ID.Substring(0, 4)) + ")";
                     strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[1].ID.Substring(0, 4)) + ")";
                     strQrySortie = strQrySortie + " or (Month(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(5, 2)) + " and Year(DateSortie)= " + Convert.ToInt32(periodeSet[2].ID.Substring(0, 4)) + ")";
