@@ -300,6 +300,29 @@ namespace torrizo.Tests.PBiz
         }
 
         [Fact]
+        public void EmployerShare_ElementForAllAfterAListOne_CoversEveryEmployee()
+        {
+            string file = DBTools.currentDossierName;
+            Rubrique("C0002", "Cotisation patronale 2", 0, 1, 0, "B0000 * V / 100");
+            FundElement(file, 3, "P1", 10, Matr);
+            ElementSocDML all = new ElementSocDML(3);
+            all.objData.Id = "2";
+            all.objData.Code = "P2";
+            all.objData.UniteId = 1;
+            all.objData.RubId = "C0002";
+            all.objData.Taux = 10;
+            all.objData.ListId = "";
+            all.objData.IsAll = 1;
+            all.Insert();
+            History(file, "202403", "B0000", 44000m);
+            Execute(file, "INSERT INTO HistoriqueElements (ID, UniteId, Matr, RubId, Mois, Anne, AnneMois, Valeur) VALUES ('B0000E002', 1, 'E002', 'B0000', '03', '2024', '202403', 6000)");
+
+            DataTable part = new ElementSocDML(3).GetPartPatronal(1, "03", "2024", true);
+
+            Assert.Equal(new[] { 4400m, 5000m }, part.Rows.Cast<DataRow>().Select(r => (decimal)r["Valeur"]));
+        }
+
+        [Fact]
         public void CacobatphDeclaration_ReadsThePreviousYearFromItsOwnFile()
         {
             string file2024 = DBTools.currentDossierName;

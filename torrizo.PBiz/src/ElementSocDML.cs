@@ -1326,8 +1326,8 @@ namespace torrizo.PBiz
                 str = str + " OR (AnneMois = '" + periodeSet[10].ID.Substring(0, 4) + periodeSet[10].ID.Substring(5, 2) + "')";
                 str = str + " OR (AnneMois = '" + periodeSet[11].ID.Substring(0, 4) + periodeSet[11].ID.Substring(5, 2) + "'))";
             }
-            // The period filter is fixed in sql. `str` is cleared here so it can be reused to
-            // carry the employee filter added for each element.
+            // The period filter is fixed in sql. `str` is cleared here, and again for each element,
+            // so it can be reused to carry that element's employee filter.
             sql = sql + str;
             str = "";
             DataTable dtElements = new DataTable();
@@ -1348,6 +1348,7 @@ namespace torrizo.PBiz
                 foreach (DataRow row2 in dtElements.Rows)
                 {
                     numberRows++;
+                    str = "";
                     selRubId = row2["RubId"].ToString();
                     strListId = row2["ListId"].ToString();
                     num = (int) row2["IsAll"];
