@@ -401,6 +401,16 @@ namespace torrizo.Tests.PBiz
         }
 
         [Fact]
+        public void EmployeeHistory_NextIdFollowsTheHighestNumber()
+        {
+            string file = DBTools.currentDossierName;
+            Execute(file, "INSERT INTO HistoriqueEmployes (ID, Mois, Anne) VALUES ('9', '03', '2024')");
+            Execute(file, "INSERT INTO HistoriqueEmployes (ID, Mois, Anne) VALUES ('41', '03', '2024')");
+
+            Assert.Equal(42, new HistoriqueEmployeDML().GetNextId());
+        }
+
+        [Fact]
         public void LoanTypes_MadeWhenTheFileOpens_AreLoaded()
         {
             PretLibDML lib = new PretLibDML();

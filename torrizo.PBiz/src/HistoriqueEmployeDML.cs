@@ -942,8 +942,9 @@ namespace torrizo.PBiz
             int intRetVal = 0;
             try
             {
-                // The next id is the highest existing ID plus 1, for example "41" gives 42.
-                string qry = "SELECT MAX(ID) AS MaxValue FROM " + TableName;
+                // The next id is the highest existing ID read as a number plus 1, for example
+                // "9" and "41" give 42.
+                string qry = "SELECT MAX(CLng(ID)) AS MaxValue FROM " + TableName;
                 intRetVal =  Convert.ToInt32(GetObjectValue(qry)) + 1;
                 return intRetVal;
             }
