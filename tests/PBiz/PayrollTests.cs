@@ -411,6 +411,24 @@ namespace torrizo.Tests.PBiz
         }
 
         [Fact]
+        public void PayPeriods_RangeAcrossTheYearEnd_ListsItsMonthsInOrder()
+        {
+            HistoriquePeriodeDML periode = new HistoriquePeriodeDML();
+            foreach (int[] moisAnne in new[] { new[] { 11, 2023 }, new[] { 12, 2023 }, new[] { 1, 2024 }, new[] { 2, 2024 }, new[] { 3, 2024 }, new[] { 1, 2023 } })
+            {
+                periode.objData.Mois = moisAnne[0];
+                periode.objData.Anne = moisAnne[1].ToString();
+                periode.objData.UniteId = 1;
+                periode.Insert();
+            }
+
+            DataTable rows = new DataTable();
+            periode.GetDataTable(periode.GetSelectByIdQry("112023", "022024"), ref rows);
+
+            Assert.Equal(new[] { "112023", "122023", "012024", "022024" }, rows.Rows.Cast<DataRow>().Select(r => r["ID"].ToString()));
+        }
+
+        [Fact]
         public void LoanTypes_MadeWhenTheFileOpens_AreLoaded()
         {
             PretLibDML lib = new PretLibDML();

@@ -200,11 +200,11 @@ namespace torrizo.PBiz
 			string mysqlqry = string.Empty;
 			if ( !string.IsNullOrEmpty(Limit0) && !string.IsNullOrEmpty(Limit1))
 			{
-				// BETWEEN compares the Ids as text, and each Id starts with the month. The range
-				// therefore follows month first, then year.
-				mysqlqry = "SELECT * From " + TableName + " WHERE (ID BETWEEN '" ;
-				mysqlqry  = mysqlqry  +  EscapeQuotes(Limit0) + "' AND '"  
-                 +  EscapeQuotes(Limit1) + "') ORDER BY ID" ;
+				// Each Id starts with the month, so the Ids and both limits are compared and sorted
+				// year first: "112023" is read as "202311".
+				mysqlqry = "SELECT * From " + TableName + " WHERE (Mid(ID, 3) & Left(ID, 2) BETWEEN '" ;
+				mysqlqry  = mysqlqry  +  EscapeQuotes(Limit0.Substring(2) + Limit0.Substring(0, 2)) + "' AND '"  
+                 +  EscapeQuotes(Limit1.Substring(2) + Limit1.Substring(0, 2)) + "') ORDER BY Mid(ID, 3), Left(ID, 2)" ;
 			}
 			else
 			{
@@ -227,9 +227,10 @@ namespace torrizo.PBiz
 
 			if ( !string.IsNullOrEmpty(DebutId) && !string.IsNullOrEmpty(FinId))
 			{
-				mysqlqry = "SELECT * From " + TableName + " WHERE (ID BETWEEN '" ;
-				mysqlqry  = mysqlqry  +  EscapeQuotes(DebutId) + "' AND '"  
-                         	  +  EscapeQuotes(FinId) + "') ORDER BY ID" ;
+				// Compared and sorted year first, as above.
+				mysqlqry = "SELECT * From " + TableName + " WHERE (Mid(ID, 3) & Left(ID, 2) BETWEEN '" ;
+				mysqlqry  = mysqlqry  +  EscapeQuotes(DebutId.Substring(2) + DebutId.Substring(0, 2)) + "' AND '"  
+                         	  +  EscapeQuotes(FinId.Substring(2) + FinId.Substring(0, 2)) + "') ORDER BY Mid(ID, 3), Left(ID, 2)" ;
 			}
 			return mysqlqry ;
 		}
