@@ -411,7 +411,7 @@ namespace torrizo.Tests.PBiz
         }
 
         [Fact]
-        public void PayPeriods_RangeAcrossTheYearEnd_ListsItsMonthsInOrder()
+        public void PayPeriods_RangeAcrossTheYearEnd_ListsItsMonthsInOrderAndReadsThem()
         {
             HistoriquePeriodeDML periode = new HistoriquePeriodeDML();
             foreach (int[] moisAnne in new[] { new[] { 11, 2023 }, new[] { 12, 2023 }, new[] { 1, 2024 }, new[] { 2, 2024 }, new[] { 3, 2024 }, new[] { 1, 2023 } })
@@ -426,6 +426,7 @@ namespace torrizo.Tests.PBiz
             periode.GetDataTable(periode.GetSelectByIdQry("112023", "022024"), ref rows);
 
             Assert.Equal(new[] { "112023", "122023", "012024", "022024" }, rows.Rows.Cast<DataRow>().Select(r => r["ID"].ToString()));
+            Assert.Equal(11, periode.FillObject(rows.Rows[0]).Mois);
         }
 
         [Fact]

@@ -175,9 +175,8 @@ namespace torrizo.PBiz
 				objHP.Mois = Convert.ToInt32(oleTable.Rows[i]["Mois"]) ;
 				objHP.Anne = oleTable.Rows[i]["Anne"].ToString() ;
 				objHP.MoisAnne = oleTable.Rows[i]["MoisAnne"].ToString() ;
-				// This cast requires the IsValid column to come back as a byte; any other numeric
-				// type throws.
-				objHP.IsValid = (byte) oleTable.Rows[i]["IsValid"] ;
+				// IsValid is a Yes/No column, read back as a Boolean: true gives 1.
+				objHP.IsValid = Convert.ToByte(oleTable.Rows[i]["IsValid"]) ;
 				
 				oleTable.Dispose() ;
 			}
@@ -191,7 +190,7 @@ namespace torrizo.PBiz
 			objHP.Mois = Convert.ToInt32(row["Mois"]) ;
 			objHP.Anne = row["Anne"].ToString() ;
 			objHP.MoisAnne = row["MoisAnne"].ToString() ;
-			objHP.IsValid = (byte) row["IsValid"] ;
+			objHP.IsValid = Convert.ToByte(row["IsValid"]) ;
 			
 			return objHP ;
 		}
