@@ -408,6 +408,10 @@ namespace torrizo.Tests.PBiz
             Execute(file, "INSERT INTO HistoriqueEmployes (ID, Mois, Anne) VALUES ('41', '03', '2024')");
 
             Assert.Equal(42, new HistoriqueEmployeDML().GetNextId());
+
+            Execute(file, "INSERT INTO Employes (ID, UniteId) VALUES ('9', 1)");
+            Execute(file, "INSERT INTO Employes (ID, UniteId) VALUES ('41', 1)");
+            Assert.Equal("42", new AbsenceDML().GetNextId());
         }
 
         [Fact]

@@ -184,15 +184,15 @@ namespace torrizo.PBiz
         }
 
         /// <summary>
-        /// Same MAX+1 scheme as CaisseDML, applied to Employes; an empty table or any error gives
-        /// "1".
+        /// Same MAX+1 scheme as CaisseDML, the text ID read as a number, applied to Employes; an
+        /// empty table or any error gives "1".
         /// </summary>
         public string GetNextId()
         {
             int li_result = 0;
             try
             {
-                string ls_sql = "SELECT MAX(ID) AS MaxValue FROM " + TableName;
+                string ls_sql = "SELECT MAX(CLng(ID)) AS MaxValue FROM " + TableName;
                 li_result = Convert.ToInt32(GetObjectValue(ls_sql)) + 1;
             }
             catch { li_result = 1; }
