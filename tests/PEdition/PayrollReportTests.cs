@@ -323,6 +323,20 @@ namespace torrizo.Tests.PEdition
             Assert.Contains("37,900.00", Print(new FrmEtatSelectAnnuel(EnumObjectEtatToPrint.DeclarationAnuelleIRG), 1, arabe));
         }
         [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void IrgDeclaration_OfTheYearBefore_TakesThatYearsMonthNotTheSameMonthOfAnother(bool arabe)
+        {
+            Execute("INSERT INTO HistoriqueElements (ID, UniteId, Matr, RubId, Mois, Anne, AnneMois, Base, Valeur, ValeurAbs) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)",
+                "E0000E001-2023", 1, "E001", "E0000", "03", "2023", "202303", 30000m, 30000m, 30000m);
+            FrmEtatSelectAnnuel dialog = new FrmEtatSelectAnnuel(EnumObjectEtatToPrint.DeclarationAnuelleIRG);
+
+            string text = Print(dialog, 1, arabe, delegate { dialog.AnneNum.Value = 2023; });
+
+            Assert.Contains("30,000.00", text);
+            Assert.DoesNotContain("37,900.00", text);
+        }
+        [Theory]
         [InlineData(EnumObjectEtatToPrint.EtatDesIndemnites, false)]
         [InlineData(EnumObjectEtatToPrint.EtatDesIndemnites, true)]
         [InlineData(EnumObjectEtatToPrint.EtatDesIndemnites0, false)]

@@ -44,10 +44,10 @@ namespace torrizo.PEdition
         private void Report_DataInitialize(object sender, System.EventArgs e)
         {
             this.Document.Name = "DeclarationIRG";
-            // Both history tables are loaded in full and then filtered in memory for each employee
-            // and month.
-            this.strQuery0 = "Select * FROM HistoriqueElements ";
-            this.strQuery1 = "Select * FROM HistoriqueEmployes ";
+            // Both history tables are loaded for the chosen year and then filtered in memory for
+            // each employee and month.
+            this.strQuery0 = "Select * FROM HistoriqueElements WHERE Anne = '" + SqlText(this.anne) + "' ";
+            this.strQuery1 = "Select * FROM HistoriqueEmployes WHERE Anne = '" + SqlText(this.anne) + "' ";
             // The zero and empty columns are placeholders filled per row below. Their names must
             // match the DataField bindings set in Traitement.
             this.strQuery += "SELECT Employes.Id, Employes.UniteId, Employes.Name, Employes.Prenom,'' as NomEtPrenom,";

@@ -54,10 +54,10 @@ namespace torrizo.PEdition
         {
             this.Document.Name = "DeclarationIRG";
 
-            // All element and employee history rows are read, with no filter. Each employee and
+            // The element and employee history rows of the chosen year are read. Each employee and
             // month is picked out later by the row filters.
-            this.strQuery0 = "Select * FROM HistoriqueElements ";
-            this.strQuery1 = "Select * FROM HistoriqueEmployes ";
+            this.strQuery0 = "Select * FROM HistoriqueElements WHERE Anne = '" + SqlText(this.anne) + "' ";
+            this.strQuery1 = "Select * FROM HistoriqueEmployes WHERE Anne = '" + SqlText(this.anne) + "' ";
 
             // The empty and zero columns are placeholders. They are filled in the loop below, so
             // their names must match the DataFields set in Traitement.
@@ -110,8 +110,8 @@ namespace torrizo.PEdition
                     break;
             }
 
-            // Only a non-empty query is run. The three tables are loaded in full, and the
-            // per-employee work is then done in memory.
+            // Only a non-empty query is run. The three tables are loaded, the history tables for
+            // the year, and the per-employee work is then done in memory.
             if(!string.IsNullOrEmpty(this.strQuery))
             {
                 DataTable dtb = new DataTable();
@@ -190,7 +190,7 @@ namespace torrizo.PEdition
                         strFilter = "Id = '" + strEmpId + "' and Mois = '" + strMois + "'";
 
                         // The filter is cleared before it is set, so each month's lookup starts
-                        // from the whole HistoriqueEmployes table.
+                        // from all the year's HistoriqueEmployes rows.
                         dtb1.DefaultView.RowFilter = "";
                         dtb1.DefaultView.RowFilter = strFilter;
                         // Only the first matching history row is used. Further rows for the same
