@@ -433,6 +433,20 @@ namespace torrizo.Tests.PEdition
 
             Assert.Contains("5.00", Print(new FrmEtatSelect(EnumObjectEtatToPrint.EtatDesAbsences), 3, arabe));
         }
+        [Fact]
+        public void AbsencesStatementInArabicByMonth_LeavesOutTheSameMonthOfAnotherYear()
+        {
+            Execute("UPDATE HistoriqueEmployes SET AB = ?", 2m);
+            Execute("INSERT INTO HistoriqueEmployes (ID, UniteId, FonctionId, Name, Prenom, Mois, Anne, MoisAnne, AnneMois, TypeSB, AB) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)",
+                "E001", 1, 1, "Benali", "Ali", "03", "2023", "032023", "202303", (int)EnumTypeSb.SalBase, 4m);
+            RpAbsences_AR1 report = new RpAbsences_AR1 { UniteId = 1, mois = "03", anne = "2024", AnneMois = "202403", TypeEtatSelection = EnumEtatObjectSelection.ToutUnite };
+
+            report.Run();
+
+            string text = string.Join("\n", report.Document.Pages.SelectMany(p => p.TextLines(" | ")));
+            Assert.Contains("2.00", text);
+            Assert.DoesNotContain("4.00", text);
+        }
         [Theory]
         [InlineData(EnumObjectListToPrint.Directions, "D1 | Direction générale")]
         [InlineData(EnumObjectListToPrint.Banques, "B1 | BNA | Oran centre")]

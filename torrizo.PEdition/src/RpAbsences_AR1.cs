@@ -86,7 +86,7 @@ public RpAbsences_AR1()
                         // once per report instance.
                         strQuery += "SELECT Id,UniteId, Mois, ";
                         strQuery += "Name as Nom, Prenom as Prenom,  AB , CP FROM HistoriqueEmployes ";
-                        strQuery += "WHERE ((Mois='" + SqlValue(mois) + "'))";
+                        strQuery += "WHERE ((AnneMois='" + SqlValue(AnneMois) + "'))";
                         // The ORDER BY on UniteId keeps each unit's rows together, which the
                         // GHUnite group and its subtotals depend on.
                         strQuery += "ORDER BY UniteId, Mois, Id ";
@@ -94,27 +94,27 @@ public RpAbsences_AR1()
                     case EnumEtatObjectSelection.ToutUnite:
                         strQuery += "SELECT Id,UniteId, Mois,'"+SqlValue(strmois)+"' as MoisName, ";
                         strQuery += "Name as Nom, Prenom as Prenom,  AB , CP FROM HistoriqueEmployes ";
-                        strQuery += "WHERE ((UniteId=" + SqlValue(UniteId) + ") and (Mois='" + SqlValue(mois) + "'))";
+                        strQuery += "WHERE ((UniteId=" + SqlValue(UniteId) + ") and (AnneMois='" + SqlValue(AnneMois) + "'))";
                         strQuery += "ORDER BY UniteId, Mois, Id ";
                         break;
                     case EnumEtatObjectSelection.Selection:
                         strQuery += "SELECT Id,UniteId, Mois,'"+SqlValue(strmois)+"' as MoisName, ";
                         strQuery += "Name as Nom, Prenom as Prenom,  AB , CP FROM HistoriqueEmployes ";
-                        strQuery += "WHERE ((UniteId=" + SqlValue(UniteId) + ") and (Mois='" + SqlValue(mois) + "') and (Id " +
+                        strQuery += "WHERE ((UniteId=" + SqlValue(UniteId) + ") and (AnneMois='" + SqlValue(AnneMois) + "') and (Id " +
                              " BetWeen '" + SqlValue(debut) + "' and '" + SqlValue(fin) + "'))";
                         strQuery += "ORDER BY UniteId, Mois, Id ";
                         break;
                     case EnumEtatObjectSelection.Direction:
                         strQuery += "SELECT Id,UniteId, Mois,'"+SqlValue(strmois)+"' as MoisName, ";
                         strQuery += "Name as Nom, Prenom as Prenom,  AB , CP FROM HistoriqueEmployes ";
-                        strQuery += "WHERE ((UniteId=" + SqlValue(UniteId) + ") and (Mois='" + SqlValue(mois) + "') and (DirId " +
+                        strQuery += "WHERE ((UniteId=" + SqlValue(UniteId) + ") and (AnneMois='" + SqlValue(AnneMois) + "') and (DirId " +
                              " BetWeen '" + SqlValue(debut) + "' and '" + SqlValue(fin) + "'))";
                         strQuery += "ORDER BY UniteId, Mois, Id ";
                         break;
                     case EnumEtatObjectSelection.Departement:
                         strQuery += "SELECT Id,UniteId, Mois,'"+SqlValue(strmois)+"' as MoisName, ";
                         strQuery += "Name as Nom, Prenom as Prenom,  AB , CP FROM HistoriqueEmployes ";
-                        strQuery += "WHERE ((UniteId=" + SqlValue(UniteId) + ") and (Mois='" + SqlValue(mois) + "') and (DepId " +
+                        strQuery += "WHERE ((UniteId=" + SqlValue(UniteId) + ") and (AnneMois='" + SqlValue(AnneMois) + "') and (DepId " +
                              " BetWeen '" + SqlValue(debut) + "' and '" + SqlValue(fin) + "'))";
                         strQuery += "ORDER BY UniteId, Mois, Id ";
  
@@ -123,7 +123,7 @@ public RpAbsences_AR1()
                        
                         strQuery += "SELECT Id,UniteId, Mois,'"+SqlValue(strmois)+"' as MoisName, ";
                         strQuery += "Name as Nom, Prenom as Prenom,  AB , CP FROM HistoriqueEmployes ";
-                        strQuery += "WHERE ((UniteId=" + SqlValue(UniteId) + ") and (Mois='" + SqlValue(mois) + "') and (SerId " +
+                        strQuery += "WHERE ((UniteId=" + SqlValue(UniteId) + ") and (AnneMois='" + SqlValue(AnneMois) + "') and (SerId " +
                              " BetWeen '" + SqlValue(debut) + "' and '" + SqlValue(fin) + "'))";
                         strQuery += "ORDER BY UniteId, Mois, Id ";
                         break;
