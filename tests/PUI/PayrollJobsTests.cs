@@ -222,6 +222,16 @@ namespace torrizo.Tests.PUI
             Assert.Equal(21000m, Convert.ToDecimal(row["Valeur"]));
             Assert.Equal(350m, Convert.ToDecimal(row["IndiceMin"]));
         }
+        [Fact]
+        public void SalaryGridSearch_OkOnAnEmptyGrid_ClosesTheDialog()
+        {
+            using (FrmSearchGrille search = new FrmSearchGrille(1))
+            {
+                search.Show();
+                ((ToolStrip)search.Controls.Find("bindingNavigator", true).Single()).Items["BtnOk"].PerformClick();
+                Assert.Equal(DialogResult.OK, search.DialogResult);
+            }
+        }
 
         [Fact]
         public void Users_TheUserPickedInTheListSortedByName_IsTheOneDeleted()

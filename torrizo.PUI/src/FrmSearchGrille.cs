@@ -726,10 +726,12 @@ namespace torrizo.PUI
 
         /// <summary>
         /// Needs a current row whose ID cell holds a boxed int. Any other type makes the cast
-        /// throw.
+        /// throw. An empty grid has no current row and leaves Id as it was.
         /// </summary>
         private void SelectItem()
         {
+            if (objDataGrid.CurrentRow == null)
+                return;
             Id = (int)objDataGrid.CurrentRow.Cells["ID"].Value;
         }
 
