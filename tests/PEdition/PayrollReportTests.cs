@@ -271,6 +271,7 @@ namespace torrizo.Tests.PEdition
                 employe.SetPhotoEmpty();
                 employe.Insert();
                 employe.objData.Mois = "03";
+                employe.objData.Anne = "2024";
                 employe.objData.MoisAnne = "032024";
                 HistoriqueEmployeDML historique = new HistoriqueEmployeDML();
                 historique.objData = employe.objData;
@@ -289,6 +290,31 @@ namespace torrizo.Tests.PEdition
             Assert.Contains("2024 | 2", pages[1]);
             Assert.Contains("11 | Nom11", pages[1]);
             Assert.Contains("Certifié exact", pages[1]);
+        }
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void YearlySalaryDeclaration_LeavesOutTheMonthsOfAnotherYear(bool arabe)
+        {
+            History("B0000", 40000m);
+            EmployeDML employe = new EmployeDML();
+            employe.FillObject("E001");
+            employe.objData.Mois = "06";
+            employe.objData.Anne = "2023";
+            employe.objData.MoisAnne = "062023";
+            HistoriqueEmployeDML historique = new HistoriqueEmployeDML();
+            historique.objData = employe.objData;
+            historique.Insert();
+            Execute("UPDATE HistoriqueEmployes SET AnneMois = ?, NPM = ? WHERE Anne = ?", "202306", 22m, "2023");
+            Execute("INSERT INTO HistoriqueElements (ID, UniteId, Matr, RubId, Mois, Anne, AnneMois, Base, Valeur, ValeurAbs) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)",
+                "B0000E001", 1, "E001", "B0000", "06", "2023", "202306", 30000m, 30000m, 30000m);
+            FrmEtatCNAS_DAS dialog = new FrmEtatCNAS_DAS();
+
+            string text = Print(dialog, 1, arabe, delegate { dialog.SelectionCmb.SelectedItem = EnumEtatObjectSelection.Tout; });
+
+            Assert.Contains("40,000.00", text);
+            Assert.DoesNotContain("30,000.00", text);
+            Assert.DoesNotContain("70,000.00", text);
         }
         [Fact]
         public void EmployeesList_ARangeOfCodesLeavesOutTheOthers()

@@ -97,11 +97,11 @@ namespace torrizo.PEdition
             string wFiltre = "";
             string wTri = "";
             if (TypeEtatSelection == EnumEtatObjectSelection.Tout)
-                wCaisseId = "SELECT * from HistoriqueEmployes WHERE (UniteId= " + UniteId + "  and IsSoumisSS = 1) ORDER BY CaisseId, Mois, Id";
+                wCaisseId = "SELECT * from HistoriqueEmployes WHERE (UniteId= " + UniteId + "  and IsSoumisSS = 1 and Anne = '" + SqlLiteral(TorrizoTools.objDossierDML.objData.Exercice) + "') ORDER BY CaisseId, Mois, Id";
             else
-                wCaisseId = "SELECT *  FROM HistoriqueEmployes WHERE (UniteId= " + UniteId + " and CaisseId >= '" + SqlLiteral(debut) + "' and CaisseId <= '" + SqlLiteral(fin) + "'  and IsSoumisSS = 1) ORDER BY CaisseId, Mois, Id";
+                wCaisseId = "SELECT *  FROM HistoriqueEmployes WHERE (UniteId= " + UniteId + " and CaisseId >= '" + SqlLiteral(debut) + "' and CaisseId <= '" + SqlLiteral(fin) + "'  and IsSoumisSS = 1 and Anne = '" + SqlLiteral(TorrizoTools.objDossierDML.objData.Exercice) + "') ORDER BY CaisseId, Mois, Id";
 
-            wFiltre = "Select * FROM HistoriqueElements where (UniteId=" + UniteId + ") order by Id,Mois";
+            wFiltre = "Select * FROM HistoriqueElements where (UniteId=" + UniteId + " and Anne = '" + SqlLiteral(TorrizoTools.objDossierDML.objData.Exercice) + "') order by Id,Mois";
             wTri = "Select * FROM Employes order by Id ";
             GlobalDml obj = new GlobalDml();
             DataTable dtSal = new DataTable();

@@ -123,7 +123,7 @@ namespace torrizo.PEdition
 					"  HistoriqueEmployes.Mois as Mois, HistoriqueEmployes.MoisAnne as MoisAnne " +
 					"FROM Employes INNER JOIN HistoriqueEmployes ON Employes.Id = HistoriqueEmployes.Id " +
 					"WHERE (Employes.UniteId= " + UniteId + 
-					"  and Employes.IsSoumisSS = 1) " +
+					"  and Employes.IsSoumisSS = 1 and HistoriqueEmployes.Anne = '" + (TorrizoTools.objDossierDML.objData.Exercice + "").Replace("'", "''") + "') " +
 					"ORDER BY Employes.CaisseId, HistoriqueEmployes.Mois, Employes.Id";
 			}
 			else
@@ -133,10 +133,10 @@ namespace torrizo.PEdition
 					"FROM Employes INNER JOIN HistoriqueEmployes ON Employes.Id = HistoriqueEmployes.Id " +
 					"WHERE (Employes.UniteId= " + UniteId + 
 					" and Employes.CaisseId >= '" + (debut + "").Replace("'", "''") + "' and Employes.CaisseId <= '" + (fin + "").Replace("'", "''") + "' " +
-					" and Employes.IsSoumisSS = 1) " +
+					" and Employes.IsSoumisSS = 1 and HistoriqueEmployes.Anne = '" + (TorrizoTools.objDossierDML.objData.Exercice + "").Replace("'", "''") + "') " +
 					"ORDER BY Employes.CaisseId, HistoriqueEmployes.Mois, Employes.Id";
 			}
-			historiqueElementsSQL ="Select * FROM HistoriqueElements where (UniteId=" + UniteId + ") order by Id,Mois";
+			historiqueElementsSQL ="Select * FROM HistoriqueElements where (UniteId=" + UniteId + " and Anne = '" + (TorrizoTools.objDossierDML.objData.Exercice + "").Replace("'", "''") + "') order by Id,Mois";
 			SQLAll ="Select * FROM Employes order by Id ";
 
 			GlobalDml objCommonCmd = new GlobalDml();
