@@ -206,6 +206,28 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void Sale_DuplicateCheckedThenUnchecked_IsSavedInPlace()
+        {
+            AchatVenteDML stored = new AchatVenteDML(TypeSaisie.Ventes);
+            stored.objData.Id = stored.GetNewId();
+            stored.objData.JrnId = "VT";
+            stored.objData.Date = new DateTime(2024, 3, 20);
+            stored.objData.CompteId = "4110000";
+            stored.objData.TierId = "C1";
+            stored.objData.DocumentName = "Facture 1";
+            stored.AchatVenteDetailsSet.Add(new AchatVente_Details { CompteId = "7000000", MontantHT = 10m, MontantTTC = 10m });
+            stored.Insert();
+            FrmEditAchatVente sale = new FrmEditAchatVente(TypeOfEdit.Modification, new Piece { Date = new DateTime(2024, 3, 20), JrnId = "VT", ParentId = 1, TypeEcr = (int)TypeEcritureStand.Ventes }, (jrn, piece) => { }, piece => { }) { AVAchatsOrVentes = TypeSaisie.Ventes };
+            sale.Show();
+            CheckBox duplicate = (CheckBox)sale.Controls.Find("chkDuplicate", true)[0];
+            duplicate.Checked = true;
+            duplicate.Checked = false;
+            AnsweringYes(() => ((Button)sale.Controls.Find("AVBtnOk", true)[0]).PerformClick());
+
+            Assert.Equal(1, Table("SELECT * FROM Ventes").Rows.Count);
+        }
+
+        [Fact]
         public void SaleLine_AddedWhereParentAndOrderJoinToAStoredLinesId_IsAdded()
         {
             AchatVenteDML first = new AchatVenteDML(TypeSaisie.Ventes);

@@ -261,10 +261,14 @@ namespace torrizo.UI
 
         private void chkDuplicate_CheckedChanged(object sender, EventArgs e)
         {
-            // Unchecking the box does not revert the edit type to Update.
+            // The box shows only on a loaded voucher, so unchecking it there reverts to Update.
             if (chkDuplicate.CheckState == CheckState.Checked)
             {
                 AVEditType = torrizo.Tools.TypeOfEdit.Duplication;
+            }
+            else if (chkDuplicate.Visible)
+            {
+                AVEditType = torrizo.Tools.TypeOfEdit.Modification;
             }
         }
 
