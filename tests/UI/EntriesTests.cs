@@ -228,6 +228,24 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void NewSale_LineDeleted_LeavesTheGridOfTheFormAndOfTheControl()
+        {
+            FrmEditAchatVente sale = new FrmEditAchatVente(TypeOfEdit.Creation, new Piece { Date = new DateTime(2024, 3, 20), JrnId = "VT" }, (jrn, piece) => { }, piece => { }) { AVAchatsOrVentes = TypeSaisie.Ventes };
+            sale.Show();
+            sale.AVRefreshInsert(new AchatVente_Details { CompteId = "7000000", MontantHT = 10m, MontantTTC = 10m });
+            AnsweringYes(() => ((ToolStripButton)typeof(FrmEditAchatVente).GetField("AVBtnDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sale)).PerformClick());
+            UcEditAchatVente edit = new UcEditAchatVente(TypeOfEdit.Creation, new Piece { Date = new DateTime(2024, 3, 20), JrnId = "VT" }, (jrn, piece) => { }, piece => { }) { AVAchatsOrVentes = TypeSaisie.Ventes };
+            Form host = new Form();
+            host.Controls.Add(edit);
+            host.Show();
+            edit.AVRefreshInsert(new AchatVente_Details { CompteId = "7000000", MontantHT = 10m, MontantTTC = 10m });
+            AnsweringYes(() => ((ToolStripButton)typeof(UcEditAchatVente).GetField("AVBtnDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(edit)).PerformClick());
+
+            Assert.Equal(0, ((UltraGrid)sale.Controls.Find("AVobjDataGrid", true)[0]).Rows.Count);
+            Assert.Equal(0, ((UltraGrid)edit.Controls.Find("AVobjDataGrid", true)[0]).Rows.Count);
+        }
+
+        [Fact]
         public void SaleLine_AddedWhereParentAndOrderJoinToAStoredLinesId_IsAdded()
         {
             AchatVenteDML first = new AchatVenteDML(TypeSaisie.Ventes);

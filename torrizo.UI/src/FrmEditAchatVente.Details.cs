@@ -314,7 +314,7 @@ namespace torrizo.UI {
                 DialogResult dr = MessageBox.Show(DrarezaMessage.DeleteYesOrNot, DrarezaString.SupprimerTooltip, MessageBoxButtons.YesNo);
                 // The row is removed only after confirmation, then the totals are recomputed so
                 // that the stamp and grand total follow.
-                if (dr == DialogResult.Yes && AVobjBindingSource.Count > 0) {
+                if (dr == DialogResult.Yes && AVobjBindingSourceVenteDetail.Count > 0) {
                     AVobjBindingSourceVenteDetail.RemoveCurrent();
                     AVSetTotaux();
                 }

@@ -120,9 +120,7 @@ namespace torrizo.UI
 
                 if (response == DialogResult.Yes)
                 {
-                    // The count checked is AVobjBindingSource, while the row removed comes from
-                    // AVobjBindingSourceVenteDetail.
-                    if (AVobjBindingSource.Count > 0)
+                    if (AVobjBindingSourceVenteDetail.Count > 0)
                     {
                         // RemoveCurrent only marks the row deleted in the bound table; AVSetTotaux
                         // then skips it by its deleted state.
