@@ -135,6 +135,26 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void Sale_DeletedFromTheEntriesList_LeavesNoLineForTheTaxReports()
+        {
+            AchatVenteDML sale = new AchatVenteDML(TypeSaisie.Ventes);
+            sale.objData.Id = sale.GetNewId();
+            sale.objData.JrnId = "VT";
+            sale.objData.Date = new DateTime(2024, 3, 20);
+            sale.objData.CompteId = "4110000";
+            sale.AchatVenteDetailsSet.Add(new AchatVente_Details { CompteId = "7000000", MontantHT = 10m, MontantTTC = 10m });
+            sale.Insert();
+            DispEcritures view = Entries("VT");
+            DataGridView grid = Grid(view);
+            grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+
+            AnsweringYes(() => Click(view, "BtnDelete"));
+
+            Assert.Empty(Table("SELECT * FROM Ventes").Rows);
+            Assert.Empty(Table("SELECT * FROM Ventes_Details").Rows);
+        }
+
+        [Fact]
         public void JournalChosen_WhileTheLastLineOfALongerOneIsSelected_ShowsItsOwnTotals()
         {
             Piece("BQ", 1);

@@ -112,6 +112,7 @@ namespace torrizo.Biz
 
                 i = InsertUpdateDelete(p, GetDeleteQry());
 
+                new AchatVente_DetailsDML(_achatsOrVentes).DeleteAllVentesDetails(objData.Id);
                 objEcritureDml.DeleteAllByParent(objData.Id, (int)TypeEcriture);
 
             }
