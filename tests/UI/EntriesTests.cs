@@ -106,19 +106,21 @@ namespace torrizo.Tests.UI
             bar.Items[button].PerformClick();
         }
 
-        /// <summary>Runs the code while a timer answers the message box it shows with its first button (Yes).</summary>
-        internal static void AnsweringYes(Action code)
+        /// <summary>Runs the code while a timer answers each message box it shows with its first button (Yes); gives how many were shown.</summary>
+        internal static int AnsweringYes(Action code)
         {
+            int boxes = 0;
             using (Timer timer = new Timer { Interval = 100 })
             {
                 timer.Tick += delegate
                 {
                     Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance) != null);
-                    if (box != null) box.Controls.OfType<Button>().First().PerformClick();
+                    if (box != null) { boxes++; box.Controls.OfType<Button>().First().PerformClick(); }
                 };
                 timer.Start();
                 code();
             }
+            return boxes;
         }
 
         [Fact]
@@ -194,6 +196,21 @@ namespace torrizo.Tests.UI
             ((Button)typeof(FrmPiece).GetField("PieceBtnOk", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
 
             Assert.Equal(new object[] { "Loyer d'avril", "Loyer d'avril", "Loyer d'avril", "Loyer d'avril" }, Table("SELECT PieceName, ArPieceName, DocumentName, ArDocumentName FROM Ecritures WHERE OrderId = 1").Rows[0].ItemArray);
+        }
+
+        [Fact]
+        public void StandardPiece_DeleteFromTheEntriesListThatCannotBeWritten_ShowsItsError()
+        {
+            Piece();
+            DispEcritures view = Entries("OD");
+            DataGridView grid = Grid(view);
+            grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+
+            File.Move(DBTools.currentDossierName, DBTools.currentDossierName + ".away");
+            int boxes = AnsweringYes(() => Click(view, "BtnDelete"));
+            File.Move(DBTools.currentDossierName + ".away", DBTools.currentDossierName);
+
+            Assert.Equal(2, boxes);
         }
 
         [Fact]

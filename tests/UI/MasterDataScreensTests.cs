@@ -265,5 +265,31 @@ namespace torrizo.Tests.UI
 
             Assert.Equal(1, list.objGrid.bindingSource.Position);
         }
+
+        [Theory]
+        [InlineData(typeof(DispAssocies), "INSERT INTO Associes (Name, LastUpdated, Updater) VALUES ('Amrani', Date(), 'Admin')")]
+        [InlineData(typeof(DispCommis), "INSERT INTO Commis (Name, LastUpdated, Updater) VALUES ('Amrani', Date(), 'Admin')")]
+        [InlineData(typeof(DispComptables), "INSERT INTO Comptables (Name, LastUpdated, Updater) VALUES ('Amrani', Date(), 'Admin')")]
+        [InlineData(typeof(DispFactures), "INSERT INTO FacturesG50 (Id, Periode, DateId, LastUpdated, Updater) VALUES (1, '03', Date(), Date(), 'Admin')")]
+        [InlineData(typeof(DispCategorie), "INSERT INTO Biens_Cat (ID, Name, ArName) VALUES ('C1', 'Outillage', 'Outillage')")]
+        [InlineData(typeof(DispUnite), "INSERT INTO Unites (ID, Name, ArName) VALUES ('U1', 'Atelier', 'Atelier')")]
+        [InlineData(typeof(DispPassage), "INSERT INTO Pcn (ID, Name, ArName) VALUES ('1010000', 'Capital', 'Capital')", "INSERT INTO Passage (Id, DossierId, Ifrs_Id, Pcn_Id, LastUpdated, Periode, Updater) VALUES (1, 1, '1010000', '101', Date(), Date(), 'Admin')")]
+        public void Lists_DeleteConfirmedThatCannotBeWritten_ShowItsError(Type type, params string[] rows)
+        {
+            new clsRepareDossier().CreateTables(DBTools.currentDossierName);
+            foreach (string row in rows) new GlobalDml().InsertUpdateDelete(row);
+            Control list = (Control)Activator.CreateInstance(type);
+            Form main = new Form();
+            main.Controls.Add(list);
+            main.Show();
+            if (list is DispFactures) ((DispFactures)list).Periode = 3;
+            Assert.Equal(1, Find<DataGridView>(list, "objDataGrid").Rows.Count);
+
+            File.Move(DBTools.currentDossierName, DBTools.currentDossierName + ".away");
+            int boxes = EntriesTests.AnsweringYes(() => Find<ToolStrip>(list, "bindingNavigator").Items["BtnDelete"].PerformClick());
+            File.Move(DBTools.currentDossierName + ".away", DBTools.currentDossierName);
+
+            Assert.Equal(2, boxes);
+        }
     }
 }

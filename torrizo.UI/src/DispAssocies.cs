@@ -554,7 +554,7 @@ namespace torrizo.UI
                     if (resultat == DialogResult.Yes)
                     {
                         // The cast needs the ID cell to hold a boxed int. Any other type throws
-                        // here, and the catch below turns that into a silent no-op.
+                        // here, and the catch below shows that error.
                         objDataDml.objData.Id = (int)objDataGrid.CurrentRow.Cells["ID"].Value;
                         objDataDml.Delete();
                         // Reloads the whole table from the grid's adapter so the grid reflects the
@@ -564,8 +564,9 @@ namespace torrizo.UI
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         private void UpdateRow()

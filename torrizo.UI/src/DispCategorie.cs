@@ -602,8 +602,8 @@ namespace torrizo.UI
         #region Delete
         /// <summary>
         /// The user confirms first, and the table is refilled only after Delete returns. The Count
-        /// check keeps Current non-null. Any exception is swallowed, so the screen just keeps its
-        /// data.
+        /// check keeps Current non-null. Any exception is shown in a message, and the screen keeps
+        /// its data.
         /// </summary>
         private void DeleteRow()
         {
@@ -622,8 +622,9 @@ namespace torrizo.UI
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion

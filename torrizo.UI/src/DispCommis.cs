@@ -671,7 +671,7 @@ namespace torrizo.UI
             }
             catch (Exception e)
             {
-
+                MessageBox.Show(e.Message);
             }
         }
         

@@ -574,8 +574,8 @@ namespace torrizo.UI
     #region Supprimer/Modifier/Nouveau ligne
 
     /// <summary>
-    /// Nothing happens on an empty list or when the user answers No. Any exception is swallowed, so
-    /// a failed delete leaves the grid as it was.
+    /// Nothing happens on an empty list or when the user answers No. Any exception is shown in a
+    /// message, and a failed delete leaves the grid as it was.
     /// </summary>
     private void DeleteRow()
     {
@@ -597,8 +597,9 @@ namespace torrizo.UI
           }
         }
       }
-      catch (Exception)
+      catch (Exception ex)
       {
+        MessageBox.Show(ex.Message);
       }
     }
 

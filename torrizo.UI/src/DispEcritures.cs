@@ -1111,8 +1111,8 @@ namespace torrizo.UI
         /// </summary>
         private void DeleteRow()
         {
-            // Every exception here is swallowed, including a failed delete, so the grid is left as
-            // it was with no message.
+            // Every exception here, including a failed delete, is shown in a message, and the grid
+            // is left as it was.
             try
             {
                 if (objDataGrid.ActiveRow != null)
@@ -1196,8 +1196,9 @@ namespace torrizo.UI
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -572,7 +572,7 @@ namespace torrizo.UI
                     }
                 }
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
         private void UpdateRow()
         {

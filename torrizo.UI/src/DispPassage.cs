@@ -667,8 +667,9 @@ namespace torrizo.UI
                         objDataGrid.da.Fill(objDataGrid.dt);
                     }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 

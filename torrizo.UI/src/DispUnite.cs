@@ -603,7 +603,7 @@ namespace torrizo.UI
         #region Gestion de base de données
         /// <summary>
         /// Asks for confirmation, then deletes the current record by its ID and reloads the table.
-        /// Any exception ends the method without a message.
+        /// Any exception ends the method with its message shown.
         /// </summary>
         private void DeleteRow()
         {
@@ -619,8 +619,9 @@ namespace torrizo.UI
                     objDataGrid.da.Fill(objDataGrid.dt);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
