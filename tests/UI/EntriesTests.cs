@@ -188,6 +188,25 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void Piece_PickedInANewPieceAndDuplicateCheckedThenUnchecked_IsSavedInPlace()
+        {
+            Piece();
+            FrmPiece form = new FrmPiece(new Piece { JrnId = "OD", PieceId = 2, Date = new DateTime(2024, 3, 20), TypeEcr = (int)TypeEcritureStand.Standard }, TypeOfEdit.Creation, (jrn, piece) => { }, piece => { });
+            form.Show();
+            UltraCombo pieces = (UltraCombo)typeof(FrmPiece).GetField("CmbPiece", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            pieces.PerformAction(UltraComboAction.ShowDropDown);
+            pieces.Value = 1;
+            pieces.PerformAction(UltraComboAction.CloseDropdown);
+            CheckBox duplicate = (CheckBox)typeof(FrmPiece).GetField("chkDuplicate", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            duplicate.Checked = true;
+            duplicate.Checked = false;
+            ((Button)typeof(FrmPiece).GetField("PieceBtnOk", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
+
+            Assert.Equal(2, Table("SELECT * FROM Ecritures WHERE PieceId = 1").Rows.Count);
+            Assert.Empty(Table("SELECT * FROM Ecritures WHERE PieceId <> 1").Rows);
+        }
+
+        [Fact]
         public void Piece_NamedWithAnApostrophe_IsSavedUnderItsNameAsTyped()
         {
             Piece(name: "Loyer d'avril");

@@ -52,10 +52,17 @@ namespace torrizo.UI
 
 		private void chkDuplicate_CheckedChanged(object sender, EventArgs e)
 		{
+			// Unchecking returns to the edit type the box was checked from, kept in _state.
 			if (chkDuplicate.CheckState == CheckState.Checked)
 			{
+				_state = EditType;
 				EditType = TypeOfEdit.Duplication;
 				_editType = TypeOfEdit.Duplication;
+			}
+			else if (EditType == TypeOfEdit.Duplication)
+			{
+				EditType = _state;
+				_editType = _state;
 			}
 		}
 
