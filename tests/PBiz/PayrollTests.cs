@@ -160,7 +160,7 @@ namespace torrizo.Tests.PBiz
 
         /// A fund's company element (choice 1 CNAS, 2 CACOBATPH) on C0001 for unit 1, in the
         /// ElementsCNAS table that the declarations read, made from the company elements' table.
-        static void FundElement(string file, int choix, string code, decimal taux, string listId = "")
+        static void FundElement(string file, int choix, string code, decimal taux, string listId = "", int isAll = 0)
         {
             Execute(file, "SELECT * INTO ElementsCNAS FROM ElementsEntreprise");
             Execute(file, "ALTER TABLE ElementsCNAS ADD Choix INTEGER NOT NULL DEFAULT 0");
@@ -171,6 +171,7 @@ namespace torrizo.Tests.PBiz
             element.objData.RubId = "C0001";
             element.objData.Taux = taux;
             element.objData.ListId = listId;
+            element.objData.IsAll = isAll;
             element.Insert();
         }
 
@@ -282,6 +283,46 @@ namespace torrizo.Tests.PBiz
         }
 
         [Fact]
+        public void CnasContributions_OfAMonthForAllEmployees_SumTheUnitsHistoryAndCountOnlyItsHiresAndLeavers()
+        {
+            string file = DBTools.currentDossierName;
+            FundElement(file, 1, "C1", 26, isAll: 1);
+            History(file, "202403", "B0000", 44000m);
+            Execute(file, "INSERT INTO Employes (ID, UniteId, Name, IsSoumisSS, DateRecrutement, DateSortie) VALUES ('E002', 2, 'Other', 1, ?, ?)", new DateTime(2024, 3, 4), new DateTime(2024, 3, 28));
+
+            DataTable cotisations = new ElementSocDML(1).GetCotisData(1, "03", "2024", new DateTime(2024, 1, 1), new DateTime(2024, 12, 31), true, true);
+
+            DataRow row = cotisations.Rows.Cast<DataRow>().Single();
+            Assert.Equal(44000m, row["Assiette"]);
+            Assert.Equal(11440m, row["Montant"]);
+            Assert.Equal(0, row["Entre"]);
+            Assert.Equal(0, row["Sortie"]);
+        }
+
+        [Fact]
+        public void EmployerShare_ElementForAllAfterAListOne_CoversEveryEmployee()
+        {
+            string file = DBTools.currentDossierName;
+            Rubrique("C0002", "Cotisation patronale 2", 0, 1, 0, "B0000 * V / 100");
+            FundElement(file, 3, "P1", 10, Matr);
+            ElementSocDML all = new ElementSocDML(3);
+            all.objData.Id = "2";
+            all.objData.Code = "P2";
+            all.objData.UniteId = 1;
+            all.objData.RubId = "C0002";
+            all.objData.Taux = 10;
+            all.objData.ListId = "";
+            all.objData.IsAll = 1;
+            all.Insert();
+            History(file, "202403", "B0000", 44000m);
+            Execute(file, "INSERT INTO HistoriqueElements (ID, UniteId, Matr, RubId, Mois, Anne, AnneMois, Valeur) VALUES ('B0000E002', 1, 'E002', 'B0000', '03', '2024', '202403', 6000)");
+
+            DataTable part = new ElementSocDML(3).GetPartPatronal(1, "03", "2024", true);
+
+            Assert.Equal(new[] { 4400m, 5000m }, part.Rows.Cast<DataRow>().Select(r => (decimal)r["Valeur"]));
+        }
+
+        [Fact]
         public void CacobatphDeclaration_ReadsThePreviousYearFromItsOwnFile()
         {
             string file2024 = DBTools.currentDossierName;
@@ -357,6 +398,39 @@ namespace torrizo.Tests.PBiz
             }
 
             Assert.Equal("11", direction.GetNextId());
+        }
+
+        [Fact]
+        public void EmployeeHistory_NextIdFollowsTheHighestNumber()
+        {
+            string file = DBTools.currentDossierName;
+            Execute(file, "INSERT INTO HistoriqueEmployes (ID, Mois, Anne) VALUES ('9', '03', '2024')");
+            Execute(file, "INSERT INTO HistoriqueEmployes (ID, Mois, Anne) VALUES ('41', '03', '2024')");
+
+            Assert.Equal(42, new HistoriqueEmployeDML().GetNextId());
+
+            Execute(file, "INSERT INTO Employes (ID, UniteId) VALUES ('9', 1)");
+            Execute(file, "INSERT INTO Employes (ID, UniteId) VALUES ('41', 1)");
+            Assert.Equal("42", new AbsenceDML().GetNextId());
+        }
+
+        [Fact]
+        public void PayPeriods_RangeAcrossTheYearEnd_ListsItsMonthsInOrderAndReadsThem()
+        {
+            HistoriquePeriodeDML periode = new HistoriquePeriodeDML();
+            foreach (int[] moisAnne in new[] { new[] { 11, 2023 }, new[] { 12, 2023 }, new[] { 1, 2024 }, new[] { 2, 2024 }, new[] { 3, 2024 }, new[] { 1, 2023 } })
+            {
+                periode.objData.Mois = moisAnne[0];
+                periode.objData.Anne = moisAnne[1].ToString();
+                periode.objData.UniteId = 1;
+                periode.Insert();
+            }
+
+            DataTable rows = new DataTable();
+            periode.GetDataTable(periode.GetSelectByIdQry("112023", "022024"), ref rows);
+
+            Assert.Equal(new[] { "112023", "122023", "012024", "022024" }, rows.Rows.Cast<DataRow>().Select(r => r["ID"].ToString()));
+            Assert.Equal(11, periode.FillObject(rows.Rows[0]).Mois);
         }
 
         [Fact]

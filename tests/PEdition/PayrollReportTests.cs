@@ -271,6 +271,7 @@ namespace torrizo.Tests.PEdition
                 employe.SetPhotoEmpty();
                 employe.Insert();
                 employe.objData.Mois = "03";
+                employe.objData.Anne = "2024";
                 employe.objData.MoisAnne = "032024";
                 HistoriqueEmployeDML historique = new HistoriqueEmployeDML();
                 historique.objData = employe.objData;
@@ -289,6 +290,31 @@ namespace torrizo.Tests.PEdition
             Assert.Contains("2024 | 2", pages[1]);
             Assert.Contains("11 | Nom11", pages[1]);
             Assert.Contains("Certifié exact", pages[1]);
+        }
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void YearlySalaryDeclaration_LeavesOutTheMonthsOfAnotherYear(bool arabe)
+        {
+            History("B0000", 40000m);
+            EmployeDML employe = new EmployeDML();
+            employe.FillObject("E001");
+            employe.objData.Mois = "06";
+            employe.objData.Anne = "2023";
+            employe.objData.MoisAnne = "062023";
+            HistoriqueEmployeDML historique = new HistoriqueEmployeDML();
+            historique.objData = employe.objData;
+            historique.Insert();
+            Execute("UPDATE HistoriqueEmployes SET AnneMois = ?, NPM = ? WHERE Anne = ?", "202306", 22m, "2023");
+            Execute("INSERT INTO HistoriqueElements (ID, UniteId, Matr, RubId, Mois, Anne, AnneMois, Base, Valeur, ValeurAbs) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)",
+                "B0000E001", 1, "E001", "B0000", "06", "2023", "202306", 30000m, 30000m, 30000m);
+            FrmEtatCNAS_DAS dialog = new FrmEtatCNAS_DAS();
+
+            string text = Print(dialog, 1, arabe, delegate { dialog.SelectionCmb.SelectedItem = EnumEtatObjectSelection.Tout; });
+
+            Assert.Contains("40,000.00", text);
+            Assert.DoesNotContain("30,000.00", text);
+            Assert.DoesNotContain("70,000.00", text);
         }
         [Fact]
         public void EmployeesList_ARangeOfCodesLeavesOutTheOthers()
@@ -321,6 +347,20 @@ namespace torrizo.Tests.PEdition
             Execute("UPDATE HistoriqueEmployes SET NPM = ?", 0m);
 
             Assert.Contains("37,900.00", Print(new FrmEtatSelectAnnuel(EnumObjectEtatToPrint.DeclarationAnuelleIRG), 1, arabe));
+        }
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void IrgDeclaration_OfTheYearBefore_TakesThatYearsMonthNotTheSameMonthOfAnother(bool arabe)
+        {
+            Execute("INSERT INTO HistoriqueElements (ID, UniteId, Matr, RubId, Mois, Anne, AnneMois, Base, Valeur, ValeurAbs) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)",
+                "E0000E001-2023", 1, "E001", "E0000", "03", "2023", "202303", 30000m, 30000m, 30000m);
+            FrmEtatSelectAnnuel dialog = new FrmEtatSelectAnnuel(EnumObjectEtatToPrint.DeclarationAnuelleIRG);
+
+            string text = Print(dialog, 1, arabe, delegate { dialog.AnneNum.Value = 2023; });
+
+            Assert.Contains("30,000.00", text);
+            Assert.DoesNotContain("37,900.00", text);
         }
         [Theory]
         [InlineData(EnumObjectEtatToPrint.EtatDesIndemnites, false)]
@@ -418,6 +458,20 @@ namespace torrizo.Tests.PEdition
             Execute("UPDATE HistoriqueEmployes SET AB = ?, TypeSB = ? WHERE ID = ?", 2m, (int)EnumTypeSb.HeurPM, "E001");
 
             Assert.Contains("5.00", Print(new FrmEtatSelect(EnumObjectEtatToPrint.EtatDesAbsences), 3, arabe));
+        }
+        [Fact]
+        public void AbsencesStatementInArabicByMonth_LeavesOutTheSameMonthOfAnotherYear()
+        {
+            Execute("UPDATE HistoriqueEmployes SET AB = ?", 2m);
+            Execute("INSERT INTO HistoriqueEmployes (ID, UniteId, FonctionId, Name, Prenom, Mois, Anne, MoisAnne, AnneMois, TypeSB, AB) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)",
+                "E001", 1, 1, "Benali", "Ali", "03", "2023", "032023", "202303", (int)EnumTypeSb.SalBase, 4m);
+            RpAbsences_AR1 report = new RpAbsences_AR1 { UniteId = 1, mois = "03", anne = "2024", AnneMois = "202403", TypeEtatSelection = EnumEtatObjectSelection.ToutUnite };
+
+            report.Run();
+
+            string text = string.Join("\n", report.Document.Pages.SelectMany(p => p.TextLines(" | ")));
+            Assert.Contains("2.00", text);
+            Assert.DoesNotContain("4.00", text);
         }
         [Theory]
         [InlineData(EnumObjectListToPrint.Directions, "D1 | Direction générale")]

@@ -106,19 +106,21 @@ namespace torrizo.Tests.UI
             bar.Items[button].PerformClick();
         }
 
-        /// <summary>Runs the code while a timer answers the message box it shows with its first button (Yes).</summary>
-        internal static void AnsweringYes(Action code)
+        /// <summary>Runs the code while a timer answers each message box it shows with its first button (Yes); gives how many were shown.</summary>
+        internal static int AnsweringYes(Action code)
         {
+            int boxes = 0;
             using (Timer timer = new Timer { Interval = 100 })
             {
                 timer.Tick += delegate
                 {
                     Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance) != null);
-                    if (box != null) box.Controls.OfType<Button>().First().PerformClick();
+                    if (box != null) { boxes++; box.Controls.OfType<Button>().First().PerformClick(); }
                 };
                 timer.Start();
                 code();
             }
+            return boxes;
         }
 
         [Fact]
@@ -132,6 +134,26 @@ namespace torrizo.Tests.UI
             AnsweringYes(() => Click(view, "BtnDelete"));
 
             Assert.Empty(Table("SELECT * FROM Ecritures").Rows);
+        }
+
+        [Fact]
+        public void Sale_DeletedFromTheEntriesList_LeavesNoLineForTheTaxReports()
+        {
+            AchatVenteDML sale = new AchatVenteDML(TypeSaisie.Ventes);
+            sale.objData.Id = sale.GetNewId();
+            sale.objData.JrnId = "VT";
+            sale.objData.Date = new DateTime(2024, 3, 20);
+            sale.objData.CompteId = "4110000";
+            sale.AchatVenteDetailsSet.Add(new AchatVente_Details { CompteId = "7000000", MontantHT = 10m, MontantTTC = 10m });
+            sale.Insert();
+            DispEcritures view = Entries("VT");
+            DataGridView grid = Grid(view);
+            grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+
+            AnsweringYes(() => Click(view, "BtnDelete"));
+
+            Assert.Empty(Table("SELECT * FROM Ventes").Rows);
+            Assert.Empty(Table("SELECT * FROM Ventes_Details").Rows);
         }
 
         [Fact]
@@ -166,6 +188,25 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void Piece_PickedInANewPieceAndDuplicateCheckedThenUnchecked_IsSavedInPlace()
+        {
+            Piece();
+            FrmPiece form = new FrmPiece(new Piece { JrnId = "OD", PieceId = 2, Date = new DateTime(2024, 3, 20), TypeEcr = (int)TypeEcritureStand.Standard }, TypeOfEdit.Creation, (jrn, piece) => { }, piece => { });
+            form.Show();
+            UltraCombo pieces = (UltraCombo)typeof(FrmPiece).GetField("CmbPiece", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            pieces.PerformAction(UltraComboAction.ShowDropDown);
+            pieces.Value = 1;
+            pieces.PerformAction(UltraComboAction.CloseDropdown);
+            CheckBox duplicate = (CheckBox)typeof(FrmPiece).GetField("chkDuplicate", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            duplicate.Checked = true;
+            duplicate.Checked = false;
+            ((Button)typeof(FrmPiece).GetField("PieceBtnOk", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
+
+            Assert.Equal(2, Table("SELECT * FROM Ecritures WHERE PieceId = 1").Rows.Count);
+            Assert.Empty(Table("SELECT * FROM Ecritures WHERE PieceId <> 1").Rows);
+        }
+
+        [Fact]
         public void Piece_NamedWithAnApostrophe_IsSavedUnderItsNameAsTyped()
         {
             Piece(name: "Loyer d'avril");
@@ -174,6 +215,21 @@ namespace torrizo.Tests.UI
             ((Button)typeof(FrmPiece).GetField("PieceBtnOk", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
 
             Assert.Equal(new object[] { "Loyer d'avril", "Loyer d'avril", "Loyer d'avril", "Loyer d'avril" }, Table("SELECT PieceName, ArPieceName, DocumentName, ArDocumentName FROM Ecritures WHERE OrderId = 1").Rows[0].ItemArray);
+        }
+
+        [Fact]
+        public void StandardPiece_DeleteFromTheEntriesListThatCannotBeWritten_ShowsItsError()
+        {
+            Piece();
+            DispEcritures view = Entries("OD");
+            DataGridView grid = Grid(view);
+            grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+
+            File.Move(DBTools.currentDossierName, DBTools.currentDossierName + ".away");
+            int boxes = AnsweringYes(() => Click(view, "BtnDelete"));
+            File.Move(DBTools.currentDossierName + ".away", DBTools.currentDossierName);
+
+            Assert.Equal(2, boxes);
         }
 
         [Fact]
@@ -203,6 +259,46 @@ namespace torrizo.Tests.UI
             ((Infragistics.Win.UltraWinGrid.UltraCombo)sale.Controls.Find("AVCmbJrn", true)[0]).Value = null;
 
             Assert.Equal("", sale.Controls.Find("AVJrnNameTxt", true)[0].Text);
+        }
+
+        [Fact]
+        public void Sale_DuplicateCheckedThenUnchecked_IsSavedInPlace()
+        {
+            AchatVenteDML stored = new AchatVenteDML(TypeSaisie.Ventes);
+            stored.objData.Id = stored.GetNewId();
+            stored.objData.JrnId = "VT";
+            stored.objData.Date = new DateTime(2024, 3, 20);
+            stored.objData.CompteId = "4110000";
+            stored.objData.TierId = "C1";
+            stored.objData.DocumentName = "Facture 1";
+            stored.AchatVenteDetailsSet.Add(new AchatVente_Details { CompteId = "7000000", MontantHT = 10m, MontantTTC = 10m });
+            stored.Insert();
+            FrmEditAchatVente sale = new FrmEditAchatVente(TypeOfEdit.Modification, new Piece { Date = new DateTime(2024, 3, 20), JrnId = "VT", ParentId = 1, TypeEcr = (int)TypeEcritureStand.Ventes }, (jrn, piece) => { }, piece => { }) { AVAchatsOrVentes = TypeSaisie.Ventes };
+            sale.Show();
+            CheckBox duplicate = (CheckBox)sale.Controls.Find("chkDuplicate", true)[0];
+            duplicate.Checked = true;
+            duplicate.Checked = false;
+            AnsweringYes(() => ((Button)sale.Controls.Find("AVBtnOk", true)[0]).PerformClick());
+
+            Assert.Equal(1, Table("SELECT * FROM Ventes").Rows.Count);
+        }
+
+        [Fact]
+        public void NewSale_LineDeleted_LeavesTheGridOfTheFormAndOfTheControl()
+        {
+            FrmEditAchatVente sale = new FrmEditAchatVente(TypeOfEdit.Creation, new Piece { Date = new DateTime(2024, 3, 20), JrnId = "VT" }, (jrn, piece) => { }, piece => { }) { AVAchatsOrVentes = TypeSaisie.Ventes };
+            sale.Show();
+            sale.AVRefreshInsert(new AchatVente_Details { CompteId = "7000000", MontantHT = 10m, MontantTTC = 10m });
+            AnsweringYes(() => ((ToolStripButton)typeof(FrmEditAchatVente).GetField("AVBtnDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sale)).PerformClick());
+            UcEditAchatVente edit = new UcEditAchatVente(TypeOfEdit.Creation, new Piece { Date = new DateTime(2024, 3, 20), JrnId = "VT" }, (jrn, piece) => { }, piece => { }) { AVAchatsOrVentes = TypeSaisie.Ventes };
+            Form host = new Form();
+            host.Controls.Add(edit);
+            host.Show();
+            edit.AVRefreshInsert(new AchatVente_Details { CompteId = "7000000", MontantHT = 10m, MontantTTC = 10m });
+            AnsweringYes(() => ((ToolStripButton)typeof(UcEditAchatVente).GetField("AVBtnDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(edit)).PerformClick());
+
+            Assert.Equal(0, ((UltraGrid)sale.Controls.Find("AVobjDataGrid", true)[0]).Rows.Count);
+            Assert.Equal(0, ((UltraGrid)edit.Controls.Find("AVobjDataGrid", true)[0]).Rows.Count);
         }
 
         [Fact]
@@ -260,6 +356,25 @@ namespace torrizo.Tests.UI
             ((Button)typeof(FrmPiece).GetField("PieceBtnOk", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
 
             Assert.Equal(new object[] { "6260000", "4110000" }, Table("SELECT CompteId FROM Ecritures WHERE PieceId = 1 ORDER BY OrderId").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
+        [Fact]
+        public void Piece_SectionChosenAfterALineIsDeleted_IsSavedOnTheOthers()
+        {
+            SectionDML section = new SectionDML();
+            section.objData.Id = "S1";
+            section.objData.Name = "Atelier";
+            section.Insert();
+            Piece();
+            FrmPiece form = new FrmPiece(new EcritureDML().GetPiece(0, 1, "OD"), TypeOfEdit.Modification, (jrn, piece) => { }, piece => { });
+            form.Show();
+            DataGridView grid = ((Control)typeof(FrmPiece).GetField("objDataGrid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Controls.OfType<DataGridView>().First();
+            grid.CurrentCell = grid.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            AnsweringYes(() => ((ToolStripButton)typeof(FrmPiece).GetField("PieceBtnDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick());
+            ((UltraCombo)typeof(FrmPiece).GetField("CmbSection", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Value = "S1";
+            ((Button)typeof(FrmPiece).GetField("PieceBtnOk", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
+
+            Assert.Equal(new object[] { "S1" }, Table("SELECT SectionId FROM Ecritures").Rows.Cast<DataRow>().Select(r => r[0]));
         }
 
         [Fact]

@@ -205,6 +205,53 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void Annexes_InArabic_ListTheirArabicAddressAndShowADeleteThatCannotBeWritten()
+        {
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentUICulture;
+            System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("ar-DZ");
+            new clsRepareDossier().CreateTables(DBTools.currentDossierName);
+            new GlobalDml().InsertUpdateDelete("INSERT INTO Annexes (Name, AdresseAr, LastUpdated, Updater) VALUES ('Oran', 'Wahran', Date(), 'Admin')");
+            DispAnnexes list = new DispAnnexes();
+            Form main = new Form();
+            main.Controls.Add(list);
+            main.Show();
+            System.Threading.Thread.CurrentThread.CurrentUICulture = culture;
+            Assert.Equal("Wahran", list.objGrid.Rows[0].Cells["AdresseAr"].FormattedValue);
+
+            File.Move(DBTools.currentDossierName, DBTools.currentDossierName + ".away");
+            int boxes = 0;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                // Each message box is counted and answered with its first button, Yes for the question.
+                timer.Tick += delegate
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance) != null);
+                    if (box != null) { boxes++; box.Controls.OfType<Button>().First().PerformClick(); }
+                };
+                timer.Start();
+                Find<ToolStrip>(list, "bindingNavigator").Items["BtnDelete"].PerformClick();
+            }
+            File.Move(DBTools.currentDossierName + ".away", DBTools.currentDossierName);
+
+            Assert.Equal(2, boxes);
+        }
+
+        [Fact]
+        public void Chequebooks_RefreshedAfterOneIsAdded_ListEachOnce()
+        {
+            ChequierDML chequier = new ChequierDML();
+            chequier.objData.Id = "CH1";
+            chequier.Insert();
+            IBase list = Open(EnumObjectToDisp.Chequiers);
+            chequier.objData.Id = "CH2";
+            chequier.Insert();
+
+            list.RefreshData();
+
+            Assert.Equal(2, list.objGrid.Rows.Count);
+        }
+
+        [Fact]
         public void Communes_F3OnTheLast_MovesBackOneRow()
         {
             new clsRepareDossier().CreateTables(DBTools.currentDossierName);
@@ -217,6 +264,32 @@ namespace torrizo.Tests.UI
             list.VisualComponent().PreProcessMessage(ref f3);
 
             Assert.Equal(1, list.objGrid.bindingSource.Position);
+        }
+
+        [Theory]
+        [InlineData(typeof(DispAssocies), "INSERT INTO Associes (Name, LastUpdated, Updater) VALUES ('Amrani', Date(), 'Admin')")]
+        [InlineData(typeof(DispCommis), "INSERT INTO Commis (Name, LastUpdated, Updater) VALUES ('Amrani', Date(), 'Admin')")]
+        [InlineData(typeof(DispComptables), "INSERT INTO Comptables (Name, LastUpdated, Updater) VALUES ('Amrani', Date(), 'Admin')")]
+        [InlineData(typeof(DispFactures), "INSERT INTO FacturesG50 (Id, Periode, DateId, LastUpdated, Updater) VALUES (1, '03', Date(), Date(), 'Admin')")]
+        [InlineData(typeof(DispCategorie), "INSERT INTO Biens_Cat (ID, Name, ArName) VALUES ('C1', 'Outillage', 'Outillage')")]
+        [InlineData(typeof(DispUnite), "INSERT INTO Unites (ID, Name, ArName) VALUES ('U1', 'Atelier', 'Atelier')")]
+        [InlineData(typeof(DispPassage), "INSERT INTO Pcn (ID, Name, ArName) VALUES ('1010000', 'Capital', 'Capital')", "INSERT INTO Passage (Id, DossierId, Ifrs_Id, Pcn_Id, LastUpdated, Periode, Updater) VALUES (1, 1, '1010000', '101', Date(), Date(), 'Admin')")]
+        public void Lists_DeleteConfirmedThatCannotBeWritten_ShowItsError(Type type, params string[] rows)
+        {
+            new clsRepareDossier().CreateTables(DBTools.currentDossierName);
+            foreach (string row in rows) new GlobalDml().InsertUpdateDelete(row);
+            Control list = (Control)Activator.CreateInstance(type);
+            Form main = new Form();
+            main.Controls.Add(list);
+            main.Show();
+            if (list is DispFactures) ((DispFactures)list).Periode = 3;
+            Assert.Equal(1, Find<DataGridView>(list, "objDataGrid").Rows.Count);
+
+            File.Move(DBTools.currentDossierName, DBTools.currentDossierName + ".away");
+            int boxes = EntriesTests.AnsweringYes(() => Find<ToolStrip>(list, "bindingNavigator").Items["BtnDelete"].PerformClick());
+            File.Move(DBTools.currentDossierName + ".away", DBTools.currentDossierName);
+
+            Assert.Equal(2, boxes);
         }
     }
 }
