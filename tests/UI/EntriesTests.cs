@@ -83,6 +83,20 @@ namespace torrizo.Tests.UI
             dml.WriteDetailsData(jrn, piece);
         }
 
+        /// <summary>A stored sale of one 10.00 line on the VT journal, as the sale form saves it.</summary>
+        static void Sale()
+        {
+            AchatVenteDML stored = new AchatVenteDML(TypeSaisie.Ventes);
+            stored.objData.Id = stored.GetNewId();
+            stored.objData.JrnId = "VT";
+            stored.objData.Date = new DateTime(2024, 3, 20);
+            stored.objData.CompteId = "4110000";
+            stored.objData.TierId = "C1";
+            stored.objData.DocumentName = "Facture 1";
+            stored.AchatVenteDetailsSet.Add(new AchatVente_Details { CompteId = "7000000", MontantHT = 10m, MontantTTC = 10m });
+            stored.Insert();
+        }
+
         /// <summary>The entries view in its tab, on a journal chosen in its box.</summary>
         static DispEcritures Entries(string jrn)
         {
@@ -139,13 +153,7 @@ namespace torrizo.Tests.UI
         [Fact]
         public void Sale_DeletedFromTheEntriesList_LeavesNoLineForTheTaxReports()
         {
-            AchatVenteDML sale = new AchatVenteDML(TypeSaisie.Ventes);
-            sale.objData.Id = sale.GetNewId();
-            sale.objData.JrnId = "VT";
-            sale.objData.Date = new DateTime(2024, 3, 20);
-            sale.objData.CompteId = "4110000";
-            sale.AchatVenteDetailsSet.Add(new AchatVente_Details { CompteId = "7000000", MontantHT = 10m, MontantTTC = 10m });
-            sale.Insert();
+            Sale();
             DispEcritures view = Entries("VT");
             DataGridView grid = Grid(view);
             grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
@@ -264,15 +272,7 @@ namespace torrizo.Tests.UI
         [Fact]
         public void Sale_DuplicateCheckedThenUnchecked_IsSavedInPlace()
         {
-            AchatVenteDML stored = new AchatVenteDML(TypeSaisie.Ventes);
-            stored.objData.Id = stored.GetNewId();
-            stored.objData.JrnId = "VT";
-            stored.objData.Date = new DateTime(2024, 3, 20);
-            stored.objData.CompteId = "4110000";
-            stored.objData.TierId = "C1";
-            stored.objData.DocumentName = "Facture 1";
-            stored.AchatVenteDetailsSet.Add(new AchatVente_Details { CompteId = "7000000", MontantHT = 10m, MontantTTC = 10m });
-            stored.Insert();
+            Sale();
             FrmEditAchatVente sale = new FrmEditAchatVente(TypeOfEdit.Modification, new Piece { Date = new DateTime(2024, 3, 20), JrnId = "VT", ParentId = 1, TypeEcr = (int)TypeEcritureStand.Ventes }, (jrn, piece) => { }, piece => { }) { AVAchatsOrVentes = TypeSaisie.Ventes };
             sale.Show();
             CheckBox duplicate = (CheckBox)sale.Controls.Find("chkDuplicate", true)[0];

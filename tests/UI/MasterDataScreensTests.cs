@@ -219,18 +219,7 @@ namespace torrizo.Tests.UI
             Assert.Equal("Wahran", list.objGrid.Rows[0].Cells["AdresseAr"].FormattedValue);
 
             File.Move(DBTools.currentDossierName, DBTools.currentDossierName + ".away");
-            int boxes = 0;
-            using (Timer timer = new Timer { Interval = 100 })
-            {
-                // Each message box is counted and answered with its first button, Yes for the question.
-                timer.Tick += delegate
-                {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance) != null);
-                    if (box != null) { boxes++; box.Controls.OfType<Button>().First().PerformClick(); }
-                };
-                timer.Start();
-                Find<ToolStrip>(list, "bindingNavigator").Items["BtnDelete"].PerformClick();
-            }
+            int boxes = EntriesTests.AnsweringYes(() => Find<ToolStrip>(list, "bindingNavigator").Items["BtnDelete"].PerformClick());
             File.Move(DBTools.currentDossierName + ".away", DBTools.currentDossierName);
 
             Assert.Equal(2, boxes);
