@@ -263,6 +263,11 @@ namespace torrizo.Tests.UI
         [InlineData(typeof(DispCategorie), "INSERT INTO Biens_Cat (ID, Name, ArName) VALUES ('C1', 'Outillage', 'Outillage')")]
         [InlineData(typeof(DispUnite), "INSERT INTO Unites (ID, Name, ArName) VALUES ('U1', 'Atelier', 'Atelier')")]
         [InlineData(typeof(DispPassage), "INSERT INTO Pcn (ID, Name, ArName) VALUES ('1010000', 'Capital', 'Capital')", "INSERT INTO Passage (Id, DossierId, Ifrs_Id, Pcn_Id, LastUpdated, Periode, Updater) VALUES (1, 1, '1010000', '101', Date(), Date(), 'Admin')")]
+        [InlineData(typeof(DispChequier), "INSERT INTO Chequiers (ID) VALUES ('1000001')")]
+        [InlineData(typeof(DispJrn), "INSERT INTO Jrns (ID, Name, ArName, IsEditable, LastUpdated) VALUES ('AC', 'Achats', 'Achats', True, Date())")]
+        [InlineData(typeof(DispAdresse), "INSERT INTO Jrns (ID, Name, ArName, IsEditable, LastUpdated) VALUES ('AC', 'Achats', 'Achats', True, Date())")]
+        [InlineData(typeof(DispTAP), "DELETE FROM TAP", "ALTER TABLE TAP ADD IsEditable YESNO NOT NULL DEFAULT YES", "INSERT INTO TAP (Id, Code, Taux, LastUpdated, Updater) VALUES (1, 'T1', 2, Date(), 'Admin')")]
+        [InlineData(typeof(DispPcn), "INSERT INTO Pcn (ID, Name, ArName) VALUES ('1010000', 'Capital', 'Capital')")]
         public void Lists_DeleteConfirmedThatCannotBeWritten_ShowItsError(Type type, params string[] rows)
         {
             new clsRepareDossier().CreateTables(DBTools.currentDossierName);
@@ -279,6 +284,86 @@ namespace torrizo.Tests.UI
             File.Move(DBTools.currentDossierName + ".away", DBTools.currentDossierName);
 
             Assert.Equal(2, boxes);
+        }
+
+        [Theory]
+        [InlineData(EnumObjectToDisp.Communes, "INSERT INTO Communes (Id, Name, ArName, LastUpdated, Updater) VALUES (1, 'Oran', '', Date(), 'Admin')", "DROP TABLE Communes")]
+        [InlineData(EnumObjectToDisp.Biens, "INSERT INTO Biens (ID, Name, ArName) VALUES ('B1', 'Camion', 'Camion')", "DROP TABLE Biens")]
+        [InlineData(EnumObjectToDisp.Sections, "INSERT INTO Sections (ID, Name, ArName) VALUES ('S1', 'Atelier', 'Atelier')", "DROP TABLE Sections")]
+        [InlineData(EnumObjectToDisp.Clients, "INSERT INTO Clients (ID, Name, ArName) VALUES ('C1', 'Amrani', 'Amrani')", "DROP TABLE Clients")]
+        public void Lists_DeleteOfAnUnusedRowThatCannotBeWritten_ShowsItsError(EnumObjectToDisp kind, string row, string damage)
+        {
+            new clsRepareDossier().CreateTables(DBTools.currentDossierName);
+            new GlobalDml().InsertUpdateDelete(row);
+            IBase list = Open(kind);
+            Assert.Equal(1, list.objGrid.Rows.Count);
+
+            new GlobalDml().InsertUpdateDelete(damage);
+            int boxes = EntriesTests.AnsweringYes(() => Find<ToolStrip>(list.VisualComponent(), "bindingNavigator").Items["BtnDelete"].PerformClick());
+
+            Assert.Equal(2, boxes);
+        }
+
+        [Theory]
+        [InlineData(typeof(DispAssocies), "BtnNew", "INSERT INTO Associes (Name, DateNaissance, LastUpdated, Updater) VALUES ('Amrani', Date(), Date(), 'Admin')")]
+        [InlineData(typeof(DispAssocies), "BtnUpdate", "INSERT INTO Associes (Name, DateNaissance, LastUpdated, Updater) VALUES ('Amrani', Date(), Date(), 'Admin')")]
+        [InlineData(typeof(DispCommis), "BtnNew", "INSERT INTO Commis (Name, LastUpdated, Updater) VALUES ('Amrani', Date(), 'Admin')")]
+        [InlineData(typeof(DispCommis), "BtnUpdate", "INSERT INTO Commis (Name, LastUpdated, Updater) VALUES ('Amrani', Date(), 'Admin')")]
+        [InlineData(typeof(DispComptables), "BtnNew", "INSERT INTO Comptables (Name, LastUpdated, Updater) VALUES ('Amrani', Date(), 'Admin')")]
+        [InlineData(typeof(DispComptables), "BtnUpdate", "INSERT INTO Comptables (Name, LastUpdated, Updater) VALUES ('Amrani', Date(), 'Admin')")]
+        [InlineData(typeof(DispAnnexes), "BtnNew", "INSERT INTO Annexes (Name, AdresseAr, LastUpdated, Updater) VALUES ('Oran', 'Wahran', Date(), 'Admin')")]
+        [InlineData(typeof(DispAnnexes), "BtnUpdate", "INSERT INTO Annexes (Name, AdresseAr, LastUpdated, Updater) VALUES ('Oran', 'Wahran', Date(), 'Admin')")]
+        [InlineData(typeof(DispFactures), "BtnNew", "INSERT INTO FacturesG50 (Id, Periode, DateId, LastUpdated, Updater) VALUES (1, '03', Date(), Date(), 'Admin')")]
+        [InlineData(typeof(DispFactures), "BtnUpdate", "INSERT INTO FacturesG50 (Id, Periode, DateId, LastUpdated, Updater) VALUES (1, '03', Date(), Date(), 'Admin')")]
+        [InlineData(typeof(DispCategorie), "BtnNew", "INSERT INTO Biens_Cat (ID, Name, ArName) VALUES ('C1', 'Outillage', 'Outillage')")]
+        [InlineData(typeof(DispCategorie), "BtnUpdate", "INSERT INTO Biens_Cat (ID, Name, ArName) VALUES ('C1', 'Outillage', 'Outillage')")]
+        [InlineData(typeof(DispUnite), "BtnNew", "INSERT INTO Unites (ID, Name, ArName) VALUES ('U1', 'Atelier', 'Atelier')")]
+        [InlineData(typeof(DispUnite), "BtnUpdate", "INSERT INTO Unites (ID, Name, ArName) VALUES ('U1', 'Atelier', 'Atelier')")]
+        [InlineData(typeof(DispPassage), "BtnNew", "INSERT INTO Pcn (ID, Name, ArName) VALUES ('1010000', 'Capital', 'Capital')", "INSERT INTO Passage (Id, DossierId, Ifrs_Id, Pcn_Id, LastUpdated, Periode, Updater) VALUES (1, 1, '1010000', '101', Date(), Date(), 'Admin')")]
+        [InlineData(typeof(DispPassage), "BtnUpdate", "INSERT INTO Pcn (ID, Name, ArName) VALUES ('1010000', 'Capital', 'Capital')", "INSERT INTO Passage (Id, DossierId, Ifrs_Id, Pcn_Id, LastUpdated, Periode, Updater) VALUES (1, 1, '1010000', '101', Date(), Date(), 'Admin')")]
+        [InlineData(typeof(DispChequier), "BtnNew", "INSERT INTO Chequiers (ID, [Date], FirstNumber, LastNumber) VALUES ('1000001', Date(), 1, 25)")]
+        [InlineData(typeof(DispChequier), "BtnUpdate", "INSERT INTO Chequiers (ID, [Date], FirstNumber, LastNumber) VALUES ('1000001', Date(), 1, 25)")]
+        [InlineData(typeof(DispJrn), "BtnNew", "INSERT INTO Jrns (ID, Name, ArName, IsEditable, LastUpdated) VALUES ('AC', 'Achats', 'Achats', True, Date())")]
+        [InlineData(typeof(DispJrn), "BtnUpdate", "INSERT INTO Jrns (ID, Name, ArName, IsEditable, LastUpdated) VALUES ('AC', 'Achats', 'Achats', True, Date())")]
+        [InlineData(typeof(DispAdresse), "BtnNew", "INSERT INTO Jrns (ID, Name, ArName, IsEditable, LastUpdated) VALUES ('AC', 'Achats', 'Achats', True, Date())")]
+        [InlineData(typeof(DispAdresse), "BtnUpdate", "INSERT INTO Jrns (ID, Name, ArName, IsEditable, LastUpdated) VALUES ('AC', 'Achats', 'Achats', True, Date())")]
+        [InlineData(typeof(DispTAP), "BtnNew", "DELETE FROM TAP", "ALTER TABLE TAP ADD IsEditable YESNO NOT NULL DEFAULT YES", "INSERT INTO TAP (Id, Code, Taux, LastUpdated, Updater) VALUES (1, 'T1', 2, Date(), 'Admin')")]
+        [InlineData(typeof(DispTAP), "BtnUpdate", "DELETE FROM TAP", "ALTER TABLE TAP ADD IsEditable YESNO NOT NULL DEFAULT YES", "INSERT INTO TAP (Id, Code, Taux, LastUpdated, Updater) VALUES (1, 'T1', 2, Date(), 'Admin')")]
+        [InlineData(typeof(DispCommune), "BtnNew", "INSERT INTO Communes (Id, Name, ArName, LastUpdated, Updater) VALUES (1, 'Oran', '', Date(), 'Admin')")]
+        [InlineData(typeof(DispCommune), "BtnUpdate", "INSERT INTO Communes (Id, Name, ArName, LastUpdated, Updater) VALUES (1, 'Oran', '', Date(), 'Admin')")]
+        [InlineData(typeof(DispBien), "BtnNew", "INSERT INTO Biens (ID, Name, ArName) VALUES ('B1', 'Camion', 'Camion')")]
+        [InlineData(typeof(DispBien), "BtnUpdate", "INSERT INTO Biens (ID, Name, ArName) VALUES ('B1', 'Camion', 'Camion')")]
+        [InlineData(typeof(DispSection), "BtnNew", "INSERT INTO Sections (ID, Name, ArName) VALUES ('S1', 'Atelier', 'Atelier')")]
+        [InlineData(typeof(DispSection), "BtnUpdate", "INSERT INTO Sections (ID, Name, ArName) VALUES ('S1', 'Atelier', 'Atelier')")]
+        [InlineData(typeof(DispPcn), "BtnNew", "INSERT INTO Pcn (ID, Name, ArName) VALUES ('1010000', 'Capital', 'Capital')")]
+        public void Lists_EditedWhileTheFileGoesAway_ShowTheError(Type type, string button, params string[] rows)
+        {
+            new clsRepareDossier().CreateTables(DBTools.currentDossierName);
+            foreach (string row in rows) new GlobalDml().InsertUpdateDelete(row);
+            Control list = (Control)Activator.CreateInstance(type);
+            Form main = new Form();
+            main.Controls.Add(list);
+            main.Show();
+            if (list is DispFactures) ((DispFactures)list).Periode = 3;
+            int boxes;
+            using (Timer closer = new Timer { Interval = 100 })
+            {
+                // The file goes away while the edit dialog is open, which is then closed as its
+                // Cancel would.
+                closer.Tick += delegate
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name.StartsWith("FrmEdit")).ToList())
+                    {
+                        File.Move(DBTools.currentDossierName, DBTools.currentDossierName + ".away");
+                        dialog.Close();
+                    }
+                };
+                closer.Start();
+                boxes = EntriesTests.AnsweringYes(() => Find<ToolStrip>(list, "bindingNavigator").Items[button].PerformClick());
+                File.Move(DBTools.currentDossierName + ".away", DBTools.currentDossierName);
+            }
+
+            Assert.Equal(1, boxes);
         }
     }
 }

@@ -923,14 +923,14 @@ namespace torrizo.UI
 
         /// <summary>
         /// Deletes only rows whose hidden IsEditable cell is true, and only after a Yes/No
-        /// confirmation. Every exception is swallowed, for example with no current row or a
-        /// non-boolean IsEditable, and the list is then left as it was.
+        /// confirmation; an empty list leads to nothing. Any exception, for example from a
+        /// non-boolean IsEditable, ends the method with its message shown.
         /// </summary>
         private void DeleteRow()
         {
             try
             {
-                if ((bool)objDataGrid.CurrentRow.Cells["IsEditable"].Value)
+                if (objBindingSource.Count > 0 && (bool)objDataGrid.CurrentRow.Cells["IsEditable"].Value)
                 {
                     DialogResult result = MessageBox.Show(DrarezaMessage.DeleteYesOrNot, DrarezaString.SupprimerTooltip, MessageBoxButtons.YesNo);
                     if (result == DialogResult.Yes && objBindingSource.Count > 0)
@@ -945,14 +945,15 @@ namespace torrizo.UI
                     }
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
         /// <summary>
         /// Opens the edit dialog modally for the current row's ID, then reloads. It needs at least
-        /// one row. Exceptions are swallowed.
+        /// one row. Exceptions are shown.
         /// </summary>
         private void UpdateRow()
         {
@@ -978,9 +979,9 @@ namespace torrizo.UI
                     objBindingSource.Position = pos;
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -1005,9 +1006,9 @@ namespace torrizo.UI
                 objBindingSource.Position = pos;
 
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 

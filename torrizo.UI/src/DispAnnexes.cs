@@ -600,7 +600,7 @@ namespace torrizo.UI
             }
             catch (Exception exc)
             {
-
+                MessageBox.Show(exc.Message);
             }
         }
 
@@ -623,7 +623,7 @@ namespace torrizo.UI
                 }
                 catch (Exception exc)
                 {
-
+                    MessageBox.Show(exc.Message);
                 }
             }
         }

@@ -592,13 +592,13 @@ namespace torrizo.UI
                     objBindingSource.Position = oldPosition;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
-        /// Any exception from the dialog or the reload is swallowed, so a failure leaves the grid
-        /// as it was with no message.
+        /// Any exception from the dialog or the reload ends the method with its message shown.
         /// </summary>
         private void CreateRow()
         {
@@ -617,8 +617,9 @@ namespace torrizo.UI
                 objDataGrid.da.Fill(objDataGrid.dt);
                 objBindingSource.Position = oldPosition;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         #region Menu Toolbar

@@ -605,6 +605,8 @@ namespace torrizo.UI
         {
             try
             {
+                // ValidDelete reads the current row, which an empty list has not.
+                if (objBindingSource.Count == 0) return;
                 // One message covers both cases that refuse a delete: entries use the asset, or
                 // the lookup failed.
                 if (!ValidDelete())
@@ -630,8 +632,9 @@ namespace torrizo.UI
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -697,8 +700,9 @@ namespace torrizo.UI
 
                 }
             }
-            catch (Exception)
-            {                
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
         //Cal the Add New Form
@@ -722,8 +726,9 @@ namespace torrizo.UI
 
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 

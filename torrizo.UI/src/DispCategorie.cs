@@ -655,8 +655,9 @@ namespace torrizo.UI
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
@@ -679,8 +680,9 @@ namespace torrizo.UI
                 objDataGrid.da.Fill(objDataGrid.dt);
                 this.objBindingSource.Position = i;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion

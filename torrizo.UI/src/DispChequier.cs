@@ -960,9 +960,9 @@ namespace torrizo.UI
             try
             {
                 DataRowView currentRow = (DataRowView)objBindingSource.Current;
-                // Only rows flagged IsEditable lead to the delete prompt. The cast requires that
-                // column to hold a boolean.
-                if ((bool)currentRow["IsEditable"])
+                // Only rows flagged IsEditable lead to the delete prompt; an empty list leads to
+                // nothing. The cast requires that column to hold a boolean.
+                if (objBindingSource.Count > 0 && (bool)currentRow["IsEditable"])
                 {
                     DialogResult result;
                     result = MessageBox.Show(DrarezaMessage.DeleteYesOrNot,
@@ -983,7 +983,9 @@ namespace torrizo.UI
                 }
             }
             catch (Exception ex)
-            { }
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void UpdateRow()
@@ -1008,7 +1010,9 @@ namespace torrizo.UI
                 }
             }
             catch (Exception ex)
-            { }
+            {
+                MessageBox.Show(ex.Message);
+            }
 
         }
        
@@ -1026,7 +1030,9 @@ namespace torrizo.UI
                 objBindingSource.Position = a;
             }
             catch (Exception ex)
-            { }
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         #endregion

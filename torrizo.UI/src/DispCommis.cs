@@ -705,7 +705,7 @@ namespace torrizo.UI
             }
             catch (Exception e)
             {
-
+                MessageBox.Show(e.Message);
             }
            
         }
@@ -734,7 +734,7 @@ namespace torrizo.UI
             }
             catch (Exception e)
             {
-
+                MessageBox.Show(e.Message);
             }
         }
 

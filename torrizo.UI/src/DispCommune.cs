@@ -689,6 +689,8 @@ namespace torrizo.UI
         {
             try
             {
+                // ValidDelete reads the current row, which an empty list has not.
+                if (objBindingSource.Count == 0) return;
 
                 // The usage check runs before the confirmation prompt, so a municipality still
                 // referenced by Ecritures is refused without asking. A failed check query also
@@ -724,6 +726,7 @@ namespace torrizo.UI
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -793,6 +796,7 @@ namespace torrizo.UI
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -824,6 +828,7 @@ namespace torrizo.UI
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
         }

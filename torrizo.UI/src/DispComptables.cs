@@ -626,8 +626,9 @@ namespace torrizo.UI
           objBindingSource.Position = myIndex;
         }
       }
-      catch (Exception)
+      catch (Exception ex)
       {
+        MessageBox.Show(ex.Message);
       }
     }
 
@@ -647,8 +648,9 @@ namespace torrizo.UI
         objDataGrid.da.Fill(objDataGrid.dt);
         objBindingSource.Position = myIndex;
       }
-      catch (Exception)
+      catch (Exception ex)
       {
+        MessageBox.Show(ex.Message);
       }
     }
 

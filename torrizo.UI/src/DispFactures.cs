@@ -597,7 +597,7 @@ namespace torrizo.UI
                     objBindingSource.Position = current;
                 }
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
         private void CreateRow()
         {
@@ -616,7 +616,7 @@ namespace torrizo.UI
                 objDataGrid.da.Fill(objDataGrid.dt);
                 objBindingSource.Position = current;
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
         private void BtnNew_Click(object sender, EventArgs e)

@@ -535,9 +535,9 @@ namespace torrizo.UI
         {
             try
             {
-                // Only rows whose IsEditable cell is true can be deleted. A null current row or a
-                // non-boolean cell throws and is swallowed, so nothing happens.
-                if ((bool)(this.objDataGrid.CurrentRow.Cells["IsEditable"].Value) == true)
+                // Only rows whose IsEditable cell is true can be deleted; an empty list leads to
+                // nothing.
+                if (this.objBindingSource.Count > 0 && (bool)(this.objDataGrid.CurrentRow.Cells["IsEditable"].Value) == true)
                 {
                     DialogResult MyDR = MessageBox.Show(DrarezaMessage.DeleteYesOrNot, DrarezaString.SupprimerTooltip, MessageBoxButtons.YesNo);
                     // The position is not restored after this refill, unlike after an update or
@@ -551,10 +551,10 @@ namespace torrizo.UI
                     }
                 }
             }
-            catch (Exception)
-            { 
-                
-             }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void UpdateRow()
@@ -577,7 +577,7 @@ namespace torrizo.UI
                     objBindingSource.Position = index;
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
         private void CreateRow()
@@ -595,7 +595,7 @@ namespace torrizo.UI
                 objDataGrid.da.Fill(objDataGrid.dt);
                 objBindingSource.Position = index;
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
         private void BtnNew_Click(object sender, EventArgs e)

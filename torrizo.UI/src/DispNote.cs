@@ -507,7 +507,7 @@ namespace torrizo.UI
 
         private void UpdateRow()
         {
-            // Any error from the dialog or the refresh is ignored, and no message is shown.
+            // Any error from the dialog or the refresh is shown.
             try
             {
                 // There is nothing to edit on an empty list.
@@ -528,8 +528,9 @@ namespace torrizo.UI
                     objBindingSource.Position = pos;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion

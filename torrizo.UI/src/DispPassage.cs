@@ -697,8 +697,9 @@ namespace torrizo.UI
                         objBindingSource.Position = memberPosit;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -721,8 +722,9 @@ namespace torrizo.UI
                 objDataGrid.da.Fill(objDataGrid.dt);
                 objBindingSource.Position = memberPosit;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -899,7 +899,7 @@ namespace torrizo.UI
         /// <summary>
         /// The row to delete is the binding source's current row. A referenced account is never
         /// deleted. After a delete the table is refilled from the adapter. Exceptions end the
-        /// operation without a message.
+        /// operation with their message shown.
         /// </summary>
         private void DeleteRow()
         {
@@ -907,7 +907,8 @@ namespace torrizo.UI
             {
                 DialogResult result = System.Windows.Forms.MessageBox.Show(DrarezaMessage.DeleteYesOrNot, DrarezaString.SupprimerTooltip, System.Windows.Forms.MessageBoxButtons.YesNo);
 
-                if (result == DialogResult.Yes)
+                // An empty list has no current row to check or delete.
+                if (result == DialogResult.Yes && objBindingSource.Count > 0)
                 {
                     if (!objDataDml.IsReferensed(((DataRowView)objBindingSource.Current)["ID"].ToString()))
                     {
@@ -928,12 +929,14 @@ namespace torrizo.UI
                 }
             }
             catch (Exception ex)
-            { }
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>
         /// Unlike CreateRow, no refill follows the dialog here. Any exception, including one from
-        /// FillObject, is swallowed and no form is shown.
+        /// FillObject, is shown and no form is opened.
         /// </summary>
         private void UpdateRow()
         {
@@ -952,7 +955,9 @@ namespace torrizo.UI
                 }
             }
             catch (Exception ex)
-            { }
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>
@@ -976,7 +981,9 @@ namespace torrizo.UI
                 objBindingSource.Position = rowPosition;
             }
             catch (Exception ex)
-            { }
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         #endregion

@@ -607,10 +607,12 @@ namespace torrizo.UI
         private void DeleteRow()
         {
             // Refuses the delete while journal entries use the section, then asks for confirmation
-            // before touching the database. Any exception ends the operation with no message
+            // before touching the database. Any exception ends the operation with its message
             // shown.
             try
             {
+                // ValidDelete reads the current row, which an empty list has not.
+                if (objBindingSource.Count == 0) return;
                 if (!ValidDelete())
                 {
                     MessageBox.Show(this, DrarezaMessage.ErrorDeleteImpossible);
@@ -632,8 +634,9 @@ namespace torrizo.UI
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -687,7 +690,7 @@ namespace torrizo.UI
                 }
 
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
         //Create a new row in grid and database
@@ -708,7 +711,7 @@ namespace torrizo.UI
                 objDataGrid.da.Fill(objDataGrid.dt);
                 this.objBindingSource.Position = iCurrentPos;
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
         private void BtnNew_Click(object sender, System.EventArgs e)
         {

@@ -800,9 +800,8 @@ namespace torrizo.UI
             try
             {
                 // IsEditable must hold a bool. A DBNull value makes the cast throw, and the catch
-                // turns the command into a silent no-op. On an empty table the row lookup throws
-                // before the count check is reached, with the same result.
-                if ((bool)((DataRowView)objBindingSource.Current)["IsEditable"])
+                // shows that error. An empty table leads to nothing.
+                if (objBindingSource.Count > 0 && (bool)((DataRowView)objBindingSource.Current)["IsEditable"])
                 {
 
                     DialogResult r;
@@ -822,8 +821,9 @@ namespace torrizo.UI
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -856,8 +856,9 @@ namespace torrizo.UI
 
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -882,8 +883,9 @@ namespace torrizo.UI
                 // selected automatically.
                 objBindingSource.Position = lastPosition;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 

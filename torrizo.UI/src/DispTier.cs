@@ -654,6 +654,8 @@ namespace torrizo.UI
         {
             try
             {
+                // ValidDelete reads the current row, which an empty list has not.
+                if (objBindingSource.Count == 0) return;
                 // The reference check runs before the confirmation prompt, so the user is never
                 // asked to confirm a delete that would be refused.
                 if (!ValidDelete())
@@ -680,8 +682,9 @@ namespace torrizo.UI
                 }
                
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         
@@ -754,8 +757,9 @@ namespace torrizo.UI
                     objBindingSource.Position = currIndex;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
@@ -779,8 +783,9 @@ namespace torrizo.UI
                 objDataGrid.da.Fill(objDataGrid.dt);
                 objBindingSource.Position = currIndex;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         
