@@ -188,6 +188,29 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void Assets_PlanOfOneWithoutDates_AfterAnotherWithItsPlan_ShowsTheErrorAndNoPlan()
+        {
+            new GlobalDml().InsertUpdateDelete("INSERT INTO Biens (ID, Name, ArName, DateAchat, DateDebutAmort, DateFinAmort, ModeAmort, AnneAmort, LastUpdated) VALUES ('B1', 'Camion', 'Camion', Date(), Date(), Date(), 1, 5, Date())");
+            new GlobalDml().InsertUpdateDelete("INSERT INTO Biens (ID, Name, ArName) VALUES ('B2', 'Tour', 'Tour')");
+            IBase list = Open(EnumObjectToDisp.Biens);
+            System.Collections.Generic.List<string> plans = new System.Collections.Generic.List<string>();
+            int boxes = 0;
+            using (Timer closer = new Timer { Interval = 100 })
+            {
+                closer.Tick += delegate { foreach (FrmAmort plan in Application.OpenForms.OfType<FrmAmort>().ToList()) { plans.Add(plan.ObjBien.Id); plan.Close(); } };
+                closer.Start();
+                foreach (DataGridViewRow row in list.objGrid.Rows)
+                {
+                    list.objGrid.CurrentCell = row.Cells["ID"];
+                    boxes += EntriesTests.AnsweringYes(() => Find<Button>(list.VisualComponent(), "BtnPlan").PerformClick());
+                }
+            }
+
+            Assert.Equal(new[] { "B1" }, plans.Distinct());
+            Assert.Equal(1, boxes);
+        }
+
+        [Fact]
         public void Accountants_OneOfTwoDeleted_TheOtherStaysListed()
         {
             new clsRepareDossier().CreateTables(DBTools.currentDossierName);

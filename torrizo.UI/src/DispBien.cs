@@ -788,11 +788,9 @@ namespace torrizo.UI
 
         private void BtnPlan_Click(object sender, EventArgs e)
         {
-            // objData must be filled from the current row before ModeAmort is read. A ModeAmort of
-            // 0 opens no plan at all.
-            FillObject();
-
-            if (this.objDataDml.objData.ModeAmort != 0)
+            // objData must be filled from the whole current row before ModeAmort is read. A row
+            // not read whole or a ModeAmort of 0 opens no plan at all.
+            if (FillObject() && this.objDataDml.objData.ModeAmort != 0)
             {
                 FrmAmort frmAmort = new FrmAmort(objDataDml.objData);
                 DBTools.SetRighToLeft(frmAmort);
@@ -805,6 +803,7 @@ namespace torrizo.UI
         private void BtnCession_Click(object sender, EventArgs e)
         {
             //On rempli l'objet DataBien à partir du DataGrid
+            // FrmCession reads only the code, which is set before any cast can fail.
             FillObject();
             //On créer FrmCession
             FrmCession objFrmCession = new FrmCession(objDataDml.objData);
@@ -822,9 +821,9 @@ namespace torrizo.UI
         /// <summary>
         /// Copies every column of the current row into objData for the plan and disposal forms. The
         /// direct casts need non-null values of exactly int, decimal, DateTime or bool. A DBNull or
-        /// other type throws, and the catch below hides it.
+        /// other type throws, and the catch below shows it and returns false.
         /// </summary>
-        private void FillObject()
+        private bool FillObject()
         {
             // If a cast fails, the fields set before it hold the new row's values and the rest
             // keep whatever objData held before.
@@ -885,9 +884,12 @@ namespace torrizo.UI
                     objDataDml.objData.Updater = row["Updater"].ToString();
 
                 }
+                return true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
+                return false;
             }
         }
         //Gère l'activation des boutons Cession et Plan Amortissement
