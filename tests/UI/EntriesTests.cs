@@ -83,7 +83,7 @@ namespace torrizo.Tests.UI
             dml.WriteDetailsData(jrn, piece);
         }
 
-        /// <summary>A stored sale of one 10.00 line on the VT journal, as the sale form saves it.</summary>
+        /// <summary>A stored sale of one 10.00 line (quantity 2) on the VT journal, as the sale form saves it.</summary>
         static void Sale()
         {
             AchatVenteDML stored = new AchatVenteDML(TypeSaisie.Ventes);
@@ -93,7 +93,7 @@ namespace torrizo.Tests.UI
             stored.objData.CompteId = "4110000";
             stored.objData.TierId = "C1";
             stored.objData.DocumentName = "Facture 1";
-            stored.AchatVenteDetailsSet.Add(new AchatVente_Details { CompteId = "7000000", MontantHT = 10m, MontantTTC = 10m });
+            stored.AchatVenteDetailsSet.Add(new AchatVente_Details { CompteId = "7000000", Quantite = 2m, MontantHT = 10m, MontantTTC = 10m });
             stored.Insert();
         }
 
@@ -299,6 +299,31 @@ namespace torrizo.Tests.UI
 
             Assert.Equal(0, ((UltraGrid)sale.Controls.Find("AVobjDataGrid", true)[0]).Rows.Count);
             Assert.Equal(0, ((UltraGrid)edit.Controls.Find("AVobjDataGrid", true)[0]).Rows.Count);
+        }
+
+        [Fact]
+        public void SaleLine_ModifiedInItsDialog_KeepsItsQuantityInTheFormAndInTheControl()
+        {
+            Sale();
+            FrmEditAchatVente sale = new FrmEditAchatVente(TypeOfEdit.Modification, new Piece { Date = new DateTime(2024, 3, 20), JrnId = "VT", ParentId = 1, TypeEcr = (int)TypeEcritureStand.Ventes }, (jrn, piece) => { }, piece => { }) { AVAchatsOrVentes = TypeSaisie.Ventes };
+            sale.Show();
+            UcEditAchatVente edit = new UcEditAchatVente(TypeOfEdit.Modification, new Piece { Date = new DateTime(2024, 3, 20), JrnId = "VT", ParentId = 1 }, (jrn, piece) => { }, piece => { }) { AVAchatsOrVentes = TypeSaisie.Ventes };
+            Form host = new Form();
+            host.Controls.Add(edit);
+            host.Show();
+            foreach (Control owner in new Control[] { sale, edit })
+            {
+                UltraGrid grid = (UltraGrid)owner.Controls.Find("AVobjDataGrid", true)[0];
+                grid.ActiveRow = grid.Rows[0];
+                using (Timer timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += delegate { foreach (FrmEditAchatVenteDetail line in Application.OpenForms.OfType<FrmEditAchatVenteDetail>().ToList()) ((Button)line.Controls.Find("OkBtn", true)[0]).PerformClick(); };
+                    timer.Start();
+                    ((ToolStripButton)owner.GetType().GetField("AVBtnUpdate", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner)).PerformClick();
+                }
+
+                Assert.Equal(2m, grid.Rows[0].Cells["Quantite"].Value);
+            }
         }
 
         [Fact]

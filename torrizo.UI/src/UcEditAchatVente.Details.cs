@@ -460,6 +460,7 @@ namespace torrizo.UI
             AVobjData_DetailsDML.objData.CompteTvaId = AVobjDataGrid.ActiveRow.Cells["CompteTvaId"].Value.ToString();
             AVobjData_DetailsDML.objData.TauxTVAId = AVobjDataGrid.ActiveRow.Cells["TauxTvaId"].Value.ToString();
             AVobjData_DetailsDML.objData.TauxTVA = (decimal)AVobjDataGrid.ActiveRow.Cells["TauxTVA"].Value;
+            AVobjData_DetailsDML.objData.Quantite = (decimal)AVobjDataGrid.ActiveRow.Cells["Quantite"].Value;
             AVobjData_DetailsDML.objData.MontantHT = (decimal)AVobjDataGrid.ActiveRow.Cells["MontantHT"].Value;
             AVobjData_DetailsDML.objData.MontantTVA = (decimal)AVobjDataGrid.ActiveRow.Cells["MontantTVA"].Value;
             AVobjData_DetailsDML.objData.MontantTTC = (decimal)AVobjDataGrid.ActiveRow.Cells["MontantTTC"].Value;

@@ -366,6 +366,7 @@ namespace torrizo.UI
                     aDetail.TauxTVA1 = (decimal)AVobjDataGrid.Rows[i].Cells["TauxTVA1"].Value;
                     aDetail.MontantTVA1 = (decimal)AVobjDataGrid.Rows[i].Cells["MontantTVA1"].Value;
                     aDetail.MontantTTC = (decimal)AVobjDataGrid.Rows[i].Cells["MontantTTC"].Value;
+                    aDetail.MontantTap = (decimal)AVobjDataGrid.Rows[i].Cells["MontantTap"].Value;
                     aDetail.TvaId = AVobjDataGrid.Rows[i].Cells["TvaId"].Value.ToString();
                     aDetail.IsExonere = (bool)AVobjDataGrid.Rows[i].Cells["IsExonere"].Value;
                     aDetail.IsDeductible = (bool)AVobjDataGrid.Rows[i].Cells["IsDeductible"].Value;
