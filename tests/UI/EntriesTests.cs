@@ -327,6 +327,28 @@ namespace torrizo.Tests.UI
         }
 
         [Fact]
+        public void NewSale_LineAddedAfterTheFirstOfTwoIsDeleted_IsAddedInTheFormAndInTheControl()
+        {
+            FrmEditAchatVente sale = new FrmEditAchatVente(TypeOfEdit.Creation, new Piece { Date = new DateTime(2024, 3, 20), JrnId = "VT" }, (jrn, piece) => { }, piece => { }) { AVAchatsOrVentes = TypeSaisie.Ventes };
+            sale.Show();
+            UcEditAchatVente edit = new UcEditAchatVente(TypeOfEdit.Creation, new Piece { Date = new DateTime(2024, 3, 20), JrnId = "VT" }, (jrn, piece) => { }, piece => { }) { AVAchatsOrVentes = TypeSaisie.Ventes };
+            Form host = new Form();
+            host.Controls.Add(edit);
+            host.Show();
+            foreach (Control owner in new Control[] { sale, edit })
+            {
+                Action<decimal> add = ht => owner.GetType().GetMethod("AVRefreshInsert").Invoke(owner, new object[] { new AchatVente_Details { CompteId = "7000000", MontantHT = ht, MontantTTC = ht } });
+                add(10m);
+                add(20m);
+                ((BindingSource)owner.GetType().GetField("AVobjBindingSourceVenteDetail", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner)).Position = 0;
+                AnsweringYes(() => ((ToolStripButton)owner.GetType().GetField("AVBtnDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner)).PerformClick());
+                add(30m);
+
+                Assert.Equal(new[] { 20m, 30m }, ((UltraGrid)owner.Controls.Find("AVobjDataGrid", true)[0]).Rows.Select(r => (decimal)r.Cells["MontantHT"].Value));
+            }
+        }
+
+        [Fact]
         public void SaleLine_AddedWhereParentAndOrderJoinToAStoredLinesId_IsAdded()
         {
             AchatVenteDML first = new AchatVenteDML(TypeSaisie.Ventes);

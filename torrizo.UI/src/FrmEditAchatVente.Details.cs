@@ -431,13 +431,14 @@ namespace torrizo.UI {
             UltraGridRow newRow = this.AVobjDataGrid.DisplayLayout.Bands[0].AddNew();
             switch (_avAchatsOrVentes) {
                 case TypeSaisie.Achats:
-                    // The order number is recomputed from the current row count of the detail
-                    // table and replaces the value set before the dialog opened. For example, with
-                    // 4 rows the new line gets 5.
-                    objAchatVente_Details.OrderID = _dtAt_Det.Rows.Count + 1;
+                    // The order number is recomputed as one more than the highest order number of
+                    // the detail table's lines and replaces the value set before the dialog opened.
+                    // For example, with lines 1, 2 and 4 the new line gets 5. A count of the rows
+                    // would fall back after a new line is deleted and repeat a new line's ID.
+                    objAchatVente_Details.OrderID = (_dtAt_Det.Compute("MAX(OrderId)", null) as int? ?? 0) + 1;
                     break;
                 case TypeSaisie.Ventes:
-                    objAchatVente_Details.OrderID = _dtVt_Det.Rows.Count + 1;
+                    objAchatVente_Details.OrderID = (_dtVt_Det.Compute("MAX(OrderId)", null) as int? ?? 0) + 1;
                     break;
             }
 

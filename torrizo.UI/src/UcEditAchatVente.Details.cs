@@ -276,13 +276,13 @@ namespace torrizo.UI
             switch (_avAchatsOrVentes)
             {
                 case TypeSaisie.Achats:
-                    // The order number is the row count plus one, counted after AddNew above;
-                    // whether the new grid row is already in that table at this point decides
-                    // whether numbers run 1, 2, 3 or start at 2.
-                    objAchatVente_Details.OrderID = _dtAt_Det.Rows.Count + 1;
+                    // The order number is one more than the highest order number of the table's
+                    // lines, so it does not fall back, and repeat a new line's ID, after a new line
+                    // is deleted.
+                    objAchatVente_Details.OrderID = (_dtAt_Det.Compute("MAX(OrderId)", null) as int? ?? 0) + 1;
                     break;
                 case TypeSaisie.Ventes:
-                    objAchatVente_Details.OrderID = _dtVt_Det.Rows.Count + 1;
+                    objAchatVente_Details.OrderID = (_dtVt_Det.Compute("MAX(OrderId)", null) as int? ?? 0) + 1;
                     break;
             }
 
