@@ -958,11 +958,11 @@ namespace torrizo.PUI
 
                 // The opening date is 1 July of the year before Exercice. For example, Exercice
                 // 2023 gives 1 July 2022, and the closing date below gives 30 June 2023. The
-                // system file skips this and keeps the ALTER default of now. The DateTime is
-                // concatenated with current-culture formatting.
+                // system file skips this and keeps the ALTER default of now. Both dates are sent
+                // as yyyy-MM-dd literals, read year first whatever the machine's day-month order.
                 try {if (!IsSystem) 
                     { DateTime De = new System.DateTime(torrizo.PBiz.TorrizoTools.objDossierDML.objData.Exercice - 1, 7, 1);
-                    s = "UPDATE Unites SET PeriodeDebut = '" + De + "'"; objGlbDml.InsertUpdateDelete(s); } 
+                    s = "UPDATE Unites SET PeriodeDebut = '" + De.ToString("yyyy-MM-dd") + "'"; objGlbDml.InsertUpdateDelete(s); } 
                 }
                 catch { }
             }
@@ -977,7 +977,7 @@ namespace torrizo.PUI
                 
                 try { if (!IsSystem)
                     {  DateTime Fs = new System.DateTime(torrizo.PBiz.TorrizoTools.objDossierDML.objData.Exercice, 6, 30);                  
-                    s = "UPDATE Unites SET PeriodeFin = '" + Fs + "'"; objGlbDml.InsertUpdateDelete(s); } 
+                    s = "UPDATE Unites SET PeriodeFin = '" + Fs.ToString("yyyy-MM-dd") + "'"; objGlbDml.InsertUpdateDelete(s); } 
                 }
                 catch { }
             }            
