@@ -576,5 +576,20 @@ namespace torrizo.Tests.PBiz
             Assert.Equal("032024", rows.Rows[0]["MoisAnne"]);
             Assert.Equal(2, rows.Rows[0]["FonctionId"]);
         }
+
+        [Fact]
+        public void HistorySnapshot_UpdatedFromTheCard_TellsWhetherItWasSaved()
+        {
+            EmployeDML employe = new EmployeDML();
+            employe.FillObject(Matr);
+            HistoriqueEmployeDML historique = new HistoriqueEmployeDML { objData = employe.objData };
+            historique.SetPhotoEmpty();
+            historique.Insert();
+
+            employe.objData.Name = "Benali Saïd";
+            Assert.Equal(1, historique.Update(employe.objData));
+            employe.objData.Pere_Prenom = null;
+            Assert.Throws<NullReferenceException>(() => historique.Update(employe.objData));
+        }
     }
 }

@@ -75,6 +75,7 @@ namespace torrizo.PBiz
         //---------------------------------------
         public int Update(Employe objEmpl)
         {
+            int ret = 0;
             try
             {
                 string qry = "";
@@ -123,10 +124,14 @@ namespace torrizo.PBiz
                 fileParam.Value = objEmpl.Photo;
                 fileParams.Add(fileParam);
 
-                InsertUpdateDelete(fileParams, qry);
+                ret = InsertUpdateDelete(fileParams, qry);
             }
-            catch { }
-            return 0;
+            catch
+            {
+                // A null text field or a database error is passed on, not taken as a save.
+                throw;
+            }
+            return ret;
         }
         //---------------------------------------
         public override int Delete()
