@@ -591,5 +591,24 @@ namespace torrizo.Tests.PBiz
             employe.objData.Pere_Prenom = null;
             Assert.Throws<NullReferenceException>(() => historique.Update(employe.objData));
         }
+
+        [Fact]
+        public void Elements_DeletedForTheSnapshotOrTheCard_AreThoseOfItsOwnTable()
+        {
+            string file = DBTools.currentDossierName;
+            History(file, "202403", "A0000", 40000m);
+            EmployeDML employe = new EmployeDML();
+            employe.FillObject(Matr);
+            Func<string, int> count = table => Convert.ToInt32(employe.GetObjectValue("SELECT COUNT(*) FROM " + table));
+
+            new HistoriqueEmployeDML { objData = employe.objData }.DeleteElements();
+            Assert.Equal(0, count("HistoriqueElements"));
+            Assert.Equal(2, count("Elements"));
+
+            History(file, "202403", "A0000", 40000m);
+            employe.DeleteElements();
+            Assert.Equal(1, count("HistoriqueElements"));
+            Assert.Equal(0, count("Elements"));
+        }
     }
 }

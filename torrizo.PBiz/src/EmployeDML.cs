@@ -65,6 +65,14 @@ namespace torrizo.PBiz
         }
 
         /// <summary>
+        /// Supprime les éléments de paie de l'employé, ceux de la table Elements.
+        /// </summary>
+        public new void DeleteElements()
+        {
+            new ElementDML().Delete(objData.Id);
+        }
+
+        /// <summary>
         /// Charge objData depuis une ligne déjà lue de la table Employes.
         /// </summary>
         public void FillObject(DataRow row)

@@ -173,8 +173,9 @@ namespace torrizo.PBiz
         //---------------------------------------
         public void DeleteElements()
         {
-                // This removes the element rows keyed by objData.Id through ElementDML.
-                ElementDML datML = new ElementDML();
+                // This removes the snapshot's element rows keyed by objData.Id, from the history
+                // table that FillObject reads them from; EmployeDML removes the card's own.
+                HistoriqueElementDML datML = new HistoriqueElementDML();
                 datML.Delete(objData.Id);           
         }
         //---------------------------------------
