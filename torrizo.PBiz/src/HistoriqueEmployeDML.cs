@@ -75,6 +75,7 @@ namespace torrizo.PBiz
         //---------------------------------------
         public int Update(Employe objEmpl)
         {
+            int ret = 0;
             try
             {
                 string qry = "";
@@ -123,10 +124,14 @@ namespace torrizo.PBiz
                 fileParam.Value = objEmpl.Photo;
                 fileParams.Add(fileParam);
 
-                InsertUpdateDelete(fileParams, qry);
+                ret = InsertUpdateDelete(fileParams, qry);
             }
-            catch { }
-            return 0;
+            catch
+            {
+                // A null text field or a database error is passed on, not taken as a save.
+                throw;
+            }
+            return ret;
         }
         //---------------------------------------
         public override int Delete()
@@ -168,8 +173,9 @@ namespace torrizo.PBiz
         //---------------------------------------
         public void DeleteElements()
         {
-                // This removes the element rows keyed by objData.Id through ElementDML.
-                ElementDML datML = new ElementDML();
+                // This removes the snapshot's element rows keyed by objData.Id, from the history
+                // table that FillObject reads them from; EmployeDML removes the card's own.
+                HistoriqueElementDML datML = new HistoriqueElementDML();
                 datML.Delete(objData.Id);           
         }
         //---------------------------------------

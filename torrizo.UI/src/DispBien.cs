@@ -605,6 +605,8 @@ namespace torrizo.UI
         {
             try
             {
+                // ValidDelete reads the current row, which an empty list has not.
+                if (objBindingSource.Count == 0) return;
                 // One message covers both cases that refuse a delete: entries use the asset, or
                 // the lookup failed.
                 if (!ValidDelete())
@@ -630,8 +632,9 @@ namespace torrizo.UI
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -697,8 +700,9 @@ namespace torrizo.UI
 
                 }
             }
-            catch (Exception)
-            {                
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
         //Cal the Add New Form
@@ -722,8 +726,9 @@ namespace torrizo.UI
 
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -783,11 +788,9 @@ namespace torrizo.UI
 
         private void BtnPlan_Click(object sender, EventArgs e)
         {
-            // objData must be filled from the current row before ModeAmort is read. A ModeAmort of
-            // 0 opens no plan at all.
-            FillObject();
-
-            if (this.objDataDml.objData.ModeAmort != 0)
+            // objData must be filled from the whole current row before ModeAmort is read. A row
+            // not read whole or a ModeAmort of 0 opens no plan at all.
+            if (FillObject() && this.objDataDml.objData.ModeAmort != 0)
             {
                 FrmAmort frmAmort = new FrmAmort(objDataDml.objData);
                 DBTools.SetRighToLeft(frmAmort);
@@ -800,6 +803,7 @@ namespace torrizo.UI
         private void BtnCession_Click(object sender, EventArgs e)
         {
             //On rempli l'objet DataBien à partir du DataGrid
+            // FrmCession reads only the code, which is set before any cast can fail.
             FillObject();
             //On créer FrmCession
             FrmCession objFrmCession = new FrmCession(objDataDml.objData);
@@ -817,9 +821,9 @@ namespace torrizo.UI
         /// <summary>
         /// Copies every column of the current row into objData for the plan and disposal forms. The
         /// direct casts need non-null values of exactly int, decimal, DateTime or bool. A DBNull or
-        /// other type throws, and the catch below hides it.
+        /// other type throws, and the catch below shows it and returns false.
         /// </summary>
-        private void FillObject()
+        private bool FillObject()
         {
             // If a cast fails, the fields set before it hold the new row's values and the rest
             // keep whatever objData held before.
@@ -880,9 +884,12 @@ namespace torrizo.UI
                     objDataDml.objData.Updater = row["Updater"].ToString();
 
                 }
+                return true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
+                return false;
             }
         }
         //Gère l'activation des boutons Cession et Plan Amortissement
