@@ -278,6 +278,19 @@ namespace torrizo.Tests.UI
             Assert.Equal(1, list.objGrid.bindingSource.Position);
         }
 
+        // A list of the type, shown in a form over a company file that holds the rows.
+        static Control ShownList(Type type, string[] rows)
+        {
+            new clsRepareDossier().CreateTables(DBTools.currentDossierName);
+            foreach (string row in rows) new GlobalDml().InsertUpdateDelete(row);
+            Control list = (Control)Activator.CreateInstance(type);
+            Form main = new Form();
+            main.Controls.Add(list);
+            main.Show();
+            if (list is DispFactures) ((DispFactures)list).Periode = 3;
+            return list;
+        }
+
         [Theory]
         [InlineData(typeof(DispAssocies), "INSERT INTO Associes (Name, LastUpdated, Updater) VALUES ('Amrani', Date(), 'Admin')")]
         [InlineData(typeof(DispCommis), "INSERT INTO Commis (Name, LastUpdated, Updater) VALUES ('Amrani', Date(), 'Admin')")]
@@ -293,13 +306,7 @@ namespace torrizo.Tests.UI
         [InlineData(typeof(DispPcn), "INSERT INTO Pcn (ID, Name, ArName) VALUES ('1010000', 'Capital', 'Capital')")]
         public void Lists_DeleteConfirmedThatCannotBeWritten_ShowItsError(Type type, params string[] rows)
         {
-            new clsRepareDossier().CreateTables(DBTools.currentDossierName);
-            foreach (string row in rows) new GlobalDml().InsertUpdateDelete(row);
-            Control list = (Control)Activator.CreateInstance(type);
-            Form main = new Form();
-            main.Controls.Add(list);
-            main.Show();
-            if (list is DispFactures) ((DispFactures)list).Periode = 3;
+            Control list = ShownList(type, rows);
             Assert.Equal(1, Find<DataGridView>(list, "objDataGrid").Rows.Count);
 
             File.Move(DBTools.currentDossierName, DBTools.currentDossierName + ".away");
@@ -361,13 +368,7 @@ namespace torrizo.Tests.UI
         [InlineData(typeof(DispPcn), "BtnNew", "INSERT INTO Pcn (ID, Name, ArName) VALUES ('1010000', 'Capital', 'Capital')")]
         public void Lists_EditedWhileTheFileGoesAway_ShowTheError(Type type, string button, params string[] rows)
         {
-            new clsRepareDossier().CreateTables(DBTools.currentDossierName);
-            foreach (string row in rows) new GlobalDml().InsertUpdateDelete(row);
-            Control list = (Control)Activator.CreateInstance(type);
-            Form main = new Form();
-            main.Controls.Add(list);
-            main.Show();
-            if (list is DispFactures) ((DispFactures)list).Periode = 3;
+            Control list = ShownList(type, rows);
             int boxes;
             using (Timer closer = new Timer { Interval = 100 })
             {
